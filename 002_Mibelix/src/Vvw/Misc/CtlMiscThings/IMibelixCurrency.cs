@@ -1,0 +1,15 @@
+namespace Mibelix.Vvw.Misc.CtlMiscThings
+{
+    using System.Windows.Forms;
+
+    using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+
+
+    public interface IMibelixCurrency
+    {
+        /// <summary>
+        /// The rounding art defaults to Keine when the caller leaves it out.
+        /// </summary>
+        void ChangeCurrency(CurrencyEventArgs args, EnumCurrencyRoundArt art = EnumCurrencyRoundArt.Keine);
+    }
+}

@@ -1,0 +1,17 @@
+namespace Mibelix.Vvw.Misc.CtlMiscThings
+{
+    using System.Windows.Forms;
+
+    using Mibelix.Vvw.Misc.CtlMiscThings.Exceptions;
+    using Mibelix.Vvw.Misc.CtlMiscThings.Utils;
+
+    public interface IMibelixValidating
+    {
+        /// <summary>
+        /// When IsValid is false, ValidatingError carries the message to show.
+        /// </summary>
+        bool IsValid { get; }
+
+        string ValidatingError { get; }
+    }
+}

@@ -1,0 +1,20 @@
+namespace Mibelix.Vvw.Misc.CtlMiscThings
+{
+    using System.Windows.Forms;
+
+    using System.Xml;
+
+    using Mibelix.Vvw.Misc.CtlMiscThings.Exceptions;
+
+    /// <summary>
+    /// Lets a control read its own data from XML. Both parameters are optional, and a null node
+    /// means the root element.
+    /// </summary>
+    public interface IXmlCustomReadData
+    {
+        /// <summary>
+        /// XmlNode an das xml-Element, wenn null dann auf das Root-Element wrappen
+        /// </summary>
+        void customReadDataFromXml(System.Xml.XmlNode xNode = null, System.Windows.Forms.Control ctlParent = null);
+    }
+}

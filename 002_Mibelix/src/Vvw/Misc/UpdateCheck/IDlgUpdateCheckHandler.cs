@@ -1,0 +1,24 @@
+namespace Mibelix.Vvw.Misc.UpdateCheck
+{
+	using System.Windows.Forms;
+	using System.Runtime.InteropServices;
+
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IDlgUpdateCheckHandler
+    {
+        /// <summary>
+        /// Runs the update check action using the given configuration.
+        /// </summary>
+        void doAction(DlgUpdateCheckConfig conf);
+
+        bool ShowNeverMore { get; set; }
+
+        /// <summary>
+        /// Shows a message that the given url could not be reached. ShowNeverMoreNotReachable
+        /// controls whether this message is shown again.
+        /// </summary>
+        void showNotReachable(string url);
+
+        bool ShowNeverMoreNotReachable { get; set; }
+    }
+}

@@ -1,0 +1,94 @@
+using Mibelix.Vvw.Controls;
+using Mibelix.Vvw.Creators;
+using Mibelix.Vvw.Misc.Classes4All;
+using Mibelix.Vvw.Properties;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Xml;
+
+namespace Mibelix.Vvw.Builders
+{
+    /// <summary>
+    /// Row builder for benefits: one row per "benefit" child, ordered by "pos", showing type,
+    /// description and remark.
+    /// </summary>
+    public class RowBuilderBenefits : RowBuilderBase
+    {
+        private const string SELECTION_COLOR = "#106EBE";
+
+        private RowBuilderBenefits() { }
+
+        public RowBuilderBenefits(CtlSpecialList ctl)
+            : base(ctl)
+        {
+            ctl.createHeading("Benefits", Color.Black, Color.LightGray);
+        }
+
+        /// <summary>
+        /// Layout stays suspended and the list hidden while rows are added, so the control does not
+        /// redraw per row; the count heading is refreshed before the list is shown again.
+        /// </summary>
+        public override void doBuildRows(XmlNode node)
+        {
+            CtlList.SuspendLayout();
+
+            List<XmlNode> nodeList = node.SelectNodes("./benefit").SortByAttribute("pos", Misc.CtlMiscThings.Enums.eSortDirection.eAscending);
+            CtlList.Visible = false;
+            for (int i = 0; i < nodeList.Count; i++) addRow(nodeList[i]);
+            CtlList.refreshCountHeading();
+            CtlList.Visible = true;
+            CtlList.ResumeLayout(); ;
+        }
+
+        public override void doBuildRowsCustomLoad(object obj)
+        {
+            throw new NotImplementedException();
+        }
+
+        /// <summary>
+        /// Column texts are re-read from the XmlNode in row.Tag; the three text columns match the
+        /// text columns built in createRow.
+        /// </summary>
+        public override void refreshRowContentFromTag(CtlRow row)
+        {
+            XmlNode node = (XmlNode)row.Tag;
+            var columns = new List<CtlRow.Column>();
+            columns.Add(new CtlRow.Column() { ColumnType = CtlRow.EnumColumnType.eText, Text = this.createCol1Text(node) });
+            columns.Add(new CtlRow.Column() { ColumnType = CtlRow.EnumColumnType.eText, Text = this.createCol2Text(node) });
+            columns.Add(new CtlRow.Column() { ColumnType = CtlRow.EnumColumnType.eText, Text = this.createCol3Text(node), isToolTipColumn = true });
+            this.refreshRowContent(row, columns);
+        }
+
+        protected override CtlRow createRow(XmlNode n)
+        {
+            // The row height 40 matches the circle image size below.
+            CtlRow row = base.createRow(40, SELECTION_COLOR, n);
+            row.addColumn(new CtlRow.Column() { ColumnType = CtlRow.EnumColumnType.eImage, Image = ImgCreator.createCircleImage(40, SELECTION_COLOR, null, new ImageCreator.ImageObject() { Image = Resources.gegenstand }) });
+            row.addColumn(new CtlRow.Column() { PercentWidth = 33, Text = createCol1Text(n), Font = FontColBigAndBold });
+            row.addColumn(new CtlRow.Column() { PercentWidth = 33, Text = createCol2Text(n), Font = CtlList.Font });
+            row.addColumn(new CtlRow.Column() { isToolTipColumn = true, PercentWidth = 33, Text = createCol3Text(n), Font = CtlList.Font });
+            return row;
+
+        }
+
+        public string createCol1Text(XmlNode n)
+        {
+            // Each child read here must exist: a missing "art", "beschreibung" or "bemerkung"
+            // makes InnerText throw.
+            return n.SelectSingleNode("./art").InnerText;
+        }
+
+        public string createCol2Text(XmlNode n)
+        {
+            return n.SelectSingleNode("./beschreibung").InnerText;
+        }
+
+        public string createCol3Text(XmlNode n)
+        {
+            return n.SelectSingleNode("./bemerkung").InnerText;
+        }
+
+    }
+
+}

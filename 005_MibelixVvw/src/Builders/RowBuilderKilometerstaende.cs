@@ -1,0 +1,216 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Xml;
+using Mibelix.Vvw.Classes;
+using Mibelix.Vvw.Controls;
+using Mibelix.Vvw.Creators;
+using Mibelix.Vvw.Misc.Classes4All;
+using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using Mibelix.Vvw.Properties;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+
+namespace Mibelix.Vvw.Builders;
+
+/// <summary>
+/// Builds the odometer list. After all rows are added, it fills the third column with the distance
+/// driven and the days elapsed since the previous positive reading.
+/// </summary>
+public class RowBuilderKilometerstaende : RowBuilderBase
+{
+	/// <summary>
+	/// Not used by the code shown here.
+	/// </summary>
+	private class MyKilometerstandObject
+	{
+		public string Datum { get; set; }
+
+		public string Zaehlerstand { get; set; }
+
+		public CtlRow Row { get; set; }
+	}
+
+	private const string SELECTION_COLOR = "#10aef8";
+
+	private RowBuilderKilometerstaende()
+	{
+	}
+
+	public RowBuilderKilometerstaende(CtlSpecialList ctl)
+		: base(ctl)
+	{
+		ctl.createHeading("Kilometerstände", Color.Black, Color.LightGray);
+	}
+
+	/// <summary>
+	/// Rows are sorted by the "datum" date, not by "pos". computeGefahreneKilometer relies on this
+	/// ascending date order of the rows.
+	/// </summary>
+	public override void doBuildRows(XmlNode node)
+	{
+		CtlList.SuspendLayout();
+		List<XmlNode> list = node.SelectNodes("./kilometerstand").SortByDate("datum", Enums.eSortDirection.eSortAscending);
+		CtlList.Visible = false;
+		for (int i = 0; i < list.Count; i++)
+		{
+			addRow(list[i]);
+		}
+		// Must run after every row exists, because it compares each row with rows above it.
+		computeGefahreneKilometer();
+		CtlList.refreshCountHeading();
+		CtlList.Visible = true;
+		CtlList.ResumeLayout();
+	}
+
+	public override void refreshRowContentFromTag(CtlRow row)
+	{
+		XmlNode node = (XmlNode)row.Tag;
+		List<CtlRow.Column> columns = new List<CtlRow.Column>
+		{
+			new CtlRow.Column
+			{
+				ColumnType = CtlRow.EnumColumnType.eText,
+				Text = createCol1Text(node)
+			},
+			new CtlRow.Column
+			{
+				ColumnType = CtlRow.EnumColumnType.eText,
+				Text = createCol2Text(node)
+			},
+			new CtlRow.Column
+			{
+				ColumnType = CtlRow.EnumColumnType.eText,
+				Text = createCol3Text(node)
+			},
+			new CtlRow.Column
+			{
+				ColumnType = CtlRow.EnumColumnType.eText,
+				Text = createCol4Text(node),
+				isToolTipColumn = true
+			}
+		};
+		refreshRowContent(row, columns);
+	}
+
+	protected override CtlRow createRow(XmlNode n)
+	{
+		Image image = Resources.zaehlerstand_sonstiger_energievertrag;
+		CtlRow ctlRow = createRow(40, "#10aef8", n);
+		Image image2 = ImgCreator.createCircleImage(40, "#10aef8", null, new ImageCreator.ImageObject
+		{
+			Image = image
+		}, createZoomButton: false);
+		ctlRow.addColumn(new CtlRow.Column
+		{
+			ColumnType = CtlRow.EnumColumnType.eImage,
+			Image = image2
+		});
+		ctlRow.addColumn(new CtlRow.Column
+		{
+			PercentWidth = 25,
+			Text = createCol1Text(n),
+			Font = FontColBigAndBold
+		});
+		ctlRow.addColumn(new CtlRow.Column
+		{
+			PercentWidth = 25,
+			Text = createCol2Text(n),
+			Font = CtlList.Font
+		});
+		ctlRow.addColumn(new CtlRow.Column
+		{
+			PercentWidth = 25,
+			Text = createCol3Text(n),
+			Font = CtlList.Font
+		});
+		ctlRow.addColumn(new CtlRow.Column
+		{
+			isToolTipColumn = true,
+			PercentWidth = 25,
+			Text = createCol4Text(n),
+			Font = CtlList.Font
+		});
+		return ctlRow;
+	}
+
+	public string createCol1Text(XmlNode n)
+	{
+		return n.SelectSingleNode("./datum").InnerText;
+	}
+
+	public string createCol2Text(XmlNode n)
+	{
+		string text = n.SelectSingleNode("./kilometerstand").InnerTextEx();
+		if (!string.IsNullOrEmpty(text))
+		{
+			text += " Km";
+		}
+		return text;
+	}
+
+	/// <summary>
+	/// Kept empty on build and refresh; computeGefahreneKilometer fills it later through
+	/// refreshSingleCell. A refresh therefore clears the computed text.
+	/// </summary>
+	public string createCol3Text(XmlNode n)
+	{
+		return "";
+	}
+
+	public string createCol4Text(XmlNode n)
+	{
+		return n.SelectSingleNode("./bemerkung").InnerText;
+	}
+
+	/// <summary>
+	/// For each row from last to second, find the nearest earlier row whose reading is greater than
+	/// zero and compare against it. The first row never gets a value.
+	/// </summary>
+	public void computeGefahreneKilometer()
+	{
+		if (CtlList.getRowCount() <= 1)
+		{
+			return;
+		}
+		for (int num = CtlList.getRowCount() - 1; num > 0; num--)
+		{
+			CtlRow row = CtlList.getRow(num);
+			CtlRow ctlRow = null;
+			for (int num2 = num - 1; num2 >= 0; num2--)
+			{
+				// Dots are removed as thousands separators before parsing. An empty or non-numeric
+				// reading makes int.Parse throw.
+				if (int.Parse(((XmlNode)CtlList.getRow(num2).Tag).SelectSingleNode("./kilometerstand").InnerText.Replace(".", "")) > 0)
+				{
+					ctlRow = CtlList.getRow(num2);
+					break;
+				}
+			}
+			if (ctlRow == null)
+			{
+				continue;
+			}
+			XmlNode xmlNode = (XmlNode)row.Tag;
+			XmlNode xmlNode2 = (XmlNode)ctlRow.Tag;
+			int num3 = int.Parse(xmlNode.SelectSingleNode("./kilometerstand").InnerText.Replace(".", ""));
+			int num4 = int.Parse(xmlNode2.SelectSingleNode("./kilometerstand").InnerText.Replace(".", ""));
+			DateTime datum = DateTime.Parse(xmlNode2.SelectSingleNode("./datum").InnerText);
+			// Only whole days count. The dates are parsed with the current culture.
+			int num5 = DateTime.Parse(xmlNode.SelectSingleNode("./datum").InnerText).Subtract(datum).Days;
+			int num6 = num3 - num4;
+			// Text is written only when both the days and the distance are positive. A falling
+			// reading or the same date leaves the cell empty.
+			if (num5 > 0 && num6 > 0)
+			{
+				// Example: readings 12.000 and 15.500, thirty days apart, give "Gefahrene
+				// Kilometer: 3,500 Km" (group separator depends on culture), then "innerhalb von
+				// 30 Tagen."
+				string text = "Gefahrene Kilometer: " + $"{num6:n0}" + " Km" + Environment.NewLine;
+				text = text + "innerhalb von " + num5 + " Tagen.";
+				// Index 2 is assumed to be the third column (col3) of the row.
+				refreshSingleCell(row, 2, text);
+			}
+		}
+	}
+}

@@ -1,0 +1,128 @@
+using System.Collections.Generic;
+using System.Xml;
+using Mibelix.Vvw.Classes;
+using Mibelix.Vvw.Controls;
+using Mibelix.Vvw.Creators;
+using Mibelix.Vvw.Misc.Classes4All;
+using Mibelix.Vvw.Misc.CtlMiscThings;
+
+namespace Mibelix.Vvw.Builders
+{
+  /// <summary>
+  /// Builds the accident insurance benefit list: benefit, amount with currency, and remarks as the
+  /// tooltip column.
+  /// </summary>
+  public class RowBuilderLeistungenUnfallversicherung : RowBuilderBase
+  {
+    #region constants and variables
+
+    private const string SELECTION_COLOR = "#fbc01d";
+
+    #endregion constants and variables
+
+    #region constructors
+
+    private RowBuilderLeistungenUnfallversicherung()
+    {
+    }
+
+    public RowBuilderLeistungenUnfallversicherung(CtlSpecialList ctl)
+      : base(ctl)
+    {
+      ctl.createHeading("Leistungen", System.Drawing.Color.Black, System.Drawing.Color.LightGray);
+    }
+
+    #endregion constructors
+
+    #region events
+
+    #endregion events
+
+    #region event handling
+
+    #endregion event handling
+
+    #region functions
+
+    public override void doBuildRows(XmlNode node)
+    {
+      CtlList.SuspendLayout();
+      // Only direct "leistung" children are listed, ordered by their "pos" attribute.
+      List<XmlNode> lstNode = node.SelectNodes("./leistung").SortByAttribute("pos");
+
+      // Rows are added while the list is hidden and it is shown only after refreshCountHeading, so
+      // the count matches what appears.
+      CtlList.Visible = false;
+      for (int i = 0; i < lstNode.Count; i++)
+      {
+        addRow(lstNode[i]);
+      }
+
+      CtlList.refreshCountHeading();
+      CtlList.Visible = true;
+      CtlList.ResumeLayout();
+    }
+
+
+    public override void doBuildRowsCustomLoad(object obj)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// The order must match createRow's text columns so the amount and remarks land in the right
+    /// cells on refresh.
+    /// </summary>
+    public override void refreshRowContentFromTag(CtlRow row)
+    {
+      XmlNode nData = (XmlNode)row.Tag;
+      List<CtlRow.Column> lstCol = new List<CtlRow.Column>();
+      lstCol.Add(new CtlRow.Column() { ColumnType = CtlRow.EnumColumnType.eText, Text = createCol1Text(nData) });
+      lstCol.Add(new CtlRow.Column() { ColumnType = CtlRow.EnumColumnType.eText, Text = createCol2Text(nData) });
+      lstCol.Add(new CtlRow.Column() { ColumnType = CtlRow.EnumColumnType.eText, Text = createCol3Text(nData), isToolTipColumn = true });
+      refreshRowContent(row, lstCol);
+    }
+
+    protected override CtlRow createRow(XmlNode n)
+    {
+      // The row and its icon share the size 40 and one colour; changing one alone breaks the
+      // alignment.
+      CtlRow row = createRow(40, SELECTION_COLOR, n);
+      row.addColumn(new CtlRow.Column() { ColumnType = CtlRow.EnumColumnType.eImage, Image = ImgCreator.createCircleImage(40, SELECTION_COLOR, imgObj: new ImageCreator.ImageObject() { Image = Properties.Resources.leistungen }) });
+      row.addColumn(new CtlRow.Column() { PercentWidth = 33, Text = createCol1Text(n), Font = FontColBigAndBold });
+      row.addColumn(new CtlRow.Column() { PercentWidth = 33, Text = createCol2Text(n), Font = CtlList.Font });
+      row.addColumn(new CtlRow.Column() { PercentWidth = 33, Text = createCol3Text(n), isToolTipColumn = true, Font = CtlList.Font });
+
+      return row;
+    }
+    #endregion functions
+
+    #region inner classes
+
+    #endregion inner classes
+
+    #region row text helper
+
+    public string createCol1Text(XmlNode n)
+    {
+      return n.SelectSingleNode("./leistung").InnerText;
+    }
+
+    public string createCol2Text(XmlNode n)
+    {
+      // An empty amount gives an empty cell rather than a bare currency sign; a missing "betrag"
+      // element throws here.
+      if (!string.IsNullOrEmpty(n.SelectSingleNode("./betrag").InnerText))
+        return $"{n.SelectSingleNode("./betrag").InnerText} {MyGlobal.Currency}";
+      else
+        return "";
+    }
+
+    public string createCol3Text(XmlNode n)
+    {
+      return n.SelectSingleNode("./bemerkung").InnerText;
+    }
+
+    #endregion
+  } // RowBuilderLeistungenUnfallversicherung
+}

@@ -1,0 +1,205 @@
+namespace Mibelix.Vvw.Forms {
+  partial class DlgLeistungAutomobilclub {
+    private System.ComponentModel.IContainer components = null;
+
+    protected override void Dispose(bool disposing) {
+      if (disposing && (components != null)) {
+        components.Dispose();
+        }
+      base.Dispose(disposing);
+      }
+
+    #region Windows Form Designer generated code
+
+    private void InitializeComponent() {
+      this.components = new System.ComponentModel.Container();
+      this.pnlFill = new Mibelix.Vvw.Misc.CtlPanel.CtlPanel(this.components);
+      this.txtPosition = new Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox();
+      this.lblInhaber = new System.Windows.Forms.Label();
+      this.cmbLeistung = new Mibelix.Vvw.Misc.CtlComboBox.CtlComboBox(this.components);
+      this.lblNummer = new System.Windows.Forms.Label();
+      this.tpBemerkung = new Mibelix.Vvw.Misc.CtlTitledPanel.CtlTitledPanel();
+      this.txtBemerkung = new Mibelix.Vvw.Misc.CtlBemerkung.CtlBemerkung();
+      this.pnlBottom = new System.Windows.Forms.Panel();
+      this.cmdOk = new System.Windows.Forms.Button();
+      this.cmdCancel = new System.Windows.Forms.Button();
+      this.pnlFill.SuspendLayout();
+      this.tpBemerkung.SuspendLayout();
+      this.pnlBottom.SuspendLayout();
+      this.SuspendLayout();
+      // 
+      // pnlFill
+      // 
+      this.pnlFill.Controls.Add(this.txtPosition);
+      this.pnlFill.Controls.Add(this.lblInhaber);
+      this.pnlFill.Controls.Add(this.cmbLeistung);
+      this.pnlFill.Controls.Add(this.lblNummer);
+      this.pnlFill.Controls.Add(this.tpBemerkung);
+      this.pnlFill.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.pnlFill.Location = new System.Drawing.Point(0, 0);
+      this.pnlFill.MasterfillComponent = null;
+      this.pnlFill.Name = "pnlFill";
+      this.pnlFill.noResize = false;
+      this.pnlFill.Size = new System.Drawing.Size(871, 305);
+      this.pnlFill.TabIndex = 81;
+      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+      this.pnlFill.XmlTag = "partnerkarte";
+      // 
+      // txtPosition
+      // 
+      this.txtPosition.Caption4Output = null;
+      this.txtPosition.InvalidCharsFromPaste = null;
+      this.txtPosition.Location = new System.Drawing.Point(223, 47);
+      this.txtPosition.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
+      this.txtPosition.MaxLength = 100;
+      this.txtPosition.Name = "txtPosition";
+      this.txtPosition.NoSelectAll = false;
+      this.txtPosition.Size = new System.Drawing.Size(627, 22);
+      this.txtPosition.TabIndex = 1;
+      this.txtPosition.TooltipForEntry = null;
+      this.txtPosition.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
+      this.txtPosition.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+      this.txtPosition.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+      this.txtPosition.XmlTag = "bezeichnung";
+      // 
+      // lblInhaber
+      // 
+      this.lblInhaber.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
+      this.lblInhaber.Location = new System.Drawing.Point(17, 19);
+      this.lblInhaber.Name = "lblInhaber";
+      this.lblInhaber.Size = new System.Drawing.Size(185, 22);
+      this.lblInhaber.TabIndex = 78;
+      this.lblInhaber.Text = "Art der Leistung";
+      this.lblInhaber.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+      // 
+      // cmbLeistung
+      // 
+      this.cmbLeistung.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+      this.cmbLeistung.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+      this.cmbLeistung.DisableSelectionEvents = false;
+      this.cmbLeistung.FormattingEnabled = true;
+      this.cmbLeistung.Location = new System.Drawing.Point(223, 18);
+      this.cmbLeistung.Name = "cmbLeistung";
+      this.cmbLeistung.noResize = false;
+      this.cmbLeistung.Size = new System.Drawing.Size(627, 24);
+      this.cmbLeistung.TabIndex = 0;
+      this.cmbLeistung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
+      this.cmbLeistung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+      this.cmbLeistung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+      this.cmbLeistung.XmlTag = "leistung";
+      // 
+      // lblNummer
+      // 
+      this.lblNummer.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
+      this.lblNummer.Location = new System.Drawing.Point(17, 47);
+      this.lblNummer.Name = "lblNummer";
+      this.lblNummer.Size = new System.Drawing.Size(185, 22);
+      this.lblNummer.TabIndex = 73;
+      this.lblNummer.Text = "Details";
+      this.lblNummer.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+      // 
+      // tpBemerkung
+      // 
+      this.tpBemerkung.BackColor = System.Drawing.Color.White;
+      this.tpBemerkung.BorderColor = System.Drawing.Color.DarkGray;
+      this.tpBemerkung.Controls.Add(this.txtBemerkung);
+      this.tpBemerkung.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.tpBemerkung.Location = new System.Drawing.Point(18, 91);
+      this.tpBemerkung.Margin = new System.Windows.Forms.Padding(5);
+      this.tpBemerkung.Name = "tpBemerkung";
+      this.tpBemerkung.Padding = new System.Windows.Forms.Padding(15, 20, 15, 12);
+      this.tpBemerkung.Size = new System.Drawing.Size(832, 193);
+      this.tpBemerkung.TabIndex = 2;
+      this.tpBemerkung.Title = "Zusätzliche Informationen";
+      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+      this.tpBemerkung.XmlTag = null;
+      // 
+      // txtBemerkung
+      // 
+      this.txtBemerkung.BackColor = System.Drawing.Color.Transparent;
+      this.txtBemerkung.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.txtBemerkung.DrawTopBorder = false;
+      this.txtBemerkung.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.txtBemerkung.Location = new System.Drawing.Point(15, 20);
+      this.txtBemerkung.Margin = new System.Windows.Forms.Padding(16, 2, 16, 2);
+      this.txtBemerkung.MaximumTextLength = 32767;
+      this.txtBemerkung.Name = "txtBemerkung";
+      this.txtBemerkung.showEditorMenuIfPossible = true;
+      this.txtBemerkung.Size = new System.Drawing.Size(802, 161);
+      this.txtBemerkung.TabIndex = 3;
+      this.txtBemerkung.ToolTipText = "";
+      this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
+      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+      this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+      this.txtBemerkung.XmlTag = "bemerkung";
+      // 
+      // pnlBottom
+      // 
+      this.pnlBottom.Controls.Add(this.cmdOk);
+      this.pnlBottom.Controls.Add(this.cmdCancel);
+      this.pnlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+      this.pnlBottom.Location = new System.Drawing.Point(0, 305);
+      this.pnlBottom.Name = "pnlBottom";
+      this.pnlBottom.Size = new System.Drawing.Size(871, 42);
+      this.pnlBottom.TabIndex = 82;
+      // 
+      // cmdOk
+      // 
+      this.cmdOk.Location = new System.Drawing.Point(192, 6);
+      this.cmdOk.Name = "cmdOk";
+      this.cmdOk.Size = new System.Drawing.Size(235, 26);
+      this.cmdOk.TabIndex = 4;
+      this.cmdOk.Text = "Ok";
+      this.cmdOk.UseVisualStyleBackColor = true;
+      this.cmdOk.Click += new System.EventHandler(this.cmdOk_Click);
+      // 
+      // cmdCancel
+      // 
+      this.cmdCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+      this.cmdCancel.Location = new System.Drawing.Point(469, 6);
+      this.cmdCancel.Name = "cmdCancel";
+      this.cmdCancel.Size = new System.Drawing.Size(235, 26);
+      this.cmdCancel.TabIndex = 5;
+      this.cmdCancel.Text = "Abbrechen";
+      this.cmdCancel.UseVisualStyleBackColor = true;
+      this.cmdCancel.Click += new System.EventHandler(this.cmdCancel_Click);
+      // 
+      // DlgLeistungAutomobilclub
+      // 
+      this.AcceptButton = this.cmdOk;
+      this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+      this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+      this.BackColor = System.Drawing.Color.White;
+      this.ClientSize = new System.Drawing.Size(871, 347);
+      this.Controls.Add(this.pnlFill);
+      this.Controls.Add(this.pnlBottom);
+      this.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+      this.MaximizeBox = false;
+      this.MinimizeBox = false;
+      this.Name = "DlgLeistungAutomobilclub";
+      this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+      this.Text = "Leistung";
+      this.Load += new System.EventHandler(this.DlgLeistungAutomobilclub_Load);
+      this.pnlFill.ResumeLayout(false);
+      this.pnlFill.PerformLayout();
+      this.tpBemerkung.ResumeLayout(false);
+      this.tpBemerkung.PerformLayout();
+      this.pnlBottom.ResumeLayout(false);
+      this.ResumeLayout(false);
+      }
+
+    #endregion
+
+    private Mibelix.Vvw.Misc.CtlPanel.CtlPanel pnlFill;
+    private Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox txtPosition;
+    private System.Windows.Forms.Label lblInhaber;
+    private Mibelix.Vvw.Misc.CtlComboBox.CtlComboBox cmbLeistung;
+    private System.Windows.Forms.Label lblNummer;
+    private Mibelix.Vvw.Misc.CtlTitledPanel.CtlTitledPanel tpBemerkung;
+    private Mibelix.Vvw.Misc.CtlBemerkung.CtlBemerkung txtBemerkung;
+    private System.Windows.Forms.Panel pnlBottom;
+    private System.Windows.Forms.Button cmdOk;
+    private System.Windows.Forms.Button cmdCancel;
+    }
+  }

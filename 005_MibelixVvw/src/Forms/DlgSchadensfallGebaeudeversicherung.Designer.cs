@@ -1,0 +1,626 @@
+namespace Mibelix.Vvw.Forms
+{
+    partial class DlgSchadensfallGebaeudeversicherung
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DlgSchadensfallGebaeudeversicherung));
+            this.pnlFill = new Misc.CtlPanel.CtlPanel(this.components);
+            this.tab = new System.Windows.Forms.TabControl();
+            this.tpSchaden = new System.Windows.Forms.TabPage();
+            this.pnlSchadensfall = new Misc.CtlPanel.CtlPanel(this.components);
+            this.label16 = new System.Windows.Forms.Label();
+            this.txtNummer = new Misc.CtlTextBox.CtlTextBox();
+            this.tpBemerkung = new Misc.CtlTitledPanel.CtlTitledPanel();
+            this.txtBemerkung = new Misc.CtlBemerkung.CtlBemerkung();
+            this.tpUnfall = new Misc.CtlTitledPanel.CtlTitledPanel();
+            this.ctlTextBox1 = new Misc.CtlTextBox.CtlTextBox();
+            this.timeUm = new Misc.CtlTimeEntry.CtlTimeEntry();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.dateAm = new Misc.CtlDateEntry.CtlDateEntry();
+            this.tpMeldung = new Misc.CtlTitledPanel.CtlTitledPanel();
+            this.label15 = new System.Windows.Forms.Label();
+            this.picLoadFromAnsprech = new System.Windows.Forms.PictureBox();
+            this.ctlTimeEntry1 = new Misc.CtlTimeEntry.CtlTimeEntry();
+            this.ctlDateEntry1 = new Misc.CtlDateEntry.CtlDateEntry();
+            this.txtGemeldetAn = new Misc.CtlTextBox.CtlTextBox();
+            this.label17 = new System.Windows.Forms.Label();
+            this.cmbPer = new Misc.CtlComboBox.CtlComboBox(this.components);
+            this.label13 = new System.Windows.Forms.Label();
+            this.label14 = new System.Windows.Forms.Label();
+            this.tpFiles = new System.Windows.Forms.TabPage();
+            this.pnlDokumente = new Misc.CtlPanel.CtlPanel(this.components);
+            this.lstDokumente = new Mibelix.Vvw.Controls.CtlSpecialList();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.cmdDeleteDokument = new System.Windows.Forms.Button();
+            this.cmdEditDokument = new System.Windows.Forms.Button();
+            this.cmdNewDokument = new System.Windows.Forms.Button();
+            this.pnlBottom = new System.Windows.Forms.Panel();
+            this.cmdCancel = new System.Windows.Forms.Button();
+            this.cmdOk = new System.Windows.Forms.Button();
+            this.pnlFill.SuspendLayout();
+            this.tab.SuspendLayout();
+            this.tpSchaden.SuspendLayout();
+            this.pnlSchadensfall.SuspendLayout();
+            this.tpBemerkung.SuspendLayout();
+            this.tpUnfall.SuspendLayout();
+            this.tpMeldung.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picLoadFromAnsprech)).BeginInit();
+            this.tpFiles.SuspendLayout();
+            this.pnlDokumente.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.pnlBottom.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlFill
+            // 
+            this.pnlFill.Controls.Add(this.tab);
+            this.pnlFill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlFill.Location = new System.Drawing.Point(10, 10);
+            this.pnlFill.MasterfillComponent = null;
+            this.pnlFill.Name = "pnlFill";
+            this.pnlFill.noResize = false;
+            this.pnlFill.Size = new System.Drawing.Size(855, 559);
+            this.pnlFill.TabIndex = 23;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.pnlFill.XmlTag = "schadensfall";
+            // 
+            // tab
+            // 
+            this.tab.Controls.Add(this.tpSchaden);
+            this.tab.Controls.Add(this.tpFiles);
+            this.tab.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tab.ItemSize = new System.Drawing.Size(90, 30);
+            this.tab.Location = new System.Drawing.Point(0, 0);
+            this.tab.Name = "tab";
+            this.tab.SelectedIndex = 0;
+            this.tab.Size = new System.Drawing.Size(855, 559);
+            this.tab.TabIndex = 23;
+            // 
+            // tpSchaden
+            // 
+            this.tpSchaden.BackColor = System.Drawing.Color.White;
+            this.tpSchaden.Controls.Add(this.pnlSchadensfall);
+            this.tpSchaden.Location = new System.Drawing.Point(4, 34);
+            this.tpSchaden.Name = "tpSchaden";
+            this.tpSchaden.Padding = new System.Windows.Forms.Padding(3);
+            this.tpSchaden.Size = new System.Drawing.Size(847, 521);
+            this.tpSchaden.TabIndex = 0;
+            this.tpSchaden.Text = "Schadensfall";
+            // 
+            // pnlSchadensfall
+            // 
+            this.pnlSchadensfall.BackColor = System.Drawing.Color.White;
+            this.pnlSchadensfall.Controls.Add(this.label16);
+            this.pnlSchadensfall.Controls.Add(this.txtNummer);
+            this.pnlSchadensfall.Controls.Add(this.tpBemerkung);
+            this.pnlSchadensfall.Controls.Add(this.tpUnfall);
+            this.pnlSchadensfall.Controls.Add(this.tpMeldung);
+            this.pnlSchadensfall.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlSchadensfall.Location = new System.Drawing.Point(3, 3);
+            this.pnlSchadensfall.MasterfillComponent = null;
+            this.pnlSchadensfall.Name = "pnlSchadensfall";
+            this.pnlSchadensfall.noResize = false;
+            this.pnlSchadensfall.Size = new System.Drawing.Size(841, 515);
+            this.pnlSchadensfall.TabIndex = 2;
+            this.pnlSchadensfall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.pnlSchadensfall.XmlTag = "schaden";
+            // 
+            // label16
+            // 
+            this.label16.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
+            this.label16.Location = new System.Drawing.Point(13, 12);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(185, 22);
+            this.label16.TabIndex = 22;
+            this.label16.Text = "Schadensfallnummer";
+            this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtNummer
+            // 
+            this.txtNummer.Caption4Output = null;
+            this.txtNummer.InvalidCharsFromPaste = null;
+            this.txtNummer.Location = new System.Drawing.Point(216, 12);
+            this.txtNummer.MaxLength = 100;
+            this.txtNummer.Name = "txtNummer";
+            this.txtNummer.NoSelectAll = false;
+            this.txtNummer.Size = new System.Drawing.Size(192, 22);
+            this.txtNummer.TabIndex = 0;
+            this.txtNummer.TooltipForEntry = null;
+            this.txtNummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtNummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eValue;
+            this.txtNummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
+            this.txtNummer.XmlTag = "nummer";
+            // 
+            // tpBemerkung
+            // 
+            this.tpBemerkung.BorderColor = System.Drawing.Color.DarkGray;
+            this.tpBemerkung.Controls.Add(this.txtBemerkung);
+            this.tpBemerkung.Location = new System.Drawing.Point(13, 331);
+            this.tpBemerkung.Margin = new System.Windows.Forms.Padding(5);
+            this.tpBemerkung.Name = "tpBemerkung";
+            this.tpBemerkung.Padding = new System.Windows.Forms.Padding(15, 31, 17, 12);
+            this.tpBemerkung.Size = new System.Drawing.Size(816, 177);
+            this.tpBemerkung.TabIndex = 13;
+            this.tpBemerkung.Title = "Zusätzliche Informationen";
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.tpBemerkung.XmlTag = null;
+            // 
+            // txtBemerkung
+            // 
+            this.txtBemerkung.BackColor = System.Drawing.Color.Transparent;
+            this.txtBemerkung.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.txtBemerkung.DrawTopBorder = false;
+            this.txtBemerkung.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBemerkung.Location = new System.Drawing.Point(15, 31);
+            this.txtBemerkung.Margin = new System.Windows.Forms.Padding(16, 2, 16, 2);
+            this.txtBemerkung.MaximumTextLength = 32767;
+            this.txtBemerkung.Name = "txtBemerkung";
+            this.txtBemerkung.showEditorMenuIfPossible = true;
+            this.txtBemerkung.Size = new System.Drawing.Size(784, 134);
+            this.txtBemerkung.TabIndex = 14;
+            this.txtBemerkung.ToolTipText = "";
+            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eValue;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
+            this.txtBemerkung.XmlTag = "bemerkung";
+            // 
+            // tpUnfall
+            // 
+            this.tpUnfall.BorderColor = System.Drawing.Color.DarkGray;
+            this.tpUnfall.Controls.Add(this.ctlTextBox1);
+            this.tpUnfall.Controls.Add(this.timeUm);
+            this.tpUnfall.Controls.Add(this.label4);
+            this.tpUnfall.Controls.Add(this.label5);
+            this.tpUnfall.Controls.Add(this.dateAm);
+            this.tpUnfall.Location = new System.Drawing.Point(13, 51);
+            this.tpUnfall.Margin = new System.Windows.Forms.Padding(4);
+            this.tpUnfall.Name = "tpUnfall";
+            this.tpUnfall.Size = new System.Drawing.Size(816, 172);
+            this.tpUnfall.TabIndex = 1;
+            this.tpUnfall.Title = "Angaben zum Schaden";
+            this.tpUnfall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.tpUnfall.XmlTag = null;
+            // 
+            // ctlTextBox1
+            // 
+            this.ctlTextBox1.AcceptsReturn = true;
+            this.ctlTextBox1.Caption4Output = null;
+            this.ctlTextBox1.InvalidCharsFromPaste = null;
+            this.ctlTextBox1.Location = new System.Drawing.Point(15, 67);
+            this.ctlTextBox1.Margin = new System.Windows.Forms.Padding(16, 2, 16, 2);
+            this.ctlTextBox1.Multiline = true;
+            this.ctlTextBox1.Name = "ctlTextBox1";
+            this.ctlTextBox1.NoSelectAll = true;
+            this.ctlTextBox1.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.ctlTextBox1.Size = new System.Drawing.Size(783, 95);
+            this.ctlTextBox1.TabIndex = 6;
+            this.ctlTextBox1.TooltipForEntry = null;
+            this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eValue;
+            this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
+            this.ctlTextBox1.XmlTag = "schaden_beschreibung";
+            // 
+            // timeUm
+            // 
+            this.timeUm.BackColor = System.Drawing.Color.White;
+            this.timeUm.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.timeUm.Location = new System.Drawing.Point(621, 25);
+            this.timeUm.Margin = new System.Windows.Forms.Padding(4);
+            this.timeUm.Name = "timeUm";
+            this.timeUm.Padding = new System.Windows.Forms.Padding(2, 0, 2, 2);
+            this.timeUm.Size = new System.Drawing.Size(176, 22);
+            this.timeUm.TabIndex = 3;
+            this.timeUm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eValue;
+            this.timeUm.XmlTag = "schaden_uhrzeit";
+            // 
+            // label4
+            // 
+            this.label4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
+            this.label4.Location = new System.Drawing.Point(433, 25);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(167, 22);
+            this.label4.TabIndex = 29;
+            this.label4.Text = "Uhrzeit";
+            this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label5
+            // 
+            this.label5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
+            this.label5.Location = new System.Drawing.Point(15, 25);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(167, 22);
+            this.label5.TabIndex = 27;
+            this.label5.Text = "Datum";
+            this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // dateAm
+            // 
+            this.dateAm.BorderStyle = Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.BottomLine;
+            this.dateAm.CanBeEmpty = true;
+            this.dateAm.Day = 0;
+            this.dateAm.InitWithNow = false;
+            this.dateAm.KontoFuehrung360 = false;
+            this.dateAm.Location = new System.Drawing.Point(203, 25);
+            this.dateAm.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
+            this.dateAm.Month = 0;
+            this.dateAm.Name = "dateAm";
+            this.dateAm.SelectionStart = 0;
+            this.dateAm.ShowCalendar = true;
+            this.dateAm.ShowUpDown = true;
+            this.dateAm.Size = new System.Drawing.Size(176, 22);
+            this.dateAm.TabIndex = 2;
+            this.dateAm.Type = Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate;
+            this.dateAm.ValueAsInteger = 0;
+            this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eValue;
+            this.dateAm.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
+            this.dateAm.XmlTag = "schaden_datum";
+            this.dateAm.Year = 0;
+            // 
+            // tpMeldung
+            // 
+            this.tpMeldung.BorderColor = System.Drawing.Color.DarkGray;
+            this.tpMeldung.Controls.Add(this.label15);
+            this.tpMeldung.Controls.Add(this.picLoadFromAnsprech);
+            this.tpMeldung.Controls.Add(this.ctlTimeEntry1);
+            this.tpMeldung.Controls.Add(this.ctlDateEntry1);
+            this.tpMeldung.Controls.Add(this.txtGemeldetAn);
+            this.tpMeldung.Controls.Add(this.label17);
+            this.tpMeldung.Controls.Add(this.cmbPer);
+            this.tpMeldung.Controls.Add(this.label13);
+            this.tpMeldung.Controls.Add(this.label14);
+            this.tpMeldung.Location = new System.Drawing.Point(13, 231);
+            this.tpMeldung.Margin = new System.Windows.Forms.Padding(4);
+            this.tpMeldung.Name = "tpMeldung";
+            this.tpMeldung.Size = new System.Drawing.Size(816, 91);
+            this.tpMeldung.TabIndex = 7;
+            this.tpMeldung.Title = "Schadensmeldung an Versicherung";
+            this.tpMeldung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.tpMeldung.XmlTag = null;
+            // 
+            // label15
+            // 
+            this.label15.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
+            this.label15.Location = new System.Drawing.Point(433, 25);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(167, 22);
+            this.label15.TabIndex = 34;
+            this.label15.Text = "Gemeldet per";
+            this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // picLoadFromAnsprech
+            // 
+            this.picLoadFromAnsprech.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
+            this.picLoadFromAnsprech.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picLoadFromAnsprech.Image = global::Mibelix.Vvw.Properties.Resources.ansprechpartner;
+            this.picLoadFromAnsprech.Location = new System.Drawing.Point(575, 53);
+            this.picLoadFromAnsprech.Name = "picLoadFromAnsprech";
+            this.picLoadFromAnsprech.Size = new System.Drawing.Size(25, 22);
+            this.picLoadFromAnsprech.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.picLoadFromAnsprech.TabIndex = 42;
+            this.picLoadFromAnsprech.TabStop = false;
+            this.picLoadFromAnsprech.Click += new System.EventHandler(this.picLoadFromAnsprech_Click);
+            // 
+            // ctlTimeEntry1
+            // 
+            this.ctlTimeEntry1.BackColor = System.Drawing.Color.White;
+            this.ctlTimeEntry1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ctlTimeEntry1.Location = new System.Drawing.Point(203, 53);
+            this.ctlTimeEntry1.Margin = new System.Windows.Forms.Padding(4);
+            this.ctlTimeEntry1.Name = "ctlTimeEntry1";
+            this.ctlTimeEntry1.Padding = new System.Windows.Forms.Padding(2, 0, 2, 2);
+            this.ctlTimeEntry1.Size = new System.Drawing.Size(176, 22);
+            this.ctlTimeEntry1.TabIndex = 9;
+            this.ctlTimeEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eValue;
+            this.ctlTimeEntry1.XmlTag = "meldung_uhrzeit";
+            // 
+            // ctlDateEntry1
+            // 
+            this.ctlDateEntry1.BorderStyle = Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.BottomLine;
+            this.ctlDateEntry1.CanBeEmpty = true;
+            this.ctlDateEntry1.Day = 0;
+            this.ctlDateEntry1.InitWithNow = false;
+            this.ctlDateEntry1.KontoFuehrung360 = false;
+            this.ctlDateEntry1.Location = new System.Drawing.Point(203, 25);
+            this.ctlDateEntry1.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
+            this.ctlDateEntry1.Month = 0;
+            this.ctlDateEntry1.Name = "ctlDateEntry1";
+            this.ctlDateEntry1.SelectionStart = 0;
+            this.ctlDateEntry1.ShowCalendar = true;
+            this.ctlDateEntry1.ShowUpDown = true;
+            this.ctlDateEntry1.Size = new System.Drawing.Size(176, 22);
+            this.ctlDateEntry1.TabIndex = 8;
+            this.ctlDateEntry1.Type = Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate;
+            this.ctlDateEntry1.ValueAsInteger = 0;
+            this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eValue;
+            this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
+            this.ctlDateEntry1.XmlTag = "meldung_datum";
+            this.ctlDateEntry1.Year = 0;
+            // 
+            // txtGemeldetAn
+            // 
+            this.txtGemeldetAn.Caption4Output = null;
+            this.txtGemeldetAn.InvalidCharsFromPaste = null;
+            this.txtGemeldetAn.Location = new System.Drawing.Point(621, 53);
+            this.txtGemeldetAn.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
+            this.txtGemeldetAn.MaxLength = 100;
+            this.txtGemeldetAn.Name = "txtGemeldetAn";
+            this.txtGemeldetAn.NoSelectAll = false;
+            this.txtGemeldetAn.Size = new System.Drawing.Size(177, 22);
+            this.txtGemeldetAn.TabIndex = 11;
+            this.txtGemeldetAn.TooltipForEntry = null;
+            this.txtGemeldetAn.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtGemeldetAn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eValue;
+            this.txtGemeldetAn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
+            this.txtGemeldetAn.XmlTag = "meldung_an";
+            // 
+            // label17
+            // 
+            this.label17.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
+            this.label17.Location = new System.Drawing.Point(433, 53);
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(167, 22);
+            this.label17.TabIndex = 36;
+            this.label17.Text = "Gemeldet an";
+            this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // cmbPer
+            // 
+            this.cmbPer.DisableSelectionEvents = false;
+            this.cmbPer.FormattingEnabled = true;
+            this.cmbPer.Location = new System.Drawing.Point(621, 24);
+            this.cmbPer.MaxLength = 100;
+            this.cmbPer.Name = "cmbPer";
+            this.cmbPer.noResize = false;
+            this.cmbPer.Size = new System.Drawing.Size(177, 24);
+            this.cmbPer.TabIndex = 10;
+            this.cmbPer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eValue;
+            this.cmbPer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
+            this.cmbPer.XmlTag = "meldung_per";
+            // 
+            // label13
+            // 
+            this.label13.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
+            this.label13.Location = new System.Drawing.Point(15, 53);
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(167, 22);
+            this.label13.TabIndex = 29;
+            this.label13.Text = "Uhrzeit";
+            this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label14
+            // 
+            this.label14.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
+            this.label14.Location = new System.Drawing.Point(15, 25);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(167, 22);
+            this.label14.TabIndex = 27;
+            this.label14.Text = "Datum";
+            this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // tpFiles
+            // 
+            this.tpFiles.BackColor = System.Drawing.Color.White;
+            this.tpFiles.Controls.Add(this.pnlDokumente);
+            this.tpFiles.Location = new System.Drawing.Point(4, 34);
+            this.tpFiles.Name = "tpFiles";
+            this.tpFiles.Padding = new System.Windows.Forms.Padding(3);
+            this.tpFiles.Size = new System.Drawing.Size(847, 521);
+            this.tpFiles.TabIndex = 1;
+            this.tpFiles.Text = "Dokumente zum Schadensfall";
+            // 
+            // pnlDokumente
+            // 
+            this.pnlDokumente.BackColor = System.Drawing.Color.White;
+            this.pnlDokumente.Controls.Add(this.lstDokumente);
+            this.pnlDokumente.Controls.Add(this.panel1);
+            this.pnlDokumente.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlDokumente.Location = new System.Drawing.Point(3, 3);
+            this.pnlDokumente.MasterfillComponent = this.lstDokumente;
+            this.pnlDokumente.Name = "pnlDokumente";
+            this.pnlDokumente.noResize = false;
+            this.pnlDokumente.Size = new System.Drawing.Size(841, 515);
+            this.pnlDokumente.TabIndex = 2;
+            this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.pnlDokumente.XmlTag = "dokumente";
+            // 
+            // lstDokumente
+            // 
+            this.lstDokumente.AllowDrop = true;
+            this.lstDokumente.AssosiatedChartControl = null;
+            this.lstDokumente.BackColor = System.Drawing.Color.Transparent;
+            this.lstDokumente.CanDuplicate = true;
+            this.lstDokumente.ExplicitNoManuallySorting = false;
+            this.lstDokumente.ExtraData = ((System.Collections.Generic.Dictionary<string, string>)(resources.GetObject("lstDokumente.ExtraData")));
+            this.lstDokumente.ListType = Mibelix.Vvw.Controls.CtlSpecialList.EnumListType.eDokumente;
+            this.lstDokumente.Location = new System.Drawing.Point(13, 21);
+            this.lstDokumente.Margin = new System.Windows.Forms.Padding(4);
+            this.lstDokumente.Name = "lstDokumente";
+            this.lstDokumente.Padding = new System.Windows.Forms.Padding(4, 2, 4, 2);
+            this.lstDokumente.Size = new System.Drawing.Size(812, 448);
+            this.lstDokumente.TabIndex = 5;
+            this.lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails" +
+    " oder E-Mail Anhänge zuordnen>";
+            this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eValue;
+            this.lstDokumente.XmlTag = "liste";
+            this.lstDokumente.RowDoubleClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(this.lstDokumente_RowDoubleClicked);
+            this.lstDokumente.FileDropOccurs += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.EventArgsFileDrop>(this.lstDokumente_FileDropOccurs);
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.cmdDeleteDokument);
+            this.panel1.Controls.Add(this.cmdEditDokument);
+            this.panel1.Controls.Add(this.cmdNewDokument);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel1.Location = new System.Drawing.Point(0, 467);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(841, 48);
+            this.panel1.TabIndex = 4;
+            // 
+            // cmdDeleteDokument
+            // 
+            this.cmdDeleteDokument.Location = new System.Drawing.Point(586, 11);
+            this.cmdDeleteDokument.Name = "cmdDeleteDokument";
+            this.cmdDeleteDokument.Size = new System.Drawing.Size(240, 26);
+            this.cmdDeleteDokument.TabIndex = 5;
+            this.cmdDeleteDokument.Text = "Dokument löschen";
+            this.cmdDeleteDokument.UseVisualStyleBackColor = true;
+            this.cmdDeleteDokument.Click += new System.EventHandler(this.cmdDeleteDokument_Click);
+            // 
+            // cmdEditDokument
+            // 
+            this.cmdEditDokument.Location = new System.Drawing.Point(302, 11);
+            this.cmdEditDokument.Name = "cmdEditDokument";
+            this.cmdEditDokument.Size = new System.Drawing.Size(240, 26);
+            this.cmdEditDokument.TabIndex = 4;
+            this.cmdEditDokument.Text = "Dokument ändern/ansehen";
+            this.cmdEditDokument.UseVisualStyleBackColor = true;
+            this.cmdEditDokument.Click += new System.EventHandler(this.cmdEditDokument_Click);
+            // 
+            // cmdNewDokument
+            // 
+            this.cmdNewDokument.Location = new System.Drawing.Point(12, 11);
+            this.cmdNewDokument.Name = "cmdNewDokument";
+            this.cmdNewDokument.Size = new System.Drawing.Size(240, 26);
+            this.cmdNewDokument.TabIndex = 3;
+            this.cmdNewDokument.Text = "Neues Dokument zuordnen";
+            this.cmdNewDokument.UseVisualStyleBackColor = true;
+            this.cmdNewDokument.Click += new System.EventHandler(this.cmdNewDokument_Click);
+            // 
+            // pnlBottom
+            // 
+            this.pnlBottom.Controls.Add(this.cmdCancel);
+            this.pnlBottom.Controls.Add(this.cmdOk);
+            this.pnlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnlBottom.Location = new System.Drawing.Point(10, 569);
+            this.pnlBottom.Name = "pnlBottom";
+            this.pnlBottom.Size = new System.Drawing.Size(855, 42);
+            this.pnlBottom.TabIndex = 24;
+            // 
+            // cmdCancel
+            // 
+            this.cmdCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.cmdCancel.Location = new System.Drawing.Point(480, 8);
+            this.cmdCancel.Name = "cmdCancel";
+            this.cmdCancel.Size = new System.Drawing.Size(243, 26);
+            this.cmdCancel.TabIndex = 16;
+            this.cmdCancel.Text = "Abbrechen";
+            this.cmdCancel.UseVisualStyleBackColor = true;
+            this.cmdCancel.Click += new System.EventHandler(this.cmdCancel_Click);
+            // 
+            // cmdOk
+            // 
+            this.cmdOk.Location = new System.Drawing.Point(154, 8);
+            this.cmdOk.Name = "cmdOk";
+            this.cmdOk.Size = new System.Drawing.Size(243, 26);
+            this.cmdOk.TabIndex = 15;
+            this.cmdOk.Text = "Ok";
+            this.cmdOk.UseVisualStyleBackColor = true;
+            this.cmdOk.Click += new System.EventHandler(this.cmdOk_Click);
+            // 
+            // DlgSchadensfallGebaeudeversicherung
+            // 
+            this.AcceptButton = this.cmdOk;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.BackColor = System.Drawing.Color.White;
+            this.CancelButton = this.cmdCancel;
+            this.ClientSize = new System.Drawing.Size(875, 621);
+            this.Controls.Add(this.pnlFill);
+            this.Controls.Add(this.pnlBottom);
+            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "DlgSchadensfallGebaeudeversicherung";
+            this.Padding = new System.Windows.Forms.Padding(10);
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Schadensfall";
+            this.Load += new System.EventHandler(this.DlgSchadensfallGebaeudeversicherung_Load);
+            this.Shown += new System.EventHandler(this.DlgSchadensfallGebaeudeversicherung_Shown);
+            this.pnlFill.ResumeLayout(false);
+            this.tab.ResumeLayout(false);
+            this.tpSchaden.ResumeLayout(false);
+            this.pnlSchadensfall.ResumeLayout(false);
+            this.pnlSchadensfall.PerformLayout();
+            this.tpBemerkung.ResumeLayout(false);
+            this.tpBemerkung.PerformLayout();
+            this.tpUnfall.ResumeLayout(false);
+            this.tpUnfall.PerformLayout();
+            this.tpMeldung.ResumeLayout(false);
+            this.tpMeldung.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picLoadFromAnsprech)).EndInit();
+            this.tpFiles.ResumeLayout(false);
+            this.pnlDokumente.ResumeLayout(false);
+            this.panel1.ResumeLayout(false);
+            this.pnlBottom.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Misc.CtlPanel.CtlPanel pnlFill;
+        private Misc.CtlTitledPanel.CtlTitledPanel tpBemerkung;
+        private Misc.CtlBemerkung.CtlBemerkung txtBemerkung;
+        private Misc.CtlTitledPanel.CtlTitledPanel tpMeldung;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.PictureBox picLoadFromAnsprech;
+        private Misc.CtlTimeEntry.CtlTimeEntry ctlTimeEntry1;
+        private Misc.CtlDateEntry.CtlDateEntry ctlDateEntry1;
+        private Misc.CtlTextBox.CtlTextBox txtGemeldetAn;
+        private System.Windows.Forms.Label label17;
+        private Misc.CtlComboBox.CtlComboBox cmbPer;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label14;
+        private Misc.CtlTitledPanel.CtlTitledPanel tpUnfall;
+        private Misc.CtlTextBox.CtlTextBox ctlTextBox1;
+        private Misc.CtlTimeEntry.CtlTimeEntry timeUm;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private Misc.CtlDateEntry.CtlDateEntry dateAm;
+        private System.Windows.Forms.Label label16;
+        private Misc.CtlTextBox.CtlTextBox txtNummer;
+        private System.Windows.Forms.Panel pnlBottom;
+        internal System.Windows.Forms.Button cmdCancel;
+        internal System.Windows.Forms.Button cmdOk;
+        private System.Windows.Forms.TabControl tab;
+        private System.Windows.Forms.TabPage tpSchaden;
+        private System.Windows.Forms.TabPage tpFiles;
+        private Misc.CtlPanel.CtlPanel pnlSchadensfall;
+        private Misc.CtlPanel.CtlPanel pnlDokumente;
+        private Mibelix.Vvw.Controls.CtlSpecialList lstDokumente;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Button cmdDeleteDokument;
+        private System.Windows.Forms.Button cmdEditDokument;
+        private System.Windows.Forms.Button cmdNewDokument;
+    }
+}

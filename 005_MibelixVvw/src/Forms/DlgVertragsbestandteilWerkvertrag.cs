@@ -1,0 +1,102 @@
+using System;
+using System.Windows.Forms;
+using System.Xml;
+using Mibelix.Vvw.Misc.Classes4All;
+
+namespace Mibelix.Vvw.Forms
+{
+    public partial class DlgVertragsbestandteilWerkvertrag : DlgBase
+    {
+        #region Constructor
+        public DlgVertragsbestandteilWerkvertrag()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        #region Methods
+        /// <summary>
+        /// Fills the type list, which has no Reinigungsplan entry here, and when editing loads the
+        /// passed node into the panel. Clearing first avoids duplicate entries.
+        /// </summary>
+        private void init()
+        {
+            cmbVertragsbestandteil.Items.Clear();
+            // Index 0 selects this empty entry, so a new component starts without a type.
+            cmbVertragsbestandteil.Items.Add("");
+            cmbVertragsbestandteil.Items.Add("Leistungsbeschreibung");
+            cmbVertragsbestandteil.Items.Add("Angebot");
+            cmbVertragsbestandteil.Items.Add("AGB");
+            cmbVertragsbestandteil.SelectedIndex = 0;
+
+            // beim Bearbeiten
+            if (Node != null)
+            {
+                XmlDocument doc = new XmlDocument();
+                XmlNode node = doc.CreateXmlNodeEx("vertragsbestandteil", Node.InnerXml, true);
+
+                _xHdl.readDataFromXml(doc, node, pnlFill);
+            }
+        }
+        private bool plausi()
+        {
+            // alle Felder für Eingabe extrahieren wegen Eingabenkontrolle
+            string input;
+            // Only emptiness of the joined text is tested, so overlap between both parts does not
+            // matter.
+            input = getInput(pnlFill);
+            input += getInput(tpBemerkung);
+
+            // mind. 1 Feld muss befüllt sein
+            if (string.IsNullOrEmpty(input))
+            {
+                MessageBox.Show("Es wurden keine Daten eingegeben.",
+                                            "MIBELIX-VVW Vertragsverwaltung", MessageBoxButtons.OK,
+                                            MessageBoxIcon.Stop);
+                return false;
+            }
+
+            return true;
+        }
+        #endregion
+
+        #region Events
+        private void cmdOk_Click(object sender, EventArgs e)
+        {
+            // Prüfungen OK
+            if (plausi())
+            {
+                // A fresh element is built each time. Node changes only once the check passes and
+                // is otherwise left as passed in.
+                XmlDocument doc = new XmlDocument();
+                XmlNode node = doc.CreateXmlNodeEx("vertragsbestandteil", "", false);
+
+                // XML-Inhalt erstellen
+                _xHdl.writeDataToXml(doc, node, pnlFill);
+
+                // Ergebnis-Node
+                Node = node;
+
+                // schließen
+                DialogResult = DialogResult.OK;
+            }
+        }
+        private void cmdCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+        }
+        /// <summary>
+        /// The designer wires this handler to this dialog's Load event.
+        /// </summary>
+        private void DlgLeistungBerater_Load(object sender, EventArgs e)
+        {
+            init();
+        }
+        private void DlgVertragsbestandteilWerkvertrag_Shown(object sender, EventArgs e)
+        {
+            // Focus is set on Shown because controls cannot take focus before the form is visible.
+            cmbVertragsbestandteil.Focus();
+        }
+        #endregion
+    }
+}
