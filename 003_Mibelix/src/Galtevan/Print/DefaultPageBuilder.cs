@@ -3,10 +3,10 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Drawing.Text;
-using Mibelix.Galtevan.Print.Drawing;
-using Mibelix.Galtevan.Print.Objects;
+using Mibelix.Vvw.Print.Drawing;
+using Mibelix.Vvw.Print.Objects;
 
-namespace Mibelix.Galtevan.Print
+namespace Mibelix.Vvw.Print
 {
     class DefaultPageBuilder : BasePageBuilder
     {

@@ -1,6 +1,6 @@
-using Mibelix.Galtevan.Print.Classes;
+using Mibelix.Vvw.Print.Classes;
 
-namespace Mibelix.Galtevan.Print
+namespace Mibelix.Vvw.Print
 {
 	/// <summary>
 	/// Ein druckbares Element

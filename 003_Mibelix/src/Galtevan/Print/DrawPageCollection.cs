@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.Runtime.Remoting;
 using System.Drawing.Drawing2D;
 using System.Xml.Serialization;
-using Mibelix.Galtevan.Print.Objects;
+using Mibelix.Vvw.Print.Objects;
 using System.Drawing.Text;
 using System.Drawing.Printing;
-using Mibelix.Galtevan.Print.Drawing;
+using Mibelix.Vvw.Print.Drawing;
 
-namespace Mibelix.Galtevan.Print
+namespace Mibelix.Vvw.Print
 {
     [Serializable]
     public class DrawPageCollection

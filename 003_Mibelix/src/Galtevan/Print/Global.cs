@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 
-namespace Mibelix.Galtevan.Print
+namespace Mibelix.Vvw.Print
 {
 	internal static class Global
 	{

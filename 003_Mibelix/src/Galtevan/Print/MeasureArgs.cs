@@ -1,4 +1,4 @@
-namespace Mibelix.Galtevan.Print
+namespace Mibelix.Vvw.Print
 {
     public class MeasureArgs
     {

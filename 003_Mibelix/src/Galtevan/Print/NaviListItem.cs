@@ -1,4 +1,4 @@
-namespace Mibelix.Galtevan.Print
+namespace Mibelix.Vvw.Print
 {
     internal class NaviListItem
     {

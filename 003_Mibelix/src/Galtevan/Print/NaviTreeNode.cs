@@ -1,9 +1,9 @@
 using System.Windows.Forms;
 
-using Mibelix.Galtevan.Print.Drawing;
-using Mibelix.Galtevan.Print.Objects;
+using Mibelix.Vvw.Print.Drawing;
+using Mibelix.Vvw.Print.Objects;
 
-namespace Mibelix.Galtevan.Print
+namespace Mibelix.Vvw.Print
 {
     class NaviTreeNode : TreeNode
     {

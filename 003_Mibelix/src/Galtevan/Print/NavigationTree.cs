@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace Mibelix.Galtevan.Print
+namespace Mibelix.Vvw.Print
 {
     class NavigationTree : TreeView
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace Mibelix.Galtevan.Print
+namespace Mibelix.Vvw.Print
 {
     class PageRange : System.Collections.CollectionBase
     {

@@ -1,6 +1,6 @@
-using Mibelix.Galtevan.Print.Drawing;
+using Mibelix.Vvw.Print.Drawing;
 
-namespace Mibelix.Galtevan.Print
+namespace Mibelix.Vvw.Print
 {
     internal class PictureNaviTreeNode : NaviTreeNode
     {

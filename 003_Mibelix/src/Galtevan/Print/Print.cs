@@ -4,9 +4,9 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using System.IO;
 
-using Mibelix.Galtevan.Print.Forms;
+using Mibelix.Vvw.Print.Forms;
 
-namespace Mibelix.Galtevan.Print
+namespace Mibelix.Vvw.Print
 {
     /// <summary>
     /// This class is used to show a print preview.
@@ -14,7 +14,7 @@ namespace Mibelix.Galtevan.Print
     public class Print
     {
         public bool IsVisible { get; private set; }
-        private Mibelix.Galtevan.Print.Forms.frmPrintPreview previewForm = null;
+        private Mibelix.Vvw.Print.Forms.frmPrintPreview previewForm = null;
 
         [field: NonSerialized]
         public event EventHandler PreviewClosed = null;

@@ -9,13 +9,13 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 
-using Mibelix.Galtevan.Print.Classes;
-using Mibelix.Galtevan.Print.Drawing;
-using Mibelix.Galtevan.Print.Design;
-using Mibelix.Galtevan.Print.Forms;
-using Mibelix.Galtevan.Print.Objects;
+using Mibelix.Vvw.Print.Classes;
+using Mibelix.Vvw.Print.Drawing;
+using Mibelix.Vvw.Print.Design;
+using Mibelix.Vvw.Print.Forms;
+using Mibelix.Vvw.Print.Objects;
 
-namespace Mibelix.Galtevan.Print
+namespace Mibelix.Vvw.Print
 {
     /// <summary>
     /// This class is used to create all needed printing objects. To start just create an instance of this class.<br />
@@ -54,7 +54,7 @@ namespace Mibelix.Galtevan.Print
         private bool m_ShowTreeview = true;
 
         private DrawPageCollection m_Pages = new DrawPageCollection();
-        internal Dictionary<string, Mibelix.Galtevan.Print.Objects.Block> _blocks = new Dictionary<string, Objects.Block>();
+        internal Dictionary<string, Mibelix.Vvw.Print.Objects.Block> _blocks = new Dictionary<string, Objects.Block>();
 
 
         internal event EventHandler<CreatePagesEventsArgs> OnStatusCreatePages;

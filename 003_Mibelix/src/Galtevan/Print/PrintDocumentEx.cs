@@ -1,6 +1,6 @@
 using System.Drawing.Printing;
 
-namespace Mibelix.Galtevan.Print
+namespace Mibelix.Vvw.Print
 {
     /// <summary>
     /// This class, an extension of the .NET PrintDocument class, provides

@@ -2,12 +2,12 @@ using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
-using Mibelix.Galtevan.Print.Drawing;
+using Mibelix.Vvw.Print.Drawing;
 using System.Windows.Forms;
-using Mibelix.Galtevan.Print.PrintControllers;
+using Mibelix.Vvw.Print.PrintControllers;
 using System.IO;
 
-namespace Mibelix.Galtevan.Print
+namespace Mibelix.Vvw.Print
 {
     internal class PrintHelper
     {

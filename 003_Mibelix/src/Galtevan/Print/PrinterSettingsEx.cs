@@ -3,7 +3,7 @@ using System.Collections;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 
-namespace Mibelix.Galtevan.Print {
+namespace Mibelix.Vvw.Print {
     /// <summary>
     /// Derives from PrinterSettings so it can go wherever standard printer settings are expected,
     /// carrying the destination and output fields alongside.

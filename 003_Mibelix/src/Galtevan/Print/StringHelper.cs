@@ -1,8 +1,8 @@
 using System;
-using Mibelix.Galtevan.Print.Objects;
-using Mibelix.Galtevan.Print.Drawing;
+using Mibelix.Vvw.Print.Objects;
+using Mibelix.Vvw.Print.Drawing;
 
-namespace Mibelix.Galtevan.Print
+namespace Mibelix.Vvw.Print
 {
     /// <summary>
     /// outsourced utilities concerning strings

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Windows.Forms.Design;
 
 
-namespace Mibelix.Galtevan.Print
+namespace Mibelix.Vvw.Print
 {
     /// <summary>
     /// contains a TrackBar to navigate the preview

@@ -4,7 +4,7 @@ using System.Text;
 using System.Security.Cryptography;
 using System.IO;
 
-namespace Mibelix.Galtevan.Misc.Classes4All
+namespace Mibelix.Vvw.Misc.Classes4All
 {
     public static class Crypter
     {

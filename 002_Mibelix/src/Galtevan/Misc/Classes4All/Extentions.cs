@@ -1,14 +1,14 @@
 using System;
 using System.Xml;
 using System.Collections.Generic;
-using Mibelix.Galtevan.Misc.CtlMiscThings;
-using Mibelix.Galtevan.Misc.CtlMiscThings.Enums;
+using Mibelix.Vvw.Misc.CtlMiscThings;
+using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using System.Windows.Forms;
-using Mibelix.Galtevan.Misc.CtlTextBox;
+using Mibelix.Vvw.Misc.CtlTextBox;
 using System.Security;
 using System.Threading;
 
-namespace Mibelix.Galtevan.Misc.Classes4All
+namespace Mibelix.Vvw.Misc.Classes4All
 {
     public static class Extentions
     {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Security.Cryptography;
 
-namespace Mibelix.Galtevan.Misc.Classes4All
+namespace Mibelix.Vvw.Misc.Classes4All
 {
     public class FileCrypter
     {

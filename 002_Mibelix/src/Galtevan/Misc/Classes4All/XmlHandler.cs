@@ -3,10 +3,10 @@ using System.IO;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml;
-using Mibelix.Galtevan.Misc.CtlMiscThings;
-using Mibelix.Galtevan.Misc.CtlMiscThings.Enums;
+using Mibelix.Vvw.Misc.CtlMiscThings;
+using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 
-namespace Mibelix.Galtevan.Misc.Classes4All
+namespace Mibelix.Vvw.Misc.Classes4All
 {
     public class XmlHandler
     {

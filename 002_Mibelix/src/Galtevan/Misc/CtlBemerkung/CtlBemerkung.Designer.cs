@@ -1,4 +1,4 @@
-namespace Mibelix.Galtevan.Misc.CtlBemerkung
+namespace Mibelix.Vvw.Misc.CtlBemerkung
 {
     partial class CtlBemerkung
     {
@@ -42,8 +42,8 @@ namespace Mibelix.Galtevan.Misc.CtlBemerkung
             this.mnuCopy = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCut = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuPaste = new System.Windows.Forms.ToolStripMenuItem();
-            this.txtBemerkung = new Mibelix.Galtevan.Misc.CtlTextBox.CtlTextBox();
-            this.editorMenu = new Mibelix.Galtevan.Misc.CtlBemerkung.CtlEditorMenu();
+            this.txtBemerkung = new Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox();
+            this.editorMenu = new Mibelix.Vvw.Misc.CtlBemerkung.CtlEditorMenu();
             this.pnlCtxMenu.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picThreePoints)).BeginInit();
             this.ctx.SuspendLayout();
@@ -62,7 +62,7 @@ namespace Mibelix.Galtevan.Misc.CtlBemerkung
             // 
             this.picThreePoints.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picThreePoints.Dock = System.Windows.Forms.DockStyle.Left;
-            this.picThreePoints.Image = global::Mibelix.Galtevan.Misc.Properties.Resources.three_points;
+            this.picThreePoints.Image = global::Mibelix.Vvw.Misc.Properties.Resources.three_points;
             this.picThreePoints.Location = new System.Drawing.Point(0, 0);
             this.picThreePoints.Name = "picThreePoints";
             this.picThreePoints.Size = new System.Drawing.Size(34, 18);
@@ -89,7 +89,7 @@ namespace Mibelix.Galtevan.Misc.CtlBemerkung
             // 
             // mnuFullScreen
             // 
-            this.mnuFullScreen.Image = global::Mibelix.Galtevan.Misc.Properties.Resources.editor_fullscreen;
+            this.mnuFullScreen.Image = global::Mibelix.Vvw.Misc.Properties.Resources.editor_fullscreen;
             this.mnuFullScreen.Name = "mnuFullScreen";
             this.mnuFullScreen.Size = new System.Drawing.Size(244, 22);
             this.mnuFullScreen.Text = "Text in großem Fenster anzeigen";
@@ -97,7 +97,7 @@ namespace Mibelix.Galtevan.Misc.CtlBemerkung
             // 
             // mnuNotepad
             // 
-            this.mnuNotepad.Image = global::Mibelix.Galtevan.Misc.Properties.Resources.editor_notepad;
+            this.mnuNotepad.Image = global::Mibelix.Vvw.Misc.Properties.Resources.editor_notepad;
             this.mnuNotepad.Name = "mnuNotepad";
             this.mnuNotepad.Size = new System.Drawing.Size(244, 22);
             this.mnuNotepad.Text = "Text in Editor öffnen";
@@ -105,7 +105,7 @@ namespace Mibelix.Galtevan.Misc.CtlBemerkung
             // 
             // mnuSelectAll
             // 
-            this.mnuSelectAll.Image = global::Mibelix.Galtevan.Misc.Properties.Resources.editor_selectall;
+            this.mnuSelectAll.Image = global::Mibelix.Vvw.Misc.Properties.Resources.editor_selectall;
             this.mnuSelectAll.Name = "mnuSelectAll";
             this.mnuSelectAll.Size = new System.Drawing.Size(244, 22);
             this.mnuSelectAll.Text = "Alles markieren";
@@ -113,7 +113,7 @@ namespace Mibelix.Galtevan.Misc.CtlBemerkung
             // 
             // mnuSearch
             // 
-            this.mnuSearch.Image = global::Mibelix.Galtevan.Misc.Properties.Resources.editor_search;
+            this.mnuSearch.Image = global::Mibelix.Vvw.Misc.Properties.Resources.editor_search;
             this.mnuSearch.Name = "mnuSearch";
             this.mnuSearch.Size = new System.Drawing.Size(244, 22);
             this.mnuSearch.Text = "Suchen";
@@ -121,7 +121,7 @@ namespace Mibelix.Galtevan.Misc.CtlBemerkung
             // 
             // mnuLoadFromFile
             // 
-            this.mnuLoadFromFile.Image = global::Mibelix.Galtevan.Misc.Properties.Resources.editor_loadfromfile;
+            this.mnuLoadFromFile.Image = global::Mibelix.Vvw.Misc.Properties.Resources.editor_loadfromfile;
             this.mnuLoadFromFile.Name = "mnuLoadFromFile";
             this.mnuLoadFromFile.Size = new System.Drawing.Size(244, 22);
             this.mnuLoadFromFile.Text = "Text aus Datei laden";
@@ -134,7 +134,7 @@ namespace Mibelix.Galtevan.Misc.CtlBemerkung
             // 
             // mnuCopy
             // 
-            this.mnuCopy.Image = global::Mibelix.Galtevan.Misc.Properties.Resources.editor_copy;
+            this.mnuCopy.Image = global::Mibelix.Vvw.Misc.Properties.Resources.editor_copy;
             this.mnuCopy.Name = "mnuCopy";
             this.mnuCopy.Size = new System.Drawing.Size(244, 22);
             this.mnuCopy.Text = "Kopieren";
@@ -142,7 +142,7 @@ namespace Mibelix.Galtevan.Misc.CtlBemerkung
             // 
             // mnuCut
             // 
-            this.mnuCut.Image = global::Mibelix.Galtevan.Misc.Properties.Resources.editor_cut;
+            this.mnuCut.Image = global::Mibelix.Vvw.Misc.Properties.Resources.editor_cut;
             this.mnuCut.Name = "mnuCut";
             this.mnuCut.Size = new System.Drawing.Size(244, 22);
             this.mnuCut.Text = "Ausschneiden";
@@ -150,7 +150,7 @@ namespace Mibelix.Galtevan.Misc.CtlBemerkung
             // 
             // mnuPaste
             // 
-            this.mnuPaste.Image = global::Mibelix.Galtevan.Misc.Properties.Resources.editor_paste;
+            this.mnuPaste.Image = global::Mibelix.Vvw.Misc.Properties.Resources.editor_paste;
             this.mnuPaste.Name = "mnuPaste";
             this.mnuPaste.Size = new System.Drawing.Size(244, 22);
             this.mnuPaste.Text = "Einfügen";
@@ -170,9 +170,9 @@ namespace Mibelix.Galtevan.Misc.CtlBemerkung
             this.txtBemerkung.Size = new System.Drawing.Size(609, 64);
             this.txtBemerkung.TabIndex = 0;
             this.txtBemerkung.TooltipForEntry = null;
-            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtBemerkung.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
+            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "";
             // 
             // editorMenu
@@ -208,8 +208,8 @@ namespace Mibelix.Galtevan.Misc.CtlBemerkung
         }
 
         #endregion
-        private Galtevan.Misc.CtlTextBox.CtlTextBox txtBemerkung;
-        private Galtevan.Misc.CtlBemerkung.CtlEditorMenu editorMenu;
+        private Vvw.Misc.CtlTextBox.CtlTextBox txtBemerkung;
+        private Vvw.Misc.CtlBemerkung.CtlEditorMenu editorMenu;
         private System.Windows.Forms.ToolTip toolie;
         private System.Windows.Forms.Panel pnlCtxMenu;
         private System.Windows.Forms.PictureBox picThreePoints;

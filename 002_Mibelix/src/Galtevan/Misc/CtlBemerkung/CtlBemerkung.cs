@@ -1,11 +1,11 @@
 using System;
 using System.Windows.Forms;
-using Mibelix.Galtevan.Misc.CtlMiscThings;
-using Mibelix.Galtevan.Misc.Properties;
-using Mibelix.Galtevan.Misc.CtlMiscThings.Enums;
-using Mibelix.Galtevan.Misc.CtlTextBox;
+using Mibelix.Vvw.Misc.CtlMiscThings;
+using Mibelix.Vvw.Misc.Properties;
+using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using Mibelix.Vvw.Misc.CtlTextBox;
 
-namespace Mibelix.Galtevan.Misc.CtlBemerkung
+namespace Mibelix.Vvw.Misc.CtlBemerkung
 {
     public partial class CtlBemerkung : UserControl, IXmlTag, IXmlIdentifierAttribute, IXmlClipboardAttribute
     {

@@ -1,7 +1,7 @@
 using System;
-using Mibelix.Galtevan.Misc.CtlMiscThings;
+using Mibelix.Vvw.Misc.CtlMiscThings;
 
-namespace Mibelix.Galtevan.Misc.CtlCheckBox
+namespace Mibelix.Vvw.Misc.CtlCheckBox
 {
     public class CtlCheckBox : System.Windows.Forms.CheckBox, IXmlTag
     {

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Mibelix.Galtevan.Misc.CtlMiscThings;
-using Mibelix.Galtevan.Misc.CtlMiscThings.Enums;
+using Mibelix.Vvw.Misc.CtlMiscThings;
+using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 
-namespace Mibelix.Galtevan.Misc.CtlComboBox
+namespace Mibelix.Vvw.Misc.CtlComboBox
 {
     /// <summary>
     /// ComboBox with case-insensitive search, autocomplete for editable lists, switchable selection

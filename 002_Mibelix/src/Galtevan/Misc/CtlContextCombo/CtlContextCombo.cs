@@ -1,5 +1,5 @@
-using Mibelix.Galtevan.Misc.Classes4All;
-using Mibelix.Galtevan.Misc.CtlMiscThings;
+using Mibelix.Vvw.Misc.Classes4All;
+using Mibelix.Vvw.Misc.CtlMiscThings;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -8,12 +8,12 @@ using System.Security.Permissions;
 using System.Windows.Forms;
 
 
-namespace Mibelix.Galtevan.Misc.CtlContextCombo
+namespace Mibelix.Vvw.Misc.CtlContextCombo
 {
     [ProgId("CtlContextCombo.MyCtlContextCombo")]
     [Guid("2C62BFC1-168F-4B75-8368-26A5409E3541")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComSourceInterfaces("Mibelix.Galtevan.Misc.CtlContextCombo.__CtlContextCombo")]
+    [ComSourceInterfaces("Mibelix.Vvw.Misc.CtlContextCombo.__CtlContextCombo")]
     public class CtlContextCombo : UserControl, _CtlContextCombo
     {
 

@@ -1,4 +1,4 @@
-namespace Mibelix.Galtevan.Misc.CtlContextCombo
+namespace Mibelix.Vvw.Misc.CtlContextCombo
 {
     partial class DlgZeitraum
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace Mibelix.Galtevan.Misc.CtlContextCombo
+namespace Mibelix.Vvw.Misc.CtlContextCombo
 {
     public partial class DlgZeitraum : Form
     {

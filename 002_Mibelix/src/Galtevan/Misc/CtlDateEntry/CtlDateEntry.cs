@@ -4,9 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Runtime.InteropServices;
-using Mibelix.Galtevan.Misc.CtlMiscThings;
+using Mibelix.Vvw.Misc.CtlMiscThings;
 
-namespace Mibelix.Galtevan.Misc.CtlDateEntry
+namespace Mibelix.Vvw.Misc.CtlDateEntry
 {
     public class CtlDateEntry : UserControl, IMibelixValidating, IMibelixChangedTemporary, IXmlTag, IXmlIdentifierAttribute
     {
@@ -17,7 +17,7 @@ namespace Mibelix.Galtevan.Misc.CtlDateEntry
         public CtlMiscThings.Enums.eXMLElementType XmlElementType { get; set; }
         public void setXmlValue(string value) { Text = value; }
         public string getXmlValue() { return Text; }
-        public Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType XmlIdentifierAttributeType { get; set; }
+        public Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType XmlIdentifierAttributeType { get; set; }
 
         #region Properties
 
@@ -1435,7 +1435,7 @@ namespace Mibelix.Galtevan.Misc.CtlDateEntry
         {
             m_ChangeHandler = new ChangedHandler(this);
 
-            picCalendar.Image = Mibelix.Galtevan.Misc.Properties.Resources.calendar_galtevan;
+            picCalendar.Image = Mibelix.Vvw.Misc.Properties.Resources.calendar_galtevan;
         }
 
         private ChangedHandler m_ChangeHandler;
@@ -1452,11 +1452,11 @@ namespace Mibelix.Galtevan.Misc.CtlDateEntry
         private System.Windows.Forms.ToolTip toolTip;
         private System.Windows.Forms.Panel pnlTextContainer;
         internal System.Windows.Forms.Label lblSpacer;
-        private Mibelix.Galtevan.Misc.CtlTextBox.CtlTextBox txt;
-        private Mibelix.Galtevan.Misc.CtlPictureBox.CtlPictureBox picDown;
-        private Mibelix.Galtevan.Misc.CtlPictureBox.CtlPictureBox picUp;
-        private Mibelix.Galtevan.Misc.CtlPictureBox.CtlPictureBox picCalendar;
-        private Mibelix.Galtevan.Misc.CtlPanel.CtlPanel pnlSpin;
+        private Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox txt;
+        private Mibelix.Vvw.Misc.CtlPictureBox.CtlPictureBox picDown;
+        private Mibelix.Vvw.Misc.CtlPictureBox.CtlPictureBox picUp;
+        private Mibelix.Vvw.Misc.CtlPictureBox.CtlPictureBox picCalendar;
+        private Mibelix.Vvw.Misc.CtlPanel.CtlPanel pnlSpin;
 
         protected override void Dispose(bool disposing)
         {
@@ -1472,12 +1472,12 @@ namespace Mibelix.Galtevan.Misc.CtlDateEntry
             this.components = new System.ComponentModel.Container();
             this.pnlBorder = new System.Windows.Forms.Panel();
             this.pnlTextContainer = new System.Windows.Forms.Panel();
-            this.txt = new Mibelix.Galtevan.Misc.CtlTextBox.CtlTextBox();
-            this.picCalendar = new Mibelix.Galtevan.Misc.CtlPictureBox.CtlPictureBox();
+            this.txt = new Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox();
+            this.picCalendar = new Mibelix.Vvw.Misc.CtlPictureBox.CtlPictureBox();
             this.lblSpacer = new System.Windows.Forms.Label();
-            this.pnlSpin = new Mibelix.Galtevan.Misc.CtlPanel.CtlPanel(this.components);
-            this.picDown = new Mibelix.Galtevan.Misc.CtlPictureBox.CtlPictureBox();
-            this.picUp = new Mibelix.Galtevan.Misc.CtlPictureBox.CtlPictureBox();
+            this.pnlSpin = new Mibelix.Vvw.Misc.CtlPanel.CtlPanel(this.components);
+            this.picDown = new Mibelix.Vvw.Misc.CtlPictureBox.CtlPictureBox();
+            this.picUp = new Mibelix.Vvw.Misc.CtlPictureBox.CtlPictureBox();
             this.toolTip = new System.Windows.Forms.ToolTip(this.components);
             this.pnlBorder.SuspendLayout();
             this.pnlTextContainer.SuspendLayout();
@@ -1529,9 +1529,9 @@ namespace Mibelix.Galtevan.Misc.CtlDateEntry
             this.txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.txt.TooltipForEntry = null;
             this.txt.WordWrap = false;
-            this.txt.XmlClipboardAttributeType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txt.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
-            this.txt.XmlIdentifierAttributeType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
+            this.txt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txt.XmlTag = null;
             this.txt.OnMouseWheelExtern += new System.EventHandler<System.Windows.Forms.MouseEventArgs>(this.txt_OnMouseWheelExtern);
             this.txt.TextChanged += new System.EventHandler(this.txt_TextChanged);
@@ -1546,8 +1546,8 @@ namespace Mibelix.Galtevan.Misc.CtlDateEntry
             this.picCalendar.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picCalendar.Dock = System.Windows.Forms.DockStyle.Right;
             this.picCalendar.DockingControl = null;
-            this.picCalendar.DockingPosition = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
-            this.picCalendar.Image = Mibelix.Galtevan.Misc.Properties.Resources.calendar;
+            this.picCalendar.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
+            this.picCalendar.Image = Mibelix.Vvw.Misc.Properties.Resources.calendar;
             this.picCalendar.Location = new System.Drawing.Point(124, 1);
             this.picCalendar.Name = "picCalendar";
             this.picCalendar.noLocationResize = false;
@@ -1580,7 +1580,7 @@ namespace Mibelix.Galtevan.Misc.CtlDateEntry
             this.pnlSpin.noResize = true;
             this.pnlSpin.Size = new System.Drawing.Size(14, 15);
             this.pnlSpin.TabIndex = 3;
-            this.pnlSpin.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.pnlSpin.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlSpin.XmlTag = null;
             // 
             // picDown
@@ -1588,8 +1588,8 @@ namespace Mibelix.Galtevan.Misc.CtlDateEntry
             this.picDown.BackColor = System.Drawing.SystemColors.Control;
             this.picDown.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.picDown.DockingControl = null;
-            this.picDown.DockingPosition = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
-            this.picDown.Image = Mibelix.Galtevan.Misc.Properties.Resources.result_down;
+            this.picDown.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
+            this.picDown.Image = Mibelix.Vvw.Misc.Properties.Resources.result_down;
             this.picDown.Location = new System.Drawing.Point(0, 6);
             this.picDown.Name = "picDown";
             this.picDown.noLocationResize = false;
@@ -1607,8 +1607,8 @@ namespace Mibelix.Galtevan.Misc.CtlDateEntry
             this.picUp.BackColor = System.Drawing.SystemColors.Control;
             this.picUp.Dock = System.Windows.Forms.DockStyle.Top;
             this.picUp.DockingControl = null;
-            this.picUp.DockingPosition = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
-            this.picUp.Image = Mibelix.Galtevan.Misc.Properties.Resources.result_up;
+            this.picUp.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
+            this.picUp.Image = Mibelix.Vvw.Misc.Properties.Resources.result_up;
             this.picUp.Location = new System.Drawing.Point(0, 0);
             this.picUp.Name = "picUp";
             this.picUp.noLocationResize = false;

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace Mibelix.Galtevan.Misc.CtlMiscThings
+namespace Mibelix.Vvw.Misc.CtlMiscThings
 {
     /// <summary>
     /// Hidden from the designer toolbox, so instances are only created from code.

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace Mibelix.Galtevan.Misc.CtlMiscThings
+namespace Mibelix.Vvw.Misc.CtlMiscThings
 {
     public class DrawToolStripRenderer : ToolStripRenderer
     {

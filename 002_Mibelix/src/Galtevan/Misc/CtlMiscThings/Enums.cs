@@ -1,4 +1,4 @@
-namespace Mibelix.Galtevan.Misc.CtlMiscThings
+namespace Mibelix.Vvw.Misc.CtlMiscThings
 {
   public class Enums
   {

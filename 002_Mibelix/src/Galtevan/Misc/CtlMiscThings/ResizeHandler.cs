@@ -2,18 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using Mibelix.Galtevan.Misc.CtlPictureBox;
-using Mibelix.Galtevan.Misc.CtlPanel;
-using Mibelix.Galtevan.Misc.CtlCheckBox;
-using Mibelix.Galtevan.Misc.CtlNumericUpDown;
-using Mibelix.Galtevan.Misc.CtlRadioButton;
-using Mibelix.Galtevan.Misc.CtlLabel;
-using Mibelix.Galtevan.Misc.CtlComboBox;
-using Mibelix.Galtevan.Misc.CtlLabelNoResize;
-using Mibelix.Galtevan.Misc;
-using Mibelix.Galtevan.Misc.CtlResult;
+using Mibelix.Vvw.Misc.CtlPictureBox;
+using Mibelix.Vvw.Misc.CtlPanel;
+using Mibelix.Vvw.Misc.CtlCheckBox;
+using Mibelix.Vvw.Misc.CtlNumericUpDown;
+using Mibelix.Vvw.Misc.CtlRadioButton;
+using Mibelix.Vvw.Misc.CtlLabel;
+using Mibelix.Vvw.Misc.CtlComboBox;
+using Mibelix.Vvw.Misc.CtlLabelNoResize;
+using Mibelix.Vvw.Misc;
+using Mibelix.Vvw.Misc.CtlResult;
 
-namespace Mibelix.Galtevan.Misc.CtlMiscThings {
+namespace Mibelix.Vvw.Misc.CtlMiscThings {
     public class ResizeHandler{
         
         public class BaseValues {

@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Mibelix.Galtevan.Misc.CtlMiscThings;
+using Mibelix.Vvw.Misc.CtlMiscThings;
 
-namespace Mibelix.Galtevan.Misc.CtlNumentry
+namespace Mibelix.Vvw.Misc.CtlNumentry
 {
     /// <summary>
     /// Numeric text box. OnKeyDown decides per keystroke whether the key is swallowed, OnKeyPress

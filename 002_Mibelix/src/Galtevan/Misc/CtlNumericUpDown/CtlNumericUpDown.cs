@@ -1,9 +1,9 @@
-namespace Mibelix.Galtevan.Misc.CtlNumericUpDown
+namespace Mibelix.Vvw.Misc.CtlNumericUpDown
 {
     #region Usings
     using System.Windows.Forms;
     using System.ComponentModel;
-    using Mibelix.Galtevan.Misc.CtlMiscThings;
+    using Mibelix.Vvw.Misc.CtlMiscThings;
     #endregion
     /// <summary>
     /// NumericUpDown supporting validation, change tracking and xml internalization

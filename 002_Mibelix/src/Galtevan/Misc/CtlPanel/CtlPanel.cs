@@ -1,4 +1,4 @@
-namespace Mibelix.Galtevan.Misc.CtlPanel
+namespace Mibelix.Vvw.Misc.CtlPanel
 {
     #region Usings
     using System.Windows.Forms;

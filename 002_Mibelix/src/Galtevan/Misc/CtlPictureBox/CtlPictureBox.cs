@@ -1,4 +1,4 @@
-namespace Mibelix.Galtevan.Misc.CtlPictureBox
+namespace Mibelix.Vvw.Misc.CtlPictureBox
 {
     #region Usings
     using System.Windows.Forms;

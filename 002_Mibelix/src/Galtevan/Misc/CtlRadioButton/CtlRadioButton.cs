@@ -1,4 +1,4 @@
-namespace Mibelix.Galtevan.Misc.CtlRadioButton
+namespace Mibelix.Vvw.Misc.CtlRadioButton
 {
     #region Usings
     using System.Windows.Forms;

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 
-namespace Mibelix.Galtevan.Misc.CtlResult
+namespace Mibelix.Vvw.Misc.CtlResult
 {
     internal partial class DlgCtlResult : System.Windows.Forms.Form
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 
-namespace Mibelix.Galtevan.Misc.CtlResult
+namespace Mibelix.Vvw.Misc.CtlResult
 {
 	/// <devdoc>
 	///  Designer support lets the designer produce this code from the UI.  It prefers

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 
-namespace Mibelix.Galtevan.Misc.CtlResult
+namespace Mibelix.Vvw.Misc.CtlResult
 {
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class Row : IRow

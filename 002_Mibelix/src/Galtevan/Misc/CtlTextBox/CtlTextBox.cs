@@ -1,11 +1,11 @@
-using Mibelix.Galtevan.Misc.CtlMiscThings;
-using Mibelix.Galtevan.Misc.CtlMiscThings.Enums;
+using Mibelix.Vvw.Misc.CtlMiscThings;
+using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace Mibelix.Galtevan.Misc.CtlTextBox
+namespace Mibelix.Vvw.Misc.CtlTextBox
 {
     /// <summary>
     /// Dieses Control wird als Ersatz anstatt einer normalen TextBox benutzt. Besondere Eigenschaften: 

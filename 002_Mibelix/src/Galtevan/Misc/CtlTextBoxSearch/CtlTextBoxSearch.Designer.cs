@@ -1,4 +1,4 @@
-namespace Mibelix.Galtevan.Misc.CtlTextBoxSearch
+namespace Mibelix.Vvw.Misc.CtlTextBoxSearch
 {
     partial class CtlTextBoxSearch
     {
@@ -41,7 +41,7 @@ namespace Mibelix.Galtevan.Misc.CtlTextBoxSearch
             this.picClearSearch.BackColor = System.Drawing.Color.Transparent;
             this.picClearSearch.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picClearSearch.Dock = System.Windows.Forms.DockStyle.Right;
-            this.picClearSearch.Image = global::Mibelix.Galtevan.Misc.Properties.Resources.delete;
+            this.picClearSearch.Image = global::Mibelix.Vvw.Misc.Properties.Resources.delete;
             this.picClearSearch.Location = new System.Drawing.Point(191, 1);
             this.picClearSearch.Name = "picClearSearch";
             this.picClearSearch.Padding = new System.Windows.Forms.Padding(2);

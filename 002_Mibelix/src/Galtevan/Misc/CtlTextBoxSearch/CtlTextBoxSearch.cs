@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace Mibelix.Galtevan.Misc.CtlTextBoxSearch
+namespace Mibelix.Vvw.Misc.CtlTextBoxSearch
 {
     /// <summary>
     /// Dieses Control ist eigentlich ein Textfeld, mit Rand drumrum, Tooltipp und einem X zum Löschen einzugebender Texte,

@@ -1,4 +1,4 @@
-namespace Mibelix.Galtevan.Misc.CtlTimeEntry
+namespace Mibelix.Vvw.Misc.CtlTimeEntry
 {
     partial class CtlTimeEntry
     {
@@ -112,7 +112,7 @@ namespace Mibelix.Galtevan.Misc.CtlTimeEntry
             this.picClock.BackColor = System.Drawing.Color.Transparent;
             this.picClock.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picClock.Dock = System.Windows.Forms.DockStyle.Right;
-            this.picClock.Image = global::Mibelix.Galtevan.Misc.Properties.Resources.clock;
+            this.picClock.Image = global::Mibelix.Vvw.Misc.Properties.Resources.clock;
             this.picClock.Location = new System.Drawing.Point(301, 3);
             this.picClock.Name = "picClock";
             this.picClock.Size = new System.Drawing.Size(16, 61);

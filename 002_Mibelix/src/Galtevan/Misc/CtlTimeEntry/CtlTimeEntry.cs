@@ -1,10 +1,10 @@
-using Mibelix.Galtevan.Misc.CtlMiscThings;
-using Mibelix.Galtevan.Misc.CtlMiscThings.Enums;
+using Mibelix.Vvw.Misc.CtlMiscThings;
+using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Mibelix.Galtevan.Misc.CtlTimeEntry
+namespace Mibelix.Vvw.Misc.CtlTimeEntry
 {
     /// <summary>
     /// Dieses Control ähnelt einem DateTimePicker, wird für die Erfassung der Zeitangabe angeboten. Einfache Handhabung über einzelne TextBoxes.

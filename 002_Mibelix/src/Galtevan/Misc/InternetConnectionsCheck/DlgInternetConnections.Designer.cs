@@ -1,4 +1,4 @@
-namespace Mibelix.Galtevan.Misc.InternetConnectionsCheck
+namespace Mibelix.Vvw.Misc.InternetConnectionsCheck
 {
     partial class DlgInternetConnections
     {
@@ -17,11 +17,11 @@ namespace Mibelix.Galtevan.Misc.InternetConnectionsCheck
         {
             this.components = new System.ComponentModel.Container();
             this.worker = new System.ComponentModel.BackgroundWorker();
-            this.pnlWork = new Mibelix.Galtevan.Misc.CtlPanel.CtlPanel(this.components);
-            this.pnlBottom = new Mibelix.Galtevan.Misc.CtlPanel.CtlPanel(this.components);
+            this.pnlWork = new Mibelix.Vvw.Misc.CtlPanel.CtlPanel(this.components);
+            this.pnlBottom = new Mibelix.Vvw.Misc.CtlPanel.CtlPanel(this.components);
             this.cmdCancel = new System.Windows.Forms.Button();
             this.lblCopy = new System.Windows.Forms.LinkLabel();
-            this.lblTitle = new Mibelix.Galtevan.Misc.CtlLabel.CtlLabel();
+            this.lblTitle = new Mibelix.Vvw.Misc.CtlLabel.CtlLabel();
             this.pnlBottom.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -40,7 +40,7 @@ namespace Mibelix.Galtevan.Misc.InternetConnectionsCheck
             this.pnlWork.noResize = true;
             this.pnlWork.Size = new System.Drawing.Size(464, 390);
             this.pnlWork.TabIndex = 2;
-            this.pnlWork.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.pnlWork.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlWork.XmlTag = null;
             // 
             // pnlBottom
@@ -55,7 +55,7 @@ namespace Mibelix.Galtevan.Misc.InternetConnectionsCheck
             this.pnlBottom.Padding = new System.Windows.Forms.Padding(0, 10, 0, 0);
             this.pnlBottom.Size = new System.Drawing.Size(464, 91);
             this.pnlBottom.TabIndex = 1;
-            this.pnlBottom.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.pnlBottom.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlBottom.XmlTag = null;
             // 
             // cmdCancel
@@ -90,7 +90,7 @@ namespace Mibelix.Galtevan.Misc.InternetConnectionsCheck
             this.lblTitle.Size = new System.Drawing.Size(464, 38);
             this.lblTitle.TabIndex = 0;
             this.lblTitle.Text = "Folgende URL's müssen, falls eine Firewall verwendet wird, in dieser freigeschalten sein.";
-            this.lblTitle.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.lblTitle.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.lblTitle.XmlTag = null;
             // 
             // DlgInternetConnections
@@ -118,11 +118,11 @@ namespace Mibelix.Galtevan.Misc.InternetConnectionsCheck
             this.ResumeLayout(false);
         }
 
-        private Mibelix.Galtevan.Misc.CtlLabel.CtlLabel lblTitle;
-        private Mibelix.Galtevan.Misc.CtlPanel.CtlPanel pnlBottom;
+        private Mibelix.Vvw.Misc.CtlLabel.CtlLabel lblTitle;
+        private Mibelix.Vvw.Misc.CtlPanel.CtlPanel pnlBottom;
         private System.Windows.Forms.Button cmdCancel;
         private System.Windows.Forms.LinkLabel lblCopy;
-        private Mibelix.Galtevan.Misc.CtlPanel.CtlPanel pnlWork;
+        private Mibelix.Vvw.Misc.CtlPanel.CtlPanel pnlWork;
         private System.ComponentModel.BackgroundWorker worker;
     }
 }

@@ -2,14 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Mibelix.Galtevan.Misc.CtlLabel;
-using Mibelix.Galtevan.Misc.CtlMiscThings;
-using Mibelix.Galtevan.Misc.CtlPictureBox;
-using Mibelix.Galtevan.Misc.CtlPanel;
+using Mibelix.Vvw.Misc.CtlLabel;
+using Mibelix.Vvw.Misc.CtlMiscThings;
+using Mibelix.Vvw.Misc.CtlPictureBox;
+using Mibelix.Vvw.Misc.CtlPanel;
 using System.ComponentModel;
-using Mibelix.Galtevan.Misc.HttpRequest;
+using Mibelix.Vvw.Misc.HttpRequest;
 
-namespace Mibelix.Galtevan.Misc.InternetConnectionsCheck
+namespace Mibelix.Vvw.Misc.InternetConnectionsCheck
 {
     // ###########################################
     // Hauptklasse aufzurufen
@@ -633,13 +633,13 @@ namespace Mibelix.Galtevan.Misc.InternetConnectionsCheck
                     picStatus.Image = null;
                     break;
                 case EnumStatus.eRunning:
-                    picStatus.Image = Mibelix.Galtevan.Misc.Properties.Resources.loader;
+                    picStatus.Image = Mibelix.Vvw.Misc.Properties.Resources.loader;
                     break;
                 case EnumStatus.eOk:
-                    picStatus.Image = Mibelix.Galtevan.Misc.Properties.Resources.check_green;
+                    picStatus.Image = Mibelix.Vvw.Misc.Properties.Resources.check_green;
                     break;
                 case EnumStatus.eError:
-                    picStatus.Image = Mibelix.Galtevan.Misc.Properties.Resources.error_plausi;
+                    picStatus.Image = Mibelix.Vvw.Misc.Properties.Resources.error_plausi;
                     break;
             }
             // The status is stored because the Status property has no getter, and showContextMenu

@@ -1,4 +1,4 @@
-namespace Mibelix.Galtevan.Misc.InternetConnectionsCheck
+namespace Mibelix.Vvw.Misc.InternetConnectionsCheck
 {
     partial class UCConnection
     {
@@ -19,9 +19,9 @@ namespace Mibelix.Galtevan.Misc.InternetConnectionsCheck
             this.ctx = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mnuBrowser = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuEditor = new System.Windows.Forms.ToolStripMenuItem();
-            this.tp = new Mibelix.Galtevan.Misc.CtlTitledPanel.CtlTitledPanel();
-            this.lblUrl = new Mibelix.Galtevan.Misc.CtlLabel.CtlLabel();
-            this.picStatus = new Mibelix.Galtevan.Misc.CtlPictureBox.CtlPictureBox();
+            this.tp = new Mibelix.Vvw.Misc.CtlTitledPanel.CtlTitledPanel();
+            this.lblUrl = new Mibelix.Vvw.Misc.CtlLabel.CtlLabel();
+            this.picStatus = new Mibelix.Vvw.Misc.CtlPictureBox.CtlPictureBox();
             this.ctx.SuspendLayout();
             this.tp.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picStatus)).BeginInit();
@@ -62,7 +62,7 @@ namespace Mibelix.Galtevan.Misc.InternetConnectionsCheck
             this.tp.Size = new System.Drawing.Size(461, 81);
             this.tp.TabIndex = 0;
             this.tp.Title = "URL";
-            this.tp.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.tp.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tp.XmlTag = null;
             this.tp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tp_MouseDown);
             // 
@@ -76,7 +76,7 @@ namespace Mibelix.Galtevan.Misc.InternetConnectionsCheck
             this.lblUrl.TabIndex = 3;
             this.lblUrl.Text = "ctlLabel1";
             this.lblUrl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblUrl.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.lblUrl.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.lblUrl.XmlTag = null;
             this.lblUrl.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblUrl_MouseDown);
             // 
@@ -108,9 +108,9 @@ namespace Mibelix.Galtevan.Misc.InternetConnectionsCheck
             this.ResumeLayout(false);
         }
 
-        private Mibelix.Galtevan.Misc.CtlTitledPanel.CtlTitledPanel tp;
-        private Mibelix.Galtevan.Misc.CtlLabel.CtlLabel lblUrl;
-        private Mibelix.Galtevan.Misc.CtlPictureBox.CtlPictureBox picStatus;
+        private Mibelix.Vvw.Misc.CtlTitledPanel.CtlTitledPanel tp;
+        private Mibelix.Vvw.Misc.CtlLabel.CtlLabel lblUrl;
+        private Mibelix.Vvw.Misc.CtlPictureBox.CtlPictureBox picStatus;
         private System.Windows.Forms.ContextMenuStrip ctx;
         private System.Windows.Forms.ToolStripMenuItem mnuBrowser;
         private System.Windows.Forms.ToolStripMenuItem mnuEditor;

@@ -5,7 +5,7 @@ using System.Management;
 using System.IO;
 using System.Reflection;
 
-namespace Mibelix.Galtevan.Misc.MaxComputerCount
+namespace Mibelix.Vvw.Misc.MaxComputerCount
 {
     public class ComputerInfos
     {

@@ -1,9 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Mibelix.Galtevan.Misc.Properties;
+using Mibelix.Vvw.Misc.Properties;
 
-namespace Mibelix.Galtevan.Misc.MaxComputerCount
+namespace Mibelix.Vvw.Misc.MaxComputerCount
   {
   //==================================================================================================
   /// <summary>
@@ -458,7 +458,7 @@ namespace Mibelix.Galtevan.Misc.MaxComputerCount
       // picIcon
       // 
       this.picIcon.Dock = System.Windows.Forms.DockStyle.Fill;
-      this.picIcon.Image = global::Mibelix.Galtevan.Misc.Properties.Resources.computer;
+      this.picIcon.Image = global::Mibelix.Vvw.Misc.Properties.Resources.computer;
       this.picIcon.Location = new System.Drawing.Point(0, 0);
       this.picIcon.Name = "picIcon";
       this.picIcon.Size = new System.Drawing.Size(94, 114);
@@ -494,4 +494,4 @@ namespace Mibelix.Galtevan.Misc.MaxComputerCount
     //--------------------------------------------------------------------------
 
     } // class CtlComputer
-  } // namespace Mibelix.Galtevan.Misc.MaxComputerCount
+  } // namespace Mibelix.Vvw.Misc.MaxComputerCount

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Mibelix.Galtevan.Misc.MaxComputerCount
+namespace Mibelix.Vvw.Misc.MaxComputerCount
   {
   //==================================================================================================
   /// <summary>
@@ -532,4 +532,4 @@ namespace Mibelix.Galtevan.Misc.MaxComputerCount
     #endregion Dispose
     //--------------------------------------------------------------------------
     } // class DlgComputerSelection
-  } // namespace Mibelix.Galtevan.Misc.MaxComputerCount
+  } // namespace Mibelix.Vvw.Misc.MaxComputerCount

@@ -4,8 +4,8 @@ using System.Security.Cryptography;
 using System.Text;
 using Ionic.Zip;
 using System.Xml;
-using Mibelix.Galtevan.Misc.Classes4All;
-namespace Mibelix.Galtevan.Misc.Packaging
+using Mibelix.Vvw.Misc.Classes4All;
+namespace Mibelix.Vvw.Misc.Packaging
 {
     public class PackagingEntry
     {

@@ -2,9 +2,9 @@ using System;
 using System.IO;
 using System.Text;
 using System.Xml;
-using Mibelix.Galtevan.Misc.Classes4All;
+using Mibelix.Vvw.Misc.Classes4All;
 
-namespace Mibelix.Galtevan.Misc.Packaging
+namespace Mibelix.Vvw.Misc.Packaging
 {
     internal class PackagingEntryHeader
     {

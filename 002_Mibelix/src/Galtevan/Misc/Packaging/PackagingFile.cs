@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Xml;
-using Mibelix.Galtevan.Misc.Classes4All;
-using Mibelix.Galtevan.Misc.Globals;
+using Mibelix.Vvw.Misc.Classes4All;
+using Mibelix.Vvw.Misc.Globals;
 
-namespace Mibelix.Galtevan.Misc.Packaging
+namespace Mibelix.Vvw.Misc.Packaging
 {
     public class PackagingFile
     {

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 
-namespace Mibelix.Galtevan.Misc.PlaceholderDocuments
+namespace Mibelix.Vvw.Misc.PlaceholderDocuments
 {
     public class OpenOffice
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace Mibelix.Galtevan.Misc.PlaceholderDocuments
+namespace Mibelix.Vvw.Misc.PlaceholderDocuments
 {
     public class WinWord
     {

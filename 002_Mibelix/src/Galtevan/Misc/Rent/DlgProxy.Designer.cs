@@ -1,4 +1,4 @@
-namespace Mibelix.Galtevan.Misc.Rent
+namespace Mibelix.Vvw.Misc.Rent
 {
     partial class DlgProxy
     {
@@ -14,7 +14,7 @@ namespace Mibelix.Galtevan.Misc.Rent
         internal System.Windows.Forms.Label lblKennwortAuth;
         internal System.Windows.Forms.Label lblBenutzernameBez;
         internal System.Windows.Forms.Label lblAuthBez;
-        private Mibelix.Galtevan.Misc.CtlNumentry.CtlNumEntry numPort;
+        private Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry numPort;
         internal System.Windows.Forms.TextBox txtIp;
         internal System.Windows.Forms.ComboBox cmbProxy;
         internal System.Windows.Forms.Label lblPortBez;
@@ -53,7 +53,7 @@ namespace Mibelix.Galtevan.Misc.Rent
             this.cmdCancel = new System.Windows.Forms.Button();
             this.cmdOk = new System.Windows.Forms.Button();
             this.pnlFill = new System.Windows.Forms.Panel();
-            this.ctpAuth = new Mibelix.Galtevan.Misc.CtlTitledPanel.CtlTitledPanel();
+            this.ctpAuth = new Mibelix.Vvw.Misc.CtlTitledPanel.CtlTitledPanel();
             this.chkAuthAlwaysAsk = new System.Windows.Forms.CheckBox();
             this.label1 = new System.Windows.Forms.Label();
             this.txtProxyKennwort = new System.Windows.Forms.TextBox();
@@ -62,8 +62,8 @@ namespace Mibelix.Galtevan.Misc.Rent
             this.lblKennwortAuth = new System.Windows.Forms.Label();
             this.lblBenutzernameBez = new System.Windows.Forms.Label();
             this.lblAuthBez = new System.Windows.Forms.Label();
-            this.ctpProxy = new Mibelix.Galtevan.Misc.CtlTitledPanel.CtlTitledPanel();
-            this.numPort = new Mibelix.Galtevan.Misc.CtlNumentry.CtlNumEntry(this.components);
+            this.ctpProxy = new Mibelix.Vvw.Misc.CtlTitledPanel.CtlTitledPanel();
+            this.numPort = new Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry(this.components);
             this.txtIp = new System.Windows.Forms.TextBox();
             this.cmbProxy = new System.Windows.Forms.ComboBox();
             this.lblPortBez = new System.Windows.Forms.Label();
@@ -144,7 +144,7 @@ namespace Mibelix.Galtevan.Misc.Rent
             this.ctpAuth.Size = new System.Drawing.Size(630, 149);
             this.ctpAuth.TabIndex = 4;
             this.ctpAuth.Title = "Authentifizierung";
-            this.ctpAuth.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctpAuth.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctpAuth.XmlTag = null;
             // 
             // chkAuthAlwaysAsk
@@ -239,13 +239,13 @@ namespace Mibelix.Galtevan.Misc.Rent
             this.ctpProxy.Size = new System.Drawing.Size(630, 125);
             this.ctpProxy.TabIndex = 0;
             this.ctpProxy.Title = "Proxyserver";
-            this.ctpProxy.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctpProxy.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctpProxy.XmlTag = null;
             // 
             // numPort
             // 
             this.numPort.AllowNegative = false;
-            this.numPort.CurrencyType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
+            this.numPort.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numPort.InvalidCharsFromPaste = null;
             this.numPort.Location = new System.Drawing.Point(295, 83);
             this.numPort.MaxEntry = 1000000000D;
@@ -258,13 +258,13 @@ namespace Mibelix.Galtevan.Misc.Rent
             this.numPort.TabIndex = 3;
             this.numPort.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPort.TooltipForEntry = null;
-            this.numPort.Type = Mibelix.Galtevan.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Integer;
+            this.numPort.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Integer;
             this.numPort.ValueAsDouble = 0D;
             this.numPort.ValueAsInteger = 0;
             this.numPort.ValueAsShort = ((short)(0));
-            this.numPort.XmlClipboardAttributeType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.numPort.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
-            this.numPort.XmlIdentifierAttributeType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
+            this.numPort.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numPort.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numPort.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numPort.XmlTag = null;
             // 
             // txtIp
@@ -345,7 +345,7 @@ namespace Mibelix.Galtevan.Misc.Rent
 
         #endregion
 
-        private Mibelix.Galtevan.Misc.CtlTitledPanel.CtlTitledPanel ctpAuth;
-        private Mibelix.Galtevan.Misc.CtlTitledPanel.CtlTitledPanel ctpProxy;
+        private Mibelix.Vvw.Misc.CtlTitledPanel.CtlTitledPanel ctpAuth;
+        private Mibelix.Vvw.Misc.CtlTitledPanel.CtlTitledPanel ctpProxy;
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace Mibelix.Galtevan.Misc.Rent
+namespace Mibelix.Vvw.Misc.Rent
 {
     /// <summary>
     /// Dieses Fenster dient zur Eingabe der Proxyparameter.

@@ -1,4 +1,4 @@
-namespace Mibelix.Galtevan.Misc.Rent
+namespace Mibelix.Vvw.Misc.Rent
 {
     partial class DlgProxyAuth
     {

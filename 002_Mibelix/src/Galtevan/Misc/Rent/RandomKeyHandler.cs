@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace Mibelix.Galtevan.Misc.Rent
+namespace Mibelix.Vvw.Misc.Rent
 {
     public class RandomKeyHandler
     {

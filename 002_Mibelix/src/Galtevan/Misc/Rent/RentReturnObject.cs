@@ -1,6 +1,6 @@
 using System;
 
-namespace Mibelix.Galtevan.Misc.Rent
+namespace Mibelix.Vvw.Misc.Rent
 {
     public class RentReturnObject
     {

@@ -1,4 +1,4 @@
-namespace Mibelix.Galtevan.Misc.UpdateCheck {
+namespace Mibelix.Vvw.Misc.UpdateCheck {
 	partial class DlgUpdateCheckNotReachable {
 		private System.ComponentModel.IContainer components = null;
 

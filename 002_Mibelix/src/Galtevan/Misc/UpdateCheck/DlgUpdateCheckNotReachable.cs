@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Mibelix.Galtevan.Misc.UpdateCheck {
+namespace Mibelix.Vvw.Misc.UpdateCheck {
 	/// <summary>
 	/// Diese Klasse dient der Anzeige eines Hinweisdialogs, falls der automatische Updatecheck nicht
 	/// durchgeführt werden konnte, weil der Host im Internet generell nicht erreichbar war.

@@ -10,7 +10,7 @@ using Microsoft.Win32;
 using System.Management;
 using System.Runtime.InteropServices;
 
-namespace Mibelix.Gardafen.Misc.MaxComputerCount
+namespace Mibelix.Vvw.Misc.MaxComputerCount
 {
     /// <summary>
     /// Interface für die COM-Schnittstelle

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
 
-namespace Mibelix.Galtevan.Print.Classes
+namespace Mibelix.Vvw.Print.Classes
 {
   public class KeyMessageFilter : IMessageFilter
   {

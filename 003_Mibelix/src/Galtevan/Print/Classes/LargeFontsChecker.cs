@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
-namespace Mibelix.Galtevan.Print.Classes
+namespace Mibelix.Vvw.Print.Classes
 {
     /// <summary>
     /// Process-wide singleton that is not thread-safe, and the lazy creation is not locked.

@@ -1,6 +1,6 @@
 using System;
 
-namespace Mibelix.Galtevan.Print.Classes
+namespace Mibelix.Vvw.Print.Classes
 {
     /// <summary>
     /// Keeps log text in memory only. Nothing is recorded until IsAvailable is set to true.

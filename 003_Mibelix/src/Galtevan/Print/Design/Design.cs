@@ -2,11 +2,11 @@ using System;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Xml;
-using Mibelix.Galtevan.Print.Classes;
+using Mibelix.Vvw.Print.Classes;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace Mibelix.Galtevan.Print.Design {
+namespace Mibelix.Vvw.Print.Design {
 	[Serializable]
 	internal class Design : XmlStyle {
 		internal Design(XmlElement el) {

@@ -1,11 +1,11 @@
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.ComponentModel.Design;
-using Mibelix.Galtevan.Print.PrintControllers;
+using Mibelix.Vvw.Print.PrintControllers;
 using System.Drawing.Drawing2D;
 
 
-namespace Mibelix.Galtevan.Print.Dialogs
+namespace Mibelix.Vvw.Print.Dialogs
 {
     /// <summary>
     /// Has no members.
@@ -14,4 +14,4 @@ namespace Mibelix.Galtevan.Print.Dialogs
     {
 
     } //class dummy form
-} //namespace Mibelix.Galtevan.Print.Dialogs
+} //namespace Mibelix.Vvw.Print.Dialogs

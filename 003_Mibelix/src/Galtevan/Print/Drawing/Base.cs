@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 
-namespace Mibelix.Galtevan.Print.Drawing
+namespace Mibelix.Vvw.Print.Drawing
 {
     internal class Base
     {

@@ -1,12 +1,12 @@
 using System.Drawing;
 using iTextSharp.text.pdf;
 
-namespace Mibelix.Galtevan.Print.Drawing
+namespace Mibelix.Vvw.Print.Drawing
 {
 	/// <summary>
 	/// A single point drawn as a 1x1 fill. Its PDF drawing produces no output.
 	/// </summary>
-	internal class Dot : Galtevan.Print.Drawing.Base, IDrawing
+	internal class Dot : Vvw.Print.Drawing.Base, IDrawing
 	{
 		Color m_Color;
 

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using iTextSharp.text.pdf;
-using Mibelix.Galtevan.Print.Classes;
-using Mibelix.Galtevan.Print.Design;
-using Mibelix.Galtevan.Print.Objects;
+using Mibelix.Vvw.Print.Classes;
+using Mibelix.Vvw.Print.Design;
+using Mibelix.Vvw.Print.Objects;
 using Microsoft.Win32;
-using Font = Mibelix.Galtevan.Print.Design.Font;
+using Font = Mibelix.Vvw.Print.Design.Font;
 
-namespace Mibelix.Galtevan.Print.Drawing
+namespace Mibelix.Vvw.Print.Drawing
 {
 	/// <summary>
 	/// A page of the print run that collects draw objects for its header, body and footer, and

@@ -1,16 +1,16 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Mibelix.Galtevan.Print.Classes;
-using Mibelix.Galtevan.Print.Design;
+using Mibelix.Vvw.Print.Classes;
+using Mibelix.Vvw.Print.Design;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using Mibelix.Galtevan.Print.Drawing;
+using Mibelix.Vvw.Print.Drawing;
 using System.Runtime.InteropServices;
-using Mibelix.Galtevan.Print.PrintControllers;
-using Mibelix.Galtevan.Print.ImageTransfer;
+using Mibelix.Vvw.Print.PrintControllers;
+using Mibelix.Vvw.Print.ImageTransfer;
 
-namespace Mibelix.Galtevan.Print.Drawing
+namespace Mibelix.Vvw.Print.Drawing
 {
     /// <summary>
     /// Internal drawing surface used by the page objects.
@@ -121,4 +121,4 @@ namespace Mibelix.Galtevan.Print.Drawing
     } //enum eBorderStyle
 
 
-} //namespace Mibelix.Galtevan.Print.Drawing
+} //namespace Mibelix.Vvw.Print.Drawing

@@ -1,7 +1,7 @@
 using System.Drawing;
 using iTextSharp.text.pdf;
 
-namespace Mibelix.Galtevan.Print.Drawing
+namespace Mibelix.Vvw.Print.Drawing
 {
 	/// <summary>
 	/// A rectangle filled with a solid color and outlined with the pen, which is black when none is

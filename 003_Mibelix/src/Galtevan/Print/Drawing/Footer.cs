@@ -1,10 +1,10 @@
 using System;
 using System.Drawing.Printing;
 using System.Drawing;
-using Mibelix.Galtevan.Print.Design;
-using Mibelix.Galtevan.Print.Drawing;
+using Mibelix.Vvw.Print.Design;
+using Mibelix.Vvw.Print.Drawing;
 
-namespace Mibelix.Galtevan.Print.Drawing
+namespace Mibelix.Vvw.Print.Drawing
 {
     /// <summary>
     /// Footer drawn twice: into itself, with the logo beside the text, and into footOtherPages,

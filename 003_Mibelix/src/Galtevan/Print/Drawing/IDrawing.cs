@@ -2,11 +2,11 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Mibelix.Galtevan.Print.Design;
+using Mibelix.Vvw.Print.Design;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 
-namespace Mibelix.Galtevan.Print.Drawing {
+namespace Mibelix.Vvw.Print.Drawing {
 	/// <summary>
 	/// Every drawable element renders both to GDI+ for print and preview and to a PDF content
 	/// stream, so the two outputs come from the same objects.
@@ -16,4 +16,4 @@ namespace Mibelix.Galtevan.Print.Drawing {
 		void Draw(PdfContentByte cb, DrawBase dbase);
 	}
 
-} // namespace Mibelix.Galtevan.Print.Drawing
+} // namespace Mibelix.Vvw.Print.Drawing

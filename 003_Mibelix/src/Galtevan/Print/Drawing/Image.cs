@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using iTextSharp.text.pdf;
 
-namespace Mibelix.Galtevan.Print.Drawing
+namespace Mibelix.Vvw.Print.Drawing
 {
   /// <summary>
   /// Draws an image at its natural size from Point1, or stretched into m_Rect when the rectangle

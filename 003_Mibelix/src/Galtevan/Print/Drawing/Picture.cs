@@ -1,10 +1,10 @@
 using System;
 using System.IO;
 using System.Drawing;
-using Mibelix.Galtevan.Print.Design;
-using Mibelix.Galtevan.Print.Classes;
+using Mibelix.Vvw.Print.Design;
+using Mibelix.Vvw.Print.Classes;
 
-namespace Mibelix.Galtevan.Print.Drawing
+namespace Mibelix.Vvw.Print.Drawing
 {
 	[Serializable]
 	public class Picture

@@ -1,7 +1,7 @@
 using System.Drawing;
 using iTextSharp.text.pdf;
 
-namespace Mibelix.Galtevan.Print.Drawing
+namespace Mibelix.Vvw.Print.Drawing
 {
   /// <summary>
   /// Outline rectangle; the pen defaults to 1-wide black.

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Drawing;
-using Mibelix.Galtevan.Print.Design;
-using Mibelix.Galtevan.Print.Classes;
-using Mibelix.Galtevan.Print.Drawing;
+using Mibelix.Vvw.Print.Design;
+using Mibelix.Vvw.Print.Classes;
+using Mibelix.Vvw.Print.Drawing;
 
-namespace Mibelix.Galtevan.Print.Drawing
+namespace Mibelix.Vvw.Print.Drawing
 {
     /// <summary>
     /// Holds one row's cells keyed by column position, from 0 up to Count-1, in the order they were

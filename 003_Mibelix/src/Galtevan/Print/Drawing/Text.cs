@@ -1,17 +1,17 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Mibelix.Galtevan.Print.Classes;
-using Mibelix.Galtevan.Print.Design;
+using Mibelix.Vvw.Print.Classes;
+using Mibelix.Vvw.Print.Design;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using Mibelix.Galtevan.Print.Drawing;
-using Mibelix.Galtevan.Print.PrintControllers;
-using Mibelix.Galtevan.Print.ImageTransfer;
+using Mibelix.Vvw.Print.Drawing;
+using Mibelix.Vvw.Print.PrintControllers;
+using Mibelix.Vvw.Print.ImageTransfer;
 
 
 
-namespace Mibelix.Galtevan.Print.Drawing {
+namespace Mibelix.Vvw.Print.Drawing {
 	internal class Text : Base,IDrawing {
 		private string m_Content;
 		public string Content {
@@ -76,4 +76,4 @@ namespace Mibelix.Galtevan.Print.Drawing {
 			ct.Go();
 		}
 	} // class Text
-} // namespace Mibelix.Galtevan.Print.Drawing
+} // namespace Mibelix.Vvw.Print.Drawing

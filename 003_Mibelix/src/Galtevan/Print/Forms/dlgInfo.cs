@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Drawing;
 
-namespace Mibelix.Galtevan.Print.Forms
+namespace Mibelix.Vvw.Print.Forms
 {
     /// <summary>
     /// Borderless hint bubble. The background is the transparency key colour, so the padding strip

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Mibelix.Galtevan.Print.Forms
+namespace Mibelix.Vvw.Print.Forms
 {
     /// <summary>
     /// The OK button only closes the form, so ShowDialog returns Cancel however the dialog ends.

@@ -2,10 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Windows.Forms.VisualStyles;
-using Mibelix.Galtevan.Print.PrinterOptions;
-using Mibelix.Galtevan.Print.Properties;
+using Mibelix.Vvw.Print.PrinterOptions;
+using Mibelix.Vvw.Print.Properties;
 
-namespace Mibelix.Galtevan.Print.Forms
+namespace Mibelix.Vvw.Print.Forms
 {
 	internal class frmPrint : System.Windows.Forms.Form
 	{

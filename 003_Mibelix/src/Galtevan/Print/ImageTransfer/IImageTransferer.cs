@@ -1,9 +1,9 @@
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using Mibelix.Galtevan.Print.Classes;
-using Mibelix.Galtevan.Print.Drawing;
+using Mibelix.Vvw.Print.Classes;
+using Mibelix.Vvw.Print.Drawing;
 
-namespace Mibelix.Galtevan.Print.ImageTransfer
+namespace Mibelix.Vvw.Print.ImageTransfer
 {
      /// <summary>
      /// Late-bound COM interface for moving page images into a word processor document. The member

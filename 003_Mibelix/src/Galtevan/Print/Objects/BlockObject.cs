@@ -1,4 +1,4 @@
-namespace Mibelix.Galtevan.Print.Objects
+namespace Mibelix.Vvw.Print.Objects
 {
     /// <summary>
     /// The fields m_Style and m_Id form the serialized state, so renaming them breaks reading

@@ -1,4 +1,4 @@
-namespace Mibelix.Galtevan.Print.Objects
+namespace Mibelix.Vvw.Print.Objects
 {
     /// <summary>
     /// Adds nothing to BlockObject, so Style stays zero and Id null.

@@ -1,7 +1,7 @@
 using System.Drawing.Printing;
 using System.Drawing;
 
-namespace Mibelix.Galtevan.Print.PrintControllers
+namespace Mibelix.Vvw.Print.PrintControllers
 {
     class ClipboardPrintController : PrintController
     {

@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Mibelix.Galtevan.Print.Dialogs;
+using Mibelix.Vvw.Print.Dialogs;
 
-namespace Mibelix.Galtevan.Print.PrintControllers
+namespace Mibelix.Vvw.Print.PrintControllers
 {
     /// <summary>
     /// Process-wide static settings shared by preview and layout; every caller sees the same

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace Mibelix.Galtevan.Print.PrintControllers
+namespace Mibelix.Vvw.Print.PrintControllers
 {
     /// <summary>
     /// Draws every page into one shared bitmap and saves each page as a numbered image file.

@@ -7,7 +7,7 @@ using System.IO;
 using System.Windows.Forms;
 
 
-namespace Mibelix.Galtevan.Print.PrintControllers
+namespace Mibelix.Vvw.Print.PrintControllers
 {
     /// <summary>
     /// Pages go to a PDF file; drawing goes through the PdfContentByte stored in the printer

@@ -1,6 +1,6 @@
 using System.Runtime.InteropServices;
 
-namespace Mibelix.Galtevan.Print.PrintControllers
+namespace Mibelix.Vvw.Print.PrintControllers
 {
     /// <summary>
     /// Win32 scrolling calls. The SCROLLINFO classes passed here must be set up as the API

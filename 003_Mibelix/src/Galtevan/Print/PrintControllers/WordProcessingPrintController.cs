@@ -1,9 +1,9 @@
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Mibelix.Galtevan.Print.ImageTransfer;
+using Mibelix.Vvw.Print.ImageTransfer;
 
-namespace Mibelix.Galtevan.Print.PrintControllers
+namespace Mibelix.Vvw.Print.PrintControllers
 {
     internal class WordProcessingPrintController : PrintController
     {

@@ -1,10 +1,10 @@
 using System;
 using System.Windows.Forms;
-using Mibelix.Galtevan.Print;
-using Mibelix.Galtevan.Print.Properties;
+using Mibelix.Vvw.Print;
+using Mibelix.Vvw.Print.Properties;
 using System.Drawing.Printing;
 
-namespace Mibelix.Galtevan.Print.PrinterOptions
+namespace Mibelix.Vvw.Print.PrinterOptions
 {
     class PrinterOption
     {

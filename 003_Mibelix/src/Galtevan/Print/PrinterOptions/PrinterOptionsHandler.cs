@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Mibelix.Galtevan.Print;
-using Mibelix.Galtevan.Print.Properties;
+using Mibelix.Vvw.Print;
+using Mibelix.Vvw.Print.Properties;
 
-namespace Mibelix.Galtevan.Print.PrinterOptions
+namespace Mibelix.Vvw.Print.PrinterOptions
 {
     class PrinterOptionsHandler
     {

@@ -1,6 +1,6 @@
 using System;
 
-namespace Mibelix.Galtevan.Print.Trackbar
+namespace Mibelix.Vvw.Print.Trackbar
 {
     internal enum TrackBarItemState
     {

@@ -1,6 +1,6 @@
 using System;
 
-namespace Mibelix.Gardafen.Print.Controls
+namespace Mibelix.Vvw.Print.Controls
 {
     [Serializable()]
     public class ComRegistrationException : Exception

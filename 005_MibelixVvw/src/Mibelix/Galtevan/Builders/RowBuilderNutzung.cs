@@ -1,12 +1,12 @@
-using Mibelix.Galtevan.Controls;
-using Mibelix.Galtevan.Creators;
-using Mibelix.Galtevan.Misc.Classes4All;
+using Mibelix.Vvw.Controls;
+using Mibelix.Vvw.Creators;
+using Mibelix.Vvw.Misc.Classes4All;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Xml;
 
-namespace Mibelix.Galtevan.Builders
+namespace Mibelix.Vvw.Builders
 {
     /// <summary>
     /// Lists usage entries: one row per "nutzung" child. This class is internal, unlike the other

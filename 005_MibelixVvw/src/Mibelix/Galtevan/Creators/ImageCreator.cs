@@ -1,11 +1,11 @@
-using Mibelix.Galtevan.Classes;
-using Mibelix.Galtevan.Helper;
+using Mibelix.Vvw.Classes;
+using Mibelix.Vvw.Helper;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 
-namespace Mibelix.Galtevan.Creators
+namespace Mibelix.Vvw.Creators
 {
     /// <summary>
     /// Builds square bitmaps for item icons: a filled circle or square in a hex colour, optionally

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace Mibelix.Galtevan.Helper
+namespace Mibelix.Vvw.Helper
 {
     public partial class ComboboxHelper
     {

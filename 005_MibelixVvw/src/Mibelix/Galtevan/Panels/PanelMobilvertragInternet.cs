@@ -1,32 +1,32 @@
 using System;
 using System.Windows.Forms;
-using Mibelix.Galtevan.Classes;
-using Mibelix.Galtevan.Classes.MyDelegates;
-using Mibelix.Galtevan.Classes.MyEnums;
-using Mibelix.Galtevan.Classes.MyPrintClasses;
-using Mibelix.Galtevan.Classes.SerializeClasses;
-using Mibelix.Galtevan.Classes.ValueObjects;
-using Mibelix.Galtevan.Classes.Interfaces;
-using Mibelix.Galtevan.Classes.MyFilterArgs;
-using Mibelix.Galtevan.Controls;
-using Mibelix.Galtevan.DataAccess;
-using Mibelix.Galtevan.Forms;
-using Mibelix.Galtevan.Handler;
-using Mibelix.Galtevan.Helper;
-using Mibelix.Galtevan.Misc.Classes4All;
-using Mibelix.Galtevan.Misc.CtlPanel;
-using Mibelix.Galtevan.Misc.CtlTextBox;
-using Mibelix.Galtevan.Misc.CtlComboBox;
-using Mibelix.Galtevan.Misc.CtlPictureBox;
-using Mibelix.Galtevan.Misc.CtlNumentry;
-using Mibelix.Galtevan.Print;
+using Mibelix.Vvw.Classes;
+using Mibelix.Vvw.Classes.MyDelegates;
+using Mibelix.Vvw.Classes.MyEnums;
+using Mibelix.Vvw.Classes.MyPrintClasses;
+using Mibelix.Vvw.Classes.SerializeClasses;
+using Mibelix.Vvw.Classes.ValueObjects;
+using Mibelix.Vvw.Classes.Interfaces;
+using Mibelix.Vvw.Classes.MyFilterArgs;
+using Mibelix.Vvw.Controls;
+using Mibelix.Vvw.DataAccess;
+using Mibelix.Vvw.Forms;
+using Mibelix.Vvw.Handler;
+using Mibelix.Vvw.Helper;
+using Mibelix.Vvw.Misc.Classes4All;
+using Mibelix.Vvw.Misc.CtlPanel;
+using Mibelix.Vvw.Misc.CtlTextBox;
+using Mibelix.Vvw.Misc.CtlComboBox;
+using Mibelix.Vvw.Misc.CtlPictureBox;
+using Mibelix.Vvw.Misc.CtlNumentry;
+using Mibelix.Vvw.Print;
 using DevExpress.XtraBars;
-using Mibelix.Galtevan.Misc.CtlDateEntry;
+using Mibelix.Vvw.Misc.CtlDateEntry;
 using System.Xml;
-using Mibelix.Galtevan.Misc.CtlCheckBox;
-using Mibelix.Galtevan.Misc.CtlNumericUpDown;
+using Mibelix.Vvw.Misc.CtlCheckBox;
+using Mibelix.Vvw.Misc.CtlNumericUpDown;
 
-namespace Mibelix.Galtevan.Panels {
+namespace Mibelix.Vvw.Panels {
   public partial class PanelMobilvertragInternet : PanelBase, IBancoImport, IQuickVertrag, IXmlNotifyReadDataFromXml {
 
     private TabControl tab;
@@ -34,7 +34,7 @@ namespace Mibelix.Galtevan.Panels {
     private CtlPanel pnlBasisdaten;
     private CtlPanel pnlContainerBemerkung;
     private CtlPanel pnlBemerkung;
-    private Mibelix.Galtevan.Misc.CtlBemerkung.CtlBemerkung txtBemerkungStammdaten;
+    private Mibelix.Vvw.Misc.CtlBemerkung.CtlBemerkung txtBemerkungStammdaten;
     private CtlAccordion accBemerkung;
     private CtlPanel pnlContainerTermine;
     private CtlCalcDate ctlCalcDate2;
@@ -172,7 +172,7 @@ namespace Mibelix.Galtevan.Panels {
     private Button cmdNewTermin;
     private TabPage tpNotizen;
     private CtlPanel pnlNotizen;
-    private Mibelix.Galtevan.Misc.CtlBemerkung.CtlBemerkung txtNotizen;
+    private Mibelix.Vvw.Misc.CtlBemerkung.CtlBemerkung txtNotizen;
     private CtlPanel pnlContainerZugangsdaten;
     private CtlUsername ctlUsername;
     private CtlPicInvoke picInvokeUsername;

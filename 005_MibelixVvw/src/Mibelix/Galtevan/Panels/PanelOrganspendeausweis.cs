@@ -1,16 +1,16 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Mibelix.Galtevan.Classes;
-using Mibelix.Galtevan.Controls;
-using Mibelix.Galtevan.Misc.CtlClasses;
-using Mibelix.Galtevan.Misc.CtlMiscThings.Enums;
-using Mibelix.Galtevan.Misc.Helpers;
-using Mibelix.Galtevan.Misc.MessageBoxMisc;
-using Mibelix.Galtevan.Classes.MyEnums;
+using Mibelix.Vvw.Classes;
+using Mibelix.Vvw.Controls;
+using Mibelix.Vvw.Misc.CtlClasses;
+using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using Mibelix.Vvw.Misc.Helpers;
+using Mibelix.Vvw.Misc.MessageBoxMisc;
+using Mibelix.Vvw.Classes.MyEnums;
 
 
 
-namespace Mibelix.Galtevan.Panels
+namespace Mibelix.Vvw.Panels
 {
     /// <summary>
     /// Each tab's CtlPanel writes its own XML element (dokumente, ansprechpartner, kommunikation,
@@ -115,38 +115,38 @@ namespace Mibelix.Galtevan.Panels
         {this.components = new System.ComponentModel.Container();
             this.tab = new System.Windows.Forms.TabControl();
             this.tpDokumente = new System.Windows.Forms.TabPage();
-            this.pnlDokumente = new Mibelix.Galtevan.Misc.CtlPanel.CtlPanel(this.components);
-            this.txtOwnName = new Mibelix.Galtevan.Misc.CtlTextBox.CtlTextBox();
-            this.lstDokumente = new Mibelix.Galtevan.Controls.CtlSpecialList();
+            this.pnlDokumente = new Mibelix.Vvw.Misc.CtlPanel.CtlPanel(this.components);
+            this.txtOwnName = new Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox();
+            this.lstDokumente = new Mibelix.Vvw.Controls.CtlSpecialList();
             this.panel1 = new System.Windows.Forms.Panel();
             this.cmdDeleteDokument = new System.Windows.Forms.Button();
             this.cmdEditDokument = new System.Windows.Forms.Button();
             this.cmdNewDokument = new System.Windows.Forms.Button();
             this.tpAnsprechpartner = new System.Windows.Forms.TabPage();
-            this.pnlAnsprechpartner = new Mibelix.Galtevan.Misc.CtlPanel.CtlPanel(this.components);
+            this.pnlAnsprechpartner = new Mibelix.Vvw.Misc.CtlPanel.CtlPanel(this.components);
             this.pnlButtonsAnsprech = new System.Windows.Forms.Panel();
             this.cmdDeleteAnsprech = new System.Windows.Forms.Button();
             this.cmdEditAnsprech = new System.Windows.Forms.Button();
             this.cmdNewAnsprech = new System.Windows.Forms.Button();
-            this.lstAnsprechpartner = new Mibelix.Galtevan.Controls.CtlSpecialList();
+            this.lstAnsprechpartner = new Mibelix.Vvw.Controls.CtlSpecialList();
             this.tpKommunikation = new System.Windows.Forms.TabPage();
-            this.pnlKommunikation = new Mibelix.Galtevan.Misc.CtlPanel.CtlPanel(this.components);
-            this.lstKommunikation = new Mibelix.Galtevan.Controls.CtlSpecialList();
+            this.pnlKommunikation = new Mibelix.Vvw.Misc.CtlPanel.CtlPanel(this.components);
+            this.lstKommunikation = new Mibelix.Vvw.Controls.CtlSpecialList();
             this.pnlButtonsKommunikation = new System.Windows.Forms.Panel();
             this.cmdDeleteKommu = new System.Windows.Forms.Button();
             this.cmdEditKommu = new System.Windows.Forms.Button();
             this.cmdNewKommu = new System.Windows.Forms.Button();
             this.tpTermine = new System.Windows.Forms.TabPage();
-            this.pnlTermine = new Mibelix.Galtevan.Misc.CtlPanel.CtlPanel(this.components);
-            this.lstTermine = new Mibelix.Galtevan.Controls.CtlSpecialList();
+            this.pnlTermine = new Mibelix.Vvw.Misc.CtlPanel.CtlPanel(this.components);
+            this.lstTermine = new Mibelix.Vvw.Controls.CtlSpecialList();
             this.panel2 = new System.Windows.Forms.Panel();
             this.cmdTerminExecuted = new System.Windows.Forms.Button();
             this.cmdDeleteTermin = new System.Windows.Forms.Button();
             this.cmdEditTermin = new System.Windows.Forms.Button();
             this.cmdNewTermin = new System.Windows.Forms.Button();
             this.tpNotizen = new System.Windows.Forms.TabPage();
-            this.pnlNotizen = new Mibelix.Galtevan.Misc.CtlPanel.CtlPanel(this.components);
-            this.txtNotizen = new Mibelix.Galtevan.Misc.CtlBemerkung.CtlBemerkung();
+            this.pnlNotizen = new Mibelix.Vvw.Misc.CtlPanel.CtlPanel(this.components);
+            this.txtNotizen = new Mibelix.Vvw.Misc.CtlBemerkung.CtlBemerkung();
             this.tab.SuspendLayout();
             this.tpDokumente.SuspendLayout();
             this.pnlDokumente.SuspendLayout();
@@ -203,7 +203,7 @@ namespace Mibelix.Galtevan.Panels
             this.pnlDokumente.noResize = false;
             this.pnlDokumente.Size = new System.Drawing.Size(875, 493);
             this.pnlDokumente.TabIndex = 0;
-            this.pnlDokumente.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+            this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
             this.pnlDokumente.XmlTag = "dokumente";
             // 
             // txtOwnName
@@ -217,9 +217,9 @@ namespace Mibelix.Galtevan.Panels
             this.txtOwnName.TabIndex = 106;
             this.txtOwnName.TooltipForEntry = null;
             this.txtOwnName.Visible = false;
-            this.txtOwnName.XmlClipboardAttributeType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtOwnName.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-            this.txtOwnName.XmlIdentifierAttributeType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eClientOnly;
+            this.txtOwnName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtOwnName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+            this.txtOwnName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eClientOnly;
             this.txtOwnName.XmlTag = "own_name";
             // 
             // lstDokumente
@@ -229,7 +229,7 @@ namespace Mibelix.Galtevan.Panels
             this.lstDokumente.BackColor = System.Drawing.Color.Transparent;
             this.lstDokumente.CanDuplicate = true;
             this.lstDokumente.ExplicitNoManuallySorting = false;
-            this.lstDokumente.ListType = Mibelix.Galtevan.Controls.CtlSpecialList.EnumListType.eDokumente;
+            this.lstDokumente.ListType = Mibelix.Vvw.Controls.CtlSpecialList.EnumListType.eDokumente;
             this.lstDokumente.Location = new System.Drawing.Point(16, 21);
             this.lstDokumente.Margin = new System.Windows.Forms.Padding(4);
             this.lstDokumente.Name = "lstDokumente";
@@ -238,7 +238,7 @@ namespace Mibelix.Galtevan.Panels
             this.lstDokumente.TabIndex = 5;
             this.lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails" +
     " oder E-Mail Anhänge zuordnen>";
-            this.lstDokumente.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
             this.lstDokumente.XmlTag = "liste";
             // 
             // panel1
@@ -301,7 +301,7 @@ namespace Mibelix.Galtevan.Panels
             this.pnlAnsprechpartner.noResize = false;
             this.pnlAnsprechpartner.Size = new System.Drawing.Size(875, 493);
             this.pnlAnsprechpartner.TabIndex = 0;
-            this.pnlAnsprechpartner.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+            this.pnlAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
             this.pnlAnsprechpartner.XmlTag = "ansprechpartner";
             // 
             // pnlButtonsAnsprech
@@ -349,7 +349,7 @@ namespace Mibelix.Galtevan.Panels
             this.lstAnsprechpartner.BackColor = System.Drawing.Color.Transparent;
             this.lstAnsprechpartner.CanDuplicate = true;
             this.lstAnsprechpartner.ExplicitNoManuallySorting = false;
-            this.lstAnsprechpartner.ListType = Mibelix.Galtevan.Controls.CtlSpecialList.EnumListType.eAnsprechpartner;
+            this.lstAnsprechpartner.ListType = Mibelix.Vvw.Controls.CtlSpecialList.EnumListType.eAnsprechpartner;
             this.lstAnsprechpartner.Location = new System.Drawing.Point(16, 21);
             this.lstAnsprechpartner.Margin = new System.Windows.Forms.Padding(4);
             this.lstAnsprechpartner.Name = "lstAnsprechpartner";
@@ -357,7 +357,7 @@ namespace Mibelix.Galtevan.Panels
             this.lstAnsprechpartner.Size = new System.Drawing.Size(844, 426);
             this.lstAnsprechpartner.TabIndex = 3;
             this.lstAnsprechpartner.WatermarkText = null;
-            this.lstAnsprechpartner.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
             this.lstAnsprechpartner.XmlTag = "liste";
             // 
             // tpKommunikation
@@ -382,7 +382,7 @@ namespace Mibelix.Galtevan.Panels
             this.pnlKommunikation.noResize = false;
             this.pnlKommunikation.Size = new System.Drawing.Size(875, 493);
             this.pnlKommunikation.TabIndex = 0;
-            this.pnlKommunikation.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+            this.pnlKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
             this.pnlKommunikation.XmlTag = "kommunikation";
             // 
             // lstKommunikation
@@ -392,7 +392,7 @@ namespace Mibelix.Galtevan.Panels
             this.lstKommunikation.BackColor = System.Drawing.Color.Transparent;
             this.lstKommunikation.CanDuplicate = true;
             this.lstKommunikation.ExplicitNoManuallySorting = true;
-            this.lstKommunikation.ListType = Mibelix.Galtevan.Controls.CtlSpecialList.EnumListType.eKommunikation;
+            this.lstKommunikation.ListType = Mibelix.Vvw.Controls.CtlSpecialList.EnumListType.eKommunikation;
             this.lstKommunikation.Location = new System.Drawing.Point(16, 21);
             this.lstKommunikation.Margin = new System.Windows.Forms.Padding(4);
             this.lstKommunikation.Name = "lstKommunikation";
@@ -400,7 +400,7 @@ namespace Mibelix.Galtevan.Panels
             this.lstKommunikation.Size = new System.Drawing.Size(844, 426);
             this.lstKommunikation.TabIndex = 3;
             this.lstKommunikation.WatermarkText = null;
-            this.lstKommunikation.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
             this.lstKommunikation.XmlTag = "liste";
             // 
             // pnlButtonsKommunikation
@@ -463,7 +463,7 @@ namespace Mibelix.Galtevan.Panels
             this.pnlTermine.noResize = false;
             this.pnlTermine.Size = new System.Drawing.Size(875, 493);
             this.pnlTermine.TabIndex = 1;
-            this.pnlTermine.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+            this.pnlTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
             this.pnlTermine.XmlTag = "termine";
             // 
             // lstTermine
@@ -473,7 +473,7 @@ namespace Mibelix.Galtevan.Panels
             this.lstTermine.BackColor = System.Drawing.Color.Transparent;
             this.lstTermine.CanDuplicate = true;
             this.lstTermine.ExplicitNoManuallySorting = true;
-            this.lstTermine.ListType = Mibelix.Galtevan.Controls.CtlSpecialList.EnumListType.eTermine;
+            this.lstTermine.ListType = Mibelix.Vvw.Controls.CtlSpecialList.EnumListType.eTermine;
             this.lstTermine.Location = new System.Drawing.Point(16, 21);
             this.lstTermine.Margin = new System.Windows.Forms.Padding(4);
             this.lstTermine.Name = "lstTermine";
@@ -481,7 +481,7 @@ namespace Mibelix.Galtevan.Panels
             this.lstTermine.Size = new System.Drawing.Size(839, 426);
             this.lstTermine.TabIndex = 4;
             this.lstTermine.WatermarkText = null;
-            this.lstTermine.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
             this.lstTermine.XmlTag = "liste";
             // 
             // panel2
@@ -553,7 +553,7 @@ namespace Mibelix.Galtevan.Panels
             this.pnlNotizen.noResize = false;
             this.pnlNotizen.Size = new System.Drawing.Size(875, 493);
             this.pnlNotizen.TabIndex = 0;
-            this.pnlNotizen.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+            this.pnlNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
             this.pnlNotizen.XmlTag = "notizen";
             // 
             // txtNotizen
@@ -569,15 +569,15 @@ namespace Mibelix.Galtevan.Panels
             this.txtNotizen.Size = new System.Drawing.Size(844, 460);
             this.txtNotizen.TabIndex = 1;
             this.txtNotizen.ToolTipText = "";
-            this.txtNotizen.XmlClipboardAttributeType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtNotizen.XmlElementType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-            this.txtNotizen.XmlIdentifierAttributeType = Mibelix.Galtevan.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
+            this.txtNotizen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+            this.txtNotizen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtNotizen.XmlTag = "notiz";
             // 
             // PanelOrganspendeausweis
             // 
             this.Controls.Add(this.tab);
-            this.ItemType = Mibelix.Galtevan.Classes.MyEnums.EnumItemType.eOrganspendeausweis;
+            this.ItemType = Mibelix.Vvw.Classes.MyEnums.EnumItemType.eOrganspendeausweis;
             this.Name = "PanelOrganspendeausweis";
             this.tab.ResumeLayout(false);
             this.tpDokumente.ResumeLayout(false);
