@@ -54,7 +54,7 @@ namespace Mibelix.Vvw.LizService {
         
         /// <remarks/>
         public VvwLiz() {
-            this.Url = "https://licensing.example/VvwLiz/VvwLiz.asmx";
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["VvwLizUrl"] ?? "https://licensing.example/VvwLiz/VvwLiz.asmx";
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;
