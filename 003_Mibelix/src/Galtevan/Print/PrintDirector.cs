@@ -548,7 +548,7 @@ namespace Mibelix.Vvw.Print
 
             switch (type)
             {
-                case eBlindOutput.eProtokoll:
+                case eBlindOutput.eBeratungsprotokoll:
                     doOutProtokoll(xmlDoc, docStyles);
                     break;
                 case eBlindOutput.eEsis:

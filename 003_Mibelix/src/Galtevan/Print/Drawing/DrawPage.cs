@@ -318,7 +318,7 @@ namespace Mibelix.Vvw.Print.Drawing
 				}
 				else
 				{
-					Image im = tc.GetImage();
+					System.Drawing.Image im = tc.GetImage();
 					int imw = tc.GetImageWidth();
 					int imh = tc.GetImageHeight();
 					if (im != null)
@@ -575,7 +575,7 @@ namespace Mibelix.Vvw.Print.Drawing
 				}
 				else
 				{
-					Image im = curCell.GetImage();
+					System.Drawing.Image im = curCell.GetImage();
 					int imw = curCell.GetImageWidth();
 					int imh = curCell.GetImageHeight();
 					if (im != null)

@@ -118,6 +118,7 @@ namespace Mibelix.Vvw.Print.Drawing
       , Right = 2
       , Top = 4
       , Bottom = 8
+      , All = 15
     } //enum eBorderStyle
 
 

@@ -47,11 +47,11 @@ namespace Mibelix.Vvw.Print.Drawing
 			float ph = TensMMToPdfPoints(this.Size.Height);
 
 			cb.Rectangle(p1.X, p1.Y, pw, ph);
-			cb.SetRGBColorFill((int)ColorFill.R, (int)ColorFill.G, (int)ColorFill.B);
+			cb.SetRgbColorFill((int)ColorFill.R, (int)ColorFill.G, (int)ColorFill.B);
 			cb.Fill();
-			cb.ResetRGBColorFill();
+			cb.ResetRgbColorFill();
 
-			cb.SetRGBColorStroke((int)Pen.Color.R, (int)Pen.Color.G, (int)Pen.Color.B);
+			cb.SetRgbColorStroke((int)Pen.Color.R, (int)Pen.Color.G, (int)Pen.Color.B);
 			cb.Stroke();
 
 			// The outline is stroked after the fill with the pen width converted to points.

@@ -11,14 +11,14 @@ namespace Mibelix.Vvw.Print.Drawing
 	{
 		private string m_Text;
 		private string m_FileName;
-		private Image m_Image;
+		private System.Drawing.Image m_Image;
 		private bool m_Enabled = true;
 
 		/// <summary>
 		/// Create new Picture instance
 		/// </summary>
 		public Picture() {}
-	    public Picture(Image img, string text)
+	    public Picture(System.Drawing.Image img, string text)
 	    {
 	        Image = img;
 	        Text = text;
@@ -45,7 +45,7 @@ namespace Mibelix.Vvw.Print.Drawing
 		/// <summary>
 		/// Get or Set Image for this Picture
 		/// </summary>
-		public Image Image
+		public System.Drawing.Image Image
 		{
 			get {return m_Image;}
 			set {m_Image = value;}
@@ -72,7 +72,7 @@ namespace Mibelix.Vvw.Print.Drawing
 		}
 
 		//Get image which has been set
-		internal Image GetImage()
+		internal System.Drawing.Image GetImage()
 		{
 			return m_Image;
 		}

@@ -54,7 +54,7 @@ namespace Mibelix.Vvw.Print.Drawing
       // The pen width is read as tenths of a millimetre for the PDF, so a width-1 pen becomes
       // about 0.28 pt.
       cb.SetLineWidth(TensMMToPdfPoints(Pen.Width));
-      cb.SetColorStroke(new iTextSharp.text.Color(Pen.Color.R, Pen.Color.G, Pen.Color.B));
+      cb.SetColorStroke(new iTextSharp.text.BaseColor(Pen.Color.R, Pen.Color.G, Pen.Color.B));
       cb.Rectangle(point.X, point.Y, width, height);
       cb.Stroke();
     }

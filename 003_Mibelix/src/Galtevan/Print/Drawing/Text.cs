@@ -58,7 +58,7 @@ namespace Mibelix.Vvw.Print.Drawing {
 			// default colour in place.
 			SolidBrush br = this.Brush as SolidBrush;
 			if (br!=null)
-				fnt.Color = new iTextSharp.text.Color(br.Color.R,br.Color.G,br.Color.B);
+				fnt.Color = new iTextSharp.text.BaseColor(br.Color.R,br.Color.G,br.Color.B);
 			PointF Point = this.TensMMToPdfPoints(this.Point1);
 			// Content is used as it stands here, so unlike the GDI+ path no placeholders are
 			// replaced.

@@ -384,11 +384,11 @@ namespace Mibelix.Vvw.Print.Forms
             // for PDF.
             if (pset.PrintTo == ePrintDestination.PDF)
             {
-                m_PrintDirector.Pages[this.m_PrintDocument.PrinterSettings.PageRange[m_CurrentPage]].Print(pset.PdfContentByte);
+                m_PrintDirector.Pages.Item(this.m_PrintDocument.PrinterSettings.PageRange.Item(m_CurrentPage)).Print(pset.PdfContentByte);
             }
             else
             {
-                m_PrintDirector.Pages[this.m_PrintDocument.PrinterSettings.PageRange[m_CurrentPage]].Print(g);
+                m_PrintDirector.Pages.Item(this.m_PrintDocument.PrinterSettings.PageRange.Item(m_CurrentPage)).Print(g);
             }
 
             // m_CurrentPage is a 0-based index into PageRange, not a page number. It advances up
