@@ -57,7 +57,7 @@ namespace Mibelix.Vvw.Misc.Classes4All
             }
         }
 
-        public static string Decrypt(string cipherText, string passPhrase)
+        public static string Decrypt(this string cipherText, string passPhrase)
         {
             if (string.IsNullOrEmpty(passPhrase))
             {

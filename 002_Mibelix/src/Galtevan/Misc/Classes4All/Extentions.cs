@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using System.Collections.Generic;
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using System.Windows.Forms;
 using Mibelix.Vvw.Misc.CtlTextBox;
 using System.Security;
@@ -35,7 +35,7 @@ namespace Mibelix.Vvw.Misc.Classes4All
             doc.DocumentElement.InnerXml = innerXml;
         }
 
-        public static XmlNode CreateXmlNodeEx(this XmlDocument doc, string name, string value, bool isNodeWithNativeXmlContent = false)
+        public static XmlNode CreateXmlNodeEx(this XmlDocument doc, string name, string value = null, bool isNodeWithNativeXmlContent = false)
         {
             XmlNode xN = doc.CreateNode(XmlNodeType.Element, name, "");
             if (value != null)

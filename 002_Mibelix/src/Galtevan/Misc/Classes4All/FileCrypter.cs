@@ -12,7 +12,7 @@ namespace Mibelix.Vvw.Misc.Classes4All
         {
         }
 
-        public static void Encrypt(string fileIn, string fileOut, string Password)
+        public static void Encrypt(string fileIn, string fileOut, string Password = null)
         {
             if (string.IsNullOrEmpty(Password))
                 Password = generatePassword();
@@ -45,7 +45,7 @@ namespace Mibelix.Vvw.Misc.Classes4All
             fsIn.Close();
         }
 
-        public static void Decrypt(string fileIn, string fileOut, string Password)
+        public static void Decrypt(string fileIn, string fileOut, string Password = null)
         {
             if (string.IsNullOrEmpty(Password))
                 Password = generatePassword();

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml;
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 
 namespace Mibelix.Vvw.Misc.Classes4All
 {
@@ -110,7 +110,7 @@ namespace Mibelix.Vvw.Misc.Classes4All
                         if (ctl is IXmlIdentifierAttribute)
                         {
                             IXmlIdentifierAttribute oAttr = ctl as IXmlIdentifierAttribute;
-                            if (oAttr.XmlIdentifierAttributeType != eXmlIdentifierAttributeType.eEmpty)
+                            if (oAttr.XmlIdentifierAttributeType != eXMLIdentifierAttributeType.eNone)
                             {
                                 if (xNodeEx != null)
                                 {
@@ -122,7 +122,7 @@ namespace Mibelix.Vvw.Misc.Classes4All
                         if (ctl is IXmlClipboardAttribute)
                         {
                             IXmlClipboardAttribute oAttr = ctl as IXmlClipboardAttribute;
-                            if (oAttr.XmlClipboardAttributeType != eXmlClipboardAttributeType.eEmpty)
+                            if (oAttr.XmlClipboardAttributeType != eXMLClipboardAttributeType.eNone)
                             {
                                 if (xNodeEx != null)
                                 {

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Mibelix.Vvw.Misc.CtlMiscThings;
 using Mibelix.Vvw.Misc.Properties;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Misc.CtlTextBox;
 
 namespace Mibelix.Vvw.Misc.CtlBemerkung

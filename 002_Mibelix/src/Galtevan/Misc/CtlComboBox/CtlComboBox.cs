@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 
 namespace Mibelix.Vvw.Misc.CtlComboBox
 {

@@ -1435,7 +1435,7 @@ namespace Mibelix.Vvw.Misc.CtlDateEntry
         {
             m_ChangeHandler = new ChangedHandler(this);
 
-            picCalendar.Image = Mibelix.Vvw.Misc.Properties.Resources.calendar_galtevan;
+            picCalendar.Image = Mibelix.Vvw.Misc.Properties.Resources.calendar_vvw;
         }
 
         private ChangedHandler m_ChangeHandler;

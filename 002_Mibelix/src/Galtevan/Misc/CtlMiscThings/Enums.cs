@@ -1,6 +1,6 @@
 namespace Mibelix.Vvw.Misc.CtlMiscThings
 {
-  public class Enums
+  public partial class Enums
   {
     /// <summary>
     /// Each member has a fixed explicit number, so reordering members does not change its byte
@@ -44,24 +44,6 @@ namespace Mibelix.Vvw.Misc.CtlMiscThings
       Zugspitzstr,
       Mainz,
       Munchengladbach
-    }
-
-    public enum EnumCurrencyType : byte
-    {
-      EUR=0,
-      CHF=1
-    }
-    
-    /// <summary>
-    /// The rounding mode is passed to ChangeCurrency, which only checks the entry type.
-    /// </summary>
-    public enum EnumCurrencyRoundArt : byte
-    {
-      Halb=0,
-      Drittel=1,
-      Viertel=2,
-      Ganz=3,
-      Keine=4
     }
   }
 }

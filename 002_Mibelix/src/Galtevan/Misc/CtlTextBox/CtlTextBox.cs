@@ -1,5 +1,5 @@
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,5 +1,5 @@
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -264,7 +264,7 @@ namespace Mibelix.Vvw.Misc.CtlTimeEntry
         /// </summary>
         private void CtlTimeEntry_Load(object sender, EventArgs e) {
             // Replaces the image set by the designer.
-            picClock.Image = Properties.Resources.clock_galtevan;
+            picClock.Image = Properties.Resources.clock_vvw;
         }
     }
 }

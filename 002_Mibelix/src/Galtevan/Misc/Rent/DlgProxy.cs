@@ -51,7 +51,7 @@ namespace Mibelix.Vvw.Misc.Rent
             // Any index other than 1 is saved as NONE.
             this.ProxyConfig.ProxyType = this.cmbProxy.SelectedIndex == 1
                                              ? HttpRequest.ProxyConfig.EnumProxyType.HTTP
-                                             : HttpRequest.ProxyConfig.EnumProxyType.NONE;
+                                             : HttpRequest.ProxyConfig.EnumProxyType.eNone;
             this.ProxyConfig.ProxyServer = this.txtIp.Text;
             int port;
             // The result of TryParse is ignored, so empty or non-numeric text saves port 0.

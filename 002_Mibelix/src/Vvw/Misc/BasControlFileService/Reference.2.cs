@@ -18,12 +18,5 @@ namespace Mibelix.Vvw.Misc.BasControlFileService {
         /// <remarks/>
         eBuba,
     }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
-    public delegate void getControlFileVersionCompletedEventHandler(object sender, getControlFileVersionCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
-    public delegate void getControlFileCompletedEventHandler(object sender, getControlFileCompletedEventArgs e);
+
 }

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Mibelix.Vvw.Misc.CtlMiscThings
 {
-    public class Enums
+    public partial class Enums
     {
         /// <summary>
         /// Members are numbered from 0 in declaration order and stored as short. Inserting or

@@ -2,7 +2,7 @@ namespace Mibelix.Vvw.Misc.CtlMiscThings
 {
     using System.Windows.Forms;
 
-    using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+    using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 
 
     public interface IMibelixCurrency

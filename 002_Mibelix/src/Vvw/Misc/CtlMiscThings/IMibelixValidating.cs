@@ -2,8 +2,6 @@ namespace Mibelix.Vvw.Misc.CtlMiscThings
 {
     using System.Windows.Forms;
 
-    using Mibelix.Vvw.Misc.CtlMiscThings.Exceptions;
-    using Mibelix.Vvw.Misc.CtlMiscThings.Utils;
 
     public interface IMibelixValidating
     {

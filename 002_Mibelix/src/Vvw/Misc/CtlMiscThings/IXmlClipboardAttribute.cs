@@ -3,9 +3,7 @@ namespace Mibelix.Vvw.Misc.CtlMiscThings
     using System.Windows.Forms;
 
     using Mibelix.Vvw.Misc.CtlMiscThings;
-    using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
-    using Mibelix.Vvw.Misc.CtlMiscThings.Exceptions;
-    using Mibelix.Vvw.Misc.CtlMiscThings.Utils;
+    using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 
 
     public interface IXmlClipboardAttribute

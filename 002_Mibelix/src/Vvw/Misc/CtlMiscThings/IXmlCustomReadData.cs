@@ -4,7 +4,6 @@ namespace Mibelix.Vvw.Misc.CtlMiscThings
 
     using System.Xml;
 
-    using Mibelix.Vvw.Misc.CtlMiscThings.Exceptions;
 
     /// <summary>
     /// Lets a control read its own data from XML. Both parameters are optional, and a null node

@@ -4,7 +4,6 @@ namespace Mibelix.Vvw.Misc.CtlMiscThings
 
     using System.Xml;
 
-    using Mibelix.Vvw.Misc.CtlMiscThings.Exceptions;
 
 
     /// <summary>

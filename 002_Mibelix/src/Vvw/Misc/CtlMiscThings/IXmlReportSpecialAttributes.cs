@@ -3,7 +3,6 @@ namespace Mibelix.Vvw.Misc.CtlMiscThings
     using System.Windows.Forms;
 
 
-    using Mibelix.Vvw.Misc.CtlMiscThings.Exceptions;
 
 
     /// <summary>

@@ -4,7 +4,6 @@ namespace Mibelix.Vvw.Misc.CtlMiscThings
     using System.Windows.Forms;
 
 
-    using Mibelix.Vvw.Misc.CtlMiscThings.Exceptions;
 
 
     public interface IXmlSpecialAttribute

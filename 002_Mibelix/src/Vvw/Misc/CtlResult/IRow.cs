@@ -2,7 +2,6 @@ namespace Mibelix.Vvw.Misc.CtlResult
 {
     using System.Windows.Forms;
 
-    using Mibelix.Vvw.Misc.CtlMiscThings.Utils;
 
 
     /// <summary>

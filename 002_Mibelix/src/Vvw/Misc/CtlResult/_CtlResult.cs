@@ -4,9 +4,7 @@ namespace Mibelix.Vvw.Misc.CtlResult
     using System.Drawing.Text;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
-    using Mibelix.Vvw.Misc.CtlMiscThings.Collections;
-    using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
-    using Mibelix.Vvw.Misc.CtlMiscThings.Utils;
+    using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 
     /// <summary>
     /// DispIds here are the numbers COM clients bind to, so keep them fixed. DispId 6 is not

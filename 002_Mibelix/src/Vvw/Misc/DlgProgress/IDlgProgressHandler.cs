@@ -2,7 +2,6 @@ namespace Mibelix.Vvw.Misc.DlgProgress
 {
     using System.Windows.Forms;
 
-    using Mibelix.Vvw.Misc.CtlMiscThings.Utils;
 
     using System.Runtime.InteropServices;
 

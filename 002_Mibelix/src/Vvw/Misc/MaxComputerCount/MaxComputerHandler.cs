@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Mibelix.Vvw.Misc.HttpRequest;
 using Mibelix.Vvw.Misc.ccheck;
 using Mibelix.Vvw.Misc.Properties;
+using Mibelix.Vvw.Misc.Rent;
 
 namespace Mibelix.Vvw.Misc.MaxComputerCount
 {

@@ -7,6 +7,7 @@ namespace Mibelix.Vvw.Misc.UpdateCheck
     /// Holds the local version and release alongside the values the server returned, so the two can
     /// be compared.
     /// </summary>
+    [Guid("30075E87-BBEE-49b5-9189-F93D9F5078CF")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IDlgUpdateCheckConfig
     {

@@ -3,6 +3,7 @@ namespace Mibelix.Vvw.Misc.UpdateCheck
 	using System.Windows.Forms;
 	using System.Runtime.InteropServices;
 
+	[Guid("686C43F4-B7D9-49d7-987C-9556D6883129")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IDlgUpdateCheckHandler
     {

@@ -81,6 +81,11 @@ namespace Mibelix.Vvw.Misc.Authentication.Forms
             this.RefreshCounter();
         }
 
+        [System.Runtime.InteropServices.DllImport("kernel32.dll")]
+        private static extern long GetVolumeInformation(string PathName, System.Text.StringBuilder VolumeNameBuffer,
+           UInt32 VolumeNameSize, ref UInt32 VolumeSerialNumber, ref UInt32 MaximumComponentLength, ref UInt32 FileSystemFlags,
+           System.Text.StringBuilder FileSystemNameBuffer, UInt32 FileSystemNameSize);
+
         private void isUsbVersion(uint hddid, bool isUSB)
         {
             if (isUSB)
