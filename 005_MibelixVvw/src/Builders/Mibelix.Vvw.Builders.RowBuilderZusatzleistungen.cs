@@ -2,7 +2,7 @@ using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Creators;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Properties;
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,6 @@ using Mibelix.Vvw.Creators;
 using System.Drawing;
 
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.Classes4All.Enums;
 using Mibelix.Vvw.Misc.Classes4All;
 
 using Mibelix.Vvw.Classes;

@@ -55,13 +55,13 @@ namespace Mibelix.Vvw.Builders {
         #endregion
         #region BuildMethods
 
-        public abstract void doBuildRows(System.Xml.XmlNode node);
+        public virtual void doBuildRows(System.Xml.XmlNode node) { }
 
-        public abstract void doBuildRowsCustomLoad(object obj);
+        public virtual void doBuildRowsCustomLoad(object obj) { }
 
-        public abstract void refreshRowContentFromTag(CtlRow row);
+        public virtual void refreshRowContentFromTag(CtlRow row) { }
 
-        protected abstract CtlRow createRow(XmlNode n);
+        protected virtual CtlRow createRow(XmlNode n) { return null; }
 
         /// <summary>
         /// The tag is stored on the row so that subclasses can rebuild the cell texts from it in

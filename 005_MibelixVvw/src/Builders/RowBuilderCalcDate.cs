@@ -6,7 +6,6 @@ using Mibelix.Vvw.Controls;
 using System.Drawing;
 
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.Classes4All.Enums;
 using Mibelix.Vvw.Misc.Classes4All;
 
 using Mibelix.Vvw.Classes;

@@ -5,7 +5,8 @@ using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Creators;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using Mibelix.Vvw.Misc.CtlMiscThings;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Properties;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
@@ -91,7 +92,7 @@ internal class RowBuilderGeschaeftsfuehrer : RowBuilderBase
 		Image image = ImgCreator.createCircleImage(40, "#77B34B", null, new ImageCreator.ImageObject
 		{
 			Image = Resources.geschaeftsfuehrer
-		}, createZoomButton: false);
+		});
 		ctlRow.addColumn(new CtlRow.Column
 		{
 			ColumnType = CtlRow.EnumColumnType.eImage,

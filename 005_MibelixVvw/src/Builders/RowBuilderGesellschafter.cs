@@ -6,7 +6,8 @@ using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Creators;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using Mibelix.Vvw.Misc.CtlMiscThings;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Properties;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
@@ -80,7 +81,7 @@ internal class RowBuilderGesellschafter : RowBuilderBase
 		Image image = ImgCreator.createCircleImage(40, "#106EBE", null, new ImageCreator.ImageObject
 		{
 			Image = Resources.ansprechpartner
-		}, createZoomButton: false);
+		});
 		ctlRow.addColumn(new CtlRow.Column
 		{
 			ColumnType = CtlRow.EnumColumnType.eImage,

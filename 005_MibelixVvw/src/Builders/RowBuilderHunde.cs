@@ -5,7 +5,8 @@ using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Creators;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using Mibelix.Vvw.Misc.CtlMiscThings;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Properties;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
@@ -85,7 +86,7 @@ internal class RowBuilderHunde : RowBuilderBase
 		Image image = ImgCreator.createCircleImage(40, "#abb3f8", null, new ImageCreator.ImageObject
 		{
 			Image = Resources.hund
-		}, createZoomButton: false);
+		});
 		ctlRow.addColumn(new CtlRow.Column
 		{
 			ColumnType = CtlRow.EnumColumnType.eImage,

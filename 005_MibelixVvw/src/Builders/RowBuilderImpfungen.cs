@@ -5,7 +5,8 @@ using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Creators;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using Mibelix.Vvw.Misc.CtlMiscThings;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Properties;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
@@ -83,7 +84,7 @@ internal class RowBuilderImpfungen : RowBuilderBase
 		Image image = ImgCreator.createCircleImage(40, "#abb3f8", null, new ImageCreator.ImageObject
 		{
 			Image = Resources.impfung
-		}, createZoomButton: false);
+		});
 		ctlRow.addColumn(new CtlRow.Column
 		{
 			ColumnType = CtlRow.EnumColumnType.eImage,

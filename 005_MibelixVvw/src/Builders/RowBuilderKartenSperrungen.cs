@@ -8,7 +8,6 @@ using System.Drawing;
 using Mibelix.Vvw.Misc.Classes4All;
 
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.Classes4All.Enums;
 using Mibelix.Vvw.Misc.CtlDateEntry;
 
 namespace Mibelix.Vvw.Builders

@@ -6,7 +6,8 @@ using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Creators;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using Mibelix.Vvw.Misc.CtlMiscThings;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Properties;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
@@ -100,7 +101,7 @@ public class RowBuilderKilometerstaende : RowBuilderBase
 		Image image2 = ImgCreator.createCircleImage(40, "#10aef8", null, new ImageCreator.ImageObject
 		{
 			Image = image
-		}, createZoomButton: false);
+		});
 		ctlRow.addColumn(new CtlRow.Column
 		{
 			ColumnType = CtlRow.EnumColumnType.eImage,

@@ -8,7 +8,6 @@ using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Creators;
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.Classes4All.Enums;
 
 namespace Mibelix.Vvw.Builders
 {

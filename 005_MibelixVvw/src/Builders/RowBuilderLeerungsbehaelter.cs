@@ -4,12 +4,10 @@ using System.Collections.Generic;
 using System.Drawing;
 
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Util.Commons;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Creators;
 using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.Classes4All.Enums;
 
 using System.Windows.Forms;
 using System.Xml;

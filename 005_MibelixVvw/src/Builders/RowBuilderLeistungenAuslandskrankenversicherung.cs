@@ -90,7 +90,7 @@ namespace Mibelix.Vvw.Builders
       // The same 40 and colour go to the row and to the icon circle, so icon and row size and
       // highlight match.
       CtlRow row = createRow(40, SELECTION_COLOR, n);
-      row.addColumn(new CtlRow.Column() { ColumnType = CtlRow.EnumColumnType.eImage, Image = ImgCreator.createCircleImage(40, SELECTION_COLOR, imgObj: new ImageCreator.ImageObject() { Image = Properties.Resources.leistungen }) });
+      row.addColumn(new CtlRow.Column() { ColumnType = CtlRow.EnumColumnType.eImage, Image = ImgCreator.createCircleImage(40, SELECTION_COLOR, null, new ImageCreator.ImageObject() { Image = Properties.Resources.leistungen }) });
       row.addColumn(new CtlRow.Column() { PercentWidth = 25, Text = createCol1Text(n), Font = FontColBigAndBold });
       row.addColumn(new CtlRow.Column() { PercentWidth = 25, Text = createCol2Text(n), Font = CtlList.Font });
       row.addColumn(new CtlRow.Column() { PercentWidth = 25, Text = createCol3Text(n), Font = CtlList.Font });

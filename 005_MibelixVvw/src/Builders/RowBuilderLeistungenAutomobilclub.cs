@@ -87,7 +87,7 @@ namespace Mibelix.Vvw.Builders
       // Row height and icon size share 40, and both use SELECTION_COLOR, so changing one alone
       // misaligns the icon.
       CtlRow row = createRow(40, SELECTION_COLOR, n);
-      row.addColumn(new CtlRow.Column() { ColumnType = CtlRow.EnumColumnType.eImage, Image = ImgCreator.createCircleImage(40, SELECTION_COLOR, imgObj: new ImageCreator.ImageObject() { Image = Properties.Resources.automobilclub_leistungen }) });
+      row.addColumn(new CtlRow.Column() { ColumnType = CtlRow.EnumColumnType.eImage, Image = ImgCreator.createCircleImage(40, SELECTION_COLOR, null, new ImageCreator.ImageObject() { Image = Properties.Resources.automobilclub_leistungen }) });
       row.addColumn(new CtlRow.Column() { PercentWidth = 33, Text = createCol1Text(n), Font = FontColBigAndBold });
       row.addColumn(new CtlRow.Column() { PercentWidth = 33, Text = createCol2Text(n), Font = CtlList.Font });
       row.addColumn(new CtlRow.Column() { PercentWidth = 33, Text = createCol3Text(n), Font = CtlList.Font });

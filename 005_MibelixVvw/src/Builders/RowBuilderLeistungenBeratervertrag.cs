@@ -9,7 +9,6 @@ using System.Drawing;
 using Mibelix.Vvw.Misc.Classes4All;
 
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.Classes4All.Enums;
 
 namespace Mibelix.Vvw.Builders
 {

@@ -88,7 +88,7 @@ namespace Mibelix.Vvw.Builders
       // The row and its icon share the size 40 and one colour; changing one alone breaks the
       // alignment.
       CtlRow row = createRow(40, SELECTION_COLOR, n);
-      row.addColumn(new CtlRow.Column() { ColumnType = CtlRow.EnumColumnType.eImage, Image = ImgCreator.createCircleImage(40, SELECTION_COLOR, imgObj: new ImageCreator.ImageObject() { Image = Properties.Resources.leistungen }) });
+      row.addColumn(new CtlRow.Column() { ColumnType = CtlRow.EnumColumnType.eImage, Image = ImgCreator.createCircleImage(40, SELECTION_COLOR, null, new ImageCreator.ImageObject() { Image = Properties.Resources.leistungen }) });
       row.addColumn(new CtlRow.Column() { PercentWidth = 33, Text = createCol1Text(n), Font = FontColBigAndBold });
       row.addColumn(new CtlRow.Column() { PercentWidth = 33, Text = createCol2Text(n), Font = CtlList.Font });
       row.addColumn(new CtlRow.Column() { PercentWidth = 33, Text = createCol3Text(n), isToolTipColumn = true, Font = CtlList.Font });

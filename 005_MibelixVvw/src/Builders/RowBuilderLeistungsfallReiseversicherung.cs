@@ -88,7 +88,7 @@ namespace Mibelix.Vvw.Builders
     {
       // Row height and icon size share 40 and one colour so the icon fits the row.
       CtlRow row = createRow(40, SELECTION_COLOR, n);
-      row.addColumn(new CtlRow.Column() { ColumnType = CtlRow.EnumColumnType.eImage, Image = ImgCreator.createCircleImage(40, SELECTION_COLOR, imgObj: new ImageCreator.ImageObject() { Image = Properties.Resources.unfall }) });
+      row.addColumn(new CtlRow.Column() { ColumnType = CtlRow.EnumColumnType.eImage, Image = ImgCreator.createCircleImage(40, SELECTION_COLOR, null, new ImageCreator.ImageObject() { Image = Properties.Resources.unfall }) });
       row.addColumn(new CtlRow.Column() { PercentWidth = 25, Text = createCol1Text(n), Font = FontColBigAndBold });
       row.addColumn(new CtlRow.Column() { PercentWidth = 25, Text = createCol2Text(n), Font = CtlList.Font });
       row.addColumn(new CtlRow.Column() { PercentWidth = 25, Text = createCol3Text(n), Font = CtlList.Font });

@@ -84,7 +84,7 @@ namespace Mibelix.Vvw.Builders
     {
       // Sharing 40 and SELECTION_COLOR keeps the row and its icon circle consistent.
       CtlRow row = createRow(40, SELECTION_COLOR, n);
-      row.addColumn(new CtlRow.Column() { ColumnType = CtlRow.EnumColumnType.eImage, Image = ImgCreator.createCircleImage(40, SELECTION_COLOR, imgObj: new ImageCreator.ImageObject() { Image = Properties.Resources.einheitliche_verwendung }) });
+      row.addColumn(new CtlRow.Column() { ColumnType = CtlRow.EnumColumnType.eImage, Image = ImgCreator.createCircleImage(40, SELECTION_COLOR, null, new ImageCreator.ImageObject() { Image = Properties.Resources.einheitliche_verwendung }) });
       row.addColumn(new CtlRow.Column() { PercentWidth = 40, Text = createCol1Text(n), Font = FontColBigAndBold });
       row.addColumn(new CtlRow.Column() { PercentWidth = 60, Text = createCol2Text(n), isToolTipColumn = true, Font = CtlList.Font });
 

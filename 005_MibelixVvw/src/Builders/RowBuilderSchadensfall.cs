@@ -103,8 +103,8 @@ namespace Mibelix.Vvw.Builders
                     text = n.SelectSingleNode("./schaden/unfall_art").InnerText;
                     break;
                 case CtlSpecialList.EnumListType.eSchadensfallPrivatHaftpflicht:
-                case CtlSpecialList.EnumListType.eSchadensfallUnfallversicherung:
-                case CtlSpecialList.EnumListType.eSchadensfallUnternehmenHaftpflicht:
+                case CtlSpecialList.EnumListType.eSchadensfallGebaeudeversicherung:
+                case CtlSpecialList.EnumListType.eSchadensfallHausratversicherung:
                     text = "Schaden";
                     break;
             }
@@ -133,8 +133,8 @@ namespace Mibelix.Vvw.Builders
                     datumUhrzeit = _tcom.composeDatumUhrzeit(n.SelectSingleNode("./schaden/unfall_datum").InnerText, n.SelectSingleNode("./schaden/unfall_uhrzeit").InnerText).Trim();
                     break;
                 case CtlSpecialList.EnumListType.eSchadensfallPrivatHaftpflicht:
-                case CtlSpecialList.EnumListType.eSchadensfallUnfallversicherung:
-                case CtlSpecialList.EnumListType.eSchadensfallUnternehmenHaftpflicht:
+                case CtlSpecialList.EnumListType.eSchadensfallGebaeudeversicherung:
+                case CtlSpecialList.EnumListType.eSchadensfallHausratversicherung:
                     datumUhrzeit = _tcom.composeDatumUhrzeit(n.SelectSingleNode("./schaden/schaden_datum").InnerText, n.SelectSingleNode("./schaden/schaden_uhrzeit").InnerText).Trim();
                     break;
             }
@@ -188,8 +188,8 @@ namespace Mibelix.Vvw.Builders
                     text = _tcom.composeUnfallGegner(n);
                     break;
                 case CtlSpecialList.EnumListType.eSchadensfallPrivatHaftpflicht:
-                case CtlSpecialList.EnumListType.eSchadensfallUnfallversicherung:
-                case CtlSpecialList.EnumListType.eSchadensfallUnternehmenHaftpflicht:
+                case CtlSpecialList.EnumListType.eSchadensfallGebaeudeversicherung:
+                case CtlSpecialList.EnumListType.eSchadensfallHausratversicherung:
                     text = n.SelectSingleNode("./schaden/schaden_beschreibung").InnerText;
                     break;
             }

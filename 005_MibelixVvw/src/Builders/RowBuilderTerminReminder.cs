@@ -6,10 +6,9 @@ using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Creators;
 using System.Drawing;
 using Mibelix.Vvw.Composers;
-using Mibelix.Vvw.Handler.DbHandler;
+using static Mibelix.Vvw.Handler.DbHandler;
 using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Helper;
-using EigeneFunktionen;
 using Mibelix.Vvw.Classes;
 #endregion
 

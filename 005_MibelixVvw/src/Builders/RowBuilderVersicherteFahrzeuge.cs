@@ -8,8 +8,6 @@ using Mibelix.Vvw.Misc.Classes4All;
 using System.Xml;
 using Mibelix.Vvw.Creators;
 using System.Drawing;
-using Mibelix.Vvw.XML;
-using Mibelix.Vvw.Language;
 using Mibelix.Vvw.Misc.CtlMiscThings;
 #endregion
 

@@ -7,12 +7,9 @@ using Mibelix.Vvw.Builders;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Creators;
 using Mibelix.Vvw.Misc;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.CtlScrollList;
-using Mibelix.Vvw.Misc.XmlHelpers;
 using Mibelix.Vvw.Properties;
-using Mibelix.Vvw.Proxies;
 
 namespace Mibelix.Vvw.Builders
 {

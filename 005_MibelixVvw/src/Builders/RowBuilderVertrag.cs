@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.MyEnums;
+using static Mibelix.Vvw.Classes.MyEnums;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Handler;
@@ -13,7 +13,7 @@ using Mibelix.Vvw.Misc.CtlDateEntry;
 using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Misc.CtlMiscThings;
 using Mibelix.Vvw.Creators;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 
 namespace Mibelix.Vvw.Builders
 {

@@ -6,14 +6,13 @@ using System.Drawing;
 
 using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Controls;
-using Mibelix.Vvw.Controls.Pickers;
 using Mibelix.Vvw.Properties;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.Misc.CtlDateEntry;
 using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Creators;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 
 namespace Mibelix.Vvw.Builders
 {

@@ -28,7 +28,7 @@ namespace Mibelix.Vvw.Classes
 
         public interface ILargeFontsAdjust
         {       
-            void doLargeFontsAdjustments(CtlMiscThings.LargeFontsChecker.LargeFontsObject obj, LargeFontsAdaptHelper hlp);
+            void doLargeFontsAdjustments(Misc.CtlMiscThings.LargeFontsChecker.LargeFontsObject obj, LargeFontsAdaptHelper hlp);
         }
 
         public interface IQuickVertrag

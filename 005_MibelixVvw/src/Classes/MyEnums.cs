@@ -74,6 +74,7 @@ namespace Mibelix.Vvw.Classes
             eGeneralvollmacht, eVorsorgevollmacht, ePatientenverfuegung, eBetreuungsverfuegung,
             eEhegattenwiderspruch, eHaftpflichtversicherungBeruf, eHaftpflichtversicherungBetrieb, eInhaltsversicherung, eSonstigerBetreuungsvertrag,
             eSonstigerFirmenvertrag,
+            Versicherung, Versorgung, Vortsorgung, Vermoegen,
 
             /// <summary>
             /// Fixed at 10000, so members added before it never change its value.
@@ -85,6 +86,7 @@ namespace Mibelix.Vvw.Classes
         {
             eDemo,
             ePrivate, eFamily, eMandant, eBusiness,
+            eStandard, eLocal, eEinzellizenz, eUnknown,
             /// <summary>
             /// Campaign types sit at 1000 and up, clear of the base types. The same names in
             /// EnumCampaign have values 1 to 4, which differ from these by 999.
@@ -99,5 +101,13 @@ namespace Mibelix.Vvw.Classes
             ePortrait, 
             eLandscape 
         }
+    }
+
+    /// <summary>
+    /// Zahlungsintervall eines Preises (Index der Intervall-ComboBox aus fillAsIntervall: 1 = monatlich ... 4 = jährlich)
+    /// </summary>
+    public enum MyPaymentInterval : int
+    {
+        Einmalzahlung, monatlich, viertelJährlich, halbJährlich, jährlich, zweiJährlich
     }
 }

@@ -24,6 +24,7 @@ namespace Mibelix.Vvw.Classes
         public static DokumentCryptChangeHandler.EnumCryptType cryptTypeDs = DokumentCryptChangeHandler.EnumCryptType.eNone;
         public static DlgCheckOutFiles dlgCheckOut = null;
         public static bool prgWantsToEnd = false;
+        public static string Version = MyConst.APP_VERSION, Release = MyConst.APP_RELEASE;
 
         /// <summary>
         /// Default currency labels used unless changed at runtime.
@@ -34,6 +35,6 @@ namespace Mibelix.Vvw.Classes
         public static Usercounter userCounter = null;
         public static NetLockingHandler netLogHandler = null;
 
-        public static CtlMiscThings.LargeFontsChecker.LargeFontsObject lfObj = null;
+        public static Misc.CtlMiscThings.LargeFontsChecker.LargeFontsObject lfObj = null;
     }
 }

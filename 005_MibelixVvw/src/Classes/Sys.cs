@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using System.Reflection;
 using System.Web;
 using System.Web.Services;
@@ -865,7 +865,7 @@ namespace Mibelix.Vvw.Classes
         }
 
         // Hilfsfunktion zum Anpassen der Top-Zeile in Verbindung mit DevExpress
-        public static void adaptAllTopBelowControl(Control container, Control control, Form frm, int adapt, int left = int.MinValue)
+        public static void adaptAllTopBelowControl(this Control container, Control control, Form frm, int adapt, int left = int.MinValue)
         {
             foreach (Control c in container.Controls)
             {

@@ -1,10 +1,9 @@
 namespace Mibelix.Vvw.Controls
 {
   using Mibelix.Vvw.Classes;
-  using Mibelix.Vvw.Classes.MyEnums;
+  using static Mibelix.Vvw.Classes.MyEnums;
   using Mibelix.Vvw.Forms;
   using Mibelix.Vvw.Misc.CtlPictureBox;
-  using Mibelix.Vvw.Skins;
   using System;
   using System.Drawing;
   using System.Linq;

@@ -1,7 +1,7 @@
 namespace Mibelix.Vvw.Controls
 {
   using Mibelix.Vvw.Classes;
-  using Mibelix.Vvw.Classes.Interfaces;
+  using static Mibelix.Vvw.Classes.Interfaces;
   using Mibelix.Vvw.Forms;
   using System;
   using System.Collections.Generic;

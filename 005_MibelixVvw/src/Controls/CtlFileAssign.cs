@@ -1,13 +1,12 @@
-using Mibelix.Vvw.Calendar.Base;
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Db;
+using Sys = Mibelix.Vvw.Classes.Sys;
 using Mibelix.Vvw.Forms;
 using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Misc.CtlInfo;
 using Mibelix.Vvw.Misc.CtlLabel;
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Misc.CtlPictureBox;
 using Mibelix.Vvw.Misc.CtlTitledPanel;
 using iTextSharp.text;

@@ -5,7 +5,7 @@ using Mibelix.Vvw.Forms;
 using Mibelix.Vvw.Misc.CtlLabel;
 using Mibelix.Vvw.Misc.CtlMiscThings;
 using Mibelix.Vvw.Misc.CtlNumentry;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using System.Collections.Generic;
 using System.Drawing;
 

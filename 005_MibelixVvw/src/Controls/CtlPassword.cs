@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using System.Drawing;
 using Mibelix.Vvw.Classes;
 

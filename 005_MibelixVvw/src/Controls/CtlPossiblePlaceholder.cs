@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Mibelix.Vvw.Controls
 {
-    using Mibelix.Vvw.Handler.CommunicationHandler;
+    using static Mibelix.Vvw.Handler.CommunicationHandler;
     public partial class CtlPossiblePlaceholder : UserControl
     {
         public bool IsSelected { get; set; }

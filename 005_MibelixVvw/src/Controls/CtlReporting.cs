@@ -54,10 +54,10 @@ namespace Mibelix.Vvw.Controls
             switch (eEnumAuswertungsart)
             {
                 case MyEnums.EnumAuswertungsart.eVertragsuebersicht: picLeft.Image = Resources.reporting_v; break;
-                case MyEnums.EnumAuswertungsart.eKuendigungsfrist:
-                case MyEnums.EnumAuswertungsart.evAla:
-                case MyEnums.EnumAuswertungsart.evBla:
-                case MyEnums.EnumAuswertungsart.evCla:
+                case MyEnums.EnumAuswertungsart.eKostenProMonat:
+                case MyEnums.EnumAuswertungsart.eKostenProVierteljahr:
+                case MyEnums.EnumAuswertungsart.eKostenProHalbjahr:
+                case MyEnums.EnumAuswertungsart.eKostenProJahr:
                     picLeft.Image = Resources.reporting_k;
                     break;
                 default:

@@ -1,7 +1,7 @@
 using System.Windows.Forms; 
 using Mibelix.Vvw.Classes; 
 using Mibelix.Vvw.Panels;
-using Mibelix.Vvw.Classes.MyEnums;
+using static Mibelix.Vvw.Classes.MyEnums;
 
 namespace Mibelix.Vvw.Creators
 {

@@ -2,14 +2,11 @@ using System.Windows.Forms;
 using System.Xml;
 
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.CtlEditor;
 using Mibelix.Vvw.Misc.CtlPanel;
 using Mibelix.Vvw.Misc.CtlTextBox;
 using Mibelix.Vvw.Misc.CtlTitledPanel;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Misc.CtlBemerkung;
-using Mibelix.Vvw.Misc.CtlButton;
-using Mibelix.Vvw.Forms.Classes;
 
 namespace Mibelix.Vvw.Forms
 {
@@ -18,7 +15,7 @@ namespace Mibelix.Vvw.Forms
     /// <summary>
     /// Dialog zur Bearbeitung einer einzelnen Anweisung.
     /// </summary>
-	public class DlgAnweisung : Mibelix.Vvw.Forms.Classes.DlgBase
+	public class DlgAnweisung : DlgBase
 	{
         #region Controls
 

@@ -1,11 +1,11 @@
 using Mibelix.Vvw.Controls;
-using Mibelix.Vvw.Controls.CtlSpecialList;
+using static Mibelix.Vvw.Controls.CtlSpecialList;
 using Mibelix.Vvw.Misc.Classes4All;
 using System;
 using System.Windows.Forms;
 using System.Xml;
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 
 namespace Mibelix.Vvw.Forms
 {

@@ -5,13 +5,13 @@ using System.Windows.Forms;
 using System.Xml;
 
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.MyEnums;
+using static Mibelix.Vvw.Classes.MyEnums;
 using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Forms;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 
 namespace Mibelix.Vvw.Forms
 {

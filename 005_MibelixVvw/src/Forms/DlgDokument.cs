@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Misc.CtlMiscThings;
 using Mibelix.Vvw.Helper;
 

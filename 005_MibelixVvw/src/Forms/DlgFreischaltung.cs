@@ -8,7 +8,7 @@ using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 
 namespace Mibelix.Vvw.Forms
 {

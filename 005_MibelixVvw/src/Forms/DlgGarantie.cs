@@ -1,8 +1,5 @@
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes4All;
-using Mibelix.Vvw.Forms.util;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.Classes4All.textprocessing;
 using Mibelix.Vvw.Properties;
 using System;
 using System.Windows.Forms;

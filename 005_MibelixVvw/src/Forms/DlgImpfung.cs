@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Mibelix.Vvw.Misc.CtlMiscThings;
 using System.Xml;
-using Mibelix.Vvw.Data;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Misc.Classes4All;
 

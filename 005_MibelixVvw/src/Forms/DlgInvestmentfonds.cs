@@ -6,21 +6,15 @@ using System.Windows.Forms;
 using System.Xml;
 
 using Mibelix.Vvw.Misc;
-using Mibelix.Vvw.Misc.ClipboardFunc;
 using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Misc.CtlBemerkung;
-using Mibelix.Vvw.Misc.CtlCheckbox;
 using Mibelix.Vvw.Misc.CtlComboBox;
-using Mibelix.Vvw.Misc.CtlDateTimePicker;
 using Mibelix.Vvw.Misc.CtlLabel;
-using Mibelix.Vvw.Misc.CtlList;
 using Mibelix.Vvw.Misc.CtlNumentry;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Misc.CtlPanel;
-using Mibelix.Vvw.Misc.CtlSidebar;
 using Mibelix.Vvw.Misc.CtlTextBox;
 using Mibelix.Vvw.Misc.CtlTitledPanel;
-using Mibelix.Vvw.Misc.XmlFunc;
 
 namespace Mibelix.Vvw.Forms
 {

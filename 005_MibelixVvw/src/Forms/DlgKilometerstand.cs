@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Mibelix.Vvw.Misc;
 using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Misc.CtlDateEntry;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Misc.CtlNumentry;
 using Mibelix.Vvw.Misc.CtlPanel;
 using Mibelix.Vvw.Misc.CtlTitledPanel;

@@ -1,6 +1,5 @@
 using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Composers;
-using Mibelix.Vvw.Composers.HtmlToPdf_via_Sautin;
 using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Misc.Classes4All;

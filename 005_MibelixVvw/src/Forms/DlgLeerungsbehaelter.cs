@@ -2,15 +2,9 @@ using System;
 using System.Windows.Forms;
 
 using Mibelix.Vvw.Classes;
-using Vvw = Mibelix.Vvw.Database.Vvw;
-using Standortz = Mibelix.Vvw.Database.Standortz;
-using Mibelix.Vvw.Database;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Enums;
-using Mibelix.Vvw.Misc.Forms;
 using System.Xml;
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Ares.Adresspool;
 
 namespace Mibelix.Vvw.Forms
 {

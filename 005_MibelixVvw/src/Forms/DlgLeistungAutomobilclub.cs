@@ -6,7 +6,6 @@ using Mibelix.Vvw.Misc.CtlPanel;
 using Mibelix.Vvw.Misc.CtlTextBox;
 using Mibelix.Vvw.Misc.CtlTitledPanel;
 using Mibelix.Vvw.Misc.CtlBemerkung;
-using Mibelix.Vvw.Misc.CtlXmlHandler;
 using Mibelix.Vvw.Misc.Classes4All;
 
 namespace Mibelix.Vvw.Forms {

@@ -4,11 +4,10 @@ using System.Xml;
 using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Misc.CtlBemerkung;
 using Mibelix.Vvw.Misc.CtlComboBox;
-using Mibelix.Vvw.Misc.CtlGrid;
 using Mibelix.Vvw.Misc.CtlNumentry;
 using Mibelix.Vvw.Misc.CtlPanel;
 using Mibelix.Vvw.Misc.CtlTitledPanel;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 
 namespace Mibelix.Vvw.Forms
 {

@@ -7,8 +7,7 @@ using System.Windows.Forms;
 
 using Mibelix.Vvw.Misc.Classes4All;
 
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
-using Mibelix.Vvw.Misc.CtlMiscThings.Classes;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 
 namespace Mibelix.Vvw.Forms
 {

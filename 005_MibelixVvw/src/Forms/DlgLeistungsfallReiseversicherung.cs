@@ -1,6 +1,7 @@
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.CtlMiscThings.LargeFontsChecker;
+using Mibelix.Vvw.Misc.CtlMiscThings;
+using static Mibelix.Vvw.Misc.CtlMiscThings.LargeFontsChecker;
 using System;
 using System.Xml;
 

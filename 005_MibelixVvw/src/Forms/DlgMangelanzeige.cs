@@ -1,5 +1,6 @@
 using System;
 using System.Xml;
+using Mibelix.Vvw.Misc.Classes4All;
 
 namespace Mibelix.Vvw.Forms
 {

@@ -1,10 +1,10 @@
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using System;
 using System.Windows.Forms;
 using Mibelix.Vvw.Misc.CtlBemerkung;  
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Misc.CtlMonthYear;
 using Mibelix.Vvw.Misc.CtlTextBox;

@@ -5,7 +5,7 @@ using System;
 using System.Xml;
 using System.Windows.Forms;
 using Mibelix.Vvw.Forms;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 
 namespace Mibelix.Vvw.Forms
 {

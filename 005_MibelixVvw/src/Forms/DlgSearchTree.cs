@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Misc.CtlMiscThings;

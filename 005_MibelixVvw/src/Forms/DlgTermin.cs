@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using System.Xml;
 
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.CtlMiscThings.LargeFontsChecker;
+using static Mibelix.Vvw.Misc.CtlMiscThings.LargeFontsChecker;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Forms;
 using Mibelix.Vvw.Handler;

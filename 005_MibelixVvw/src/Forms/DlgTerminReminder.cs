@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Handler;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Helper;
 

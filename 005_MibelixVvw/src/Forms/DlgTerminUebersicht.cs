@@ -9,7 +9,7 @@ using System.Xml;
 
 using Mibelix.Vvw.Builders;
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Composers;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Handler;

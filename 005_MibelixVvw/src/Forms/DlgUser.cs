@@ -8,7 +8,7 @@ using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Misc.CtlCheckBox;
 using Mibelix.Vvw.Misc.CtlInfo;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Misc.CtlTextBox;
 using Mibelix.Vvw.Misc.CtlTitledPanel;
 

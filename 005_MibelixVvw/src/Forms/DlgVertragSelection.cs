@@ -3,9 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Mibelix.Vvw.Misc;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Classes.Interfaces;
-using Mibelix.Vvw.Classes.MyEnums;
+using static Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.MyEnums;
 using Mibelix.Vvw.Classes;
+using Sys = Mibelix.Vvw.Classes.Sys;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Misc.CtlMiscThings;
@@ -125,7 +126,7 @@ namespace Mibelix.Vvw.Forms
 
             foreach (EnumCategoryType cat in _cathlp.getAllCategories())
             {
-                if (cat != EnumCategoryType.eKeine)
+                if (cat != EnumCategoryType.eNone)
                 {
                     list.Add(createCategory(cat));
 
@@ -166,7 +167,7 @@ namespace Mibelix.Vvw.Forms
 
             foreach (EnumCategoryType cat in _cathlp.getAllCategories())
             {
-                if (cat != EnumCategoryType.eKeine)
+                if (cat != EnumCategoryType.eNone)
                 {
                     foreach (EnumItemType eVertrag in _cathlp.getItems4Category(cat))
                     {

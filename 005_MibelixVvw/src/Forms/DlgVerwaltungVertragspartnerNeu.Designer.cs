@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Mibelix.Vvw.Misc;
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Size = System.Drawing.Size;
 
 namespace Mibelix.Vvw.Forms

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Handler.PartnerHandler;
+using static Mibelix.Vvw.Handler.PartnerHandler;
 
 namespace Mibelix.Vvw.Forms
 {

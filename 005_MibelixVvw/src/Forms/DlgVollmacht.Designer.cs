@@ -1,3 +1,12 @@
+using Mibelix.Vvw.Misc.CtlBemerkung;
+using Mibelix.Vvw.Misc.CtlCheckBox;
+using Mibelix.Vvw.Misc.CtlComboBox;
+using Mibelix.Vvw.Misc.CtlDateEntry;
+using Mibelix.Vvw.Misc.CtlPanel;
+using Mibelix.Vvw.Misc.CtlTextBox;
+using Mibelix.Vvw.Misc.CtlTitledPanel;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+
 namespace Mibelix.Vvw.Forms
 {
   partial class DlgVollmacht

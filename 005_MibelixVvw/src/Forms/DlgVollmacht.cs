@@ -8,7 +8,7 @@ using Mibelix.Vvw.Misc.CtlDateEntry;
 using Mibelix.Vvw.Misc.CtlComboBox;
 using Mibelix.Vvw.Misc.CtlPanel;
 using Mibelix.Vvw.Misc.CtlTitledPanel;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Misc.CtlTextBox;
 

@@ -5,7 +5,6 @@ using System.Xml;
 
 using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Misc.CtlComboBox;
-using Mibelix.Vvw.Misc.Forms4All;
 
 namespace Mibelix.Vvw.Forms
 {

@@ -1,7 +1,8 @@
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Classes;
+using Sys = Mibelix.Vvw.Classes.Sys;
 using Mibelix.Vvw.Handler;
-using Mibelix.Vvw.Handler.ConfigHandler;
+using static Mibelix.Vvw.Handler.ConfigHandler;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.LizService;
 using Mibelix.Vvw.Misc;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Data.OleDb;
 using System.IO;
-using Mibelix.Vvw.Creator;
 using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Controls;

@@ -16,16 +16,9 @@ using DevExpress.XtraTab;
 using DevExpress.XtraEditors.Repository;
 using Mibelix;
 using Mibelix.Vvw;
-using Mibelix.Vvw.Add;
 using Mibelix.Vvw.Properties;
-using VDataStd;
-using WTools;
-using MIBELIXVvwSkin;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
-using MIBELIX.VVW;
-using MIBELIX.VVW.Vers;
-using MIBELIX.VVW.Parameter;
 using System.Xml.Serialization;
 using Microsoft.CSharp.RuntimeBinder;
 using Mibelix.Vvw.Calendar.Google;
@@ -34,13 +27,7 @@ using DevExpress.XtraSplashScreen;
 using System.Xml.XPath;
 using DevExpress.XtraPdfViewer;
 using System.Security.Cryptography;
-using Mibelix.Vvw.Global;
-using Mibelix.Vvw.Calculation;
-using Mibelix.Vvw.Spreadsheet;
-using Mibelix.Vvw.Factories;
 using Mibelix.Vvw.Print;
-using Mibelix.Services.Cost;
-using Mibelix.Service.Migrate;
 
 namespace Mibelix.Vvw.Forms
 {

@@ -1,5 +1,4 @@
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.XmlHdl;
 using System;
 using System.Windows.Forms;
 using System.Xml;

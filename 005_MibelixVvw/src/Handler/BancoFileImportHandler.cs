@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Mibelix.Vvw.Forms;
 using Mibelix.Vvw.Misc.DlgProgress;
 using System.Xml;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Helper;
 

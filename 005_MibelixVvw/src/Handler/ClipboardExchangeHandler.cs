@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Xml;
 using Mibelix.Vvw.Misc.CtlMiscThings;
 using Mibelix.Vvw.Classes;
+using Sys = Mibelix.Vvw.Classes.Sys;
 using Mibelix.Vvw.Misc.Classes4All;
 
 using Mibelix.Vvw.Controls;

@@ -3,18 +3,13 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml;
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.MyEnums;
+using static Mibelix.Vvw.Classes.MyEnums;
 using Mibelix.Vvw.Creators;
 using Mibelix.Vvw.Forms;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Misc.Globals;
-using Mibelix.Vvw.PreviewHandler;
-using Mibelix.Vvw.Misc.Classes4All.Enum;
-using Mibelix.Vvw.Misc.Classes4All.Static;
 using Mibelix.Vvw.Print.Classes;
-using Mibelix.Vvw.Print.Classes.Enum;
-using Mibelix.Vvw.Classes.Static;
 namespace Mibelix.Vvw.Handler
 {
     public class DemoHandler

@@ -1,11 +1,8 @@
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.Static;
 using Mibelix.Vvw.Creators;
 using Mibelix.Vvw.Forms;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.PreviewHandler;
-using Mibelix.Vvw.Window32;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -13,8 +10,7 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using System.IO;
 using System.Security.Cryptography;
-using Mibelix.Vvw.Classes.MyEnums;
-using Mibelix.Vvw.ModuleBridge;
+using static Mibelix.Vvw.Classes.MyEnums;
 
 namespace Mibelix.Vvw.Handler
 {

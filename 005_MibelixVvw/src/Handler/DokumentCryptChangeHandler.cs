@@ -1,6 +1,5 @@
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.MyEnums;
-using Mibelix.Vvw.Classes.Static;
+using static Mibelix.Vvw.Classes.MyEnums;
 using Mibelix.Vvw.Creators;
 using Mibelix.Vvw.Misc.Classes4All;
 using System;
@@ -8,7 +7,6 @@ using System.Collections.Generic;
 using System.Data.OleDb;
 using System.IO;
 using System.Linq;
-using Mibelix.Vvw.ModuleBridge;
 
 namespace Mibelix.Vvw.Handler
 {

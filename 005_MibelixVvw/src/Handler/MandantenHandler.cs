@@ -8,7 +8,7 @@ using Mibelix.Vvw.Creators;
 using Mibelix.Vvw.Forms;
 using Mibelix.Vvw.Misc.Classes4All;
 using System.Linq;
-using Mibelix.Vvw.Classes.MyEnums;
+using static Mibelix.Vvw.Classes.MyEnums;
 namespace Mibelix.Vvw.Handler
 {
     public class MandantenHandler

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Mibelix.Vvw.Panels;
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Creators;
 using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Helper;

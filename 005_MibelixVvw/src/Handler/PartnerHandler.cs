@@ -5,7 +5,6 @@ using Mibelix.Vvw.Misc.CtlMiscThings;
 using System.Xml;
 using System;
 
-using Mibelix.Vvw.Misc.FormHelper;
 
 namespace Mibelix.Vvw.Handler
 {

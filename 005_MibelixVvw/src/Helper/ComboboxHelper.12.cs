@@ -7,7 +7,7 @@ namespace Mibelix.Vvw.Helper {
     /// <summary>
     /// Combobox-Füller.
     /// </summary>
-    public class ComboboxHelper {
+    public partial class ComboboxHelper {
 
         /// <summary>
         /// Füllt die ComboBox mit den übergebenen Beginnarten

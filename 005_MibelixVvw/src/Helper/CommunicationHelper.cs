@@ -1,6 +1,5 @@
 using System.Xml;
 using Mibelix.Vvw.Handler;
-using Mibelix.Vvw.Help;
 using Mibelix.Vvw.Misc.Classes4All;
 
 

@@ -117,10 +117,10 @@ namespace Mibelix.Vvw.Helper {
                             ret = true;
                         }
                         break;
-                    case Mibelix.Vvw.Classes.MyEnums.EnumItemType.eLVersicherung:
-                    case Mibelix.Vvw.Classes.MyEnums.EnumItemType.eRVersicherung:
-                    case Mibelix.Vvw.Classes.MyEnums.EnumItemType.eWohngebUZusage:
-                    case Mibelix.Vvw.Classes.MyEnums.EnumItemType.eHausratUZusage:
+                    case Mibelix.Vvw.Classes.MyEnums.EnumItemType.eLebensversicherung:
+                    case Mibelix.Vvw.Classes.MyEnums.EnumItemType.eRentenversicherungPrivat:
+                    case Mibelix.Vvw.Classes.MyEnums.EnumItemType.eGebaeudeversicherung:
+                    case Mibelix.Vvw.Classes.MyEnums.EnumItemType.eHausratversicherung:
                         var stringToCheck = xNodeVertrag.SelectSingleNode("./basisdaten/gueltig_bis").InnerTextAsDateOrEmpty();
                         // An empty gueltig_bis means no end. The end day itself still counts as
                         // running.

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using Mibelix.Vvw.Classes;
+using Sys = Mibelix.Vvw.Classes.Sys;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Misc.CtlLabel;
 using Mibelix.Vvw.Misc.CtlMiscThings;

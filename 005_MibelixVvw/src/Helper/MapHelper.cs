@@ -878,7 +878,7 @@ namespace Mibelix.Vvw.Helper
                 case EnumLizenzType.eComputerbild2021: lizTypeStr = "Computerbild-Version"; break;
                 // Three editions from different years share one label, so this label cannot be
                 // mapped back to a single member.
-                case EnumLizenzType.ePcWelt2017: case EnumLizenzType.ePcWelt2018: case EnumLizenzType.ePcWelt2019: lizTypeStr = "PC-Welt Version"; break;
+                case EnumLizenzType.ePCWelt2021: case EnumLizenzType.ePCWelt2024: case EnumLizenzType.ePCWelt2025: lizTypeStr = "PC-Welt Version"; break;
 
                 default: break;
             }

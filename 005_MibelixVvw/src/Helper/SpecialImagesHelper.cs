@@ -1,6 +1,6 @@
 using System;
 using Mibelix.Vvw.Handler;
-using Mibelix.Vvw.Controls.CtlRow;
+using static Mibelix.Vvw.Controls.CtlRow;
 using Mibelix.Vvw.Properties;
 using Mibelix.Vvw.Classes;
 

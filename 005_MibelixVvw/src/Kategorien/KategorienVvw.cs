@@ -9,8 +9,8 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Text.RegularExpressions;
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.MyEnums;
-using Mibelix.Vvw.Handler.BancoHandler;
+using static Mibelix.Vvw.Classes.MyEnums;
+using static Mibelix.Vvw.Handler.BancoHandler;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Misc;
 namespace Mibelix.Vvw.Kategorien {

@@ -145,7 +145,7 @@ namespace Mibelix.Vvw.Panels
             lstDokumente.BackColor = System.Drawing.Color.Transparent;
             lstDokumente.CanDuplicate = true;
             lstDokumente.ExplicitNoManuallySorting = false;
-            lstDokumente.ListType = Controls.CtlSpecialList.EnumListType.eDokumente;
+            lstDokumente.ListType = Mibelix.Vvw.Controls.CtlSpecialList.EnumListType.eDokumente;
             lstDokumente.Location = new System.Drawing.Point(16, 21);
             lstDokumente.Margin = new System.Windows.Forms.Padding(4);
             lstDokumente.Name = "lstDokumente";
@@ -264,7 +264,7 @@ namespace Mibelix.Vvw.Panels
             lstAnsprechpartner.BackColor = System.Drawing.Color.Transparent;
             lstAnsprechpartner.CanDuplicate = true;
             lstAnsprechpartner.ExplicitNoManuallySorting = false;
-            lstAnsprechpartner.ListType = Controls.CtlSpecialList.EnumListType.eAnsprechpartner;
+            lstAnsprechpartner.ListType = Mibelix.Vvw.Controls.CtlSpecialList.EnumListType.eAnsprechpartner;
             lstAnsprechpartner.Location = new System.Drawing.Point(16, 21);
             lstAnsprechpartner.Margin = new System.Windows.Forms.Padding(4);
             lstAnsprechpartner.Name = "lstAnsprechpartner";
@@ -307,7 +307,7 @@ namespace Mibelix.Vvw.Panels
             lstKommunikation.BackColor = System.Drawing.Color.Transparent;
             lstKommunikation.CanDuplicate = true;
             lstKommunikation.ExplicitNoManuallySorting = true;
-            lstKommunikation.ListType = Controls.CtlSpecialList.EnumListType.eKommunikation;
+            lstKommunikation.ListType = Mibelix.Vvw.Controls.CtlSpecialList.EnumListType.eKommunikation;
             lstKommunikation.Location = new System.Drawing.Point(16, 21);
             lstKommunikation.Margin = new System.Windows.Forms.Padding(4);
             lstKommunikation.Name = "lstKommunikation";
@@ -388,7 +388,7 @@ namespace Mibelix.Vvw.Panels
             lstTermine.BackColor = System.Drawing.Color.Transparent;
             lstTermine.CanDuplicate = true;
             lstTermine.ExplicitNoManuallySorting = true;
-            lstTermine.ListType = Controls.CtlSpecialList.EnumListType.eTermine;
+            lstTermine.ListType = Mibelix.Vvw.Controls.CtlSpecialList.EnumListType.eTermine;
             lstTermine.Location = new System.Drawing.Point(16, 21);
             lstTermine.Margin = new System.Windows.Forms.Padding(4);
             lstTermine.Name = "lstTermine";

@@ -1,12 +1,9 @@
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
-using Mibelix.Vvw.Globals;
 using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Controls;
-using Mibelix.Vvw.Misc.ExceptionMisc;
-using Mibelix.Vvw.Misc.CustomMessageBox;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Misc.CtlPanel;
 using Mibelix.Vvw.Misc.CtlBemerkung;
 using Mibelix.Vvw.Misc.CtlTextBox;

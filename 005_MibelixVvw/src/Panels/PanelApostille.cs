@@ -1,9 +1,7 @@
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Misc.CtlMiscThings;
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
-using Mibelix.Vvw.Misc.CtlStdButton;
-using Mibelix.Vvw.Misc.CtlTabPage;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using System.Windows.Forms;
 using Mibelix.Vvw.Misc;
 

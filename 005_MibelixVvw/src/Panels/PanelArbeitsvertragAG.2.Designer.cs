@@ -77,7 +77,7 @@ namespace Mibelix.Vvw.Panels
             this.lstBenefits.CanDuplicate = true;
             this.lstBenefits.ExplicitNoManuallySorting = false;
             this.lstBenefits.ExtraData = ((System.Collections.Generic.Dictionary<string, string>)(resources.GetObject("lstBenefits.ExtraData")));
-            this.lstBenefits.ListType = Controls.CtlSpecialList.EnumListType.eBenefits;
+            this.lstBenefits.ListType = Mibelix.Vvw.Controls.CtlSpecialList.EnumListType.eBenefits;
             this.lstBenefits.Location = new System.Drawing.Point(16, 21);
             this.lstBenefits.Margin = new System.Windows.Forms.Padding(4);
             this.lstBenefits.Name = "lstBenefits";
@@ -168,7 +168,7 @@ namespace Mibelix.Vvw.Panels
             this.lstFehlzeiten.CanDuplicate = true;
             this.lstFehlzeiten.ExplicitNoManuallySorting = true;
             this.lstFehlzeiten.ExtraData = ((System.Collections.Generic.Dictionary<string, string>)(resources.GetObject("lstFehlzeiten.ExtraData")));
-            this.lstFehlzeiten.ListType = Controls.CtlSpecialList.EnumListType.eFehlzeiten;
+            this.lstFehlzeiten.ListType = Mibelix.Vvw.Controls.CtlSpecialList.EnumListType.eFehlzeiten;
             this.lstFehlzeiten.Location = new System.Drawing.Point(16, 21);
             this.lstFehlzeiten.Margin = new System.Windows.Forms.Padding(4);
             this.lstFehlzeiten.Name = "lstFehlzeiten";
@@ -256,7 +256,7 @@ namespace Mibelix.Vvw.Panels
             this.lstPersonalentwicklung.CanDuplicate = true;
             this.lstPersonalentwicklung.ExplicitNoManuallySorting = true;
             this.lstPersonalentwicklung.ExtraData = ((System.Collections.Generic.Dictionary<string, string>)(resources.GetObject("lstPersonalentwicklung.ExtraData")));
-            this.lstPersonalentwicklung.ListType = Controls.CtlSpecialList.EnumListType.ePersonalentwicklung;
+            this.lstPersonalentwicklung.ListType = Mibelix.Vvw.Controls.CtlSpecialList.EnumListType.ePersonalentwicklung;
             this.lstPersonalentwicklung.Location = new System.Drawing.Point(16, 21);
             this.lstPersonalentwicklung.Margin = new System.Windows.Forms.Padding(4);
             this.lstPersonalentwicklung.Name = "lstPersonalentwicklung";

@@ -7,7 +7,7 @@ namespace Mibelix.Vvw.Panels
     using Mibelix.Vvw.Misc.CtlCheckBox;
     using Mibelix.Vvw.Misc.CtlComboBox;
     using Mibelix.Vvw.Misc.CtlDateEntry;
-    using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+    using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
     using Mibelix.Vvw.Misc.CtlNumericUpDown;
     using Mibelix.Vvw.Misc.CtlNumentry;
     using Mibelix.Vvw.Misc.CtlPanel;

@@ -1,7 +1,7 @@
 namespace Mibelix.Vvw.Panels
 {
     using Classes;
-    using Classes.Interfaces;
+    using static Classes.Interfaces;
     using Helper;
     using System;
     using System.ComponentModel;

@@ -9,18 +9,17 @@ using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors.Repository;
 
 using Mibelix.Vvw.Classes;
+using Sys = Mibelix.Vvw.Classes.Sys;
 using Mibelix.Vvw.Misc.CtlMiscThings;
 using Mibelix.Vvw.Misc.CtlPanel;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Forms;
 using Mibelix.Vvw.Misc.CtlTextBox;
 using Mibelix.Vvw.Misc.CtlPictureBox;
-using Mibelix.Vvw.Misc.CtlLine;
 using Mibelix.Vvw.Misc.CtlCheckBox;
 using Mibelix.Vvw.Misc.CtlComboBox;
-using Mibelix.Vvw.Misc.CtlRichtextBox;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Builders;
 using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.Misc.Classes;
@@ -1463,7 +1462,7 @@ namespace Mibelix.Vvw.Panels
       {
         // A row without is_executed has never been marked, so the first click creates the node
         // already set to "true" rather than toggling.
-        n.AppendChild(Extentions.CreateXmlNodeEx(n.OwnerDocument, "is_executed", "true"));
+        n.AppendChild(Misc.Classes4All.Extentions.CreateXmlNodeEx(n.OwnerDocument, "is_executed", "true"));
       }
       else
       {

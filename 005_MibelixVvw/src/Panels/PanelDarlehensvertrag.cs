@@ -7,7 +7,7 @@ using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Misc;
 using Mibelix.Vvw.Misc.Classes4All;
 using System.Xml;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Misc.CtlPanel;
 
 namespace Mibelix.Vvw.Panels {

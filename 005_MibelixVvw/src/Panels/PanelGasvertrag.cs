@@ -3,11 +3,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml;
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Objects;
 
 namespace Mibelix.Vvw.Panels
 {

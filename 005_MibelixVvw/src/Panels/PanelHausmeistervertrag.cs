@@ -10,7 +10,7 @@ using DevExpress.XtraEditors;
 using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Misc;
 using DevExpress.Utils;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Misc.Classes4All;
 
 #endregion

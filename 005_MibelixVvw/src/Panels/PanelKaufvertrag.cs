@@ -3,23 +3,18 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Forms;
 using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.Helper;
-using Mibelix.Vvw.Helper.WinformEnumerator;
 using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Misc.CtlCheckBox;
 using Mibelix.Vvw.Misc.CtlComboBox;
-using Mibelix.Vvw.Misc.CtlMessageBox;
 using Mibelix.Vvw.Misc.CtlNumentry;
 using Mibelix.Vvw.Misc.CtlNumericUpDown;
 using Mibelix.Vvw.Misc.CtlPictureBox;
-using Mibelix.Vvw.Misc.CtlRechner;
 using Mibelix.Vvw.Misc.CtlTextBox;
-using Mibelix.Vvw.Misc.DevEx4All;
-using Mibelix.Vvw.Misc.HelperAndExtentions;
 using Image = System.Drawing.Image;
 
 namespace Mibelix.Vvw.Panels

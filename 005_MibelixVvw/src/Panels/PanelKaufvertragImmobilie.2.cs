@@ -1,11 +1,8 @@
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Controls;
-using Mibelix.Vvw.Core;
-using Mibelix.Vvw.KfmDatabase.Classes;
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
-using Mibelix.Vvw.Misc.CtlMiscThings.Interfaces;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -6,14 +6,10 @@ using System.Xml;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Classes.Interfaces;
-using Mibelix.Vvw.Classes.MyEnums;
-using Mibelix.Vvw.Modules.Files;
+using static Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.MyEnums;
 using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Print.Classes;
-using Mibelix.Vvw.Log;
-using Mibelix.Vvw.Misc.CtlButton;
-using Mibelix.Vvw.Data.Sql;
 
 
 namespace Mibelix.Vvw.Panels

@@ -4,18 +4,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.Interfaces;
-using Mibelix.Vvw.Classes.MyEnums;
-using Mibelix.Vvw.Classes.Vorschläge;
+using static Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.MyEnums;
 using Mibelix.Vvw.Controls;
-using Mibelix.Vvw.Dialogs;
-using Mibelix.Vvw.Misc.Core.Thing;
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
-using Mibelix.Vvw.Misc.Toolbox;
-using Mibelix.Vvw.Misc.Toolbox.DateCalculation;
-using Mibelix.Vvw.Objects;
-using Mibelix.Vvw.Panels.PanelSerial;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 
 namespace Mibelix.Vvw.Panels
 {

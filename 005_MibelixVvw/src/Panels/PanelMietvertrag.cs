@@ -1,11 +1,10 @@
 #region using
 
-using Mibelix.Vvw.Classes.Interfaces;
-using Mibelix.Vvw.Classes.MyEnums;
+using static Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.MyEnums;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
-using Mibelix.Vvw.Misc.TabControlEx;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using System;
 using System.Windows.Forms;
 using System.Xml;

@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using System.Xml;
-using Mibelix.Vvw.Classes.MyEnums;
+using static Mibelix.Vvw.Classes.MyEnums;
 using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Handler;

@@ -4,15 +4,11 @@ using System;
 using System.Windows.Forms;
 using System.Xml;
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.Interfaces;
-using Mibelix.Vvw.Classes.MyEnums;
-using Mibelix.Vvw.Classes.MyStructs;
-using Mibelix.Vvw.DataAccess;
+using static Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.MyEnums;
 using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Panels._5Basis.Panel;
-using Mibelix.Vvw.Panels.Daten;
 using Mibelix.Vvw.Calendar;
 
 #endregion

@@ -2,12 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using Mibelix.Vvw.Controls;
-using Mibelix.Vvw.Business.Person;
-using Mibelix.Vvw.Business.Termin;
-using Mibelix.Vvw.Business.KonvTemplate;
-using Mibelix.Vvw.Misc.VvwLocalization;
-using Mibelix.Vvw.SimpleBusinessLogicLayer;
-using Mibelix.Vvw.SimpleBusinessDataLayer;
 using DevExpress.XtraBars.Forms;
 using DevExpress.XtraEditors.Controls;
 using Mibelix.Vvw.DevExpressObjects;

@@ -6,8 +6,7 @@ using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
-using Mibelix.Vvw.Misc.PickupWindow;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 
 namespace Mibelix.Vvw.Panels
 {

@@ -1,28 +1,20 @@
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.PluginInterfaces;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using Mibelix.Vvw.CalendarFactory;
-using Mibelix.Vvw.ChartFactory;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Helper;
-using Mibelix.Vvw.LazyLoader;
-using Mibelix.Vvw.Misc.CtlAccordionDb;
 using Mibelix.Vvw.Misc.CtlBemerkung;
-using Mibelix.Vvw.Misc.CtlComboBoxItem;
 using Mibelix.Vvw.Misc.CtlDateEntry;
 using Mibelix.Vvw.Misc.CtlMiscThings;
 using Mibelix.Vvw.Misc.CtlPanel;
 using Mibelix.Vvw.Misc.CtlPictureBox;
-using Mibelix.Vvw.Misc.CtlSchadenAuswahl;
 using Mibelix.Vvw.Misc.CtlTextBox;
 using Mibelix.Vvw.Misc.CtlTimeEntry;
 using Mibelix.Vvw.Properties;
-using Mibelix.Vvw.Views;
 
 namespace Mibelix.Vvw.Panels
 {

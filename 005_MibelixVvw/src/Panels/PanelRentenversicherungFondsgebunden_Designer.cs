@@ -1,4 +1,4 @@
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using System;
 using System.Windows.Forms;
 using System.Xml;

@@ -9,17 +9,18 @@ using Mibelix.Vvw.Misc.CtlNumentry;
 using Mibelix.Vvw.Misc.CtlDateEntry;
 using Mibelix.Vvw.Misc.CtlBemerkung;
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
-using Mibelix.Vvw.Classes.MyEnums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Classes.MyEnums;
 using Mibelix.Vvw.Misc.CtlPanel;
 using Mibelix.Vvw.Misc.CtlNumericUpDown;
 using Mibelix.Vvw.Forms;
 using System.Xml;
 using Mibelix.Vvw.Classes;
+using Sys = Mibelix.Vvw.Classes.Sys;
 using Mibelix.Vvw.Misc.CtlPictureBox;
 using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Controls;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.Helper;
 
@@ -414,7 +415,7 @@ namespace Mibelix.Vvw.Panels
             base.afterReadDataFromXml();
 
             XmlDocument x = new XmlDocument();
-            this.ctlChart.setPreisDataFromExtern(Extentions.CreateXmlNodeEx(x, "liste", this.lstPreisentwicklung.getXmlValue(), true));
+            this.ctlChart.setPreisDataFromExtern(Misc.Classes4All.Extentions.CreateXmlNodeEx(x, "liste", this.lstPreisentwicklung.getXmlValue(), true));
         }
 
         #endregion

@@ -1,6 +1,6 @@
 using Mibelix.Vvw.Controls;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
-using Mibelix.Vvw.Classes.MyEnums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Classes.MyEnums;
 
 namespace Mibelix.Vvw.Panels
 {

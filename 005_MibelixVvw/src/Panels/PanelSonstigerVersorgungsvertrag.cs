@@ -1,8 +1,7 @@
 using Mibelix.Vvw.Calendar.Outlook;
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.Interfaces;
-using Mibelix.Vvw.Classes.MyEnums;
-using Mibelix.Vvw.Classes4All;
+using static Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.MyEnums;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.Helper;
@@ -11,7 +10,6 @@ using Mibelix.Vvw.Misc.CtlBemerkung;
 using Mibelix.Vvw.Misc.CtlCheckBox;
 using Mibelix.Vvw.Misc.CtlComboBox;
 using Mibelix.Vvw.Misc.CtlDateEntry;
-using Mibelix.Vvw.Misc.CtlListView;
 using Mibelix.Vvw.Misc.CtlNumentry;
 using Mibelix.Vvw.Misc.CtlPanel;
 using Mibelix.Vvw.Misc.CtlPictureBox;
@@ -417,7 +415,7 @@ namespace Mibelix.Vvw.Panels
 		{
 			// Set before registerAccordions, which takes its circle colour from ItemType.
 			base.ItemType = EnumItemType.eSonstigerVersorgungsvertrag;
-			_chlp.fillAsIntervall(cmbIntervall, fillZeroDate: false, fillSingleData: false, fillSingleDataInvert: false);
+			_chlp.fillAsIntervall(cmbIntervall, false, false, false);
 			_chlp.fillAsAktuellLaufend(cmbAktuell);
 			// Index 0 means per month and index 1 per year. Code reading this combo relies on that
 			// order.

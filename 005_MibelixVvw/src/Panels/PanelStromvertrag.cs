@@ -1,5 +1,5 @@
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.Helper;

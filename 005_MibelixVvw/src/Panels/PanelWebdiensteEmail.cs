@@ -3,13 +3,12 @@ using System.Xml;
 using System.Windows.Forms;
 
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.CtlButton;
 using Mibelix.Vvw.Misc.CtlLabel;
 
 using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Controls;
 
 namespace Mibelix.Vvw.Panels

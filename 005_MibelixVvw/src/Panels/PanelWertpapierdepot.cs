@@ -1,7 +1,7 @@
 using System;
 using System.Xml;
 using System.Windows.Forms;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Misc.Classes4All;

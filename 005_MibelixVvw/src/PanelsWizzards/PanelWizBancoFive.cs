@@ -6,7 +6,7 @@ using System.Xml;
 
 using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Controls;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Misc.CtlMiscThings;
 

@@ -1,7 +1,7 @@
 using System;
 using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Handler;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Controls;
 using System.Windows.Forms;
 using System.Xml;

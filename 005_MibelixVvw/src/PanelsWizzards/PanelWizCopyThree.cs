@@ -305,7 +305,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lstPersonen.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lstPersonen.ExplicitNoManuallySorting = true;
             this.lstPersonen.ExtraData = ((System.Collections.Generic.Dictionary<string, string>)(resources.GetObject("lstPersonen.ExtraData")));
-            this.lstPersonen.ListType = Controls.CtlSpecialList.EnumListType.eCopyPersonen;
+            this.lstPersonen.ListType = Mibelix.Vvw.Controls.CtlSpecialList.EnumListType.eCopyPersonen;
             this.lstPersonen.Location = new System.Drawing.Point(170, 30);
             this.lstPersonen.Name = "lstPersonen";
             this.lstPersonen.Padding = new System.Windows.Forms.Padding(2);

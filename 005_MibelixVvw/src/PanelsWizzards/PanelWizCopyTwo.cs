@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.Classes;
+using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Misc.CtlMiscThings;
 
@@ -169,7 +170,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lstVertraege.CanDuplicate = false;
             this.lstVertraege.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lstVertraege.ExplicitNoManuallySorting = true;
-            this.lstVertraege.ListType = Controls.CtlSpecialList.EnumListType.eCopyVertrag;
+            this.lstVertraege.ListType = Mibelix.Vvw.Controls.CtlSpecialList.EnumListType.eCopyVertrag;
             this.lstVertraege.Location = new System.Drawing.Point(125, 139);
             this.lstVertraege.Name = "lstVertraege";
             this.lstVertraege.Padding = new System.Windows.Forms.Padding(2);

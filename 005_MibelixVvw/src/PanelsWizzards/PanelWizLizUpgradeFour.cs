@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Mibelix.Vvw.Data;
 using System.Xml;
 using Mibelix.Vvw.Misc.CtlMiscThings;
 using Mibelix.Vvw.Classes;

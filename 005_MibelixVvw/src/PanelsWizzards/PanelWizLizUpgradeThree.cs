@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Mibelix.Vvw.Data;
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.CtlAssitent;
-using Mibelix.Vvw.Misc.CtlMaskTextBox;
 using Mibelix.Vvw.Classes;
 
 namespace Mibelix.Vvw.PanelsWizzards

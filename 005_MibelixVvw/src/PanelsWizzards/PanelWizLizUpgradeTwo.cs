@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Mibelix.Vvw.Data;
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.CtlAssitent;
 using Mibelix.Vvw.Helper;
 
 namespace Mibelix.Vvw.PanelsWizzards

@@ -1,6 +1,6 @@
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Misc.CtlMiscThings;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Misc.CtlPanel;
 using System.Windows.Forms;
 using Mibelix.Vvw.Misc.Classes4All;
@@ -12,7 +12,7 @@ using System.Collections.Generic;
 using System.Windows.Forms.VisualStyles;
 using System.Xml;
 using System.Drawing;
-using Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Misc.CtlTitledPanel;
 
 namespace Mibelix.Vvw.PanelsWizzards

@@ -1,11 +1,11 @@
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.Interfaces;
-using Mibelix.Vvw.Classes.MyEnums;
+using static Mibelix.Vvw.Classes.Interfaces;
+using static Mibelix.Vvw.Classes.MyEnums;
 using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.Helper;
 using Mibelix.Vvw.Misc.Classes4All;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,15 +1,9 @@
 using System;
 using System.Windows.Forms;
 using Mibelix.Vvw.Classes;
-using Mibelix.Vvw.Classes.MyDelegates;
-using Mibelix.Vvw.Classes.MyEnums;
-using Mibelix.Vvw.Classes.MyPrintClasses;
-using Mibelix.Vvw.Classes.SerializeClasses;
-using Mibelix.Vvw.Classes.ValueObjects;
-using Mibelix.Vvw.Classes.Interfaces;
-using Mibelix.Vvw.Classes.MyFilterArgs;
+using static Mibelix.Vvw.Classes.MyEnums;
+using static Mibelix.Vvw.Classes.Interfaces;
 using Mibelix.Vvw.Controls;
-using Mibelix.Vvw.DataAccess;
 using Mibelix.Vvw.Forms;
 using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.Helper;

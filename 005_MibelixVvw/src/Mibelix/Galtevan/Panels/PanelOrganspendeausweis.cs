@@ -2,11 +2,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Controls;
-using Mibelix.Vvw.Misc.CtlClasses;
-using Mibelix.Vvw.Misc.CtlMiscThings.Enums;
-using Mibelix.Vvw.Misc.Helpers;
-using Mibelix.Vvw.Misc.MessageBoxMisc;
-using Mibelix.Vvw.Classes.MyEnums;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+using static Mibelix.Vvw.Classes.MyEnums;
 
 
 
