@@ -20,6 +20,7 @@ namespace Mibelix.Vvw.Print.Drawing
 
 		private static bool m_Landscape = false;
 		private static Graphics m_MeasureGraphics;
+		private const float MEASURE_DPI = 96f;
 
 		[NonSerialized]
 		internal List<IDrawing> drawObjects = new List<IDrawing>();
@@ -111,11 +112,14 @@ namespace Mibelix.Vvw.Print.Drawing
 			{
 				if (m_MeasureGraphics == null)
 				{
-					m_MeasureGraphics = Graphics.FromImage(new Bitmap(1, 1));
-					m_MeasureGraphics.PageUnit = GraphicsUnit.Millimeter;
-					m_MeasureGraphics.PageScale = 0.1f;
+					// gemessen wird in Pixeln bei 96 dpi
+					Bitmap bmp = new Bitmap(1, 1);
+					bmp.SetResolution(MEASURE_DPI, MEASURE_DPI);
+					m_MeasureGraphics = Graphics.FromImage(bmp);
+					m_MeasureGraphics.PageUnit = GraphicsUnit.Pixel;
 				}
-				return m_MeasureGraphics.MeasureString(text, fnt, width);
+				SizeF px = m_MeasureGraphics.MeasureString(text, fnt, (int)(width * MEASURE_DPI / 254f));
+				return new SizeF(px.Width * 254f / MEASURE_DPI, px.Height * 254f / MEASURE_DPI);
 			}
 		}
 

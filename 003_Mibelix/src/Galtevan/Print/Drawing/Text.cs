@@ -60,9 +60,8 @@ namespace Mibelix.Vvw.Print.Drawing {
 			if (br!=null)
 				fnt.Color = new iTextSharp.text.BaseColor(br.Color.R,br.Color.G,br.Color.B);
 			PointF Point = this.TensMMToPdfPoints(this.Point1);
-			// Content is used as it stands here, so unlike the GDI+ path no placeholders are
-			// replaced.
-			Chunk chunk = new Chunk(Content,fnt);
+			// Placeholders are replaced as in the GDI+ path.
+			Chunk chunk = new Chunk(ReplacePlaceholders(Content,dbase),fnt);
 			float FontHeight = this.TensMMToPdfPoints((float)DrawBase.MeasureFontHeight(this.Font));
 			ColumnText ct = new ColumnText(cb);
 			if (this.Font.Underline) 

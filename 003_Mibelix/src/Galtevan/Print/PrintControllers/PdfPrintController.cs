@@ -80,9 +80,8 @@ namespace Mibelix.Vvw.Print.PrintControllers
 
             if (doc != null) doc.PrinterSettings.PdfContentByte = pdfWriter.DirectContent;
 
-            var windowsFolder = System.Environment.GetFolderPath(Environment.SpecialFolder.System);
-            // The parent of the system folder, e.g. C:\Windows\System32 gives C:\Windows\FONTS.
-            var fonts = System.IO.Path.GetDirectoryName(windowsFolder) + Path.DirectorySeparatorChar + "FONTS";
+            // The fonts folder, e.g. C:\Windows\Fonts.
+            var fonts = System.Environment.GetFolderPath(Environment.SpecialFolder.Fonts);
             FontFactory.RegisterDirectory(fonts);
         }
 
