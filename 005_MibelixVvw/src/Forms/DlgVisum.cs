@@ -1,0 +1,99 @@
+using Mibelix.Vvw.Misc.Classes4All;
+using System;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace Mibelix.Vvw.Forms
+{
+    /// <summary>
+    /// Eingabeformular für ein Visum des Reisepasses
+    /// </summary>
+    public partial class DlgVisum : DlgBase
+    {
+        /// <summary>
+        /// Konstruktor
+        /// </summary>
+        public DlgVisum()
+            : base()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Formular mit den Daten füllen
+        /// </summary>
+        private void init()
+        {
+            _chlp.fillAsCountry(cmbLand);
+
+            if (Node != null)
+            {
+                XmlDocument Doc = new XmlDocument();
+                XmlNode Nd = Doc.CreateXmlNodeEx("visum", Node.InnerXml, true);
+                _xHdl.readDataFromXml(Doc, Nd, pnlFill);
+            }
+        }
+
+        /// <summary>
+        /// Kontrolle, ob überhaupt Daten eingegeben wurden
+        /// </summary>
+        /// <returns></returns>
+        private bool plausi()
+        {
+            string S = getInput(pnlFill);
+            S += getInput(tpBemerkung);
+            if (string.IsNullOrEmpty(S))
+            {
+                MessageBox.Show("Es wurden keine Daten eingegeben.", "MIBELIX-VVW Vertragsverwaltung", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Achtung: Hier werden die vorher evtl. geladenen Daten überschrieben
+        /// Erzeugung des XML-Knotens mit den Inhalten des Formulars
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void cmdOk_Click(object sender, EventArgs e)
+        {
+            if (plausi())
+            {
+                cmdOk.Focus();
+                XmlDocument Doc = new XmlDocument();
+                XmlNode xWhole = Doc.CreateXmlNodeEx("visum", "", false);
+                // Die Daten der AktivenControls Sammeln
+                _xHdl.writeDataToXml(Doc, xWhole, pnlFill);
+                // Und Schlußendlich die neuen Daten in den XMLBaum übernehemen
+                Node = xWhole;
+                DialogResult = DialogResult.OK;
+            }
+        }
+
+        /// <summary>
+        /// Formular schließen
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void cmdCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+        }
+
+        private void DlgVisum_Load(object sender, EventArgs e)
+        {
+            init();
+        }
+
+        /// <summary>
+        /// Vorbelegung des Fokus
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void DlgVisum_Shown(object sender, EventArgs e)
+        {
+            cmbLand.Focus();
+        }
+    }
+}
