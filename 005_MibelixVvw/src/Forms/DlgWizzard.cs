@@ -202,13 +202,31 @@ namespace Mibelix.Vvw.Forms
         }
 
         /// <summary>
-        /// Übernimmt die Werte aller Seiten neu unter "./values".
+        /// Übernimmt die Werte der bisher angezeigten Seiten (bis einschließlich der aktuellen) neu
+        /// unter "./values" bzw. "./values/XmlTag" der Seite.
         /// </summary>
         private void collectData()
         {
             XmlNode values = this.Doc.DocumentElement.SelectSingleNode("./values");
             values.RemoveAll();
-            _xhdl.writeDataToXml(this.Doc, values, this.pnlFill);
+            for (int i = 0; i <= _actualPage; i++)
+            {
+                if (_skip[i])
+                {
+                    continue;
+                }
+                PanelWizBase page = _config.LstPanels[i];
+                XmlNode target = values;
+                if (!string.IsNullOrEmpty(page.XmlTag))
+                {
+                    target = values.SelectSingleNode(page.XmlTag);
+                    if (target == null)
+                    {
+                        target = values.AppendChild(this.Doc.CreateElement(page.XmlTag));
+                    }
+                }
+                _xhdl.writeDataToXml(this.Doc, target, page);
+            }
         }
 
         private void showPage(int newPage, bool forward)
