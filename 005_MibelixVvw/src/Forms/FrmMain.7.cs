@@ -238,12 +238,10 @@ namespace Mibelix.Vvw.Forms
 
         private void FrmMain_ResizeBegin(object sender, EventArgs e)
         {
-            pnlWork.SuspendLayout();
         }
 
         private void FrmMain_ResizeEnd(object sender, EventArgs e)
         {
-            pnlWork.ResumeLayout();
             doResizeActivePanel();
         }
 
