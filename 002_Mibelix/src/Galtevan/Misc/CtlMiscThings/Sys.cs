@@ -15,11 +15,17 @@ namespace Mibelix.Vvw.Misc.CtlMiscThings
     /// </summary>
     public static class Sys
     {
-        #region Variablen
-        /// <summary>Dezimaltrenner der aktuellen Kultur</summary>
-        public static char m_decChar = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator[0];
+        #region Eigenschaften
+        /// <summary>Dezimaltrenner der aktuellen Kultur (der Programmstart setzt die Kultur auf "," und ".")</summary>
+        public static char m_decChar
+        {
+            get { return CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator[0]; }
+        }
         /// <summary>Tausendertrenner der aktuellen Kultur</summary>
-        public static char m_thousandChar = CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator[0];
+        public static char m_thousandChar
+        {
+            get { return CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator[0]; }
+        }
         #endregion
 
         #region Datum und Uhrzeit
