@@ -46,7 +46,7 @@ namespace Mibelix.Vvw.Calendar.Outlook.Classes
             _log += "outlookApp = " + _outlookApp?.ToString() + Environment.NewLine;
 
             _outlookNs = _outlookApp.GetNamespace("MAPI");
-            _log += "outlookNs = " + _outlookApp?.ToString() + Environment.NewLine;
+            _log += "outlookNs = " + _outlookNs?.ToString() + Environment.NewLine;
 
             _log += "before Logon" + Environment.NewLine;
             // The logon depends on this call coming after GetNamespace, because it needs the
@@ -252,8 +252,8 @@ namespace Mibelix.Vvw.Calendar.Outlook.Classes
         }
 
         /// <summary>
-        /// Erinnerung must not be null, since Equals is called on it. The reminder offset is taken
-        /// as the span from the computed reminder time up to now, not from the appointment start.
+        /// Erinnerung must not be null, since Equals is called on it. The reminder offset is the
+        /// span from the computed reminder time up to now, which stands for the appointment start.
         /// </summary>
         private void mapErinnerungen(AppointmentItem appointment, OutlookTermin t)
         {
@@ -270,7 +270,8 @@ namespace Mibelix.Vvw.Calendar.Outlook.Classes
             int minutes = 60 * 24 * 14;
             if (t.Erinnerung.Equals("Am selben Tag"))
             {
-                reminder = DateTime.Parse(DateTime.Now.ToString("dd.MM.yyyy") + " 0:00");
+                // Mitternacht des Termintages
+                reminder = DateTime.Now.Subtract(appointment.Start.TimeOfDay);
             }
             else if (t.Erinnerung.IndexOf("Tag") != -1)
             {
@@ -296,8 +297,8 @@ namespace Mibelix.Vvw.Calendar.Outlook.Classes
                 reminder = DateTime.Now.AddDays((-1) * 14);
             }
 
-            // For "Am selben Tag" this is the minutes elapsed since today's midnight, e.g. 570 at
-            // 09:30.
+            // For "Am selben Tag" this is the minutes from midnight to the start, e.g. 480 at
+            // 08:00.
             minutes = (int)DateTime.Now.Subtract(reminder).TotalMinutes;
             appointment.ReminderMinutesBeforeStart = minutes;
             appointment.ReminderSet = true;

@@ -1,0 +1,147 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Threading;
+using Mibelix.Vvw.Calendar.Google.Classes;
+using Mibelix.Vvw.Calendar.Outlook.Classes;
+using Xunit;
+
+namespace Mibelix.Vvw.Tests
+{
+    /// <summary>
+    /// Appointments synchronised to Outlook and Google through OutlookCalendar and GoogleCalendar
+    /// (001), read back from the stand-ins' calendar files (stubs/Office, stubs/Google). The program
+    /// runs with a German culture, which OutlookCalendar's date parsing needs.
+    /// </summary>
+    public class CalendarTests : IDisposable
+    {
+        private readonly CultureInfo _culture = Thread.CurrentThread.CurrentCulture;
+        private readonly string _authPath = Path.Combine(Path.GetTempPath(), "vvw-kalender-test_auth");
+        private const string KONTO = "vvw-test@example.com";
+
+        public CalendarTests()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+        }
+
+        public void Dispose()
+        {
+            Thread.CurrentThread.CurrentCulture = _culture;
+        }
+
+        private static OutlookTermin outlookTermin(string id, string uhrzeit, string erinnerung)
+        {
+            return new OutlookTermin { EntryId = id, Datum = "24.12.2026", Uhrzeit = uhrzeit, Bezeichnung = "Kündigung", Bemerkung = "bis Jahresende", VertragsInfo = "Müller / Hausrat", Erinnerung = erinnerung, Prioritaet = "mittel" };
+        }
+
+        private static GoogleTermin googleTermin(string id, string uhrzeit, string erinnerung)
+        {
+            return new GoogleTermin { EventId = id, Datum = "24.12.2026", Uhrzeit = uhrzeit, Bezeichnung = "Kündigung", Bemerkung = "bis Jahresende", VertragsInfo = "Müller / Hausrat", Erinnerung = erinnerung };
+        }
+
+        [Fact]
+        public void OutlookTerminWirdGespeichertGeaendertUndGeloescht()
+        {
+            var store = new Office.Outlook.CalendarStore(Office.Outlook.CalendarStore.DefaultFileName);
+            var cal = new OutlookCalendar();
+
+            string id = cal.insertOrUpdateTermin(outlookTermin("", "10:30", "1 Tag vorher"));
+            var a = store.Find(id);
+            Assert.Equal(new DateTime(2026, 12, 24, 10, 30, 0), a.Start);
+            Assert.Contains("Müller / Hausrat", a.Subject);
+            Assert.Equal("Kündigung" + Environment.NewLine + "bis Jahresende", a.Body);
+            Assert.Equal(1440, a.ReminderMinutesBeforeStart);
+
+            // the same EntryID changes the entry in place
+            int count = store.ReadAll().Count;
+            Assert.Equal(id, cal.insertOrUpdateTermin(outlookTermin(id, "14:00", "Ohne")));
+            Assert.Equal(count, store.ReadAll().Count);
+            Assert.Equal(new DateTime(2026, 12, 24, 14, 0, 0), store.Find(id).Start);
+
+            cal.deleteTermin(new OutlookTermin { EntryId = id });
+            Assert.Null(store.Find(id));
+            Assert.Null(new OutlookCalendar().findTerminById(id));
+        }
+
+        [Fact]
+        public void OutlookUnbekannteIdLegtNeuenTerminAn()
+        {
+            var store = new Office.Outlook.CalendarStore(Office.Outlook.CalendarStore.DefaultFileName);
+            var cal = new OutlookCalendar();
+
+            string id = cal.insertOrUpdateTermin(outlookTermin("0000GELOESCHT", "10:30", "Ohne"));
+            Assert.NotEqual("0000GELOESCHT", id);
+            Assert.Equal("24.12.2026", cal.findTerminById(id).Datum);
+            cal.deleteTermin(new OutlookTermin { EntryId = id });
+        }
+
+        [Fact]
+        public void OutlookErinnerungAmSelbenTagUndWochen()
+        {
+            var store = new Office.Outlook.CalendarStore(Office.Outlook.CalendarStore.DefaultFileName);
+            var cal = new OutlookCalendar();
+
+            // same day: from midnight of the appointment's day, whatever the time of saving
+            string id = cal.insertOrUpdateTermin(outlookTermin("", "08:00", "Am selben Tag"));
+            Assert.Equal(480, store.Find(id).ReminderMinutesBeforeStart);
+            Assert.True(store.Find(id).ReminderSet);
+
+            // weeks are capped at two
+            cal.insertOrUpdateTermin(outlookTermin(id, "08:00", "4 Wochen vorher"));
+            Assert.Equal(14 * 24 * 60, store.Find(id).ReminderMinutesBeforeStart);
+            cal.deleteTermin(new OutlookTermin { EntryId = id });
+        }
+
+        [Fact]
+        public void GoogleTerminWirdGespeichertGeaendertUndGeloescht()
+        {
+            var cal = new GoogleCalendar(KONTO, _authPath);
+            string kalender = cal.readCalendars()[0];
+            var service = new GoogleKalender.CalendarService(GoogleKalender.CalendarService.DefaultFileName, KONTO);
+
+            string id = cal.insertOrUpdateTermin(googleTermin("", "10:30", "3 Tage vorher"), kalender);
+            var ev = service.Get(kalender, id);
+            Assert.Equal(new DateTime(2026, 12, 24, 10, 30, 0), ev.Start);
+            Assert.Equal("MIBELIX-VVW Müller / Hausrat", ev.Summary);
+            Assert.Equal("Kündigung" + Environment.NewLine + "bis Jahresende", ev.Description);
+            Assert.Equal(3 * 24 * 60, ev.ReminderMinutes);
+
+            Assert.Equal(id, cal.insertOrUpdateTermin(googleTermin(id, "14:00", "Ohne"), kalender));
+            ev = service.Get(kalender, id);
+            Assert.Equal(new DateTime(2026, 12, 24, 14, 0, 0), ev.Start);
+            Assert.Null(ev.ReminderMinutes);
+            Assert.Equal("Müller / Hausrat", cal.findTerminById(id, kalender).VertragsInfo);
+
+            cal.deleteTermin(new GoogleTermin { EventId = id }, kalender);
+            Assert.Null(cal.findTerminById(id, kalender));
+        }
+
+        [Fact]
+        public void GoogleUnbekannteIdMeldetNotFound()
+        {
+            var cal = new GoogleCalendar(KONTO, _authPath);
+            string kalender = cal.readCalendars()[0];
+
+            // CalendarHandlerGoogle swallows exactly this error and keeps an empty id
+            var exc = Assert.ThrowsAny<Exception>(() => cal.insertOrUpdateTermin(googleTermin("geloescht", "10:30", "Ohne"), kalender));
+            Assert.Contains("notfound", exc.Message.ToLower());
+        }
+
+        [Fact]
+        public void GoogleErinnerungAmSelbenTagUndMonate()
+        {
+            var cal = new GoogleCalendar(KONTO, _authPath);
+            string kalender = cal.readCalendars()[0];
+            var service = new GoogleKalender.CalendarService(GoogleKalender.CalendarService.DefaultFileName, KONTO);
+
+            // no time given is 08:00, the same day reminds at midnight
+            string id = cal.insertOrUpdateTermin(googleTermin("", "00:00", "Am selben Tag"), kalender);
+            Assert.Equal(480, service.Get(kalender, id).ReminderMinutes);
+
+            // Google takes at most four weeks
+            cal.insertOrUpdateTermin(googleTermin(id, "08:00", "3 Monate vorher"), kalender);
+            Assert.Equal(4 * 7 * 24 * 60, service.Get(kalender, id).ReminderMinutes);
+            cal.deleteTermin(new GoogleTermin { EventId = id }, kalender);
+        }
+    }
+}
