@@ -33,9 +33,9 @@ namespace Mibelix.Vvw.Misc.CtlListPanelContainer
         public CtlListPanelModernDesign()
         {
             this.picLogo = new PictureBox { Location = new Point(10, 10), Size = new Size(64, 64), SizeMode = PictureBoxSizeMode.Zoom };
-            this.lblHeading = new Label { Location = new Point(84, 8), AutoSize = true, Font = new Font("Microsoft Sans Serif", 11.25F, FontStyle.Bold) };
-            this.lblSubHeading = new Label { Location = new Point(84, 28), AutoSize = true, ForeColor = Color.DimGray };
-            this.lblComment = new Label { Location = new Point(84, 48), Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right };
+            this.lblHeading = new Label { Location = new Point(84, 8), AutoSize = true, UseMnemonic = false, Font = new Font("Microsoft Sans Serif", 11.25F, FontStyle.Bold) };
+            this.lblSubHeading = new Label { Location = new Point(84, 28), AutoSize = true, UseMnemonic = false, ForeColor = Color.DimGray };
+            this.lblComment = new Label { Location = new Point(84, 48), UseMnemonic = false, Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right };
             this.lnk1 = new LinkLabel { AutoSize = true, Anchor = AnchorStyles.Left | AnchorStyles.Bottom };
             this.lnk2 = new LinkLabel { AutoSize = true, Anchor = AnchorStyles.Left | AnchorStyles.Bottom };
             this.lnk1.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lnk_LinkClicked);

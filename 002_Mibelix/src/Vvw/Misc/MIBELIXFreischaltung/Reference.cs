@@ -12,7 +12,7 @@ namespace Mibelix.Vvw.Misc.MIBELIXFreischaltung {
         private bool useDefaultCredentialsSetExplicitly;
         
         public FreischaltungWebService() {
-            this.Url = "https://www.vendorcloud.example/freischaltung/services/freischaltung.asmx";
+            this.Url = global::Mibelix.Vvw.Misc.Properties.Settings.Default.Mibelix_Gardafen_Misc_MIBELIXFreischaltung_FreischaltungWebService;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

@@ -20,7 +20,7 @@ namespace Mibelix.Vvw.Misc.Properties
 
         [global::System.Configuration.ApplicationScopedSettingAttribute]
         [DebuggerNonUserCode]
-        [global::System.Configuration.DefaultSettingValueAttribute("https://services.example/freischaltung/services/freischaltung.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://www.vendorcloud.example/freischaltung/services/freischaltung.asmx")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         public string Mibelix_Gardafen_Misc_MIBELIXFreischaltung_FreischaltungWebService
         {
