@@ -1,6 +1,9 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Threading;
@@ -12,6 +15,7 @@ using Mibelix.Vvw.Misc.CtlDateEntry;
 using Mibelix.Vvw.Misc.CtlNumentry;
 using Mibelix.Vvw.Misc.CtlPanel;
 using Mibelix.Vvw.Misc.CtlTextBox;
+using Mibelix.Vvw.Misc.InternetConnectionsCheck;
 using Xunit;
 using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 
@@ -220,6 +224,53 @@ namespace Mibelix.Vvw.Tests
             date.Text = "11.__.2007";
             Assert.Equal(0, date.ValueAsInteger);
             Assert.False(date.IsValid);
+        }
+            [Fact]
+        public void ConnectionCheckNeedsAnAnswerWithTheSearchTerm()
+        {
+            // a local web server: /ok answers with the operation list, /down with 503
+            TcpListener tcp = new TcpListener(IPAddress.Loopback, 0);
+            tcp.Start();
+            int port = ((IPEndPoint)tcp.LocalEndpoint).Port;
+            tcp.Stop();
+            string url = "http://localhost:" + port + "/";
+            using (HttpListener srv = new HttpListener())
+            {
+                srv.Prefixes.Add(url);
+                srv.Start();
+                srv.BeginGetContext(answer, srv);
+
+                InternetConnectionsCheckHandler hdl = new InternetConnectionsCheckHandler();
+                Func<string, string, bool> check = (path, term) => hdl.checkSingleURL(new InternetConnectionsCheckHandler.ConnectionToTest
+                {
+                    Url = url + path,
+                    InvestigateHtml = term != null,
+                    SearchTerm = term
+                });
+                Assert.True(check("ok", "doCheck|checkForNewMessages"));
+                Assert.False(check("ok", "gibtesnicht"));
+                Assert.False(check("down", null));
+            }
+        }
+
+        private static void answer(IAsyncResult ar)
+        {
+            HttpListener srv = (HttpListener)ar.AsyncState;
+            HttpListenerContext ctx;
+            try
+            {
+                ctx = srv.EndGetContext(ar);
+                srv.BeginGetContext(answer, srv);
+            }
+            catch (Exception)
+            {
+                return;
+            }
+            bool ok = ctx.Request.Url.AbsolutePath.EndsWith("/ok");
+            byte[] body = Encoding.UTF8.GetBytes(ok ? "<html>checkForNewMessages</html>" : "<html>Wartung</html>");
+            ctx.Response.StatusCode = ok ? 200 : 503;
+            ctx.Response.OutputStream.Write(body, 0, body.Length);
+            ctx.Response.Close();
         }
     }
 }
