@@ -66,7 +66,6 @@ namespace Mibelix.Vvw.Tests
         [Fact]
         public void OutlookUnbekannteIdLegtNeuenTerminAn()
         {
-            var store = new Office.Outlook.CalendarStore(Office.Outlook.CalendarStore.DefaultFileName);
             var cal = new OutlookCalendar();
 
             string id = cal.insertOrUpdateTermin(outlookTermin("0000GELOESCHT", "10:30", "Ohne"));
