@@ -361,7 +361,7 @@ namespace Mibelix.Vvw
 					Misc.MaxComputerCount.MaxComputerHandler maxHandler = null;
 
 
-					maxHandler = new Misc.MaxComputerCount.MaxComputerHandler(Misc.MaxComputerCount.MaxComputerHandler.EnumProgram.Vvw,
+					maxHandler = new Misc.MaxComputerCount.MaxComputerHandler(Misc.MaxComputerCount.MaxComputerHandler.EnumProgram.eVvw,
 															hasMac, hasIP, MyGlobal.liz.Lizenz.LizKey);
 
 					Misc.MaxComputerCount.ComputerInfos compInfos = new Misc.MaxComputerCount.ComputerInfos();
@@ -398,8 +398,8 @@ namespace Mibelix.Vvw
 
 					switch (responseObj.Response)
 					{
-						case Misc.MaxComputerCount.MaxComputerHandler.EnumReportResponse.Ok:
-						case Misc.MaxComputerCount.MaxComputerHandler.EnumReportResponse.AllowedOffline:
+						case Misc.MaxComputerCount.MaxComputerHandler.EnumReportResponse.eOk:
+						case Misc.MaxComputerCount.MaxComputerHandler.EnumReportResponse.eNoInternet:
 							//ok
 							//RemainingOfflineStarts auf den gesendeten Wert zurück wegen eventueller internet starts
 							MyGlobal.config.Config.RemainingOfflineStarts = responseObj.RemainingOfflineStarts;
@@ -459,11 +459,11 @@ namespace Mibelix.Vvw
 							}
 
 							break;
-						case Misc.MaxComputerCount.MaxComputerHandler.EnumReportResponse.WebExcp:
+						case Misc.MaxComputerCount.MaxComputerHandler.EnumReportResponse.eError:
 							// A network failure reported as WebExcp goes to the
 							// unhandled-exception handlers, which show the error dialog.
 							throw new Exception(responseObj.Error);
-						case Misc.MaxComputerCount.MaxComputerHandler.EnumReportResponse.UnknownKey:
+						case Misc.MaxComputerCount.MaxComputerHandler.EnumReportResponse.eProgramIsDeactivated:
 							// The offline start count is saved before the program ends, so a
 							// refused start still updates the stored counter.
 							MyGlobal.config.Config.RemainingOfflineStarts = responseObj.RemainingOfflineStarts;
@@ -503,14 +503,14 @@ namespace Mibelix.Vvw
 								endProgram();
 								return;
 							}
-						case Misc.MaxComputerCount.MaxComputerHandler.EnumReportResponse.TooManyComputers:
+						case Misc.MaxComputerCount.MaxComputerHandler.EnumReportResponse.eLockComputer:
 							MyGlobal.config.Config.RemainingOfflineStarts = responseObj.RemainingOfflineStarts;
 							MyGlobal.config.writeConfig();
 
 							//bei zu vielen Rechnern Programmende
 							endProgram();
 							return;
-						case Misc.MaxComputerCount.MaxComputerHandler.EnumReportResponse.NoKeyForUpgrade:
+						case Misc.MaxComputerCount.MaxComputerHandler.EnumReportResponse.eNoMoreOfflineStarts:
 							MyGlobal.config.Config.RemainingOfflineStarts = responseObj.RemainingOfflineStarts;
 							MyGlobal.config.writeConfig();
 
@@ -561,7 +561,7 @@ namespace Mibelix.Vvw
 					MyGlobal.config.writeConfig();
 					LogHandler.getInstance().doLog("Starter - before run FrmMain");
 
-					MyGlobal.userCounter.createNewUser(Misc.Usercounter.Usercounter.EnumUsercountType.Vvw,
+					MyGlobal.userCounter.createNewUser(Misc.Usercounter.Usercounter.EnumUsercountType.eUsersLoggedOn,
 																MyGlobal.actualUser);
 
 					if (MyGlobal.liz.Lizenz.LizType == MyEnums.EnumLizenzType.eBusiness)
@@ -666,7 +666,7 @@ namespace Mibelix.Vvw
 			{
 				// The user slot is released for actualUser, which stays null or empty when no
 				// login happened.
-				MyGlobal.userCounter.releaseUser(Misc.Usercounter.Usercounter.EnumUsercountType.Vvw,
+				MyGlobal.userCounter.releaseUser(Misc.Usercounter.Usercounter.EnumUsercountType.eUsersLoggedOn,
 															MyGlobal.actualUser);
 			}
 			Application.Exit();
@@ -806,7 +806,7 @@ namespace Mibelix.Vvw
                 // loop running.
                 if (new Misc.Globals.ErrorHandler().showErrorDialog(ex,
                     "MIBELIX-VVW Vertragsverwaltung", true, curVvwVersion)
-                    == Misc.Globals.ErrorHandler.EnumRetCode.Abbruch)
+                    == Misc.Globals.ErrorHandler.EnumRetCode.eEndProgram)
                 {
                     endProgram();
                 }
@@ -828,7 +828,7 @@ namespace Mibelix.Vvw
                 }
                 if (new Misc.Globals.ErrorHandler().showErrorDialog(ex,
                     "MIBELIX-VVW Vertragsverwaltung", true, curVvwVersion)
-                    == Misc.Globals.ErrorHandler.EnumRetCode.Abbruch)
+                    == Misc.Globals.ErrorHandler.EnumRetCode.eEndProgram)
                 {
                     endProgram();
                 }

@@ -38,7 +38,7 @@ namespace Mibelix.Vvw.Builders
         {
             CtlList.SuspendLayout();
 
-            List<XmlNode> lst = Misc.Classes4All.Extentions.SortByAttribute(node.SelectNodes(@"./anlage_geraet"), "pos", Misc.CtlMiscThings.Enums.eSortDirection.eAscending);
+            List<XmlNode> lst = Misc.Classes4All.Extentions.SortByAttribute(node.SelectNodes(@"./anlage_geraet"), "pos", Misc.CtlMiscThings.Enums.eSortDirection.eASC);
             // Layout is suspended and the list hidden while rows are added, so the list is not
             // redrawn for each row.
             CtlList.Visible = false;

@@ -103,7 +103,7 @@ namespace Mibelix.Vvw.Builders
         public string createCol1Text(XmlNode n)
         {
             var ret = "";
-            string txt = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eLeistungsart.ToString();
+            string txt = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance1.ToString();
             // The first descendant with the Leistungsart identifier supplies the label; if it is
             // missing or empty, the mapped item type name is used.
             ret = n.SelectSingleNode(".//*[@identifier='"+txt+"']") == null ? "" : n.SelectSingleNode(".//*[@identifier='" + txt + "']").InnerText;
@@ -119,7 +119,7 @@ namespace Mibelix.Vvw.Builders
 
         public string createCol2Text(XmlNode n)
         {
-            string att = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eVertragsnummer.ToString();
+            string att = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eVertrags_nr.ToString();
             // When no element carries the Vertragsnummer identifier, the column is left empty.
             if(n.SelectSingleNode(".//*[@identifier='"+att+"']") == null)
             {

@@ -32,7 +32,7 @@ namespace Mibelix.Vvw.Builders
         {
             CtlList.SuspendLayout();
 
-            List<XmlNode> nodeList = node.SelectNodes("./aufgabe").SortByAttribute("pos", Misc.CtlMiscThings.Enums.eSortDirection.eAscending);
+            List<XmlNode> nodeList = node.SelectNodes("./aufgabe").SortByAttribute("pos", Misc.CtlMiscThings.Enums.eSortDirection.eASC);
             CtlList.Visible = false;
             for (int i = 0; i < nodeList.Count; i++) addRow(nodeList[i]);
             CtlList.refreshCountHeading();

@@ -32,7 +32,7 @@ namespace Mibelix.Vvw.Builders
         public override void doBuildRows(XmlNode node)
         {
             CtlList.SuspendLayout();
-            List<XmlNode> nodeList = node.SelectNodes("./ausnahme").SortByAttribute("pos", Misc.CtlMiscThings.Enums.eSortDirection.eAscending);
+            List<XmlNode> nodeList = node.SelectNodes("./ausnahme").SortByAttribute("pos", Misc.CtlMiscThings.Enums.eSortDirection.eASC);
             CtlList.Visible = false;
             for (int i = 0; i < nodeList.Count; i++) addRow(nodeList[i]);
             CtlList.refreshCountHeading();

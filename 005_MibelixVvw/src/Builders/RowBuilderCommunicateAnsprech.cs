@@ -33,7 +33,7 @@ namespace Mibelix.Vvw.Builders
 
             //...............................................................
 
-            List<XmlNode> nodes = node.SelectNodes("./ansprechpartner").SortByAttribute("pos", Misc.CtlMiscThings.Enums.eSortDirection.eAscending);
+            List<XmlNode> nodes = node.SelectNodes("./ansprechpartner").SortByAttribute("pos", Misc.CtlMiscThings.Enums.eSortDirection.eASC);
 
             // Hidden while rows are added and shown again after the count heading is refreshed.
             CtlList.Visible = false;

@@ -31,7 +31,7 @@ namespace Mibelix.Vvw.Builders
 
             //................................................
 
-            List<XmlNode> nodes = node.SelectNodes("./dokument").SortByAttribute("pos", Misc.CtlMiscThings.Enums.eSortDirection.eAscending);
+            List<XmlNode> nodes = node.SelectNodes("./dokument").SortByAttribute("pos", Misc.CtlMiscThings.Enums.eSortDirection.eASC);
 
             // Hidden while rows are added and shown after the count heading is refreshed.
             CtlList.Visible = false;

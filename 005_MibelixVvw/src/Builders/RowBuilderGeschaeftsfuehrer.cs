@@ -9,7 +9,6 @@ using Mibelix.Vvw.Misc.CtlMiscThings;
 using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Properties;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTab;
 
 namespace Mibelix.Vvw.Builders;
 
@@ -37,7 +36,7 @@ internal class RowBuilderGeschaeftsfuehrer : RowBuilderBase
 	public override void doBuildRows(XmlNode node)
 	{
 		CtlList.SuspendLayout();
-		List<XmlNode> list = node.SelectNodes("./geschaeftsfuehrer").SortByAttribute("pos", Enums.eSortDirection.eSortAscending);
+		List<XmlNode> list = node.SelectNodes("./geschaeftsfuehrer").SortByAttribute("pos", Enums.eSortDirection.eASC);
 		// The list stays hidden while rows are added and is shown again only after the count
 		// heading is refreshed.
 		CtlList.Visible = false;

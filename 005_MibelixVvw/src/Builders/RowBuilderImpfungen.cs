@@ -9,7 +9,6 @@ using Mibelix.Vvw.Misc.CtlMiscThings;
 using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 using Mibelix.Vvw.Properties;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTab;
 
 namespace Mibelix.Vvw.Builders;
 
@@ -34,7 +33,7 @@ internal class RowBuilderImpfungen : RowBuilderBase
 	public override void doBuildRows(XmlNode node)
 	{
 		CtlList.SuspendLayout();
-		List<XmlNode> list = node.SelectNodes("./impfung").SortByAttribute("pos", Enums.eSortDirection.eSortAscending);
+		List<XmlNode> list = node.SelectNodes("./impfung").SortByAttribute("pos", Enums.eSortDirection.eASC);
 		CtlList.Visible = false;
 		for (int i = 0; i < list.Count; i++)
 		{

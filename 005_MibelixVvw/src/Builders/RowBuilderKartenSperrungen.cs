@@ -33,7 +33,7 @@ namespace Mibelix.Vvw.Builders
         {
             CtlList.SuspendLayout();
             // Ordered by report date, then report time, ascending.
-            List<XmlNode> list =node.SelectNodes("./sperrung").SortByDateAndTime("meldung_datum", "meldung_uhrzeit", Enums.eSortDirection.ASC);
+            List<XmlNode> list =node.SelectNodes("./sperrung").SortByDateAndTime("meldung_datum", "meldung_uhrzeit", Enums.eSortDirection.eASC);
             // The list is hidden during the build to avoid repainting once per row.
             CtlList.Visible = false;
             for (int i = 0; i < list.Count; i++)

@@ -36,7 +36,7 @@ namespace Mibelix.Vvw.Builders
         {
             CtlList.SuspendLayout();
             // Ordered by date, then time, ascending, so the oldest communication comes first.
-            List<XmlNode> list = node.SelectNodes("./vorgang").SortByDateAndTime("am", "um", Enums.eSortDirection.ASC);
+            List<XmlNode> list = node.SelectNodes("./vorgang").SortByDateAndTime("am", "um", Enums.eSortDirection.eASC);
             // The list stays hidden while the rows are added and is shown again once the count
             // heading is right.
             CtlList.Visible = false;

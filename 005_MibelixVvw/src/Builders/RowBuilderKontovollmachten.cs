@@ -37,7 +37,7 @@ namespace Mibelix.Vvw.Builders
 
             // Ordered by the numeric-looking "pos" attribute, ascending, so entries keep the order
             // in which they were captured.
-            List<XmlNode> list = node.SelectNodes("./kontovollmacht").SortByAttribute("pos", Enums.eSortDirection.ASC);
+            List<XmlNode> list = node.SelectNodes("./kontovollmacht").SortByAttribute("pos", Enums.eSortDirection.eASC);
             // The list is hidden during the build so it does not repaint once per added row.
             CtlList.Visible = false;
             for (int i = 0; i < list.Count; i++)

@@ -37,7 +37,7 @@ namespace Mibelix.Vvw.Builders
             CtlList.SuspendLayout();
 
             // Ordered by "pos", ascending.
-            List<XmlNode> list = node.SelectNodes("./behaelter").SortByAttribute("pos", Enums.eSortDirection.ASC);
+            List<XmlNode> list = node.SelectNodes("./behaelter").SortByAttribute("pos", Enums.eSortDirection.eASC);
             // The list stays hidden until every row is added and the count heading is updated.
             CtlList.Visible = false;
             for (int i = 0; i < list.Count; i++)

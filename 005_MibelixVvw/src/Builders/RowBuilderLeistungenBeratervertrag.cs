@@ -33,7 +33,7 @@ namespace Mibelix.Vvw.Builders
         {
             CtlList.SuspendLayout();
             // Ordered by "pos", ascending.
-            List<XmlNode> list = node.SelectNodes("./leistung").SortByAttribute("pos", Enums.eSortDirection.ASC);
+            List<XmlNode> list = node.SelectNodes("./leistung").SortByAttribute("pos", Enums.eSortDirection.eASC);
             // The list is hidden while rows are added and shown again after the count heading is
             // updated.
             CtlList.Visible = false;

@@ -176,7 +176,7 @@ namespace Mibelix.Vvw.Builders
         public string createCol1Text(XmlNode n)
         {
             string s = "";
-            string id = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eXMLIdentifierDocBezeichnungDesVertrags.ToString();
+            string id = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnName.ToString();
             // Searches every descendant for the contract-name identifier and takes the first
             // match.
             s = n.SelectSingleNode(".//*[@identifier='" + id + "']") == null ? "" : n.SelectSingleNode(".//*[@identifier='" + id + "']").InnerText;
@@ -192,7 +192,7 @@ namespace Mibelix.Vvw.Builders
 
         public string createCol2Text(XmlNode n)
         {
-            string id = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eXMLIdentifierDocBeginnDesVertrags.ToString();
+            string id = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance2.ToString();
             // An empty string is returned when no element with the start-date identifier exists.
             return n.SelectSingleNode(".//*[@identifier='" + id + "']") == null ? "" : n.SelectSingleNode(".//*[@identifier='" + id + "']").InnerText;
         }

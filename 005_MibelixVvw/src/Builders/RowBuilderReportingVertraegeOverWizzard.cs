@@ -168,7 +168,7 @@ namespace Mibelix.Vvw.Builders
 
 
             //first try to find a first specialised row naming
-            String idName = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.bundle_vn_for_reporting.ToString();
+            String idName = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance1.ToString();
             // The search runs over all descendants, so the first element anywhere below the
             // contract that carries this identifier wins.
             ret = n.SelectSingleNode(".//*[@identifier='" + idName + "']")
@@ -193,7 +193,7 @@ namespace Mibelix.Vvw.Builders
         {
             //only the naming!
 
-            String idName = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.bezeichnung.ToString();
+            String idName = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnName.ToString();
             // Returns an empty string when no descendant carries the bezeichnung identifier.
             return n.SelectSingleNode(".//*[@identifier='" + idName + "']")
                           == null

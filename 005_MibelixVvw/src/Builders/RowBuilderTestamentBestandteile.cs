@@ -46,7 +46,7 @@ namespace Mibelix.Vvw.Builders
 
             this.CtlList.SuspendLayout();
             // Components are shown in ascending order of their "pos" attribute.
-            List<XmlNode> lst = node.SelectNodes("./bestandteil").SortByAttribute("pos", Enums.eSortDirection.asc);
+            List<XmlNode> lst = node.SelectNodes("./bestandteil").SortByAttribute("pos", Enums.eSortDirection.eASC);
              
             this.CtlList.Visible = false;
                       

@@ -45,7 +45,7 @@ namespace Mibelix.Vvw.Builders
 
             this.CtlList.SuspendLayout();
              // Accidents are shown in ascending order of their "pos" attribute.
-             List<XmlNode> lst = node.SelectNodes("./unfall").SortByAttribute("pos", Enums.eSortDirection.asc);
+             List<XmlNode> lst = node.SelectNodes("./unfall").SortByAttribute("pos", Enums.eSortDirection.eASC);
              
             this.CtlList.Visible = false;
           

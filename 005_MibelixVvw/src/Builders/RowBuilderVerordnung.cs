@@ -37,7 +37,7 @@ namespace Mibelix.Vvw.Builders
         public override void doBuildRows( XmlNode node )
         {
             CtlList.SuspendLayout();
-            var l = ( node.SelectNodes( "./verordnung" ) ).SortByAttribute( "pos", eSortDirection.ascending );
+            var l = ( node.SelectNodes( "./verordnung" ) ).SortByAttribute( "pos", eSortDirection.eASC );
             CtlList.Visible = false;
             for ( var i = 0; i < l.Count; i++ )
                 this.addRow( l[ i ] );

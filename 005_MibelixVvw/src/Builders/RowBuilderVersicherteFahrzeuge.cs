@@ -44,7 +44,7 @@ namespace Mibelix.Vvw.Builders
 
             this.CtlList.SuspendLayout();
             // Vehicles are shown in ascending order of their "pos" attribute.
-            List<XmlNode> lst = node.SelectNodes("./versichertesfahrzeug").SortByAttribute("pos", Enums.eSortDirection.asc);
+            List<XmlNode> lst = node.SelectNodes("./versichertesfahrzeug").SortByAttribute("pos", Enums.eSortDirection.eASC);
              
             this.CtlList.Visible = false;
                       

@@ -35,7 +35,7 @@ namespace Mibelix.Vvw.Builders
             CtlList.SuspendLayout();
             // Selects the gefahr children of the given node; each row node has its own gefahr
             // child, read in createCol1Text.
-            var l = ( node.SelectNodes( "./gefahr" ) ).SortByAttribute( "pos", eSortDirection.ascending );
+            var l = ( node.SelectNodes( "./gefahr" ) ).SortByAttribute( "pos", eSortDirection.eASC );
             CtlList.Visible = false;
             for ( var i = 0; i < l.Count; i++ )
                 this.addRow( l[ i ] );

@@ -36,7 +36,7 @@ namespace Mibelix.Vvw.Builders
             CtlList.SuspendLayout();
             // Rows are added in pos order, so that order is the display order; the loop adds no
             // sorting of its own.
-            var l = ( node.SelectNodes( "./versicherteperson" ) ).SortByAttribute( "pos", eSortDirection.ascending );
+            var l = ( node.SelectNodes( "./versicherteperson" ) ).SortByAttribute( "pos", eSortDirection.eASC );
             // The list is hidden while rows are added and shown again only after the count heading
             // is refreshed.
             CtlList.Visible = false;

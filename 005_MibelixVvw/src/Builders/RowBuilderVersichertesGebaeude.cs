@@ -35,7 +35,7 @@ namespace Mibelix.Vvw.Builders
         {
             CtlList.SuspendLayout();
             // Each beschreibung node also holds a beschreibung child, read in createCol1Text.
-            var l = ( node.SelectNodes( "./beschreibung" ) ).SortByAttribute( "pos", eSortDirection.ascending );
+            var l = ( node.SelectNodes( "./beschreibung" ) ).SortByAttribute( "pos", eSortDirection.eASC );
             CtlList.Visible = false;
             for ( var i = 0; i < l.Count; i++ )
                 this.addRow( l[ i ] );

@@ -57,7 +57,7 @@ namespace Mibelix.Vvw.Builders
                 CtlList.Visible = false;
 
                 List<XmlNode> nodesSorted = dbResult.Document.DocumentElement.SelectNodes("./person/vertrag").SortByAttribute
-                                                                    (MyTags.POS, eSortDirection.eAsc);
+                                                                    (MyTags.POS, eSortDirection.eASC);
 
                 foreach (XmlNode xNode in nodesSorted)
                 {

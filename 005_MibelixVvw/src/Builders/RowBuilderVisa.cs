@@ -42,7 +42,7 @@ namespace Mibelix.Vvw.Builders
         {
             CtlList.SuspendLayout();
 
-            List<XmlNode> nodes = node.SelectNodes("./visum").SortByAttribute(MyTags.POS, eSortDirection.eAsc);
+            List<XmlNode> nodes = node.SelectNodes("./visum").SortByAttribute(MyTags.POS, eSortDirection.eASC);
 
             CtlList.Visible = false;
 

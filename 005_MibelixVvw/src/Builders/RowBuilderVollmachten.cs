@@ -41,7 +41,7 @@ namespace Mibelix.Vvw.Builders
         {
             CtlList.SuspendLayout();
 
-            List<XmlNode> nodes = node.SelectNodes("./vollmacht").SortByAttribute(MyTags.POS, eSortDirection.eAsc);
+            List<XmlNode> nodes = node.SelectNodes("./vollmacht").SortByAttribute(MyTags.POS, eSortDirection.eASC);
 
             CtlList.Visible = false;
 

@@ -38,7 +38,7 @@ namespace Mibelix.Vvw.Builders
         {
             CtlList.SuspendLayout();
 
-            List<XmlNode> nodes = node.SelectNodes("./vorerkrankung").SortByAttribute(MyTags.POS, eSortDirection.eAsc);
+            List<XmlNode> nodes = node.SelectNodes("./vorerkrankung").SortByAttribute(MyTags.POS, eSortDirection.eASC);
 
             CtlList.Visible = false;
 

@@ -35,7 +35,7 @@ namespace Mibelix.Vvw.Builders
             CtlList.SuspendLayout();
             // Sorted by the datum child as a date rather than by a pos attribute, so display order
             // follows the check-up date.
-            var l = ( node.SelectNodes( "./untersuchung" ) ).SortByDate( "datum", eSortDirection.ascending );
+            var l = ( node.SelectNodes( "./untersuchung" ) ).SortByDate( "datum", eSortDirection.eASC );
             CtlList.Visible = false;
             for ( var i = 0; i < l.Count; i++ )
                 this.addRow( l[ i ] );

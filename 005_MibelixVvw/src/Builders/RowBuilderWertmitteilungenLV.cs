@@ -36,7 +36,7 @@ namespace Mibelix.Vvw.Builders
         {
             CtlList.SuspendLayout();
 
-            List<XmlNode> nodes = node.SelectNodes("./wertmitteilung").SortByAttribute(MyTags.POS, eSortDirection.eAsc);
+            List<XmlNode> nodes = node.SelectNodes("./wertmitteilung").SortByAttribute(MyTags.POS, eSortDirection.eASC);
 
             CtlList.Visible = false;
 

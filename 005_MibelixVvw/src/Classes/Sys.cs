@@ -24,7 +24,6 @@ using Mibelix.Vvw.Misc.CtlComboBox;
 using Mibelix.Vvw.Misc.Classes;
 using Mibelix.Vvw.Controls;
 using System.Drawing;
-using Mibelix.Vvw.Misc.DevExpressSkinHelper;
 using DevExpress.XtraEditors;
 using Mibelix.Vvw.Misc.Usercounter;
 using Mibelix.Vvw.Panels;
@@ -476,13 +475,13 @@ namespace Mibelix.Vvw.Classes
         // verbleibe nur reine Ascii Eingabe
         public static string removeInvalidXmlChars(string xml)
         {
-            return Extentions.RemoveInvalidInnerXmlChars(xml);
+            return Misc.Classes4All.Extentions.RemoveInvalidInnerXmlChars(xml);
         }
 
         // maskiere Ascii Eingabe
         public static string maskInvalidXmlChars(string xml)
         {
-            return Extentions.MaskInvalidInnerXmlChars(xml);
+            return Misc.Classes4All.Extentions.MaskInvalidInnerXmlChars(xml);
         }
 
         // zeitliches Hinzufügen von Monaten    
@@ -617,7 +616,7 @@ namespace Mibelix.Vvw.Classes
         {
             // Renumbers contracts 1..n in their current "pos" order, closing any gaps; each
             // vertrag must carry a "pos" attribute.
-            List<XmlNode> lst = Extentions.SortByAttribute(doc.DocumentElement.SelectNodes("./person/vertrag"), "pos", eSortDirection.eAscending);
+            List<XmlNode> lst = Misc.Classes4All.Extentions.SortByAttribute(doc.DocumentElement.SelectNodes("./person/vertrag"), "pos", eSortDirection.eASC);
             for (int i = 0; i < lst.Count; i++)
             {
                 lst[i].Attributes["pos"].Value = (i + 1).ToString();
@@ -937,7 +936,7 @@ namespace Mibelix.Vvw.Classes
                 string m = textOne + " ist nur bei exklusivem Programmzugriff möglich." + Environment.NewLine + Environment.NewLine;
                 m += "Folgende Berater sind außer Ihnen noch angemeldet:" + Environment.NewLine + Environment.NewLine;
 
-                var lst = MyGlobal.userCounter.getUserList(Misc.Usercounter.Usercounter.EnumUsercountType.eFullUsedUser);
+                var lst = MyGlobal.userCounter.getUserList(Misc.Usercounter.Usercounter.EnumUsercountType.eUsersLoggedOn);
                 foreach (Misc.Usercounter.Usercounter.UserData d in lst)
                 {
                     // The current user is left out of the list; the comparison is case-sensitive.

@@ -201,13 +201,13 @@ namespace Mibelix.Vvw.Composers
             retValue.BoldPart = _mhlp.mapItemTypeToString(itemType);
             if (xNodeVertrag != null)
             {
-                string nameIdentifierWichPart1 = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ART.ToString();
-                string nameIdentifierWichPart2 = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.BANK.ToString();
-                string nameIdentifierWichPart3 = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.KATEGORIE.ToString();
-                string nameIdentifierWichPart4 = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.PERSONAL.ToString();
+                string nameIdentifierWichPart1 = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance1.ToString();
+                string nameIdentifierWichPart2 = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance2.ToString();
+                string nameIdentifierWichPart3 = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance3.ToString();
+                string nameIdentifierWichPart4 = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance4.ToString();
 
-                string nameIdentifierOwnName = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.EIGENERNAME.ToString();
-                string nameIdentifierCaption = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.CAPTION.ToString();
+                string nameIdentifierOwnName = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnName.ToString();
+                string nameIdentifierCaption = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNr.ToString();
                 
                 string part1 = xNodeVertrag.SelectSingleNode(".//*[@identifier='" + nameIdentifierWichPart1 + "']") == null ? "" : xNodeVertrag.SelectSingleNode(".//*[@identifier='" + nameIdentifierWichPart1 + "']").InnerText;
                 string part2 = xNodeVertrag.SelectSingleNode(".//*[@identifier='" + nameIdentifierWichPart2 + "']") == null ? "" : xNodeVertrag.SelectSingleNode(".//*[@identifier='" + nameIdentifierWichPart2 + "']").InnerText;
@@ -245,12 +245,12 @@ namespace Mibelix.Vvw.Composers
 
                 if (withNumbersInformations)
                 {
-                    string nameIdentifierPartIbanKonstoAuszug = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.KONTONUMMER.ToString();
-                    string nameIdentifierPartVersichertennummer = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.KUNDENNUMMER.ToString();
-                    string nameIdentifierPartVersichertenVersicherungsschenInformation = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.VERSICHERUNGSTENNUMMER.ToString();
-                    string nameIdentifierPartVersicherungsscheinnummer = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.VERSICHERUNGSSCHEINNUMMER.ToString();
-                    string nameIdentifierPartVertragsnummer = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.VERTRAGSNUMMER.ToString();
-                    string nameIdentifierPartSonstigeNr = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.CAPTION.ToString();
+                    string nameIdentifierPartIbanKonstoAuszug = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKonto_nr.ToString();
+                    string nameIdentifierPartVersichertennummer = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKunden_nr.ToString();
+                    string nameIdentifierPartVersichertenVersicherungsschenInformation = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eVersicherten_nr.ToString();
+                    string nameIdentifierPartVersicherungsscheinnummer = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eVersicherungsschein_nr.ToString();
+                    string nameIdentifierPartVertragsnummer = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eVertrags_nr.ToString();
+                    string nameIdentifierPartSonstigeNr = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNr.ToString();
 
                     xKONTONUMMER = xNodeVertrag.SelectSingleNode(".//*[@identifier='" + nameIdentifierPartIbanKonstoAuszug + "']") == null ? "" : xNodeVertrag.SelectSingleNode(".//*[@identifier='" + nameIdentifierPartIbanKonstoAuszug + "']").InnerText;
                     xKUNDENNUMMER = xNodeVertrag.SelectSingleNode(".//*[@identifier='" + nameIdentifierPartVersichertennummer + "']") == null ? "" : xNodeVertrag.SelectSingleNode(".//*[@identifier='" + nameIdentifierPartVersichertennummer + "']").InnerText;
@@ -584,8 +584,8 @@ namespace Mibelix.Vvw.Composers
             string retValue = "";
 
             // The ZAHLWEISE element must carry an item attribute if it exists.
-            string part1 = xNode.SelectSingleNode(".//*[@identifier='" + Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ZAHLWEISE.ToString() + "']") == null ? "" : xNode.SelectSingleNode(".//*[@identifier='" + Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ZAHLWEISE.ToString() + "']").Attributes["item"].Value;
-            string part2 = xNode.SelectSingleNode(".//*[@identifier='" + Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.BETRAG.ToString() + "']") == null ? "" : xNode.SelectSingleNode(".//*[@identifier='" + Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.BETRAG.ToString() + "']").InnerText;
+            string part1 = xNode.SelectSingleNode(".//*[@identifier='" + Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsintervall.ToString() + "']") == null ? "" : xNode.SelectSingleNode(".//*[@identifier='" + Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsintervall.ToString() + "']").Attributes["item"].Value;
+            string part2 = xNode.SelectSingleNode(".//*[@identifier='" + Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsbetrag.ToString() + "']") == null ? "" : xNode.SelectSingleNode(".//*[@identifier='" + Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsbetrag.ToString() + "']").InnerText;
 
             if (!String.IsNullOrEmpty(part1))
             {

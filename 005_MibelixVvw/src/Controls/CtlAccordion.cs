@@ -187,7 +187,7 @@ namespace Mibelix.Vvw.Controls
                     if (((CtlNumEntry)DescriptionControlOne).ValueAsDouble != 0)
                     {
                         Result += DescriptionControlOne.Text;
-                        if (((CtlNumEntry)DescriptionControlOne).Type == CtlNumEntry.NumEntryType.eDM)
+                        if (((CtlNumEntry)DescriptionControlOne).Type == CtlNumEntry.NumEntryType.Type_Currency)
                         {
                             Result = $"{Result} {MyGlobal.Currency}";
                         }
@@ -210,7 +210,7 @@ namespace Mibelix.Vvw.Controls
                             Result += " - ";
                         }
                         Result += DescriptionControlTwo.Text;
-                        if (((CtlNumEntry)DescriptionControlTwo).Type == CtlNumEntry.NumEntryType.eDM)
+                        if (((CtlNumEntry)DescriptionControlTwo).Type == CtlNumEntry.NumEntryType.Type_Currency)
                         {
                             Result = $"{Result} {MyGlobal.Currency}";
                         }
@@ -388,10 +388,10 @@ namespace Mibelix.Vvw.Controls
             }
 
             // Looks for the partner-name field first and falls back to the generic name field.
-            Misc.CtlMiscThings.IXmlTag field = Sys.findControlByXmlClipboardAttributeType(ctl, Enums.eXMLClipboardAttributeType.eVertragspartnerName);
+            Misc.CtlMiscThings.IXmlTag field = Sys.findControlByXmlClipboardAttributeType(ctl, Enums.eXMLClipboardAttributeType.eVertragspartner);
             if (field == null)
             {
-                field = Sys.findControlByXmlClipboardAttributeType(ctl, Enums.eXMLClipboardAttributeType.eName);
+                field = Sys.findControlByXmlClipboardAttributeType(ctl, Enums.eXMLClipboardAttributeType.eSontigerPartner);
             }
             if (field != null)
             {

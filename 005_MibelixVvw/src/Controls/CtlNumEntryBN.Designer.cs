@@ -44,7 +44,7 @@ namespace Mibelix.Vvw.Controls
             this.num.Text = "100";
             this.num.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num.TooltipForEntry = null;
-            this.num.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.eCurrency;
+            this.num.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.num.ValueAsDouble = 0D;
             this.num.ValueAsInteger = 100;
             this.num.ValueAsShort = ((short)(100));

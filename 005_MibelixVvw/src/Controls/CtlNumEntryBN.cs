@@ -50,7 +50,7 @@ namespace Mibelix.Vvw.Controls
             if (_showBN)
             {
                 //normaler Betrag (nicht Prozente) -> hier müssen wir brutto/netto anzeigen
-                _showBN = (num.Type == CtlNumEntry.NumEntryType.eCurrency);
+                _showBN = (num.Type == CtlNumEntry.NumEntryType.Type_Currency);
             }
 
             lblSpacer.Visible = _showBN;
@@ -130,7 +130,7 @@ namespace Mibelix.Vvw.Controls
         public eXMLIdentifierAttributeType XmlIdentifierAttributeType { get; set; }
         public eXMLClipboardAttributeType XmlClipboardAttributeType { get; set; }
         #endregion
-        public void ChangeCurrency(CurrencyEventArgs args, EnumCurrencyRoundArt art = EnumCurrencyRoundArt.eRoundNormal)
+        public void ChangeCurrency(CurrencyEventArgs args, EnumCurrencyRoundArt art = EnumCurrencyRoundArt.CentPfennig)
         {
             num.ChangeCurrency(args, art);
 

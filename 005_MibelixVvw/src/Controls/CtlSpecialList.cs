@@ -1561,7 +1561,7 @@ namespace Mibelix.Vvw.Controls
             TabControl tabCtl = (TabControl)this.Parent.Parent.Parent;
             if (tabCtl != null)
             {
-                CtlNumEntry numBeitrag = (CtlNumEntry)Sys.findControlByXmlIdentifierAttributeType(tabCtl.TabPages[0].Controls[0], CtlMiscThings.Enums.eXMLIdentifierAttributeType.eValuee);
+                CtlNumEntry numBeitrag = (CtlNumEntry)Sys.findControlByXmlIdentifierAttributeType(tabCtl.TabPages[0].Controls[0], CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsbetrag);
                 if (numBeitrag != null)
                 {
                     numBeitrag.Leave += NumBeitrag_Leave;
@@ -1595,7 +1595,7 @@ namespace Mibelix.Vvw.Controls
                     // The list must sit three parent levels below a TabControl, and the interval
                     // combo box is searched only inside the first control of the first tab page.
                     TabControl tabCtl = (TabControl)this.Parent.Parent.Parent;
-                    CtlComboBox cbxZahlungsweise = (CtlComboBox)Sys.findControlByXmlIdentifierAttributeType(tabCtl.TabPages[0].Controls[0], CtlMiscThings.Enums.eXMLIdentifierAttributeType.eValuei);
+                    CtlComboBox cbxZahlungsweise = (CtlComboBox)Sys.findControlByXmlIdentifierAttributeType(tabCtl.TabPages[0].Controls[0], CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsintervall);
                     int zahlweiseintervall = 0;
                     if (cbxZahlungsweise != null)
                     {

@@ -97,9 +97,9 @@ namespace Mibelix.Vvw.Forms
             this.txtNummer.Size = new System.Drawing.Size(174, 22);
             this.txtNummer.TabIndex = 0;
             this.txtNummer.TooltipForEntry = null;
-            this.txtNummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.e_XMLClipboard_NONE;
-            this.txtNummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
-            this.txtNummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ID_IS_NEW;
+            this.txtNummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtNummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtNummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtNummer.XmlTag = "nummer";
             // 
             // lblKreditkartennummer
@@ -158,7 +158,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(850, 742);
             this.pnlFill.TabIndex = 25;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "schadensfall";
             // 
             // pnlKreditkarte
@@ -173,7 +173,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlKreditkarte.noResize = false;
             this.pnlKreditkarte.Size = new System.Drawing.Size(850, 55);
             this.pnlKreditkarte.TabIndex = 44;
-            this.pnlKreditkarte.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
+            this.pnlKreditkarte.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlKreditkarte.XmlTag = null;
             // 
             // picLoadFromNumber
@@ -206,14 +206,14 @@ namespace Mibelix.Vvw.Forms
             this.tpAbbuchung.Size = new System.Drawing.Size(816, 141);
             this.tpAbbuchung.TabIndex = 1;
             this.tpAbbuchung.Title = "Missbräuchliche Abbuchung";
-            this.tpAbbuchung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
+            this.tpAbbuchung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpAbbuchung.XmlTag = null;
             // 
             // ctlNumEntry1
             // 
             this.ctlNumEntry1.AllowNegative = false;
             this.ctlNumEntry1.Caption4Output = null;
-            this.ctlNumEntry1.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.DefaultCurrency;
+            this.ctlNumEntry1.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.ctlNumEntry1.InvalidCharsFromPaste = null;
             this.ctlNumEntry1.Location = new System.Drawing.Point(614, 25);
             this.ctlNumEntry1.MaxEntry = 999999999.99D;
@@ -226,13 +226,13 @@ namespace Mibelix.Vvw.Forms
             this.ctlNumEntry1.TabIndex = 4;
             this.ctlNumEntry1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ctlNumEntry1.TooltipForEntry = null;
-            this.ctlNumEntry1.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.eInteger;
+            this.ctlNumEntry1.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.ctlNumEntry1.ValueAsDouble = 0D;
             this.ctlNumEntry1.ValueAsInteger = 0;
             this.ctlNumEntry1.ValueAsShort = ((short)(0));
-            this.ctlNumEntry1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.e_XMLClipboard_NONE;
-            this.ctlNumEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
-            this.ctlNumEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ID_IS_NEW;
+            this.ctlNumEntry1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlNumEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlNumEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlNumEntry1.XmlTag = "abbuchung_betrag";
             // 
             // label26
@@ -260,9 +260,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox6.Size = new System.Drawing.Size(783, 47);
             this.ctlTextBox6.TabIndex = 5;
             this.ctlTextBox6.TooltipForEntry = null;
-            this.ctlTextBox6.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.e_XMLClipboard_NONE;
-            this.ctlTextBox6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
-            this.ctlTextBox6.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ID_IS_NEW;
+            this.ctlTextBox6.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox6.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox6.XmlTag = "abbuchung_beschreibung";
             // 
             // ctlTimeEntry3
@@ -275,12 +275,12 @@ namespace Mibelix.Vvw.Forms
             this.ctlTimeEntry3.Padding = new System.Windows.Forms.Padding(2, 0, 2, 2);
             this.ctlTimeEntry3.Size = new System.Drawing.Size(176, 22);
             this.ctlTimeEntry3.TabIndex = 3;
-            this.ctlTimeEntry3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
+            this.ctlTimeEntry3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTimeEntry3.XmlTag = "abbuchung_uhrzeit";
             // 
             // ctlDateEntry3
             // 
-            this.ctlDateEntry3.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FixedSingle;
+            this.ctlDateEntry3.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.ctlDateEntry3.CanBeEmpty = true;
             this.ctlDateEntry3.Day = ((uint)(0u));
             this.ctlDateEntry3.InitWithNow = false;
@@ -294,10 +294,10 @@ namespace Mibelix.Vvw.Forms
             this.ctlDateEntry3.ShowUpDown = true;
             this.ctlDateEntry3.Size = new System.Drawing.Size(176, 22);
             this.ctlDateEntry3.TabIndex = 2;
-            this.ctlDateEntry3.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate_TT_MM_JJJJ;
+            this.ctlDateEntry3.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.ctlDateEntry3.ValueAsInteger = 0;
-            this.ctlDateEntry3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
-            this.ctlDateEntry3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ID_IS_NEW;
+            this.ctlDateEntry3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlDateEntry3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlDateEntry3.XmlTag = "abbuchung_datum";
             this.ctlDateEntry3.Year = ((uint)(0u));
             // 
@@ -353,7 +353,7 @@ namespace Mibelix.Vvw.Forms
             this.tpPolizei.Size = new System.Drawing.Size(816, 170);
             this.tpPolizei.TabIndex = 12;
             this.tpPolizei.Title = "Anzeige bei Polizei erstattet";
-            this.tpPolizei.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
+            this.tpPolizei.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpPolizei.XmlTag = null;
             // 
             // ctlTextBox5
@@ -368,9 +368,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox5.Size = new System.Drawing.Size(177, 22);
             this.ctlTextBox5.TabIndex = 18;
             this.ctlTextBox5.TooltipForEntry = null;
-            this.ctlTextBox5.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.e_XMLClipboard_NONE;
-            this.ctlTextBox5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
-            this.ctlTextBox5.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ID_IS_NEW;
+            this.ctlTextBox5.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox5.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox5.XmlTag = "polizei_an";
             // 
             // label7
@@ -395,9 +395,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox4.Size = new System.Drawing.Size(177, 22);
             this.ctlTextBox4.TabIndex = 13;
             this.ctlTextBox4.TooltipForEntry = null;
-            this.ctlTextBox4.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.e_XMLClipboard_NONE;
-            this.ctlTextBox4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
-            this.ctlTextBox4.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ID_IS_NEW;
+            this.ctlTextBox4.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox4.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox4.XmlTag = "polizei_dienststelle";
             // 
             // label6
@@ -424,9 +424,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox2.Size = new System.Drawing.Size(783, 47);
             this.ctlTextBox2.TabIndex = 19;
             this.ctlTextBox2.TooltipForEntry = null;
-            this.ctlTextBox2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.e_XMLClipboard_NONE;
-            this.ctlTextBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
-            this.ctlTextBox2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ID_IS_NEW;
+            this.ctlTextBox2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox2.XmlTag = "polizei_beschreibung";
             // 
             // ctlTimeEntry2
@@ -439,12 +439,12 @@ namespace Mibelix.Vvw.Forms
             this.ctlTimeEntry2.Padding = new System.Windows.Forms.Padding(2, 0, 2, 2);
             this.ctlTimeEntry2.Size = new System.Drawing.Size(176, 22);
             this.ctlTimeEntry2.TabIndex = 15;
-            this.ctlTimeEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
+            this.ctlTimeEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTimeEntry2.XmlTag = "polizei_uhrzeit";
             // 
             // ctlDateEntry2
             // 
-            this.ctlDateEntry2.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FixedSingle;
+            this.ctlDateEntry2.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.ctlDateEntry2.CanBeEmpty = true;
             this.ctlDateEntry2.Day = ((uint)(0u));
             this.ctlDateEntry2.InitWithNow = false;
@@ -458,10 +458,10 @@ namespace Mibelix.Vvw.Forms
             this.ctlDateEntry2.ShowUpDown = true;
             this.ctlDateEntry2.Size = new System.Drawing.Size(176, 22);
             this.ctlDateEntry2.TabIndex = 14;
-            this.ctlDateEntry2.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate_TT_MM_JJJJ;
+            this.ctlDateEntry2.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.ctlDateEntry2.ValueAsInteger = 0;
-            this.ctlDateEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
-            this.ctlDateEntry2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ID_IS_NEW;
+            this.ctlDateEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlDateEntry2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlDateEntry2.XmlTag = "polizei_datum";
             this.ctlDateEntry2.Year = ((uint)(0u));
             // 
@@ -477,9 +477,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox3.Size = new System.Drawing.Size(177, 22);
             this.ctlTextBox3.TabIndex = 17;
             this.ctlTextBox3.TooltipForEntry = null;
-            this.ctlTextBox3.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.e_XMLClipboard_NONE;
-            this.ctlTextBox3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
-            this.ctlTextBox3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ID_IS_NEW;
+            this.ctlTextBox3.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox3.XmlTag = "polizei_an";
             // 
             // label2
@@ -502,9 +502,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbPolizeiPer.noResize = false;
             this.cmbPolizeiPer.Size = new System.Drawing.Size(177, 24);
             this.cmbPolizeiPer.TabIndex = 16;
-            this.cmbPolizeiPer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.e_XMLClipboard_NONE;
-            this.cmbPolizeiPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
-            this.cmbPolizeiPer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ID_IS_NEW;
+            this.cmbPolizeiPer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbPolizeiPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbPolizeiPer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbPolizeiPer.XmlTag = "polizei_per";
             // 
             // label3
@@ -545,7 +545,7 @@ namespace Mibelix.Vvw.Forms
             this.ctlFile.Name = "ctlFile";
             this.ctlFile.Size = new System.Drawing.Size(816, 60);
             this.ctlFile.TabIndex = 20;
-            this.ctlFile.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
+            this.ctlFile.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlFile.XmlTag = null;
             // 
             // tpBemerkung
@@ -559,7 +559,7 @@ namespace Mibelix.Vvw.Forms
             this.tpBemerkung.Size = new System.Drawing.Size(816, 86);
             this.tpBemerkung.TabIndex = 21;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -576,9 +576,9 @@ namespace Mibelix.Vvw.Forms
             this.txtBemerkung.Size = new System.Drawing.Size(786, 54);
             this.txtBemerkung.TabIndex = 22;
             this.txtBemerkung.ToolTipText = "";
-            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.e_XMLClipboard_NONE;
-            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
-            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ID_IS_NEW;
+            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
             // tpMeldung
@@ -600,7 +600,7 @@ namespace Mibelix.Vvw.Forms
             this.tpMeldung.Size = new System.Drawing.Size(816, 142);
             this.tpMeldung.TabIndex = 6;
             this.tpMeldung.Title = "Meldung ";
-            this.tpMeldung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
+            this.tpMeldung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpMeldung.XmlTag = null;
             // 
             // ctlTextBox1
@@ -617,9 +617,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox1.Size = new System.Drawing.Size(783, 47);
             this.ctlTextBox1.TabIndex = 11;
             this.ctlTextBox1.TooltipForEntry = null;
-            this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.e_XMLClipboard_NONE;
-            this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
-            this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ID_IS_NEW;
+            this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox1.XmlTag = "meldung_beschreibung";
             // 
             // picLoadFromAnsprech
@@ -645,12 +645,12 @@ namespace Mibelix.Vvw.Forms
             this.ctlTimeEntry1.Padding = new System.Windows.Forms.Padding(2, 0, 2, 2);
             this.ctlTimeEntry1.Size = new System.Drawing.Size(176, 22);
             this.ctlTimeEntry1.TabIndex = 8;
-            this.ctlTimeEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
+            this.ctlTimeEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTimeEntry1.XmlTag = "meldung_uhrzeit";
             // 
             // ctlDateEntry1
             // 
-            this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FixedSingle;
+            this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.ctlDateEntry1.CanBeEmpty = true;
             this.ctlDateEntry1.Day = ((uint)(0u));
             this.ctlDateEntry1.InitWithNow = false;
@@ -664,10 +664,10 @@ namespace Mibelix.Vvw.Forms
             this.ctlDateEntry1.ShowUpDown = true;
             this.ctlDateEntry1.Size = new System.Drawing.Size(176, 22);
             this.ctlDateEntry1.TabIndex = 7;
-            this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate_TT_MM_JJJJ;
+            this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.ctlDateEntry1.ValueAsInteger = 0;
-            this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
-            this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ID_IS_NEW;
+            this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlDateEntry1.XmlTag = "meldung_datum";
             this.ctlDateEntry1.Year = ((uint)(0u));
             // 
@@ -683,9 +683,9 @@ namespace Mibelix.Vvw.Forms
             this.txtGemeldetAn.Size = new System.Drawing.Size(177, 22);
             this.txtGemeldetAn.TabIndex = 10;
             this.txtGemeldetAn.TooltipForEntry = null;
-            this.txtGemeldetAn.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.e_XMLClipboard_NONE;
-            this.txtGemeldetAn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
-            this.txtGemeldetAn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ID_IS_NEW;
+            this.txtGemeldetAn.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtGemeldetAn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtGemeldetAn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtGemeldetAn.XmlTag = "meldung_an";
             // 
             // label17
@@ -708,9 +708,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbPer.noResize = false;
             this.cmbPer.Size = new System.Drawing.Size(177, 24);
             this.cmbPer.TabIndex = 9;
-            this.cmbPer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.e_XMLClipboard_NONE;
-            this.cmbPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.e_XML_TXT_ATTRIB;
-            this.cmbPer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ID_IS_NEW;
+            this.cmbPer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbPer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbPer.XmlTag = "meldung_per";
             // 
             // label15

@@ -165,7 +165,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(869, 323);
             this.pnlFill.TabIndex = 85;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.leaf;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "partnerkarte";
             // 
             // cmbBereitstellung
@@ -180,9 +180,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbBereitstellung.noResize = false;
             this.cmbBereitstellung.Size = new System.Drawing.Size(627, 24);
             this.cmbBereitstellung.TabIndex = 2;
-            this.cmbBereitstellung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.noNEW;
-            this.cmbBereitstellung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.leaf;
-            this.cmbBereitstellung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.noTYPE;
+            this.cmbBereitstellung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbBereitstellung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbBereitstellung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbBereitstellung.XmlTag = "bereitstellung";
             // 
             // label1
@@ -206,9 +206,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbArbeitsmittel.noResize = false;
             this.cmbArbeitsmittel.Size = new System.Drawing.Size(627, 24);
             this.cmbArbeitsmittel.TabIndex = 0;
-            this.cmbArbeitsmittel.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.noNEW;
-            this.cmbArbeitsmittel.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.leaf;
-            this.cmbArbeitsmittel.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.noTYPE;
+            this.cmbArbeitsmittel.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbArbeitsmittel.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbArbeitsmittel.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbArbeitsmittel.XmlTag = "arbeitsmittel";
             // 
             // txtPosition
@@ -223,9 +223,9 @@ namespace Mibelix.Vvw.Forms
             this.txtPosition.Size = new System.Drawing.Size(627, 22);
             this.txtPosition.TabIndex = 1;
             this.txtPosition.TooltipForEntry = null;
-            this.txtPosition.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.noNEW;
-            this.txtPosition.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.leaf;
-            this.txtPosition.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.noTYPE;
+            this.txtPosition.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtPosition.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtPosition.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtPosition.XmlTag = "bezeichnung";
             // 
             // lblInhaber
@@ -261,7 +261,7 @@ namespace Mibelix.Vvw.Forms
             this.tpBemerkung.Size = new System.Drawing.Size(832, 193);
             this.tpBemerkung.TabIndex = 2;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.leaf;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -278,9 +278,9 @@ namespace Mibelix.Vvw.Forms
             this.txtBemerkung.Size = new System.Drawing.Size(802, 161);
             this.txtBemerkung.TabIndex = 3;
             this.txtBemerkung.ToolTipText = "";
-            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.noNEW;
-            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.leaf;
-            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.noTYPE;
+            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
             // pnlBottom

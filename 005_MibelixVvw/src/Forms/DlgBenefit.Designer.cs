@@ -58,7 +58,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(869, 294);
             this.pnlFill.TabIndex = 85;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.extXMLElementTypeNoElement;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "partnerkarte";
             // 
             // txtZusatz
@@ -72,9 +72,9 @@ namespace Mibelix.Vvw.Forms
             this.txtZusatz.Size = new System.Drawing.Size(627, 22);
             this.txtZusatz.TabIndex = 1;
             this.txtZusatz.TooltipForEntry = null;
-            this.txtZusatz.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.extXMLClipboardAttributeTypeNoClipboardAttribute;
-            this.txtZusatz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.extXMLElementTypeNoElement;
-            this.txtZusatz.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.extXMLIdentifierAttributeTypeNoIdentifierAttributeType;
+            this.txtZusatz.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtZusatz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtZusatz.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtZusatz.XmlTag = "beschreibung";
             // 
             // lblInhaber
@@ -98,9 +98,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbArt.noResize = false;
             this.cmbArt.Size = new System.Drawing.Size(627, 24);
             this.cmbArt.TabIndex = 0;
-            this.cmbArt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.extXMLClipboardAttributeTypeNoClipboardAttribute;
-            this.cmbArt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.extXMLElementTypeNoElement;
-            this.cmbArt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.extXMLIdentifierAttributeTypeNoIdentifierAttributeType;
+            this.cmbArt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbArt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbArt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbArt.XmlTag = "art";
             // 
             // lblNummer
@@ -126,7 +126,7 @@ namespace Mibelix.Vvw.Forms
             this.tpBemerkung.Size = new System.Drawing.Size(832, 191);
             this.tpBemerkung.TabIndex = 2;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.extXMLElementTypeNoElement;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -143,9 +143,9 @@ namespace Mibelix.Vvw.Forms
             this.txtBemerkung.Size = new System.Drawing.Size(802, 159);
             this.txtBemerkung.TabIndex = 2;
             this.txtBemerkung.ToolTipText = "";
-            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.extXMLClipboardAttributeTypeNoClipboardAttribute;
-            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.extXMLElementTypeNoElement;
-            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.extXMLIdentifierAttributeTypeNoIdentifierAttributeType;
+            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
             // pnlBottom

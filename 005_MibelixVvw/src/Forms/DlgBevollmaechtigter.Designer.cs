@@ -105,12 +105,12 @@ namespace Mibelix.Vvw.Forms
             pnlFill.noResize = false;
             pnlFill.Size = new Size(877, 387);
             pnlFill.TabIndex = 44;
-            pnlFill.XmlElementType = CtlMiscThings.Enums.eXMLElementType.xet_None;
+            pnlFill.XmlElementType = CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlFill.XmlTag = "ansprechpartner";
             // 
             // ctlDateEntry1
             // 
-            ctlDateEntry1.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatDropDown;
+            ctlDateEntry1.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
             ctlDateEntry1.CanBeEmpty = true;
             ctlDateEntry1.Day = 0;
             ctlDateEntry1.KontoFuehrung360 = false;
@@ -124,10 +124,10 @@ namespace Mibelix.Vvw.Forms
             ctlDateEntry1.ShowUpDown = true;
             ctlDateEntry1.Size = new Size(192, 22);
             ctlDateEntry1.TabIndex = 4;
-            ctlDateEntry1.Type = CtlDateEntry.EnumDateEntryType.TypeIsGermanDate;
+            ctlDateEntry1.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
             ctlDateEntry1.ValueAsInteger = 0;
-            ctlDateEntry1.XmlElementType = CtlMiscThings.Enums.eXMLElementType.xet_None;
-            ctlDateEntry1.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.xiat_None;
+            ctlDateEntry1.XmlElementType = CtlMiscThings.Enums.eXMLElementType.eNode;
+            ctlDateEntry1.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlDateEntry1.XmlTag = "geburts_datum";
             ctlDateEntry1.Year = 0;
             // 
@@ -151,9 +151,9 @@ namespace Mibelix.Vvw.Forms
             ctlTextBox8.Size = new System.Drawing.Size(77, 22);
             ctlTextBox8.TabIndex = 6;
             ctlTextBox8.TooltipForEntry = null;
-            ctlTextBox8.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.cat_None;
-            ctlTextBox8.XmlElementType = CtlMiscThings.Enums.eXMLElementType.xet_None;
-            ctlTextBox8.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.xiat_None;
+            ctlTextBox8.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            ctlTextBox8.XmlElementType = CtlMiscThings.Enums.eXMLElementType.eNode;
+            ctlTextBox8.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox8.XmlTag = "postleitzahl";
             // 
             // label24
@@ -176,9 +176,9 @@ namespace Mibelix.Vvw.Forms
             ctlTextBox14.Size = new System.Drawing.Size(192, 22);
             ctlTextBox14.TabIndex = 7;
             ctlTextBox14.TooltipForEntry = null;
-            ctlTextBox14.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.cat_None;
-            ctlTextBox14.XmlElementType = CtlMiscThings.Enums.eXMLElementType.xet_None;
-            ctlTextBox14.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.xiat_None;
+            ctlTextBox14.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            ctlTextBox14.XmlElementType = CtlMiscThings.Enums.eXMLElementType.eNode;
+            ctlTextBox14.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox14.XmlTag = "ort";
             // 
             // label26
@@ -211,9 +211,9 @@ namespace Mibelix.Vvw.Forms
             ctlTextBox16.Size = new System.Drawing.Size(192, 22);
             ctlTextBox16.TabIndex = 5;
             ctlTextBox16.TooltipForEntry = null;
-            ctlTextBox16.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.cat_None;
-            ctlTextBox16.XmlElementType = CtlMiscThings.Enums.eXMLElementType.xet_None;
-            ctlTextBox16.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.xiat_None;
+            ctlTextBox16.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            ctlTextBox16.XmlElementType = CtlMiscThings.Enums.eXMLElementType.eNode;
+            ctlTextBox16.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox16.XmlTag = "strasse";
             // 
             // label16
@@ -237,7 +237,7 @@ namespace Mibelix.Vvw.Forms
             tpBemerkung.Size = new Size(838, 170);
             tpBemerkung.TabIndex = 11;
             tpBemerkung.Title = "Zusätzliche Informationen";
-            tpBemerkung.XmlElementType = CtlMiscThings.Enums.eXMLElementType.xet_None;
+            tpBemerkung.XmlElementType = CtlMiscThings.Enums.eXMLElementType.eNode;
             tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -254,9 +254,9 @@ namespace Mibelix.Vvw.Forms
             txtBemerkung.Size = new Size(816, 135);
             txtBemerkung.TabIndex = 12;
             txtBemerkung.ToolTipText = "";
-            txtBemerkung.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.cat_None;
-            txtBemerkung.XmlElementType = CtlMiscThings.Enums.eXMLElementType.xet_None;
-            txtBemerkung.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.xiat_None;
+            txtBemerkung.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            txtBemerkung.XmlElementType = CtlMiscThings.Enums.eXMLElementType.eNode;
+            txtBemerkung.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtBemerkung.XmlTag = "bemerkung";
             // 
             // cmbAnrede
@@ -269,9 +269,9 @@ namespace Mibelix.Vvw.Forms
             cmbAnrede.noResize = false;
             cmbAnrede.Size = new Size(192, 24);
             cmbAnrede.TabIndex = 0;
-            cmbAnrede.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.cat_None;
-            cmbAnrede.XmlElementType = CtlMiscThings.Enums.eXMLElementType.xet_None;
-            cmbAnrede.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.xiat_None;
+            cmbAnrede.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            cmbAnrede.XmlElementType = CtlMiscThings.Enums.eXMLElementType.eNode;
+            cmbAnrede.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             cmbAnrede.XmlTag = "anrede";
             // 
             // ctlTextBox6
@@ -285,9 +285,9 @@ namespace Mibelix.Vvw.Forms
             ctlTextBox6.Size = new System.Drawing.Size(192, 22);
             ctlTextBox6.TabIndex = 10;
             ctlTextBox6.TooltipForEntry = null;
-            ctlTextBox6.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.cat_None;
-            ctlTextBox6.XmlElementType = CtlMiscThings.Enums.eXMLElementType.xet_None;
-            ctlTextBox6.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.xiat_None;
+            ctlTextBox6.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            ctlTextBox6.XmlElementType = CtlMiscThings.Enums.eXMLElementType.eNode;
+            ctlTextBox6.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox6.XmlTag = "email";
             // 
             // label1
@@ -311,9 +311,9 @@ namespace Mibelix.Vvw.Forms
             ctlTextBox3.Size = new System.Drawing.Size(192, 22);
             ctlTextBox3.TabIndex = 9;
             ctlTextBox3.TooltipForEntry = null;
-            ctlTextBox3.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.cat_None;
-            ctlTextBox3.XmlElementType = CtlMiscThings.Enums.eXMLElementType.xet_None;
-            ctlTextBox3.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.xiat_None;
+            ctlTextBox3.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            ctlTextBox3.XmlElementType = CtlMiscThings.Enums.eXMLElementType.eNode;
+            ctlTextBox3.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox3.XmlTag = "telefax";
             // 
             // label2
@@ -337,9 +337,9 @@ namespace Mibelix.Vvw.Forms
             ctlTextBox5.Size = new System.Drawing.Size(192, 22);
             ctlTextBox5.TabIndex = 8;
             ctlTextBox5.TooltipForEntry = null;
-            ctlTextBox5.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.cat_None;
-            ctlTextBox5.XmlElementType = CtlMiscThings.Enums.eXMLElementType.xet_None;
-            ctlTextBox5.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.xiat_None;
+            ctlTextBox5.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            ctlTextBox5.XmlElementType = CtlMiscThings.Enums.eXMLElementType.eNode;
+            ctlTextBox5.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox5.XmlTag = "telefon";
             // 
             // label4
@@ -362,9 +362,9 @@ namespace Mibelix.Vvw.Forms
             cmbTitel.noResize = false;
             cmbTitel.Size = new Size(192, 24);
             cmbTitel.TabIndex = 1;
-            cmbTitel.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.cat_None;
-            cmbTitel.XmlElementType = CtlMiscThings.Enums.eXMLElementType.xet_None;
-            cmbTitel.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.xiat_None;
+            cmbTitel.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            cmbTitel.XmlElementType = CtlMiscThings.Enums.eXMLElementType.eNode;
+            cmbTitel.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             cmbTitel.XmlTag = "titel";
             // 
             // label5
@@ -388,9 +388,9 @@ namespace Mibelix.Vvw.Forms
             ctlTextBox1.Size = new System.Drawing.Size(192, 22);
             ctlTextBox1.TabIndex = 3;
             ctlTextBox1.TooltipForEntry = null;
-            ctlTextBox1.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.cat_None;
-            ctlTextBox1.XmlElementType = CtlMiscThings.Enums.eXMLElementType.xet_None;
-            ctlTextBox1.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.xiat_None;
+            ctlTextBox1.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            ctlTextBox1.XmlElementType = CtlMiscThings.Enums.eXMLElementType.eNode;
+            ctlTextBox1.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox1.XmlTag = "name";
             // 
             // label7
@@ -414,9 +414,9 @@ namespace Mibelix.Vvw.Forms
             ctlTextBox7.Size = new System.Drawing.Size(192, 22);
             ctlTextBox7.TabIndex = 2;
             ctlTextBox7.TooltipForEntry = null;
-            ctlTextBox7.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.cat_None;
-            ctlTextBox7.XmlElementType = CtlMiscThings.Enums.eXMLElementType.xet_None;
-            ctlTextBox7.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.xiat_None;
+            ctlTextBox7.XmlClipboardAttributeType = CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            ctlTextBox7.XmlElementType = CtlMiscThings.Enums.eXMLElementType.eNode;
+            ctlTextBox7.XmlIdentifierAttributeType = CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox7.XmlTag = "vorname";
             // 
             // label8

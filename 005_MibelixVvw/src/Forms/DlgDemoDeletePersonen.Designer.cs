@@ -98,7 +98,7 @@ namespace Mibelix.Vvw.Forms
             this.lstPersonen.Size = new System.Drawing.Size(964, 195);
             this.lstPersonen.TabIndex = 7;
             this.lstPersonen.WatermarkText = null;
-            this.lstPersonen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+            this.lstPersonen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstPersonen.XmlTag = "personen";
             this.lstPersonen.RowClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(this.lstPersonen_RowClicked);
             // 

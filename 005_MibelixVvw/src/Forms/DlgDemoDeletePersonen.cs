@@ -201,7 +201,7 @@ namespace Mibelix.Vvw.Forms
                 // holds no comma, so the last comma found is always the trailing ", ".
                 if (docPersonCmplt.DocumentElement.SelectNodes("./person/vertrag").Count > 0)
                 {
-                    List<XmlNode> lstVertraegeNode = docPersonCmplt.DocumentElement.SelectNodes("./person/vertrag").SortByAttribute("pos", eSortDirection.eAsc);
+                    List<XmlNode> lstVertraegeNode = docPersonCmplt.DocumentElement.SelectNodes("./person/vertrag").SortByAttribute("pos", eSortDirection.eASC);
                     foreach (XmlNode nodeVertrag in lstVertraegeNode)
                     {
                         strTmp += this._mhlp.mapItemTypeToString((MyEnums.EnumItemType)Int32.Parse(nodeVertrag.Attributes["itemtype"].Value)) + ", ";

@@ -105,9 +105,9 @@ namespace Mibelix.Vvw.Forms
 			txtBezeichnung.Size = new Size(610, 22);
 			txtBezeichnung.TabIndex = 0;
 			txtBezeichnung.TooltipForEntry = null;
-			txtBezeichnung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NORMAL;
-			txtBezeichnung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ELEMENT;
-			txtBezeichnung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NORMAL;
+			txtBezeichnung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			txtBezeichnung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			txtBezeichnung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			txtBezeichnung.XmlTag = "bezeichnung";
 			// 
 			// tpBemerkung
@@ -121,7 +121,7 @@ namespace Mibelix.Vvw.Forms
 			tpBemerkung.Size = new Size(816, 122);
 			tpBemerkung.TabIndex = 432;
 			tpBemerkung.Title = "Zusätzliche Informationen";
-			tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ELEMENT;
+			tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			tpBemerkung.XmlTag = null;
 			// 
 			// txtBemerkung
@@ -138,9 +138,9 @@ namespace Mibelix.Vvw.Forms
 			txtBemerkung.Size = new Size(786, 90);
 			txtBemerkung.TabIndex = 3;
 			txtBemerkung.ToolTipText = "";
-			txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NORMAL;
-			txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ELEMENT;
-			txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NORMAL;
+			txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			txtBemerkung.XmlTag = "bemerkung";
 			// 
 			// ctlFile
@@ -151,7 +151,7 @@ namespace Mibelix.Vvw.Forms
 			ctlFile.Name = "ctlFile";
 			ctlFile.Size = new Size(816, 60);
 			ctlFile.TabIndex = 1;
-			ctlFile.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ELEMENT;
+			ctlFile.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlFile.XmlTag = null;
 			// 
 			// pnlFill
@@ -168,7 +168,7 @@ namespace Mibelix.Vvw.Forms
 			pnlFill.noResize = false;
 			pnlFill.Size = new Size(854, 279);
 			pnlFill.TabIndex = 26;
-			pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ELEMENT;
+			pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			pnlFill.XmlTag = "dokument";
 			// 
 			// cmbBezeichnung
@@ -180,9 +180,9 @@ namespace Mibelix.Vvw.Forms
 			cmbBezeichnung.noResize = false;
 			cmbBezeichnung.Size = new Size(610, 24);
 			cmbBezeichnung.TabIndex = 434;
-			cmbBezeichnung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NORMAL;
-			cmbBezeichnung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ELEMENT;
-			cmbBezeichnung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NORMAL;
+			cmbBezeichnung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			cmbBezeichnung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			cmbBezeichnung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			cmbBezeichnung.XmlTag = "";
 			// 
 			// DlgDokument

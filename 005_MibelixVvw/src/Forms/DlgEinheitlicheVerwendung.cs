@@ -138,7 +138,7 @@ namespace Mibelix.Vvw.Forms {
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(869, 289);
             this.pnlFill.TabIndex = 85;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Default;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "partnerkarte";
             // 
             // txtZusatz
@@ -152,9 +152,9 @@ namespace Mibelix.Vvw.Forms {
             this.txtZusatz.Size = new System.Drawing.Size(627, 22);
             this.txtZusatz.TabIndex = 1;
             this.txtZusatz.TooltipForEntry = null;
-            this.txtZusatz.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Default;
-            this.txtZusatz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Default;
-            this.txtZusatz.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Default;
+            this.txtZusatz.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtZusatz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtZusatz.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtZusatz.XmlTag = "zusatz";
             // 
             // lblInhaber
@@ -178,9 +178,9 @@ namespace Mibelix.Vvw.Forms {
             this.cmbBeschreibung.noResize = false;
             this.cmbBeschreibung.Size = new System.Drawing.Size(627, 24);
             this.cmbBeschreibung.TabIndex = 0;
-            this.cmbBeschreibung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Default;
-            this.cmbBeschreibung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Default;
-            this.cmbBeschreibung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Default;
+            this.cmbBeschreibung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbBeschreibung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbBeschreibung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbBeschreibung.XmlTag = "beschreibung";
             // 
             // lblNummer
@@ -206,7 +206,7 @@ namespace Mibelix.Vvw.Forms {
             this.tpBemerkung.Size = new System.Drawing.Size(832, 193);
             this.tpBemerkung.TabIndex = 2;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Default;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -223,9 +223,9 @@ namespace Mibelix.Vvw.Forms {
             this.txtBemerkung.Size = new System.Drawing.Size(802, 161);
             this.txtBemerkung.TabIndex = 2;
             this.txtBemerkung.ToolTipText = "";
-            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Default;
-            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Default;
-            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Default;
+            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
             // pnlBottom

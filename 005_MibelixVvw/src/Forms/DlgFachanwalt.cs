@@ -192,7 +192,7 @@ namespace Mibelix.Vvw.Forms
       this.pnlFill.noResize = false;
       this.pnlFill.Size = new System.Drawing.Size(878, 414);
       this.pnlFill.TabIndex = 87;
-      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.pnlFill.XmlTag = "partnerkarte";
       // 
       // ctlTextBox16
@@ -206,7 +206,7 @@ namespace Mibelix.Vvw.Forms
       this.ctlTextBox16.TabIndex = 1;
       this.ctlTextBox16.TooltipForEntry = null;
       this.ctlTextBox16.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.ctlTextBox16.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+      this.ctlTextBox16.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.ctlTextBox16.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.ctlTextBox16.XmlTag = "anwalt";
       // 
@@ -231,7 +231,7 @@ namespace Mibelix.Vvw.Forms
       this.ctlTextBox2.TabIndex = 9;
       this.ctlTextBox2.TooltipForEntry = null;
       this.ctlTextBox2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.ctlTextBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+      this.ctlTextBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.ctlTextBox2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.ctlTextBox2.XmlTag = "iban";
       // 
@@ -266,7 +266,7 @@ namespace Mibelix.Vvw.Forms
       this.ctlTextBox3.TabIndex = 6;
       this.ctlTextBox3.TooltipForEntry = null;
       this.ctlTextBox3.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.ctlTextBox3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+      this.ctlTextBox3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.ctlTextBox3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.ctlTextBox3.XmlTag = "email";
       // 
@@ -301,7 +301,7 @@ namespace Mibelix.Vvw.Forms
       this.ctlTextBox4.TabIndex = 5;
       this.ctlTextBox4.TooltipForEntry = null;
       this.ctlTextBox4.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.ctlTextBox4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+      this.ctlTextBox4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.ctlTextBox4.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.ctlTextBox4.XmlTag = "homepage";
       // 
@@ -316,7 +316,7 @@ namespace Mibelix.Vvw.Forms
       this.ctlTextBox5.TabIndex = 2;
       this.ctlTextBox5.TooltipForEntry = null;
       this.ctlTextBox5.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.ctlTextBox5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+      this.ctlTextBox5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.ctlTextBox5.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.ctlTextBox5.XmlTag = "strasse";
       // 
@@ -341,7 +341,7 @@ namespace Mibelix.Vvw.Forms
       this.ctlTextBox7.TabIndex = 8;
       this.ctlTextBox7.TooltipForEntry = null;
       this.ctlTextBox7.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.ctlTextBox7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+      this.ctlTextBox7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.ctlTextBox7.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.ctlTextBox7.XmlTag = "telefax";
       // 
@@ -376,7 +376,7 @@ namespace Mibelix.Vvw.Forms
       this.ctlTextBox8.TabIndex = 3;
       this.ctlTextBox8.TooltipForEntry = null;
       this.ctlTextBox8.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.ctlTextBox8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+      this.ctlTextBox8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.ctlTextBox8.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.ctlTextBox8.XmlTag = "postleitzahl";
       // 
@@ -391,7 +391,7 @@ namespace Mibelix.Vvw.Forms
       this.ctlTextBox13.TabIndex = 7;
       this.ctlTextBox13.TooltipForEntry = null;
       this.ctlTextBox13.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.ctlTextBox13.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+      this.ctlTextBox13.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.ctlTextBox13.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.ctlTextBox13.XmlTag = "telefon";
       // 
@@ -426,7 +426,7 @@ namespace Mibelix.Vvw.Forms
       this.ctlTextBox14.TabIndex = 4;
       this.ctlTextBox14.TooltipForEntry = null;
       this.ctlTextBox14.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.ctlTextBox14.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+      this.ctlTextBox14.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.ctlTextBox14.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.ctlTextBox14.XmlTag = "ort";
       // 
@@ -461,7 +461,7 @@ namespace Mibelix.Vvw.Forms
       this.txtKanzlei.TabIndex = 0;
       this.txtKanzlei.TooltipForEntry = null;
       this.txtKanzlei.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.txtKanzlei.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+      this.txtKanzlei.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.txtKanzlei.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtKanzlei.XmlTag = "kanzlei";
       // 
@@ -498,7 +498,7 @@ namespace Mibelix.Vvw.Forms
       this.tpBemerkung.Size = new System.Drawing.Size(832, 193);
       this.tpBemerkung.TabIndex = 10;
       this.tpBemerkung.Title = "Zusätzliche Informationen";
-      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.tpBemerkung.XmlTag = null;
       // 
       // txtBemerkung
@@ -516,7 +516,7 @@ namespace Mibelix.Vvw.Forms
       this.txtBemerkung.TabIndex = 11;
       this.txtBemerkung.ToolTipText = "";
       this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtBemerkung.XmlTag = "bemerkung";
       // 

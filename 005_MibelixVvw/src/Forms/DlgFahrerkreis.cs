@@ -267,7 +267,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(893, 272);
             this.pnlFill.TabIndex = 4;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ekeiNOTHING;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "zusatzleistung";
             // 
             // upDownJahreBis
@@ -290,8 +290,8 @@ namespace Mibelix.Vvw.Forms
             0});
             this.upDownJahreBis.ValueAsInteger = 40;
             this.upDownJahreBis.ValueAsShort = ((short)(40));
-            this.upDownJahreBis.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ekeiNOTHING;
-            this.upDownJahreBis.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ekiNOTHING;
+            this.upDownJahreBis.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.upDownJahreBis.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.upDownJahreBis.XmlTag = "bis";
             // 
             // upDownJahreVon
@@ -314,8 +314,8 @@ namespace Mibelix.Vvw.Forms
             0});
             this.upDownJahreVon.ValueAsInteger = 18;
             this.upDownJahreVon.ValueAsShort = ((short)(18));
-            this.upDownJahreVon.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ekeiNOTHING;
-            this.upDownJahreVon.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ekiNOTHING;
+            this.upDownJahreVon.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.upDownJahreVon.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.upDownJahreVon.XmlTag = "von";
             // 
             // txtName
@@ -329,9 +329,9 @@ namespace Mibelix.Vvw.Forms
             this.txtName.Size = new System.Drawing.Size(250, 22);
             this.txtName.TabIndex = 1;
             this.txtName.TooltipForEntry = null;
-            this.txtName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.ekcNOTHING;
-            this.txtName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ekeiNOTHING;
-            this.txtName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ekiNOTHING;
+            this.txtName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtName.XmlTag = "name";
             // 
             // upDownJahre
@@ -344,8 +344,8 @@ namespace Mibelix.Vvw.Forms
             this.upDownJahre.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.upDownJahre.ValueAsInteger = 0;
             this.upDownJahre.ValueAsShort = ((short)(0));
-            this.upDownJahre.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ekeiNOTHING;
-            this.upDownJahre.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ekiNOTHING;
+            this.upDownJahre.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.upDownJahre.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.upDownJahre.XmlTag = "mindestdauer";
             // 
             // tpBemerkung
@@ -361,7 +361,7 @@ namespace Mibelix.Vvw.Forms
             this.tpBemerkung.Size = new System.Drawing.Size(860, 193);
             this.tpBemerkung.TabIndex = 5;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ekeiNOTHING;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -378,9 +378,9 @@ namespace Mibelix.Vvw.Forms
             this.txtBemerkung.Size = new System.Drawing.Size(830, 161);
             this.txtBemerkung.TabIndex = 6;
             this.txtBemerkung.ToolTipText = "";
-            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.ekcNOTHING;
-            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ekeiNOTHING;
-            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ekiNOTHING;
+            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
             // lblDyn
@@ -405,9 +405,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbArt.noResize = false;
             this.cmbArt.Size = new System.Drawing.Size(250, 24);
             this.cmbArt.TabIndex = 0;
-            this.cmbArt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.ekcNOTHING;
-            this.cmbArt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ekeiNOTHING;
-            this.cmbArt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ekiNOTHING;
+            this.cmbArt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbArt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbArt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbArt.XmlTag = "art";
             this.cmbArt.SelectedIndexChanged += new System.EventHandler(this.CmbArt_SelectedIndexChanged);
             // 

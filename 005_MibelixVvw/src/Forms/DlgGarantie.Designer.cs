@@ -63,7 +63,7 @@ namespace Mibelix.Vvw.Forms
       this.pnlFill.noResize = false;
       this.pnlFill.Size = new System.Drawing.Size(759, 334);
       this.pnlFill.TabIndex = 83;
-      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.pnlFill.XmlTag = "partnerkarte";
       // 
       // label3
@@ -81,7 +81,7 @@ namespace Mibelix.Vvw.Forms
       this.picCalcDate.BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
       this.picCalcDate.Cursor = System.Windows.Forms.Cursors.Hand;
       this.picCalcDate.DockingControl = null;
-      this.picCalcDate.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.None;
+      this.picCalcDate.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
       this.picCalcDate.Image = global::Mibelix.Vvw.Properties.Resources.calc_date_bindung;
       this.picCalcDate.Location = new System.Drawing.Point(489, 47);
       this.picCalcDate.Margin = new System.Windows.Forms.Padding(0);
@@ -101,7 +101,7 @@ namespace Mibelix.Vvw.Forms
       this.picAutoTermin.BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
       this.picAutoTermin.Cursor = System.Windows.Forms.Cursors.Hand;
       this.picAutoTermin.DockingControl = null;
-      this.picAutoTermin.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.None;
+      this.picAutoTermin.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
       this.picAutoTermin.Image = global::Mibelix.Vvw.Properties.Resources.calendar;
       this.picAutoTermin.Location = new System.Drawing.Point(514, 47);
       this.picAutoTermin.Name = "picAutoTermin";
@@ -123,7 +123,7 @@ namespace Mibelix.Vvw.Forms
       this.chkkostenpflichtig.Size = new System.Drawing.Size(15, 14);
       this.chkkostenpflichtig.TabIndex = 211;
       this.chkkostenpflichtig.UseVisualStyleBackColor = true;
-      this.chkkostenpflichtig.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+      this.chkkostenpflichtig.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.chkkostenpflichtig.XmlTag = "kostenpflichtig";
       // 
       // label2
@@ -138,7 +138,7 @@ namespace Mibelix.Vvw.Forms
       // 
       // datAblauf
       // 
-      this.datAblauf.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FixedSingle;
+      this.datAblauf.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
       this.datAblauf.CanBeEmpty = true;
       this.datAblauf.Day = 0;
       this.datAblauf.InitWithNow = false;
@@ -152,10 +152,10 @@ namespace Mibelix.Vvw.Forms
       this.datAblauf.ShowUpDown = true;
       this.datAblauf.Size = new System.Drawing.Size(176, 22);
       this.datAblauf.TabIndex = 2;
-      this.datAblauf.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Date;
+      this.datAblauf.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
       this.datAblauf.ValueAsInteger = 0;
-      this.datAblauf.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-      this.datAblauf.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+      this.datAblauf.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.datAblauf.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.datAblauf.XmlTag = "ablauf_datum";
       this.datAblauf.Year = 0;
       // 
@@ -171,8 +171,8 @@ namespace Mibelix.Vvw.Forms
       this.upDownJahreDauer.Value = new decimal(new int[] { 24, 0, 0, 0 });
       this.upDownJahreDauer.ValueAsInteger = 24;
       this.upDownJahreDauer.ValueAsShort = ((short)(24));
-      this.upDownJahreDauer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-      this.upDownJahreDauer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+      this.upDownJahreDauer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.upDownJahreDauer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.upDownJahreDauer.XmlTag = "dauer";
       this.upDownJahreDauer.ValueChanged += new System.EventHandler(this.upDownJahreDauer_ValueChanged);
       this.upDownJahreDauer.Leave += new System.EventHandler(this.upDownJahreDauer_Leave);
@@ -208,9 +208,9 @@ namespace Mibelix.Vvw.Forms
       this.cmbArt.noResize = false;
       this.cmbArt.Size = new System.Drawing.Size(556, 24);
       this.cmbArt.TabIndex = 0;
-      this.cmbArt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-      this.cmbArt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-      this.cmbArt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+      this.cmbArt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      this.cmbArt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.cmbArt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.cmbArt.XmlTag = "art";
       this.cmbArt.SelectedIndexChanged += new System.EventHandler(this.cmbArt_SelectedIndexChanged);
       // 
@@ -237,7 +237,7 @@ namespace Mibelix.Vvw.Forms
       this.tpBemerkung.Size = new System.Drawing.Size(718, 193);
       this.tpBemerkung.TabIndex = 3;
       this.tpBemerkung.Title = "Zusätzliche Informationen";
-      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.tpBemerkung.XmlTag = null;
       // 
       // txtBemerkung
@@ -254,9 +254,9 @@ namespace Mibelix.Vvw.Forms
       this.txtBemerkung.Size = new System.Drawing.Size(688, 161);
       this.txtBemerkung.TabIndex = 4;
       this.txtBemerkung.ToolTipText = "";
-      this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-      this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+      this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtBemerkung.XmlTag = "bemerkung";
       // 
       // pnlBottom

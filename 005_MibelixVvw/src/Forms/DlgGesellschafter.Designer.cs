@@ -139,7 +139,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(969, 493);
             this.pnlFill.TabIndex = 44;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "";
             // 
             // ctlTextBox8
@@ -153,9 +153,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox8.Size = new System.Drawing.Size(192, 22);
             this.ctlTextBox8.TabIndex = 16;
             this.ctlTextBox8.TooltipForEntry = null;
-            this.ctlTextBox8.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.ctlTextBox8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.ctlTextBox8.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlTextBox8.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox8.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox8.XmlTag = "berufsbezeichnung";
             // 
             // label14
@@ -179,9 +179,9 @@ namespace Mibelix.Vvw.Forms
             this.txtOrt.Size = new System.Drawing.Size(129, 22);
             this.txtOrt.TabIndex = 6;
             this.txtOrt.TooltipForEntry = null;
-            this.txtOrt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.txtOrt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.txtOrt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.txtOrt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtOrt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtOrt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtOrt.XmlTag = "ort";
             // 
             // txtPlz
@@ -195,9 +195,9 @@ namespace Mibelix.Vvw.Forms
             this.txtPlz.Size = new System.Drawing.Size(57, 22);
             this.txtPlz.TabIndex = 5;
             this.txtPlz.TooltipForEntry = null;
-            this.txtPlz.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.txtPlz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.txtPlz.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.txtPlz.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtPlz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtPlz.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtPlz.XmlTag = "postleitzahl";
             // 
             // txtStrasse
@@ -211,9 +211,9 @@ namespace Mibelix.Vvw.Forms
             this.txtStrasse.Size = new System.Drawing.Size(192, 22);
             this.txtStrasse.TabIndex = 4;
             this.txtStrasse.TooltipForEntry = null;
-            this.txtStrasse.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.txtStrasse.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.txtStrasse.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.txtStrasse.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtStrasse.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtStrasse.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtStrasse.XmlTag = "strasse";
             // 
             // lblPlzOrt
@@ -253,13 +253,13 @@ namespace Mibelix.Vvw.Forms
             this.ctlNumEntry2.TabIndex = 15;
             this.ctlNumEntry2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ctlNumEntry2.TooltipForEntry = null;
-            this.ctlNumEntry2.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Standard;
+            this.ctlNumEntry2.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Integer;
             this.ctlNumEntry2.ValueAsDouble = 0D;
             this.ctlNumEntry2.ValueAsInteger = 0;
             this.ctlNumEntry2.ValueAsShort = ((short)(0));
-            this.ctlNumEntry2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.ctlNumEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.ctlNumEntry2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlNumEntry2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlNumEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlNumEntry2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlNumEntry2.XmlTag = "stimmen";
             // 
             // label13
@@ -310,13 +310,13 @@ namespace Mibelix.Vvw.Forms
             this.ctlNumEntry1.TabIndex = 14;
             this.ctlNumEntry1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ctlNumEntry1.TooltipForEntry = null;
-            this.ctlNumEntry1.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Percent;
+            this.ctlNumEntry1.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Percent;
             this.ctlNumEntry1.ValueAsDouble = 0D;
             this.ctlNumEntry1.ValueAsInteger = 0;
             this.ctlNumEntry1.ValueAsShort = ((short)(0));
-            this.ctlNumEntry1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.ctlNumEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.ctlNumEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlNumEntry1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlNumEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlNumEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlNumEntry1.XmlTag = "anteil";
             // 
             // numKaufpreis
@@ -336,13 +336,13 @@ namespace Mibelix.Vvw.Forms
             this.numKaufpreis.TabIndex = 13;
             this.numKaufpreis.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numKaufpreis.TooltipForEntry = null;
-            this.numKaufpreis.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Standard;
+            this.numKaufpreis.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numKaufpreis.ValueAsDouble = 0D;
             this.numKaufpreis.ValueAsInteger = 0;
             this.numKaufpreis.ValueAsShort = ((short)(0));
-            this.numKaufpreis.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.numKaufpreis.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.numKaufpreis.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.numKaufpreis.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numKaufpreis.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numKaufpreis.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numKaufpreis.XmlTag = "kapitaleinlage";
             // 
             // label26
@@ -377,9 +377,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox2.Size = new System.Drawing.Size(192, 22);
             this.ctlTextBox2.TabIndex = 12;
             this.ctlTextBox2.TooltipForEntry = null;
-            this.ctlTextBox2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.ctlTextBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.ctlTextBox2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlTextBox2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox2.XmlTag = "iban";
             // 
             // label9
@@ -394,7 +394,7 @@ namespace Mibelix.Vvw.Forms
             // 
             // ctlDateEntry1
             // 
-            this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FixedSingle;
+            this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.ctlDateEntry1.CanBeEmpty = true;
             this.ctlDateEntry1.Day = 0;
             this.ctlDateEntry1.InitWithNow = false;
@@ -408,10 +408,10 @@ namespace Mibelix.Vvw.Forms
             this.ctlDateEntry1.ShowUpDown = true;
             this.ctlDateEntry1.Size = new System.Drawing.Size(192, 22);
             this.ctlDateEntry1.TabIndex = 11;
-            this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Date;
+            this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.ctlDateEntry1.ValueAsInteger = 0;
-            this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlDateEntry1.XmlTag = "geburts_datum";
             this.ctlDateEntry1.Year = 0;
             // 
@@ -446,7 +446,7 @@ namespace Mibelix.Vvw.Forms
             this.tpBemerkung.Size = new System.Drawing.Size(929, 170);
             this.tpBemerkung.TabIndex = 17;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -463,9 +463,9 @@ namespace Mibelix.Vvw.Forms
             this.txtBemerkung.Size = new System.Drawing.Size(907, 135);
             this.txtBemerkung.TabIndex = 18;
             this.txtBemerkung.ToolTipText = "";
-            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
             // cmbAnrede
@@ -478,9 +478,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbAnrede.noResize = false;
             this.cmbAnrede.Size = new System.Drawing.Size(192, 24);
             this.cmbAnrede.TabIndex = 0;
-            this.cmbAnrede.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.cmbAnrede.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.cmbAnrede.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.cmbAnrede.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbAnrede.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbAnrede.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbAnrede.XmlTag = "anrede";
             // 
             // ctlTextBox6
@@ -494,9 +494,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox6.Size = new System.Drawing.Size(192, 22);
             this.ctlTextBox6.TabIndex = 10;
             this.ctlTextBox6.TooltipForEntry = null;
-            this.ctlTextBox6.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.ctlTextBox6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.ctlTextBox6.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlTextBox6.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox6.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox6.XmlTag = "email";
             // 
             // label1
@@ -520,9 +520,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox3.Size = new System.Drawing.Size(192, 22);
             this.ctlTextBox3.TabIndex = 9;
             this.ctlTextBox3.TooltipForEntry = null;
-            this.ctlTextBox3.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.ctlTextBox3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.ctlTextBox3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlTextBox3.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox3.XmlTag = "telefax";
             // 
             // label2
@@ -546,9 +546,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox4.Size = new System.Drawing.Size(192, 22);
             this.ctlTextBox4.TabIndex = 8;
             this.ctlTextBox4.TooltipForEntry = null;
-            this.ctlTextBox4.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.ctlTextBox4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.ctlTextBox4.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlTextBox4.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox4.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox4.XmlTag = "mobil";
             // 
             // ctlTextBox5
@@ -562,9 +562,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox5.Size = new System.Drawing.Size(192, 22);
             this.ctlTextBox5.TabIndex = 7;
             this.ctlTextBox5.TooltipForEntry = null;
-            this.ctlTextBox5.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.ctlTextBox5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.ctlTextBox5.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlTextBox5.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox5.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox5.XmlTag = "telefon";
             // 
             // label4
@@ -587,9 +587,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbTitel.noResize = false;
             this.cmbTitel.Size = new System.Drawing.Size(192, 24);
             this.cmbTitel.TabIndex = 1;
-            this.cmbTitel.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.cmbTitel.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.cmbTitel.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.cmbTitel.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbTitel.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbTitel.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbTitel.XmlTag = "titel";
             // 
             // label5
@@ -623,9 +623,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox1.Size = new System.Drawing.Size(192, 22);
             this.ctlTextBox1.TabIndex = 3;
             this.ctlTextBox1.TooltipForEntry = null;
-            this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox1.XmlTag = "name";
             // 
             // label7
@@ -649,9 +649,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox7.Size = new System.Drawing.Size(192, 22);
             this.ctlTextBox7.TabIndex = 2;
             this.ctlTextBox7.TooltipForEntry = null;
-            this.ctlTextBox7.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.ctlTextBox7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.ctlTextBox7.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlTextBox7.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox7.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox7.XmlTag = "vorname";
             // 
             // label8

@@ -68,7 +68,7 @@ namespace Mibelix.Vvw.Forms {
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(874, 426);
             this.pnlFill.TabIndex = 85;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "partnerkarte";
             // 
             // tpEinstufung
@@ -89,7 +89,7 @@ namespace Mibelix.Vvw.Forms {
             this.tpEinstufung.Size = new System.Drawing.Size(843, 97);
             this.tpEinstufung.TabIndex = 2;
             this.tpEinstufung.Title = "Einstufung";
-            this.tpEinstufung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.tpEinstufung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpEinstufung.XmlTag = null;
             // 
             // chkBefreit
@@ -101,7 +101,7 @@ namespace Mibelix.Vvw.Forms {
             this.chkBefreit.Size = new System.Drawing.Size(15, 14);
             this.chkBefreit.TabIndex = 4;
             this.chkBefreit.UseVisualStyleBackColor = true;
-            this.chkBefreit.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.chkBefreit.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.chkBefreit.XmlTag = "befreit";
             this.chkBefreit.CheckedChanged += new System.EventHandler(this.chkBefreit_CheckedChanged);
             // 
@@ -124,7 +124,7 @@ namespace Mibelix.Vvw.Forms {
             this.ctlCheckBox2.Size = new System.Drawing.Size(15, 14);
             this.ctlCheckBox2.TabIndex = 5;
             this.ctlCheckBox2.UseVisualStyleBackColor = true;
-            this.ctlCheckBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.ctlCheckBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlCheckBox2.XmlTag = "ermaessigt";
             // 
             // label3
@@ -146,7 +146,7 @@ namespace Mibelix.Vvw.Forms {
             this.ctlCheckBox1.Size = new System.Drawing.Size(15, 14);
             this.ctlCheckBox1.TabIndex = 3;
             this.ctlCheckBox1.UseVisualStyleBackColor = true;
-            this.ctlCheckBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.ctlCheckBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlCheckBox1.XmlTag = "gefaehrlich";
             // 
             // lblPruefnummer
@@ -176,13 +176,13 @@ namespace Mibelix.Vvw.Forms {
             this.numSteuer.TabIndex = 6;
             this.numSteuer.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSteuer.TooltipForEntry = null;
-            this.numSteuer.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Double;
+            this.numSteuer.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numSteuer.ValueAsDouble = 0D;
             this.numSteuer.ValueAsInteger = 0;
             this.numSteuer.ValueAsShort = ((short)(0));
-            this.numSteuer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Element;
-            this.numSteuer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.numSteuer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.EleName;
+            this.numSteuer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numSteuer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numSteuer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numSteuer.XmlTag = "hundesteuer";
             // 
             // lblBezZahlbetrag
@@ -218,9 +218,9 @@ namespace Mibelix.Vvw.Forms {
             this.txtBezeichnung.Size = new System.Drawing.Size(180, 22);
             this.txtBezeichnung.TabIndex = 0;
             this.txtBezeichnung.TooltipForEntry = null;
-            this.txtBezeichnung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Element;
-            this.txtBezeichnung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.txtBezeichnung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.EleName;
+            this.txtBezeichnung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBezeichnung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBezeichnung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBezeichnung.XmlTag = "name";
             // 
             // label2
@@ -254,9 +254,9 @@ namespace Mibelix.Vvw.Forms {
             this.cmbBerechnetAls.noResize = false;
             this.cmbBerechnetAls.Size = new System.Drawing.Size(180, 24);
             this.cmbBerechnetAls.TabIndex = 1;
-            this.cmbBerechnetAls.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Element;
-            this.cmbBerechnetAls.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.cmbBerechnetAls.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.EleName;
+            this.cmbBerechnetAls.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbBerechnetAls.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbBerechnetAls.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbBerechnetAls.XmlTag = "berechnet_als";
             // 
             // tpBemerkung
@@ -272,7 +272,7 @@ namespace Mibelix.Vvw.Forms {
             this.tpBemerkung.Size = new System.Drawing.Size(845, 197);
             this.tpBemerkung.TabIndex = 7;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -289,9 +289,9 @@ namespace Mibelix.Vvw.Forms {
             this.txtBemerkung.Size = new System.Drawing.Size(815, 165);
             this.txtBemerkung.TabIndex = 8;
             this.txtBemerkung.ToolTipText = "";
-            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Element;
-            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.EleName;
+            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
             // pnlBottom

@@ -104,7 +104,7 @@ namespace Mibelix.Vvw.Forms
     private void cmbAufteilungArt_SelectedIndexChanged(object sender, EventArgs e)
     {
       // Index 1 is "EUR"; any other index, including -1, means percent.
-      numAufteilung.Type = (cmbAufteilungArt.SelectedIndex == 1) ? CtlNumEntry.NumEntryType.Currency : CtlNumEntry.NumEntryType.Percent;
+      numAufteilung.Type = (cmbAufteilungArt.SelectedIndex == 1) ? CtlNumEntry.NumEntryType.Type_Currency : CtlNumEntry.NumEntryType.Type_Percent;
     }
 
 
@@ -172,7 +172,7 @@ namespace Mibelix.Vvw.Forms
       this.pnlFill.noResize = false;
       this.pnlFill.Size = new System.Drawing.Size(914, 280);
       this.pnlFill.TabIndex = 8;
-      this.pnlFill.XmlElementType = eXMLElementType.Element;
+      this.pnlFill.XmlElementType = eXMLElementType.eNode;
       this.pnlFill.XmlTag = "nachtrag";
       // 
       // ctlTextBox2
@@ -186,9 +186,9 @@ namespace Mibelix.Vvw.Forms
       this.ctlTextBox2.Size = new System.Drawing.Size(176, 22);
       this.ctlTextBox2.TabIndex = 1;
       this.ctlTextBox2.TooltipForEntry = null;
-      this.ctlTextBox2.XmlClipboardAttributeType = eXMLClipboardAttributeType.None;
-      this.ctlTextBox2.XmlElementType = eXMLElementType.Element;
-      this.ctlTextBox2.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.None;
+      this.ctlTextBox2.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
+      this.ctlTextBox2.XmlElementType = eXMLElementType.eNode;
+      this.ctlTextBox2.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
       this.ctlTextBox2.XmlTag = "isin";
       // 
       // txtInvestmentfond
@@ -201,9 +201,9 @@ namespace Mibelix.Vvw.Forms
       this.txtInvestmentfond.Size = new System.Drawing.Size(634, 22);
       this.txtInvestmentfond.TabIndex = 0;
       this.txtInvestmentfond.TooltipForEntry = null;
-      this.txtInvestmentfond.XmlClipboardAttributeType = eXMLClipboardAttributeType.None;
-      this.txtInvestmentfond.XmlElementType = eXMLElementType.Element;
-      this.txtInvestmentfond.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.None;
+      this.txtInvestmentfond.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
+      this.txtInvestmentfond.XmlElementType = eXMLElementType.eNode;
+      this.txtInvestmentfond.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
       this.txtInvestmentfond.XmlTag = "investmentfond";
       // 
       // cmbAufteilungArt
@@ -219,9 +219,9 @@ namespace Mibelix.Vvw.Forms
       this.cmbAufteilungArt.noResize = false;
       this.cmbAufteilungArt.Size = new System.Drawing.Size(57, 24);
       this.cmbAufteilungArt.TabIndex = 2;
-      this.cmbAufteilungArt.XmlClipboardAttributeType = eXMLClipboardAttributeType.None;
-      this.cmbAufteilungArt.XmlElementType = eXMLElementType.Element;
-      this.cmbAufteilungArt.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.None;
+      this.cmbAufteilungArt.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
+      this.cmbAufteilungArt.XmlElementType = eXMLElementType.eNode;
+      this.cmbAufteilungArt.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
       this.cmbAufteilungArt.XmlTag = "beitragsaufteilung_art";
       this.cmbAufteilungArt.SelectedIndexChanged += new System.EventHandler(this.cmbAufteilungArt_SelectedIndexChanged);
       // 
@@ -229,7 +229,7 @@ namespace Mibelix.Vvw.Forms
       // 
       this.numAufteilung.AllowNegative = false;
       this.numAufteilung.Caption4Output = null;
-      this.numAufteilung.CurrencyType = EnumCurrencyType.Euro;
+      this.numAufteilung.CurrencyType = EnumCurrencyType.EUR;
       this.numAufteilung.InvalidCharsFromPaste = null;
       this.numAufteilung.Location = new System.Drawing.Point(720, 47);
       this.numAufteilung.MaxEntry = 999999999.99D;
@@ -242,13 +242,13 @@ namespace Mibelix.Vvw.Forms
       this.numAufteilung.TabIndex = 3;
       this.numAufteilung.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.numAufteilung.TooltipForEntry = null;
-      this.numAufteilung.Type = CtlNumEntry.NumEntryType.Currency;
+      this.numAufteilung.Type = CtlNumEntry.NumEntryType.Type_Currency;
       this.numAufteilung.ValueAsDouble = 0D;
       this.numAufteilung.ValueAsInteger = 0;
       this.numAufteilung.ValueAsShort = ((short)(0));
-      this.numAufteilung.XmlClipboardAttributeType = eXMLClipboardAttributeType.None;
-      this.numAufteilung.XmlElementType = eXMLElementType.Element;
-      this.numAufteilung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.None;
+      this.numAufteilung.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
+      this.numAufteilung.XmlElementType = eXMLElementType.eNode;
+      this.numAufteilung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
       this.numAufteilung.XmlTag = "beitragsaufteilung";
       // 
       // lblRente
@@ -261,7 +261,7 @@ namespace Mibelix.Vvw.Forms
       this.lblRente.TabIndex = 198;
       this.lblRente.Text = "Beitragsaufteilung";
       this.lblRente.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      this.lblRente.XmlElementType = eXMLElementType.NoXml;
+      this.lblRente.XmlElementType = eXMLElementType.eNone;
       this.lblRente.XmlTag = null;
       // 
       // tpBemerkung
@@ -277,7 +277,7 @@ namespace Mibelix.Vvw.Forms
       this.tpBemerkung.Size = new System.Drawing.Size(876, 172);
       this.tpBemerkung.TabIndex = 4;
       this.tpBemerkung.Title = "Zusätzliche Informationen";
-      this.tpBemerkung.XmlElementType = eXMLElementType.Element;
+      this.tpBemerkung.XmlElementType = eXMLElementType.eNode;
       this.tpBemerkung.XmlTag = null;
       // 
       // txtBemerkungStammdaten
@@ -294,9 +294,9 @@ namespace Mibelix.Vvw.Forms
       this.txtBemerkungStammdaten.Size = new System.Drawing.Size(846, 140);
       this.txtBemerkungStammdaten.TabIndex = 5;
       this.txtBemerkungStammdaten.ToolTipText = "";
-      this.txtBemerkungStammdaten.XmlClipboardAttributeType = eXMLClipboardAttributeType.None;
-      this.txtBemerkungStammdaten.XmlElementType = eXMLElementType.Element;
-      this.txtBemerkungStammdaten.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.None;
+      this.txtBemerkungStammdaten.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
+      this.txtBemerkungStammdaten.XmlElementType = eXMLElementType.eNode;
+      this.txtBemerkungStammdaten.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
       this.txtBemerkungStammdaten.XmlTag = "bemerkung";
       // 
       // label1
@@ -309,7 +309,7 @@ namespace Mibelix.Vvw.Forms
       this.label1.TabIndex = 31;
       this.label1.Text = "Name des Investmentfonds";
       this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      this.label1.XmlElementType = eXMLElementType.NoXml;
+      this.label1.XmlElementType = eXMLElementType.eNone;
       this.label1.XmlTag = null;
       // 
       // label16
@@ -322,7 +322,7 @@ namespace Mibelix.Vvw.Forms
       this.label16.TabIndex = 29;
       this.label16.Text = "ISIN";
       this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      this.label16.XmlElementType = eXMLElementType.NoXml;
+      this.label16.XmlElementType = eXMLElementType.eNone;
       this.label16.XmlTag = null;
       // 
       // pnlBottom

@@ -106,7 +106,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(877, 576);
             this.pnlFill.TabIndex = 24;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eStandard;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "vorgang";
             // 
             // tpComManager
@@ -120,7 +120,7 @@ namespace Mibelix.Vvw.Forms
             this.tpComManager.Name = "tpComManager";
             this.tpComManager.Size = new System.Drawing.Size(838, 60);
             this.tpComManager.TabIndex = 42;
-            this.tpComManager.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eStandard;
+            this.tpComManager.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpComManager.XmlTag = null;
             // 
             // lblInfo
@@ -161,7 +161,7 @@ namespace Mibelix.Vvw.Forms
             this.ctlFile.Name = "ctlFile";
             this.ctlFile.Size = new System.Drawing.Size(838, 83);
             this.ctlFile.TabIndex = 9;
-            this.ctlFile.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eStandard;
+            this.ctlFile.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlFile.XmlTag = null;
             // 
             // tpBemerkung
@@ -175,7 +175,7 @@ namespace Mibelix.Vvw.Forms
             this.tpBemerkung.Size = new System.Drawing.Size(837, 218);
             this.tpBemerkung.TabIndex = 40;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eStandard;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -192,9 +192,9 @@ namespace Mibelix.Vvw.Forms
             this.txtBemerkung.Size = new System.Drawing.Size(807, 186);
             this.txtBemerkung.TabIndex = 11;
             this.txtBemerkung.ToolTipText = "";
-            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboard;
-            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eStandard;
-            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoID;
+            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
             // tpRight
@@ -212,7 +212,7 @@ namespace Mibelix.Vvw.Forms
             this.tpRight.Size = new System.Drawing.Size(395, 114);
             this.tpRight.TabIndex = 30;
             this.tpRight.Title = "Telefoninfos";
-            this.tpRight.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eStandard;
+            this.tpRight.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpRight.XmlTag = null;
             // 
             // lblVersandt
@@ -235,12 +235,12 @@ namespace Mibelix.Vvw.Forms
             this.timeUm.Padding = new System.Windows.Forms.Padding(2, 0, 2, 2);
             this.timeUm.Size = new System.Drawing.Size(176, 22);
             this.timeUm.TabIndex = 7;
-            this.timeUm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eStandard;
+            this.timeUm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.timeUm.XmlTag = "um";
             // 
             // dateAm
             // 
-            this.dateAm.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.styleDateEntry_Type_None;
+            this.dateAm.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.dateAm.CanBeEmpty = true;
             this.dateAm.Day = 0;
             this.dateAm.InitWithNow = false;
@@ -254,10 +254,10 @@ namespace Mibelix.Vvw.Forms
             this.dateAm.ShowUpDown = true;
             this.dateAm.Size = new System.Drawing.Size(176, 22);
             this.dateAm.TabIndex = 6;
-            this.dateAm.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.type_Local;
+            this.dateAm.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.dateAm.ValueAsInteger = 0;
-            this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eStandard;
-            this.dateAm.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoID;
+            this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.dateAm.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.dateAm.XmlTag = "am";
             this.dateAm.Year = 0;
             // 
@@ -291,9 +291,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbPer.Size = new System.Drawing.Size(177, 24);
             this.cmbPer.TabIndex = 8;
             this.cmbPer.Visible = false;
-            this.cmbPer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboard;
-            this.cmbPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eStandard;
-            this.cmbPer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoID;
+            this.cmbPer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbPer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbPer.XmlTag = "per";
             // 
             // tpLeft
@@ -311,7 +311,7 @@ namespace Mibelix.Vvw.Forms
             this.tpLeft.Size = new System.Drawing.Size(395, 114);
             this.tpLeft.TabIndex = 29;
             this.tpLeft.Title = "Telefonat mit";
-            this.tpLeft.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eStandard;
+            this.tpLeft.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpLeft.XmlTag = null;
             // 
             // txtPosition
@@ -326,9 +326,9 @@ namespace Mibelix.Vvw.Forms
             this.txtPosition.Size = new System.Drawing.Size(177, 22);
             this.txtPosition.TabIndex = 4;
             this.txtPosition.TooltipForEntry = null;
-            this.txtPosition.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboard;
-            this.txtPosition.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eStandard;
-            this.txtPosition.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoID;
+            this.txtPosition.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtPosition.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtPosition.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtPosition.XmlTag = "position";
             // 
             // lblPosition
@@ -363,9 +363,9 @@ namespace Mibelix.Vvw.Forms
             this.txtName.Size = new System.Drawing.Size(177, 22);
             this.txtName.TabIndex = 3;
             this.txtName.TooltipForEntry = null;
-            this.txtName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboard;
-            this.txtName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eStandard;
-            this.txtName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoID;
+            this.txtName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtName.XmlTag = "name";
             // 
             // label3
@@ -390,9 +390,9 @@ namespace Mibelix.Vvw.Forms
             this.txtNummer.Size = new System.Drawing.Size(177, 22);
             this.txtNummer.TabIndex = 5;
             this.txtNummer.TooltipForEntry = null;
-            this.txtNummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboard;
-            this.txtNummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eStandard;
-            this.txtNummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoID;
+            this.txtNummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtNummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtNummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtNummer.XmlTag = "nummer";
             // 
             // label1
@@ -415,9 +415,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbVorgang.noResize = false;
             this.cmbVorgang.Size = new System.Drawing.Size(192, 24);
             this.cmbVorgang.TabIndex = 0;
-            this.cmbVorgang.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboard;
-            this.cmbVorgang.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eStandard;
-            this.cmbVorgang.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoID;
+            this.cmbVorgang.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbVorgang.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbVorgang.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbVorgang.XmlTag = "vorgang";
             this.cmbVorgang.SelectedIndexChanged += new System.EventHandler(this.cmbVorgang_SelectedIndexChanged);
             // 
@@ -441,9 +441,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbArt.noResize = false;
             this.cmbArt.Size = new System.Drawing.Size(192, 24);
             this.cmbArt.TabIndex = 1;
-            this.cmbArt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboard;
-            this.cmbArt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eStandard;
-            this.cmbArt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoID;
+            this.cmbArt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbArt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbArt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbArt.XmlTag = "art";
             this.cmbArt.SelectedIndexChanged += new System.EventHandler(this.cmbArt_SelectedIndexChanged);
             // 

@@ -66,14 +66,14 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(702, 305);
             this.pnlFill.TabIndex = 81;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XMLRelevantDataOnlyElement;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "partnerkarte";
             // 
             // numZahlungsbetrag
             // 
             this.numZahlungsbetrag.AllowNegative = false;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)(this.numZahlungsbetrag)).Caption4Output = null;
-            this.numZahlungsbetrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.Eur;
+            this.numZahlungsbetrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)(this.numZahlungsbetrag)).InvalidCharsFromPaste = null;
             this.numZahlungsbetrag.Location = new System.Drawing.Point(577, 47);
             this.numZahlungsbetrag.MaxEntry = 999999999.99D;
@@ -86,13 +86,13 @@ namespace Mibelix.Vvw.Forms
             this.numZahlungsbetrag.TabIndex = 2;
             this.numZahlungsbetrag.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)(this.numZahlungsbetrag)).TooltipForEntry = null;
-            this.numZahlungsbetrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Float;
+            this.numZahlungsbetrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numZahlungsbetrag.ValueAsDouble = 0D;
             this.numZahlungsbetrag.ValueAsInteger = 0;
             this.numZahlungsbetrag.ValueAsShort = ((short)(0));
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)(this.numZahlungsbetrag)).XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.XMLReadIfExists;
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)(this.numZahlungsbetrag)).XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XMLRelevantDataOnlyElement;
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)(this.numZahlungsbetrag)).XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.XMLNoIdentifier;
+            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)(this.numZahlungsbetrag)).XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)(this.numZahlungsbetrag)).XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)(this.numZahlungsbetrag)).XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)(this.numZahlungsbetrag)).XmlTag = "leerungs_gebuehr";
             // 
             // cmbGroesse
@@ -106,9 +106,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbGroesse.noResize = false;
             this.cmbGroesse.Size = new System.Drawing.Size(106, 24);
             this.cmbGroesse.TabIndex = 1;
-            this.cmbGroesse.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.XMLReadIfExists;
-            this.cmbGroesse.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XMLRelevantDataOnlyElement;
-            this.cmbGroesse.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.XMLNoIdentifier;
+            this.cmbGroesse.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbGroesse.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbGroesse.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbGroesse.XmlTag = "groesse";
             // 
             // ctlLabelNoResize1
@@ -153,9 +153,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbArt.noResize = false;
             this.cmbArt.Size = new System.Drawing.Size(460, 24);
             this.cmbArt.TabIndex = 0;
-            this.cmbArt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.XMLReadIfExists;
-            this.cmbArt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XMLRelevantDataOnlyElement;
-            this.cmbArt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.XMLNoIdentifier;
+            this.cmbArt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbArt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbArt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbArt.XmlTag = "art";
             // 
             // lblNummer
@@ -181,7 +181,7 @@ namespace Mibelix.Vvw.Forms
             this.tpBemerkung.Size = new System.Drawing.Size(665, 193);
             this.tpBemerkung.TabIndex = 3;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XMLRelevantDataOnlyElement;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -198,9 +198,9 @@ namespace Mibelix.Vvw.Forms
             this.txtBemerkung.Size = new System.Drawing.Size(635, 161);
             this.txtBemerkung.TabIndex = 4;
             this.txtBemerkung.ToolTipText = "";
-            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.XMLReadIfExists;
-            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XMLRelevantDataOnlyElement;
-            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.XMLNoIdentifier;
+            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
             // pnlBottom

@@ -42,7 +42,7 @@ namespace Mibelix.Vvw.Forms {
       this.pnlFill.noResize = false;
       this.pnlFill.Size = new System.Drawing.Size(871, 305);
       this.pnlFill.TabIndex = 81;
-      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.pnlFill.XmlTag = "partnerkarte";
       // 
       // txtPosition
@@ -57,9 +57,9 @@ namespace Mibelix.Vvw.Forms {
       this.txtPosition.Size = new System.Drawing.Size(627, 22);
       this.txtPosition.TabIndex = 1;
       this.txtPosition.TooltipForEntry = null;
-      this.txtPosition.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-      this.txtPosition.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-      this.txtPosition.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+      this.txtPosition.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      this.txtPosition.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.txtPosition.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtPosition.XmlTag = "bezeichnung";
       // 
       // lblInhaber
@@ -83,9 +83,9 @@ namespace Mibelix.Vvw.Forms {
       this.cmbLeistung.noResize = false;
       this.cmbLeistung.Size = new System.Drawing.Size(627, 24);
       this.cmbLeistung.TabIndex = 0;
-      this.cmbLeistung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-      this.cmbLeistung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-      this.cmbLeistung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+      this.cmbLeistung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      this.cmbLeistung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.cmbLeistung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.cmbLeistung.XmlTag = "leistung";
       // 
       // lblNummer
@@ -111,7 +111,7 @@ namespace Mibelix.Vvw.Forms {
       this.tpBemerkung.Size = new System.Drawing.Size(832, 193);
       this.tpBemerkung.TabIndex = 2;
       this.tpBemerkung.Title = "Zusätzliche Informationen";
-      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.tpBemerkung.XmlTag = null;
       // 
       // txtBemerkung
@@ -128,9 +128,9 @@ namespace Mibelix.Vvw.Forms {
       this.txtBemerkung.Size = new System.Drawing.Size(802, 161);
       this.txtBemerkung.TabIndex = 3;
       this.txtBemerkung.ToolTipText = "";
-      this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-      this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+      this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtBemerkung.XmlTag = "bemerkung";
       // 
       // pnlBottom

@@ -68,7 +68,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(836, 402);
             this.pnlFill.TabIndex = 4;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "zusatzleistung";
             // 
             // tpAusschluss
@@ -84,7 +84,7 @@ namespace Mibelix.Vvw.Forms
             this.tpAusschluss.Size = new System.Drawing.Size(803, 114);
             this.tpAusschluss.TabIndex = 3;
             this.tpAusschluss.Title = "Leistungsausschluss";
-            this.tpAusschluss.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
+            this.tpAusschluss.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpAusschluss.XmlTag = null;
             // 
             // ctlTextBox1
@@ -102,9 +102,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox1.Size = new System.Drawing.Size(773, 71);
             this.ctlTextBox1.TabIndex = 4;
             this.ctlTextBox1.TooltipForEntry = null;
-            this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
-            this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox1.XmlTag = "ausschluss";
             // 
             // ctlCheckBox1
@@ -116,7 +116,7 @@ namespace Mibelix.Vvw.Forms
             this.ctlCheckBox1.Size = new System.Drawing.Size(15, 14);
             this.ctlCheckBox1.TabIndex = 2;
             this.ctlCheckBox1.UseVisualStyleBackColor = true;
-            this.ctlCheckBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
+            this.ctlCheckBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlCheckBox1.XmlTag = "ohne_wartezeit";
             // 
             // label2
@@ -142,7 +142,7 @@ namespace Mibelix.Vvw.Forms
             this.tpBemerkung.Size = new System.Drawing.Size(803, 156);
             this.tpBemerkung.TabIndex = 5;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkungStammdaten
@@ -159,9 +159,9 @@ namespace Mibelix.Vvw.Forms
             this.txtBemerkungStammdaten.Size = new System.Drawing.Size(773, 124);
             this.txtBemerkungStammdaten.TabIndex = 6;
             this.txtBemerkungStammdaten.ToolTipText = "";
-            this.txtBemerkungStammdaten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.txtBemerkungStammdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
-            this.txtBemerkungStammdaten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.txtBemerkungStammdaten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkungStammdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkungStammdaten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkungStammdaten.XmlTag = "bemerkung";
             // 
             // numGrenze
@@ -181,13 +181,13 @@ namespace Mibelix.Vvw.Forms
             this.numGrenze.TabIndex = 1;
             this.numGrenze.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numGrenze.TooltipForEntry = null;
-            this.numGrenze.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Eur2;
+            this.numGrenze.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numGrenze.ValueAsDouble = 0D;
             this.numGrenze.ValueAsInteger = 0;
             this.numGrenze.ValueAsShort = ((short)(0));
-            this.numGrenze.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.numGrenze.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
-            this.numGrenze.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.numGrenze.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numGrenze.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numGrenze.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numGrenze.XmlTag = "hoechstgrenze";
             // 
             // label26
@@ -222,9 +222,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbLeistung.noResize = false;
             this.cmbLeistung.Size = new System.Drawing.Size(593, 24);
             this.cmbLeistung.TabIndex = 0;
-            this.cmbLeistung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.cmbLeistung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
-            this.cmbLeistung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.cmbLeistung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbLeistung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbLeistung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbLeistung.XmlTag = "leistung";
             // 
             // label16

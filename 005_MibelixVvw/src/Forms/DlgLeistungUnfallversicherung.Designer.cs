@@ -49,7 +49,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(871, 305);
             this.pnlFill.TabIndex = 77;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "partnerkarte";
             // 
             // label35
@@ -67,7 +67,7 @@ namespace Mibelix.Vvw.Forms
             // 
             this.ctlNumEntry4.AllowNegative = false;
             this.ctlNumEntry4.Caption4Output = null;
-            this.ctlNumEntry4.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.Euro;
+            this.ctlNumEntry4.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.ctlNumEntry4.InvalidCharsFromPaste = null;
             this.ctlNumEntry4.Location = new System.Drawing.Point(223, 48);
             this.ctlNumEntry4.MaxEntry = 999999999.99D;
@@ -80,13 +80,13 @@ namespace Mibelix.Vvw.Forms
             this.ctlNumEntry4.TabIndex = 1;
             this.ctlNumEntry4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ctlNumEntry4.TooltipForEntry = null;
-            this.ctlNumEntry4.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Currency;
+            this.ctlNumEntry4.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.ctlNumEntry4.ValueAsDouble = 0D;
             this.ctlNumEntry4.ValueAsInteger = 0;
             this.ctlNumEntry4.ValueAsShort = ((short)(0));
-            this.ctlNumEntry4.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.ctlNumEntry4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.ctlNumEntry4.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlNumEntry4.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlNumEntry4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlNumEntry4.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlNumEntry4.XmlTag = "betrag";
             // 
             // lblInhaber
@@ -110,9 +110,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbLeistung.noResize = false;
             this.cmbLeistung.Size = new System.Drawing.Size(627, 24);
             this.cmbLeistung.TabIndex = 0;
-            this.cmbLeistung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.cmbLeistung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.cmbLeistung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.cmbLeistung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbLeistung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbLeistung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbLeistung.XmlTag = "leistung";
             // 
             // lblNummer
@@ -138,7 +138,7 @@ namespace Mibelix.Vvw.Forms
             this.tpBemerkung.Size = new System.Drawing.Size(832, 193);
             this.tpBemerkung.TabIndex = 6;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -155,9 +155,9 @@ namespace Mibelix.Vvw.Forms
             this.txtBemerkung.Size = new System.Drawing.Size(802, 161);
             this.txtBemerkung.TabIndex = 2;
             this.txtBemerkung.ToolTipText = "";
-            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
             // pnlBottom

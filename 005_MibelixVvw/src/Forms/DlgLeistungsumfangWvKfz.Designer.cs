@@ -57,7 +57,7 @@ namespace Mibelix.Vvw.Forms {
          this.pnlFill.noResize = false;
          this.pnlFill.Size = new System.Drawing.Size(868, 262);
          this.pnlFill.TabIndex = 85;
-         this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XmlAttribute;
+         this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
          this.pnlFill.XmlTag = "partnerkarte";
          // 
          // lblInhaber
@@ -81,9 +81,9 @@ namespace Mibelix.Vvw.Forms {
          this.cmbLeistung.noResize = false;
          this.cmbLeistung.Size = new System.Drawing.Size(627, 24);
          this.cmbLeistung.TabIndex = 0;
-         this.cmbLeistung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-         this.cmbLeistung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XmlAttribute;
-         this.cmbLeistung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+         this.cmbLeistung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+         this.cmbLeistung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+         this.cmbLeistung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
          this.cmbLeistung.XmlTag = "leistung";
          // 
          // tpBemerkung
@@ -99,7 +99,7 @@ namespace Mibelix.Vvw.Forms {
          this.tpBemerkung.Size = new System.Drawing.Size(832, 193);
          this.tpBemerkung.TabIndex = 2;
          this.tpBemerkung.Title = "Zusätzliche Informationen";
-         this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XmlAttribute;
+         this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
          this.tpBemerkung.XmlTag = null;
          // 
          // txtBemerkung
@@ -116,9 +116,9 @@ namespace Mibelix.Vvw.Forms {
          this.txtBemerkung.Size = new System.Drawing.Size(802, 161);
          this.txtBemerkung.TabIndex = 1;
          this.txtBemerkung.ToolTipText = "";
-         this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-         this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XmlAttribute;
-         this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+         this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+         this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+         this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
          this.txtBemerkung.XmlTag = "bemerkung";
          // 
          // pnlBottom

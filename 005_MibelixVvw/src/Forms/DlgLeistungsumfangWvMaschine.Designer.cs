@@ -65,7 +65,7 @@ namespace Mibelix.Vvw.Forms {
          this.pnlFill.noResize = false;
          this.pnlFill.Size = new System.Drawing.Size(868, 337);
          this.pnlFill.TabIndex = 83;
-         this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XmlAttribute;
+         this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
          this.pnlFill.XmlTag = "partnerkarte";
          // 
          // ctlTextBox1
@@ -79,9 +79,9 @@ namespace Mibelix.Vvw.Forms {
          this.ctlTextBox1.Size = new System.Drawing.Size(627, 22);
          this.ctlTextBox1.TabIndex = 2;
          this.ctlTextBox1.TooltipForEntry = null;
-         this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-         this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XmlAttribute;
-         this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+         this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+         this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+         this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
          this.ctlTextBox1.XmlTag = "reaktionszeit";
          // 
          // txtZusatz
@@ -95,9 +95,9 @@ namespace Mibelix.Vvw.Forms {
          this.txtZusatz.Size = new System.Drawing.Size(627, 22);
          this.txtZusatz.TabIndex = 1;
          this.txtZusatz.TooltipForEntry = null;
-         this.txtZusatz.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-         this.txtZusatz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XmlAttribute;
-         this.txtZusatz.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+         this.txtZusatz.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+         this.txtZusatz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+         this.txtZusatz.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
          this.txtZusatz.XmlTag = "termine";
          // 
          // label2
@@ -141,9 +141,9 @@ namespace Mibelix.Vvw.Forms {
          this.cmbLeistung.noResize = false;
          this.cmbLeistung.Size = new System.Drawing.Size(627, 24);
          this.cmbLeistung.TabIndex = 0;
-         this.cmbLeistung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-         this.cmbLeistung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XmlAttribute;
-         this.cmbLeistung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+         this.cmbLeistung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+         this.cmbLeistung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+         this.cmbLeistung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
          this.cmbLeistung.XmlTag = "leistung";
          // 
          // tpBemerkung
@@ -159,7 +159,7 @@ namespace Mibelix.Vvw.Forms {
          this.tpBemerkung.Size = new System.Drawing.Size(832, 193);
          this.tpBemerkung.TabIndex = 2;
          this.tpBemerkung.Title = "Zusätzliche Informationen";
-         this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XmlAttribute;
+         this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
          this.tpBemerkung.XmlTag = null;
          // 
          // txtBemerkung
@@ -176,9 +176,9 @@ namespace Mibelix.Vvw.Forms {
          this.txtBemerkung.Size = new System.Drawing.Size(802, 161);
          this.txtBemerkung.TabIndex = 3;
          this.txtBemerkung.ToolTipText = "";
-         this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-         this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XmlAttribute;
-         this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+         this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+         this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+         this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
          this.txtBemerkung.XmlTag = "bemerkung";
          // 
          // pnlBottom

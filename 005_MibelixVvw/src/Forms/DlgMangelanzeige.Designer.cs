@@ -209,7 +209,7 @@ namespace Mibelix.Vvw.Forms
       // 
       // ctlDateEntry1
       // 
-      this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eBorder;
+      this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Fixed3D;
       this.ctlDateEntry1.CanBeEmpty = true;
       this.ctlDateEntry1.Day = 0;
       this.ctlDateEntry1.InitWithNow = false;
@@ -223,7 +223,7 @@ namespace Mibelix.Vvw.Forms
       this.ctlDateEntry1.ShowUpDown = true;
       this.ctlDateEntry1.Size = new System.Drawing.Size(176, 22);
       this.ctlDateEntry1.TabIndex = 8;
-      this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eFull;
+      this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
       this.ctlDateEntry1.ValueAsInteger = 0;
       this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
       this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
@@ -363,7 +363,7 @@ namespace Mibelix.Vvw.Forms
       // 
       // dateAm
       // 
-      this.dateAm.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eBorder;
+      this.dateAm.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Fixed3D;
       this.dateAm.CanBeEmpty = true;
       this.dateAm.Day = 0;
       this.dateAm.InitWithNow = false;
@@ -377,7 +377,7 @@ namespace Mibelix.Vvw.Forms
       this.dateAm.ShowUpDown = true;
       this.dateAm.Size = new System.Drawing.Size(176, 22);
       this.dateAm.TabIndex = 2;
-      this.dateAm.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eFull;
+      this.dateAm.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
       this.dateAm.ValueAsInteger = 0;
       this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
       this.dateAm.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;

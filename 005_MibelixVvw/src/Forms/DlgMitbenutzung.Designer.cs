@@ -45,7 +45,7 @@ namespace Mibelix.Vvw.Forms
       this.pnlFill.noResize = false;
       this.pnlFill.Size = new System.Drawing.Size( 865, 303 );
       this.pnlFill.TabIndex = 81;
-      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNoElement;
+      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.pnlFill.XmlTag = "partnerkarte";
       // 
       // txtZusatz
@@ -59,9 +59,9 @@ namespace Mibelix.Vvw.Forms
       this.txtZusatz.Size = new System.Drawing.Size( 627, 22 );
       this.txtZusatz.TabIndex = 1;
       this.txtZusatz.TooltipForEntry = null;
-      this.txtZusatz.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoAttribute;
-      this.txtZusatz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNoElement;
-      this.txtZusatz.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoAttribute;
+      this.txtZusatz.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      this.txtZusatz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.txtZusatz.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtZusatz.XmlTag = "zusatz";
       // 
       // lblInhaber
@@ -85,9 +85,9 @@ namespace Mibelix.Vvw.Forms
       this.cmbBeschreibung.noResize = false;
       this.cmbBeschreibung.Size = new System.Drawing.Size( 627, 24 );
       this.cmbBeschreibung.TabIndex = 0;
-      this.cmbBeschreibung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoAttribute;
-      this.cmbBeschreibung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNoElement;
-      this.cmbBeschreibung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoAttribute;
+      this.cmbBeschreibung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      this.cmbBeschreibung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.cmbBeschreibung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.cmbBeschreibung.XmlTag = "beschreibung";
       // 
       // lblNummer
@@ -113,7 +113,7 @@ namespace Mibelix.Vvw.Forms
       this.tpBemerkung.Size = new System.Drawing.Size( 832, 193 );
       this.tpBemerkung.TabIndex = 2;
       this.tpBemerkung.Title = "Zusätzliche Informationen";
-      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNoElement;
+      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.tpBemerkung.XmlTag = null;
       // 
       // txtBemerkung
@@ -130,9 +130,9 @@ namespace Mibelix.Vvw.Forms
       this.txtBemerkung.Size = new System.Drawing.Size( 802, 161 );
       this.txtBemerkung.TabIndex = 3;
       this.txtBemerkung.ToolTipText = "";
-      this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoAttribute;
-      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNoElement;
-      this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoAttribute;
+      this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtBemerkung.XmlTag = "bemerkung";
       // 
       // pnlBottom

@@ -109,7 +109,7 @@ namespace Mibelix.Vvw.Forms
       // 
       // ctlDateEntry1
       // 
-      this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FixedSingle;
+      this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
       this.ctlDateEntry1.CanBeEmpty = true;
       this.ctlDateEntry1.Day = 0;
       this.ctlDateEntry1.InitWithNow = false;

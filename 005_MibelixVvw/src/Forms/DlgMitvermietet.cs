@@ -162,7 +162,7 @@ namespace Mibelix.Vvw.Forms
       pnlFill.noResize = false;
       pnlFill.Size = new Size(865, 303);
       pnlFill.TabIndex = 79;
-      pnlFill.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.Undefined;
+      pnlFill.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       pnlFill.XmlTag = "partnerkarte";
       // 
       // txtZusatz
@@ -176,9 +176,9 @@ namespace Mibelix.Vvw.Forms
       txtZusatz.Size = new Size(627, 22);
       txtZusatz.TabIndex = 1;
       txtZusatz.TooltipForEntry = null;
-      txtZusatz.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Undefined;
-      txtZusatz.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.Undefined;
-      txtZusatz.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Undefined;
+      txtZusatz.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      txtZusatz.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      txtZusatz.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       txtZusatz.XmlTag = "zusatz";
       // 
       // lblInhaber
@@ -202,9 +202,9 @@ namespace Mibelix.Vvw.Forms
       cmbBeschreibung.noResize = false;
       cmbBeschreibung.Size = new Size(627, 24);
       cmbBeschreibung.TabIndex = 0;
-      cmbBeschreibung.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Undefined;
-      cmbBeschreibung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.Undefined;
-      cmbBeschreibung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Undefined;
+      cmbBeschreibung.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      cmbBeschreibung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      cmbBeschreibung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       cmbBeschreibung.XmlTag = "beschreibung";
       // 
       // lblNummer
@@ -230,7 +230,7 @@ namespace Mibelix.Vvw.Forms
       tpBemerkung.Size = new Size(832, 193);
       tpBemerkung.TabIndex = 2;
       tpBemerkung.Title = "Zusätzliche Informationen";
-      tpBemerkung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.Undefined;
+      tpBemerkung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       tpBemerkung.XmlTag = null;
       // 
       // txtBemerkung
@@ -247,9 +247,9 @@ namespace Mibelix.Vvw.Forms
       txtBemerkung.Size = new Size(802, 161);
       txtBemerkung.TabIndex = 3;
       txtBemerkung.ToolTipText = "";
-      txtBemerkung.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Undefined;
-      txtBemerkung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.Undefined;
-      txtBemerkung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Undefined;
+      txtBemerkung.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      txtBemerkung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      txtBemerkung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       txtBemerkung.XmlTag = "bemerkung";
       // 
       // pnlBottom

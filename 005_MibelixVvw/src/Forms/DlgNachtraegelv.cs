@@ -232,12 +232,12 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(1120, 387);
             this.pnlFill.TabIndex = 8;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "nachtrag";
             // 
             // dateAm
             // 
-            this.dateAm.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Shaped;
+            this.dateAm.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Fixed3D;
             this.dateAm.CanBeEmpty = true;
             this.dateAm.Day = 0;
             this.dateAm.InitWithNow = false;
@@ -251,10 +251,10 @@ namespace Mibelix.Vvw.Forms
             this.dateAm.ShowUpDown = true;
             this.dateAm.Size = new System.Drawing.Size(180, 22);
             this.dateAm.TabIndex = 0;
-            this.dateAm.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Normal;
+            this.dateAm.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.dateAm.ValueAsInteger = 0;
-            this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.dateAm.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NotDefined;
+            this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.dateAm.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.dateAm.XmlTag = "aenderung_am";
             this.dateAm.Year = 0;
             // 
@@ -268,7 +268,7 @@ namespace Mibelix.Vvw.Forms
             this.label1.TabIndex = 215;
             this.label1.Text = "Änderungstermin";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NotSavingElement;
+            this.label1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label1.XmlTag = null;
             // 
             // numRente
@@ -288,13 +288,13 @@ namespace Mibelix.Vvw.Forms
             this.numRente.TabIndex = 8;
             this.numRente.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numRente.TooltipForEntry = null;
-            this.numRente.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Currency;
+            this.numRente.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numRente.ValueAsDouble = 0D;
             this.numRente.ValueAsInteger = 0;
             this.numRente.ValueAsShort = ((short)(0));
-            this.numRente.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NotDefined;
-            this.numRente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.numRente.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NotDefined;
+            this.numRente.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numRente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numRente.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numRente.XmlTag = "rente_monatlich";
             // 
             // lblRenteCaption
@@ -318,7 +318,7 @@ namespace Mibelix.Vvw.Forms
             this.lblRente.TabIndex = 213;
             this.lblRente.Text = "     monatlich in Höhe von";
             this.lblRente.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblRente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NotSavingElement;
+            this.lblRente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.lblRente.XmlTag = null;
             // 
             // chkRente
@@ -330,7 +330,7 @@ namespace Mibelix.Vvw.Forms
             this.chkRente.Size = new System.Drawing.Size(15, 14);
             this.chkRente.TabIndex = 7;
             this.chkRente.UseVisualStyleBackColor = true;
-            this.chkRente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.chkRente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.chkRente.XmlTag = "rente";
             this.chkRente.CheckedChanged += new System.EventHandler(this.chkRente_CheckedChanged);
             // 
@@ -343,7 +343,7 @@ namespace Mibelix.Vvw.Forms
             this.chkBeitragsfrei.Size = new System.Drawing.Size(15, 14);
             this.chkBeitragsfrei.TabIndex = 6;
             this.chkBeitragsfrei.UseVisualStyleBackColor = true;
-            this.chkBeitragsfrei.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.chkBeitragsfrei.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.chkBeitragsfrei.XmlTag = "beitragsfrei";
             // 
             // lblFreistellung
@@ -356,7 +356,7 @@ namespace Mibelix.Vvw.Forms
             this.lblFreistellung.TabIndex = 212;
             this.lblFreistellung.Text = "     Beitragsfreistellung";
             this.lblFreistellung.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblFreistellung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NotSavingElement;
+            this.lblFreistellung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.lblFreistellung.XmlTag = null;
             // 
             // lblZahlungRente
@@ -369,7 +369,7 @@ namespace Mibelix.Vvw.Forms
             this.lblZahlungRente.TabIndex = 210;
             this.lblZahlungRente.Text = "     Zahlung einer Rente";
             this.lblZahlungRente.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblZahlungRente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NotSavingElement;
+            this.lblZahlungRente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.lblZahlungRente.XmlTag = null;
             // 
             // lblBuz
@@ -382,7 +382,7 @@ namespace Mibelix.Vvw.Forms
             this.lblBuz.TabIndex = 211;
             this.lblBuz.Text = "Berufsunfähigkeitzusatzversicherung";
             this.lblBuz.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblBuz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NotSavingElement;
+            this.lblBuz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.lblBuz.XmlTag = null;
             // 
             // chkBuz
@@ -394,7 +394,7 @@ namespace Mibelix.Vvw.Forms
             this.chkBuz.Size = new System.Drawing.Size(15, 14);
             this.chkBuz.TabIndex = 5;
             this.chkBuz.UseVisualStyleBackColor = true;
-            this.chkBuz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.chkBuz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.chkBuz.XmlTag = "buz";
             this.chkBuz.CheckedChanged += new System.EventHandler(this.chkBuz_CheckedChanged);
             // 
@@ -408,7 +408,7 @@ namespace Mibelix.Vvw.Forms
             this.label3.TabIndex = 205;
             this.label3.Text = "%";
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.label3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.label3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label3.XmlTag = null;
             // 
             // tpBemerkung
@@ -424,7 +424,7 @@ namespace Mibelix.Vvw.Forms
             this.tpBemerkung.Size = new System.Drawing.Size(1085, 172);
             this.tpBemerkung.TabIndex = 9;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkungStammdaten
@@ -441,9 +441,9 @@ namespace Mibelix.Vvw.Forms
             this.txtBemerkungStammdaten.Size = new System.Drawing.Size(1055, 140);
             this.txtBemerkungStammdaten.TabIndex = 10;
             this.txtBemerkungStammdaten.ToolTipText = "";
-            this.txtBemerkungStammdaten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NotDefined;
-            this.txtBemerkungStammdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.txtBemerkungStammdaten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NotDefined;
+            this.txtBemerkungStammdaten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkungStammdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkungStammdaten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkungStammdaten.XmlTag = "bemerkung";
             // 
             // ctlNumEntry1
@@ -463,13 +463,13 @@ namespace Mibelix.Vvw.Forms
             this.ctlNumEntry1.TabIndex = 4;
             this.ctlNumEntry1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ctlNumEntry1.TooltipForEntry = null;
-            this.ctlNumEntry1.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Decimal;
+            this.ctlNumEntry1.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Percent;
             this.ctlNumEntry1.ValueAsDouble = 0D;
             this.ctlNumEntry1.ValueAsInteger = 0;
             this.ctlNumEntry1.ValueAsShort = ((short)(0));
-            this.ctlNumEntry1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NotDefined;
-            this.ctlNumEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.ctlNumEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NotDefined;
+            this.ctlNumEntry1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlNumEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlNumEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlNumEntry1.XmlTag = "dynamik";
             // 
             // label6
@@ -493,7 +493,7 @@ namespace Mibelix.Vvw.Forms
             this.label4.TabIndex = 204;
             this.label4.Text = "Beitragsdynamik";
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NotSavingElement;
+            this.label4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label4.XmlTag = null;
             // 
             // label13
@@ -506,7 +506,7 @@ namespace Mibelix.Vvw.Forms
             this.label13.TabIndex = 201;
             this.label13.Text = "Versicherungssumme im Erlebensfall";
             this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label13.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NotSavingElement;
+            this.label13.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label13.XmlTag = null;
             // 
             // numTransaktionskosten
@@ -526,13 +526,13 @@ namespace Mibelix.Vvw.Forms
             this.numTransaktionskosten.TabIndex = 2;
             this.numTransaktionskosten.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTransaktionskosten.TooltipForEntry = null;
-            this.numTransaktionskosten.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Currency;
+            this.numTransaktionskosten.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numTransaktionskosten.ValueAsDouble = 0D;
             this.numTransaktionskosten.ValueAsInteger = 0;
             this.numTransaktionskosten.ValueAsShort = ((short)(0));
-            this.numTransaktionskosten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NotDefined;
-            this.numTransaktionskosten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.numTransaktionskosten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NotDefined;
+            this.numTransaktionskosten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numTransaktionskosten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numTransaktionskosten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numTransaktionskosten.XmlTag = "todesfall";
             // 
             // ctlNumEntry3
@@ -552,13 +552,13 @@ namespace Mibelix.Vvw.Forms
             this.ctlNumEntry3.TabIndex = 3;
             this.ctlNumEntry3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ctlNumEntry3.TooltipForEntry = null;
-            this.ctlNumEntry3.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Currency;
+            this.ctlNumEntry3.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.ctlNumEntry3.ValueAsDouble = 0D;
             this.ctlNumEntry3.ValueAsInteger = 0;
             this.ctlNumEntry3.ValueAsShort = ((short)(0));
-            this.ctlNumEntry3.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NotDefined;
-            this.ctlNumEntry3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.ctlNumEntry3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NotDefined;
+            this.ctlNumEntry3.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlNumEntry3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlNumEntry3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlNumEntry3.XmlTag = "todesfall_summe";
             // 
             // label5
@@ -600,13 +600,13 @@ namespace Mibelix.Vvw.Forms
             this.numErlebensfall.TabIndex = 1;
             this.numErlebensfall.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numErlebensfall.TooltipForEntry = null;
-            this.numErlebensfall.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Currency;
+            this.numErlebensfall.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numErlebensfall.ValueAsDouble = 0D;
             this.numErlebensfall.ValueAsInteger = 0;
             this.numErlebensfall.ValueAsShort = ((short)(0));
-            this.numErlebensfall.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NotDefined;
-            this.numErlebensfall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.numErlebensfall.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NotDefined;
+            this.numErlebensfall.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numErlebensfall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numErlebensfall.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numErlebensfall.XmlTag = "erlebensfall";
             // 
             // label8
@@ -619,7 +619,7 @@ namespace Mibelix.Vvw.Forms
             this.label8.TabIndex = 199;
             this.label8.Text = "Versicherungssumme im Todesfall";
             this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NotSavingElement;
+            this.label8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label8.XmlTag = null;
             // 
             // label7
@@ -632,7 +632,7 @@ namespace Mibelix.Vvw.Forms
             this.label7.TabIndex = 198;
             this.label7.Text = "Zusätzliche Todesfallsumme";
             this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NotSavingElement;
+            this.label7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label7.XmlTag = null;
             // 
             // pnlBottom

@@ -325,9 +325,9 @@ namespace Mibelix.Vvw.Forms
             this.txtAutobackupPath.Size = new System.Drawing.Size(504, 22);
             this.txtAutobackupPath.TabIndex = 5;
             this.txtAutobackupPath.TooltipForEntry = null;
-            this.txtAutobackupPath.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.toolTipAsXmlTag;
+            this.txtAutobackupPath.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.txtAutobackupPath.XmlElementType = default(Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType);
-            this.txtAutobackupPath.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+            this.txtAutobackupPath.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtAutobackupPath.XmlTag = "";
             this.txtAutobackupPath.Leave += new System.EventHandler(this.txtAutobackupPath_Leave);
             // 
@@ -363,7 +363,7 @@ namespace Mibelix.Vvw.Forms
             this.upAutobackup.ValueAsInteger = 5;
             this.upAutobackup.ValueAsShort = ((short)(5));
             this.upAutobackup.XmlElementType = default(Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType);
-            this.upAutobackup.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+            this.upAutobackup.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.upAutobackup.XmlTag = null;
             // 
             // lblAutobackup
@@ -820,7 +820,7 @@ namespace Mibelix.Vvw.Forms
             // 
             this.numPort.AllowNegative = false;
             this.numPort.Caption4Output = null;
-            this.numPort.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.none;
+            this.numPort.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numPort.InvalidCharsFromPaste = null;
             this.numPort.Location = new System.Drawing.Point(295, 83);
             this.numPort.MaxEntry = 1000000000D;
@@ -833,13 +833,13 @@ namespace Mibelix.Vvw.Forms
             this.numPort.TabIndex = 3;
             this.numPort.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPort.TooltipForEntry = null;
-            this.numPort.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.longValue;
+            this.numPort.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Integer;
             this.numPort.ValueAsDouble = 0D;
             this.numPort.ValueAsInteger = 0;
             this.numPort.ValueAsShort = ((short)(0));
-            this.numPort.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.toolTipAsXmlTag;
+            this.numPort.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.numPort.XmlElementType = default(Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType);
-            this.numPort.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+            this.numPort.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numPort.XmlTag = null;
             // 
             // txtIp

@@ -286,7 +286,7 @@ namespace Mibelix.Vvw.Forms
             // 
             // datKuendigung
             // 
-            this.datKuendigung.BorderStyle = CtlDateEntry.EnumBorderStyle.eFixedSingle;
+            this.datKuendigung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.datKuendigung.CanBeEmpty = true;
             this.datKuendigung.Day = 0;
             this.datKuendigung.InitWithNow = false;

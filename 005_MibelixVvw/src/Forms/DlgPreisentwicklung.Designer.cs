@@ -78,7 +78,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(882, 308);
             this.pnlFill.TabIndex = 6;
-            this.pnlFill.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.none;
+            this.pnlFill.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "zusatzleistung";
             // 
             // cmbIntervall
@@ -91,9 +91,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbIntervall.noResize = false;
             this.cmbIntervall.Size = new System.Drawing.Size(185, 24);
             this.cmbIntervall.TabIndex = 2;
-            this.cmbIntervall.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-            this.cmbIntervall.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.none;
-            this.cmbIntervall.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.selectedItem;
+            this.cmbIntervall.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbIntervall.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbIntervall.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsintervall;
             this.cmbIntervall.XmlTag = "zahlungsintervall";
             // 
             // label27
@@ -110,7 +110,7 @@ namespace Mibelix.Vvw.Forms
             // 
             this.numBetrag.AllowNegative = false;
             this.numBetrag.Caption4Output = null;
-            this.numBetrag.CurrencyType = Misc.CtlMiscThings.Enums.EnumCurrencyType.euro;
+            this.numBetrag.CurrencyType = Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numBetrag.InvalidCharsFromPaste = null;
             this.numBetrag.Location = new System.Drawing.Point(228, 51);
             this.numBetrag.MaxEntry = 999999999.99D;
@@ -123,13 +123,13 @@ namespace Mibelix.Vvw.Forms
             this.numBetrag.TabIndex = 1;
             this.numBetrag.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numBetrag.TooltipForEntry = null;
-            this.numBetrag.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.currency;
+            this.numBetrag.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numBetrag.ValueAsDouble = 0D;
             this.numBetrag.ValueAsInteger = 0;
             this.numBetrag.ValueAsShort = ((short)(0));
-            this.numBetrag.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-            this.numBetrag.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.none;
-            this.numBetrag.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.text;
+            this.numBetrag.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numBetrag.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numBetrag.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numBetrag.XmlTag = "betrag";
             // 
             // label26
@@ -145,7 +145,7 @@ namespace Mibelix.Vvw.Forms
             // 
             // datGueltigAb
             // 
-            this.datGueltigAb.BorderStyle = Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.singleBorder;
+            this.datGueltigAb.BorderStyle = Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.datGueltigAb.CanBeEmpty = true;
             this.datGueltigAb.Day = 0;
             this.datGueltigAb.InitWithNow = true;
@@ -159,10 +159,10 @@ namespace Mibelix.Vvw.Forms
             this.datGueltigAb.ShowUpDown = true;
             this.datGueltigAb.Size = new System.Drawing.Size(185, 22);
             this.datGueltigAb.TabIndex = 0;
-            this.datGueltigAb.Type = Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.DMY;
+            this.datGueltigAb.Type = Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datGueltigAb.ValueAsInteger = 0;
-            this.datGueltigAb.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.none;
-            this.datGueltigAb.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.text;
+            this.datGueltigAb.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.datGueltigAb.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.datGueltigAb.XmlTag = "datum";
             this.datGueltigAb.Year = 0;
             // 
@@ -199,7 +199,7 @@ namespace Mibelix.Vvw.Forms
             this.tpBemerkung.Size = new System.Drawing.Size(830, 197);
             this.tpBemerkung.TabIndex = 4;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.none;
+            this.tpBemerkung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -216,9 +216,9 @@ namespace Mibelix.Vvw.Forms
             this.txtBemerkung.Size = new System.Drawing.Size(800, 165);
             this.txtBemerkung.TabIndex = 5;
             this.txtBemerkung.ToolTipText = "";
-            this.txtBemerkung.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-            this.txtBemerkung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.none;
-            this.txtBemerkung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.text;
+            this.txtBemerkung.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
             // pnlBottom

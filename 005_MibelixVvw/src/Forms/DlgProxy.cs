@@ -235,7 +235,7 @@ namespace Mibelix.Vvw.Forms
             this.ctpAuth.Size = new System.Drawing.Size(630, 125);
             this.ctpAuth.TabIndex = 4;
             this.ctpAuth.Title = "Authentifizierung";
-            this.ctpAuth.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
+            this.ctpAuth.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctpAuth.XmlTag = null;
             // 
             // txtProxyKennwort
@@ -310,14 +310,14 @@ namespace Mibelix.Vvw.Forms
             this.ctpProxy.Size = new System.Drawing.Size(630, 125);
             this.ctpProxy.TabIndex = 0;
             this.ctpProxy.Title = "Proxyserver";
-            this.ctpProxy.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
+            this.ctpProxy.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctpProxy.XmlTag = null;
             // 
             // numPort
             // 
             this.numPort.AllowNegative = false;
             this.numPort.Caption4Output = null;
-            this.numPort.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.None;
+            this.numPort.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numPort.InvalidCharsFromPaste = null;
             this.numPort.Location = new System.Drawing.Point(295, 83);
             this.numPort.MaxEntry = 1000000000D;
@@ -330,13 +330,13 @@ namespace Mibelix.Vvw.Forms
             this.numPort.TabIndex = 3;
             this.numPort.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPort.TooltipForEntry = null;
-            this.numPort.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Integer;
+            this.numPort.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Integer;
             this.numPort.ValueAsDouble = 0D;
             this.numPort.ValueAsInteger = 0;
             this.numPort.ValueAsShort = ((short)(0));
-            this.numPort.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.numPort.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
-            this.numPort.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.numPort.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numPort.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.numPort.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numPort.XmlTag = null;
             // 
             // txtIp

@@ -301,7 +301,7 @@ namespace Mibelix.Vvw.Forms
       // 
       // ctlDateEntry3
       // 
-      this.ctlDateEntry3.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FixedSingle;
+      this.ctlDateEntry3.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
       this.ctlDateEntry3.CanBeEmpty = true;
       this.ctlDateEntry3.Day = 0;
       this.ctlDateEntry3.InitWithNow = false;
@@ -324,7 +324,7 @@ namespace Mibelix.Vvw.Forms
       // 
       // ctlDateEntry1
       // 
-      this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FixedSingle;
+      this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
       this.ctlDateEntry1.CanBeEmpty = true;
       this.ctlDateEntry1.Day = 0;
       this.ctlDateEntry1.InitWithNow = false;
@@ -347,7 +347,7 @@ namespace Mibelix.Vvw.Forms
       // 
       // datMitteilung
       // 
-      this.datMitteilung.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FixedSingle;
+      this.datMitteilung.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
       this.datMitteilung.CanBeEmpty = true;
       this.datMitteilung.Day = 0;
       this.datMitteilung.InitWithNow = false;

@@ -101,7 +101,7 @@ namespace Mibelix.Vvw.Forms
             this.picInvokeHp.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
             this.picInvokeHp.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picInvokeHp.DockingControl = null;
-            this.picInvokeHp.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eLeft;
+            this.picInvokeHp.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             this.picInvokeHp.Image = ((System.Drawing.Image)(resources.GetObject("picInvokeHp.Image")));
             this.picInvokeHp.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eHomepage;
             this.picInvokeHp.Location = new System.Drawing.Point(519, 103);
@@ -127,8 +127,8 @@ namespace Mibelix.Vvw.Forms
             this.txtLink.TabIndex = 4;
             this.txtLink.TooltipForEntry = null;
             this.txtLink.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtLink.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.elementAttribute;
-            this.txtLink.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Noidentifier;
+            this.txtLink.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtLink.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtLink.XmlTag = "sendungslink";
             // 
             // tpBemerkung
@@ -144,7 +144,7 @@ namespace Mibelix.Vvw.Forms
             this.tpBemerkung.Size = new System.Drawing.Size(718, 174);
             this.tpBemerkung.TabIndex = 7;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.elementAttribute;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -162,8 +162,8 @@ namespace Mibelix.Vvw.Forms
             this.txtBemerkung.TabIndex = 8;
             this.txtBemerkung.ToolTipText = "";
             this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.elementAttribute;
-            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Noidentifier;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
             // cmbGrund
@@ -178,8 +178,8 @@ namespace Mibelix.Vvw.Forms
             this.cmbGrund.Size = new System.Drawing.Size(556, 24);
             this.cmbGrund.TabIndex = 0;
             this.cmbGrund.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.cmbGrund.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.elementAttribute;
-            this.cmbGrund.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Noidentifier;
+            this.cmbGrund.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbGrund.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbGrund.XmlTag = "grund";
             // 
             // lblInhaber
@@ -204,7 +204,7 @@ namespace Mibelix.Vvw.Forms
             // 
             // datAblauf
             // 
-            this.datAblauf.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.BorderLeft;
+            this.datAblauf.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.datAblauf.CanBeEmpty = true;
             this.datAblauf.Day = 0;
             this.datAblauf.InitWithNow = false;
@@ -218,10 +218,10 @@ namespace Mibelix.Vvw.Forms
             this.datAblauf.ShowUpDown = true;
             this.datAblauf.Size = new System.Drawing.Size(176, 22);
             this.datAblauf.TabIndex = 2;
-            this.datAblauf.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.TwoDates;
+            this.datAblauf.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datAblauf.ValueAsInteger = 0;
-            this.datAblauf.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.elementAttribute;
-            this.datAblauf.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Noidentifier;
+            this.datAblauf.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.datAblauf.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.datAblauf.XmlTag = "datum";
             this.datAblauf.Year = 0;
             // 
@@ -244,7 +244,7 @@ namespace Mibelix.Vvw.Forms
             this.chkkostenpflichtig.Size = new System.Drawing.Size(15, 14);
             this.chkkostenpflichtig.TabIndex = 5;
             this.chkkostenpflichtig.UseVisualStyleBackColor = true;
-            this.chkkostenpflichtig.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.elementAttribute;
+            this.chkkostenpflichtig.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.chkkostenpflichtig.XmlTag = "kostenpflichtig";
             this.chkkostenpflichtig.CheckedChanged += new System.EventHandler(this.chkkostenpflichtig_CheckedChanged);
             // 
@@ -284,7 +284,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(757, 393);
             this.pnlFill.TabIndex = 85;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.elementAttribute;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "partnerkarte";
             // 
             // label6
@@ -320,8 +320,8 @@ namespace Mibelix.Vvw.Forms
             this.txtPosition.TabIndex = 3;
             this.txtPosition.TooltipForEntry = null;
             this.txtPosition.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtPosition.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.elementAttribute;
-            this.txtPosition.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Noidentifier;
+            this.txtPosition.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtPosition.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtPosition.XmlTag = "sendungsnummer";
             // 
             // lblPortoCurrency
@@ -351,7 +351,7 @@ namespace Mibelix.Vvw.Forms
             // 
             this.numPorto.AllowNegative = false;
             this.numPorto.Caption4Output = null;
-            this.numPorto.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eEuro;
+            this.numPorto.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numPorto.Enabled = false;
             this.numPorto.InvalidCharsFromPaste = null;
             this.numPorto.Location = new System.Drawing.Point(562, 131);
@@ -365,13 +365,13 @@ namespace Mibelix.Vvw.Forms
             this.numPorto.TabIndex = 6;
             this.numPorto.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPorto.TooltipForEntry = null;
-            this.numPorto.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Cur;
+            this.numPorto.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numPorto.ValueAsDouble = 0D;
             this.numPorto.ValueAsInteger = ((uint)(0u));
             this.numPorto.ValueAsShort = ((short)(0));
             this.numPorto.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.numPorto.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.elementAttribute;
-            this.numPorto.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Noidentifier;
+            this.numPorto.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numPorto.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numPorto.XmlTag = "porto";
             // 
             // cmbDienstleister
@@ -386,8 +386,8 @@ namespace Mibelix.Vvw.Forms
             this.cmbDienstleister.Size = new System.Drawing.Size(556, 24);
             this.cmbDienstleister.TabIndex = 1;
             this.cmbDienstleister.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.cmbDienstleister.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.elementAttribute;
-            this.cmbDienstleister.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Noidentifier;
+            this.cmbDienstleister.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbDienstleister.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbDienstleister.XmlTag = "dienstleister";
             // 
             // DlgRuecksendung

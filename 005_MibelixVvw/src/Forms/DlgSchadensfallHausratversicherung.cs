@@ -460,9 +460,9 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.ctlTextBox5.Size = new System.Drawing.Size( 177, 22 );
 			this.ctlTextBox5.TabIndex = 23;
 			this.ctlTextBox5.TooltipForEntry = null;
-			this.ctlTextBox5.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eOhne;
+			this.ctlTextBox5.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.ctlTextBox5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-			this.ctlTextBox5.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNormalAttribute;
+			this.ctlTextBox5.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox5.XmlTag = "polizei_aktenzeichen";
 			// 
 			// label7
@@ -487,9 +487,9 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.ctlTextBox4.Size = new System.Drawing.Size( 177, 22 );
 			this.ctlTextBox4.TabIndex = 18;
 			this.ctlTextBox4.TooltipForEntry = null;
-			this.ctlTextBox4.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eOhne;
+			this.ctlTextBox4.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.ctlTextBox4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-			this.ctlTextBox4.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNormalAttribute;
+			this.ctlTextBox4.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox4.XmlTag = "polizei_dienststelle";
 			// 
 			// label6
@@ -515,9 +515,9 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.ctlTextBox2.Size = new System.Drawing.Size( 783, 44 );
 			this.ctlTextBox2.TabIndex = 24;
 			this.ctlTextBox2.TooltipForEntry = null;
-			this.ctlTextBox2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eOhne;
+			this.ctlTextBox2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.ctlTextBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-			this.ctlTextBox2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNormalAttribute;
+			this.ctlTextBox2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox2.XmlTag = "polizei_beschreibung";
 			// 
 			// ctlTimeEntry2
@@ -535,7 +535,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			// 
 			// ctlDateEntry2
 			// 
-			this.ctlDateEntry2.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eFullWithUpDown;
+			this.ctlDateEntry2.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Fixed3D;
 			this.ctlDateEntry2.CanBeEmpty = true;
 			this.ctlDateEntry2.Day = 0;
 			this.ctlDateEntry2.InitWithNow = false;
@@ -549,10 +549,10 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.ctlDateEntry2.ShowUpDown = true;
 			this.ctlDateEntry2.Size = new System.Drawing.Size( 176, 22 );
 			this.ctlDateEntry2.TabIndex = 19;
-			this.ctlDateEntry2.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate;
+			this.ctlDateEntry2.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
 			this.ctlDateEntry2.ValueAsInteger = 0;
 			this.ctlDateEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-			this.ctlDateEntry2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNormalAttribute;
+			this.ctlDateEntry2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlDateEntry2.XmlTag = "polizei_datum";
 			this.ctlDateEntry2.Year = 0;
 			// 
@@ -568,9 +568,9 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.txtGemeldetAnPolizei.Size = new System.Drawing.Size( 177, 22 );
 			this.txtGemeldetAnPolizei.TabIndex = 22;
 			this.txtGemeldetAnPolizei.TooltipForEntry = null;
-			this.txtGemeldetAnPolizei.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eOhne;
+			this.txtGemeldetAnPolizei.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.txtGemeldetAnPolizei.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-			this.txtGemeldetAnPolizei.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNormalAttribute;
+			this.txtGemeldetAnPolizei.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.txtGemeldetAnPolizei.XmlTag = "polizei_an";
 			// 
 			// label2
@@ -593,9 +593,9 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.cmbPolizeiPer.noResize = false;
 			this.cmbPolizeiPer.Size = new System.Drawing.Size( 177, 24 );
 			this.cmbPolizeiPer.TabIndex = 21;
-			this.cmbPolizeiPer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eOhne;
+			this.cmbPolizeiPer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.cmbPolizeiPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-			this.cmbPolizeiPer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNormalAttribute;
+			this.cmbPolizeiPer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.cmbPolizeiPer.XmlTag = "polizei_per";
 			// 
 			// label3
@@ -659,9 +659,9 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.ctlTextBox1.Size = new System.Drawing.Size( 783, 57 );
 			this.ctlTextBox1.TabIndex = 6;
 			this.ctlTextBox1.TooltipForEntry = null;
-			this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eOhne;
+			this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-			this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNormalAttribute;
+			this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox1.XmlTag = "schaden_beschreibung";
 			// 
 			// timeUm
@@ -699,7 +699,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			// 
 			// dateAm
 			// 
-			this.dateAm.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eFullWithUpDown;
+			this.dateAm.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Fixed3D;
 			this.dateAm.CanBeEmpty = true;
 			this.dateAm.Day = 0;
 			this.dateAm.InitWithNow = false;
@@ -713,10 +713,10 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.dateAm.ShowUpDown = true;
 			this.dateAm.Size = new System.Drawing.Size( 176, 22 );
 			this.dateAm.TabIndex = 2;
-			this.dateAm.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate;
+			this.dateAm.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
 			this.dateAm.ValueAsInteger = 0;
 			this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-			this.dateAm.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNormalAttribute;
+			this.dateAm.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.dateAm.XmlTag = "schaden_datum";
 			this.dateAm.Year = 0;
 			// 
@@ -748,9 +748,9 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.txtBemerkung.Size = new System.Drawing.Size( 784, 83 );
 			this.txtBemerkung.TabIndex = 27;
 			this.txtBemerkung.ToolTipText = "";
-			this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eOhne;
+			this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-			this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNormalAttribute;
+			this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.txtBemerkung.XmlTag = "bemerkung";
 			// 
 			// txtNummer
@@ -764,9 +764,9 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.txtNummer.Size = new System.Drawing.Size( 192, 22 );
 			this.txtNummer.TabIndex = 0;
 			this.txtNummer.TooltipForEntry = null;
-			this.txtNummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eOhne;
+			this.txtNummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.txtNummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-			this.txtNummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNormalAttribute;
+			this.txtNummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.txtNummer.XmlTag = "nummer";
 			// 
 			// tpMeldung
@@ -828,7 +828,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			// 
 			// ctlDateEntry1
 			// 
-			this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eFullWithUpDown;
+			this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Fixed3D;
 			this.ctlDateEntry1.CanBeEmpty = true;
 			this.ctlDateEntry1.Day = 0;
 			this.ctlDateEntry1.InitWithNow = false;
@@ -842,10 +842,10 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.ctlDateEntry1.ShowUpDown = true;
 			this.ctlDateEntry1.Size = new System.Drawing.Size( 176, 22 );
 			this.ctlDateEntry1.TabIndex = 13;
-			this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate;
+			this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
 			this.ctlDateEntry1.ValueAsInteger = 0;
 			this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-			this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNormalAttribute;
+			this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlDateEntry1.XmlTag = "meldung_datum";
 			this.ctlDateEntry1.Year = 0;
 			// 
@@ -861,9 +861,9 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.txtGemeldetAn.Size = new System.Drawing.Size( 177, 22 );
 			this.txtGemeldetAn.TabIndex = 16;
 			this.txtGemeldetAn.TooltipForEntry = null;
-			this.txtGemeldetAn.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eOhne;
+			this.txtGemeldetAn.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.txtGemeldetAn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-			this.txtGemeldetAn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNormalAttribute;
+			this.txtGemeldetAn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.txtGemeldetAn.XmlTag = "meldung_an";
 			// 
 			// label17
@@ -886,9 +886,9 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.cmbPer.noResize = false;
 			this.cmbPer.Size = new System.Drawing.Size( 177, 24 );
 			this.cmbPer.TabIndex = 15;
-			this.cmbPer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eOhne;
+			this.cmbPer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.cmbPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-			this.cmbPer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNormalAttribute;
+			this.cmbPer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.cmbPer.XmlTag = "meldung_per";
 			// 
 			// label13
@@ -954,7 +954,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.lstDokumente.TabIndex = 5;
 			this.lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails " +
     "oder E-Mail Anhänge zuordnen>";
-			this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eTable;
+			this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
 			this.lstDokumente.XmlTag = "liste";
 			this.lstDokumente.RowDoubleClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>( this.lstDokumente_RowDoubleClicked );
 			this.lstDokumente.FileDropOccurs += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.EventArgsFileDrop>( this.lstDokumente_FileDropOccurs );

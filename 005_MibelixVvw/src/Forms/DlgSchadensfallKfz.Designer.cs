@@ -129,7 +129,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(853, 567);
             this.pnlFill.TabIndex = 23;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "schadensfall";
             // 
             // tab
@@ -170,7 +170,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlSchadensfall.noResize = false;
             this.pnlSchadensfall.Size = new System.Drawing.Size(839, 523);
             this.pnlSchadensfall.TabIndex = 1;
-            this.pnlSchadensfall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
+            this.pnlSchadensfall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlSchadensfall.XmlTag = "schaden";
             // 
             // label16
@@ -203,7 +203,7 @@ namespace Mibelix.Vvw.Forms
             this.tpUnfall.Size = new System.Drawing.Size(398, 172);
             this.tpUnfall.TabIndex = 1;
             this.tpUnfall.Title = "Angaben zum Unfall";
-            this.tpUnfall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
+            this.tpUnfall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpUnfall.XmlTag = null;
             // 
             // timeUm
@@ -216,12 +216,12 @@ namespace Mibelix.Vvw.Forms
             this.timeUm.Padding = new System.Windows.Forms.Padding(2, 0, 2, 2);
             this.timeUm.Size = new System.Drawing.Size(176, 22);
             this.timeUm.TabIndex = 4;
-            this.timeUm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
+            this.timeUm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.timeUm.XmlTag = "unfall_uhrzeit";
             // 
             // dateAm
             // 
-            this.dateAm.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Bordered;
+            this.dateAm.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Fixed3D;
             this.dateAm.CanBeEmpty = true;
             this.dateAm.Day = 0;
             this.dateAm.InitWithNow = false;
@@ -235,10 +235,10 @@ namespace Mibelix.Vvw.Forms
             this.dateAm.ShowUpDown = true;
             this.dateAm.Size = new System.Drawing.Size(176, 22);
             this.dateAm.TabIndex = 3;
-            this.dateAm.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate;
+            this.dateAm.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.dateAm.ValueAsInteger = 0;
-            this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
-            this.dateAm.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdAttribute;
+            this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.dateAm.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.dateAm.XmlTag = "unfall_datum";
             this.dateAm.Year = 0;
             // 
@@ -252,9 +252,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbArt.noResize = false;
             this.cmbArt.Size = new System.Drawing.Size(177, 24);
             this.cmbArt.TabIndex = 2;
-            this.cmbArt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipAttribute;
-            this.cmbArt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
-            this.cmbArt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdAttribute;
+            this.cmbArt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbArt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbArt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbArt.XmlTag = "unfall_art";
             // 
             // label2
@@ -279,9 +279,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox4.Size = new System.Drawing.Size(177, 22);
             this.ctlTextBox4.TabIndex = 6;
             this.ctlTextBox4.TooltipForEntry = null;
-            this.ctlTextBox4.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipAttribute;
-            this.ctlTextBox4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
-            this.ctlTextBox4.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdAttribute;
+            this.ctlTextBox4.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox4.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox4.XmlTag = "unfall_ort";
             // 
             // label6
@@ -306,9 +306,9 @@ namespace Mibelix.Vvw.Forms
             this.txtPosition.Size = new System.Drawing.Size(177, 22);
             this.txtPosition.TabIndex = 5;
             this.txtPosition.TooltipForEntry = null;
-            this.txtPosition.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipAttribute;
-            this.txtPosition.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
-            this.txtPosition.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdAttribute;
+            this.txtPosition.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtPosition.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtPosition.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtPosition.XmlTag = "unfall_strasse";
             // 
             // lblPosition
@@ -360,7 +360,7 @@ namespace Mibelix.Vvw.Forms
             this.tpMeldung.Size = new System.Drawing.Size(816, 91);
             this.tpMeldung.TabIndex = 13;
             this.tpMeldung.Title = "Unfallmeldung an Versicherung";
-            this.tpMeldung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
+            this.tpMeldung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpMeldung.XmlTag = null;
             // 
             // picLoadFromAnsprech
@@ -386,12 +386,12 @@ namespace Mibelix.Vvw.Forms
             this.ctlTimeEntry1.Padding = new System.Windows.Forms.Padding(2, 0, 2, 2);
             this.ctlTimeEntry1.Size = new System.Drawing.Size(176, 22);
             this.ctlTimeEntry1.TabIndex = 15;
-            this.ctlTimeEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
+            this.ctlTimeEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTimeEntry1.XmlTag = "meldung_uhrzeit";
             // 
             // ctlDateEntry1
             // 
-            this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Bordered;
+            this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Fixed3D;
             this.ctlDateEntry1.CanBeEmpty = true;
             this.ctlDateEntry1.Day = 0;
             this.ctlDateEntry1.InitWithNow = false;
@@ -405,10 +405,10 @@ namespace Mibelix.Vvw.Forms
             this.ctlDateEntry1.ShowUpDown = true;
             this.ctlDateEntry1.Size = new System.Drawing.Size(176, 22);
             this.ctlDateEntry1.TabIndex = 14;
-            this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate;
+            this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.ctlDateEntry1.ValueAsInteger = 0;
-            this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
-            this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdAttribute;
+            this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlDateEntry1.XmlTag = "meldung_datum";
             this.ctlDateEntry1.Year = 0;
             // 
@@ -424,9 +424,9 @@ namespace Mibelix.Vvw.Forms
             this.txtGemeldetAn.Size = new System.Drawing.Size(177, 22);
             this.txtGemeldetAn.TabIndex = 17;
             this.txtGemeldetAn.TooltipForEntry = null;
-            this.txtGemeldetAn.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipAttribute;
-            this.txtGemeldetAn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
-            this.txtGemeldetAn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdAttribute;
+            this.txtGemeldetAn.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtGemeldetAn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtGemeldetAn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtGemeldetAn.XmlTag = "meldung_an";
             // 
             // label17
@@ -449,9 +449,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbPer.noResize = false;
             this.cmbPer.Size = new System.Drawing.Size(177, 24);
             this.cmbPer.TabIndex = 16;
-            this.cmbPer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipAttribute;
-            this.cmbPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
-            this.cmbPer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdAttribute;
+            this.cmbPer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbPer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbPer.XmlTag = "meldung_per";
             // 
             // label15
@@ -495,9 +495,9 @@ namespace Mibelix.Vvw.Forms
             this.txtNummer.Size = new System.Drawing.Size(192, 22);
             this.txtNummer.TabIndex = 0;
             this.txtNummer.TooltipForEntry = null;
-            this.txtNummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipAttribute;
-            this.txtNummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
-            this.txtNummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdAttribute;
+            this.txtNummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtNummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtNummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtNummer.XmlTag = "nummer";
             // 
             // tpBemerkung
@@ -512,7 +512,7 @@ namespace Mibelix.Vvw.Forms
             this.tpBemerkung.Size = new System.Drawing.Size(816, 188);
             this.tpBemerkung.TabIndex = 19;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -529,9 +529,9 @@ namespace Mibelix.Vvw.Forms
             this.txtBemerkung.Size = new System.Drawing.Size(786, 156);
             this.txtBemerkung.TabIndex = 20;
             this.txtBemerkung.ToolTipText = "";
-            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipAttribute;
-            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
-            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdAttribute;
+            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
             // tpGegner
@@ -554,7 +554,7 @@ namespace Mibelix.Vvw.Forms
             this.tpGegner.Size = new System.Drawing.Size(398, 172);
             this.tpGegner.TabIndex = 7;
             this.tpGegner.Title = "Angaben zum Unfallgegner";
-            this.tpGegner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
+            this.tpGegner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpGegner.XmlTag = null;
             // 
             // ctlTextBox11
@@ -569,9 +569,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox11.Size = new System.Drawing.Size(177, 22);
             this.ctlTextBox11.TabIndex = 12;
             this.ctlTextBox11.TooltipForEntry = null;
-            this.ctlTextBox11.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipAttribute;
-            this.ctlTextBox11.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
-            this.ctlTextBox11.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdAttribute;
+            this.ctlTextBox11.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox11.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox11.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox11.XmlTag = "gegner_kennzeichen";
             // 
             // label3
@@ -596,9 +596,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox5.Size = new System.Drawing.Size(177, 22);
             this.ctlTextBox5.TabIndex = 11;
             this.ctlTextBox5.TooltipForEntry = null;
-            this.ctlTextBox5.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipAttribute;
-            this.ctlTextBox5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
-            this.ctlTextBox5.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdAttribute;
+            this.ctlTextBox5.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox5.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox5.XmlTag = "gegner_email";
             // 
             // label7
@@ -623,9 +623,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox6.Size = new System.Drawing.Size(177, 22);
             this.ctlTextBox6.TabIndex = 10;
             this.ctlTextBox6.TooltipForEntry = null;
-            this.ctlTextBox6.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipAttribute;
-            this.ctlTextBox6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
-            this.ctlTextBox6.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdAttribute;
+            this.ctlTextBox6.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox6.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox6.XmlTag = "gegner_telefon";
             // 
             // label8
@@ -650,9 +650,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox8.Size = new System.Drawing.Size(177, 22);
             this.ctlTextBox8.TabIndex = 9;
             this.ctlTextBox8.TooltipForEntry = null;
-            this.ctlTextBox8.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipAttribute;
-            this.ctlTextBox8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
-            this.ctlTextBox8.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdAttribute;
+            this.ctlTextBox8.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox8.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox8.XmlTag = "gegner_name";
             // 
             // label9
@@ -677,9 +677,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox9.Size = new System.Drawing.Size(177, 22);
             this.ctlTextBox9.TabIndex = 8;
             this.ctlTextBox9.TooltipForEntry = null;
-            this.ctlTextBox9.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipAttribute;
-            this.ctlTextBox9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
-            this.ctlTextBox9.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdAttribute;
+            this.ctlTextBox9.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox9.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox9.XmlTag = "gegner_vorname";
             // 
             // label10
@@ -715,7 +715,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlDokumente.noResize = false;
             this.pnlDokumente.Size = new System.Drawing.Size(839, 523);
             this.pnlDokumente.TabIndex = 1;
-            this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRegular;
+            this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlDokumente.XmlTag = "dokumente";
             // 
             // lstDokumente
@@ -735,7 +735,7 @@ namespace Mibelix.Vvw.Forms
             this.lstDokumente.TabIndex = 5;
             this.lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails" +
     " oder E-Mail Anhänge zuordnen>";
-            this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eObject;
+            this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstDokumente.XmlTag = "liste";
             this.lstDokumente.RowDoubleClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(this.lstDokumente_RowDoubleClicked);
             this.lstDokumente.FileDropOccurs += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.EventArgsFileDrop>(this.lstDokumente_FileDropOccurs);

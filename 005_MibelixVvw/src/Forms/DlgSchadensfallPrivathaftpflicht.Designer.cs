@@ -115,7 +115,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.Padding = new System.Windows.Forms.Padding(10);
             this.pnlFill.Size = new System.Drawing.Size(879, 538);
             this.pnlFill.TabIndex = 0;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNeutral;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "schadensfall";
             // 
             // tab
@@ -156,7 +156,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlSchadensfall.noResize = false;
             this.pnlSchadensfall.Size = new System.Drawing.Size(845, 474);
             this.pnlSchadensfall.TabIndex = 1;
-            this.pnlSchadensfall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNeutral;
+            this.pnlSchadensfall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlSchadensfall.XmlTag = "schaden";
             // 
             // label16
@@ -180,7 +180,7 @@ namespace Mibelix.Vvw.Forms
             this.tpBemerkung.Size = new System.Drawing.Size(816, 138);
             this.tpBemerkung.TabIndex = 13;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNeutral;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -197,9 +197,9 @@ namespace Mibelix.Vvw.Forms
             this.txtBemerkung.Size = new System.Drawing.Size(784, 95);
             this.txtBemerkung.TabIndex = 14;
             this.txtBemerkung.ToolTipText = "";
-            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAble;
-            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElementMultiple;
-            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eIdentifier;
+            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
             // txtNummer
@@ -213,9 +213,9 @@ namespace Mibelix.Vvw.Forms
             this.txtNummer.Size = new System.Drawing.Size(192, 22);
             this.txtNummer.TabIndex = 0;
             this.txtNummer.TooltipForEntry = null;
-            this.txtNummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAble;
-            this.txtNummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElementMultiple;
-            this.txtNummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eIdentifier;
+            this.txtNummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtNummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtNummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtNummer.XmlTag = "nummer";
             // 
             // tpMeldung
@@ -236,7 +236,7 @@ namespace Mibelix.Vvw.Forms
             this.tpMeldung.Size = new System.Drawing.Size(816, 91);
             this.tpMeldung.TabIndex = 7;
             this.tpMeldung.Title = "Schadensmeldung an Versicherung";
-            this.tpMeldung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNeutral;
+            this.tpMeldung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpMeldung.XmlTag = null;
             // 
             // label15
@@ -272,12 +272,12 @@ namespace Mibelix.Vvw.Forms
             this.ctlTimeEntry1.Padding = new System.Windows.Forms.Padding(2, 0, 2, 2);
             this.ctlTimeEntry1.Size = new System.Drawing.Size(176, 22);
             this.ctlTimeEntry1.TabIndex = 9;
-            this.ctlTimeEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNeutral;
+            this.ctlTimeEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTimeEntry1.XmlTag = "meldung_uhrzeit";
             // 
             // ctlDateEntry1
             // 
-            this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eNoBorder;
+            this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.ctlDateEntry1.CanBeEmpty = true;
             this.ctlDateEntry1.Day = 0;
             this.ctlDateEntry1.InitWithNow = false;
@@ -291,10 +291,10 @@ namespace Mibelix.Vvw.Forms
             this.ctlDateEntry1.ShowUpDown = true;
             this.ctlDateEntry1.Size = new System.Drawing.Size(176, 22);
             this.ctlDateEntry1.TabIndex = 8;
-            this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eTagMonatJahr;
+            this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.ctlDateEntry1.ValueAsInteger = 0;
-            this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElementMultiple;
-            this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNonUniqueIdentifier;
+            this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlDateEntry1.XmlTag = "meldung_datum";
             this.ctlDateEntry1.Year = 0;
             // 
@@ -310,9 +310,9 @@ namespace Mibelix.Vvw.Forms
             this.txtGemeldetAn.Size = new System.Drawing.Size(177, 22);
             this.txtGemeldetAn.TabIndex = 11;
             this.txtGemeldetAn.TooltipForEntry = null;
-            this.txtGemeldetAn.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAble;
-            this.txtGemeldetAn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElementMultiple;
-            this.txtGemeldetAn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNonUniqueIdentifier;
+            this.txtGemeldetAn.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtGemeldetAn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtGemeldetAn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtGemeldetAn.XmlTag = "meldung_an";
             // 
             // label17
@@ -335,9 +335,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbPer.noResize = false;
             this.cmbPer.Size = new System.Drawing.Size(177, 24);
             this.cmbPer.TabIndex = 10;
-            this.cmbPer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAble;
-            this.cmbPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElementMultiple;
-            this.cmbPer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNonUniqueIdentifier;
+            this.cmbPer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbPer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbPer.XmlTag = "meldung_per";
             // 
             // label13
@@ -378,7 +378,7 @@ namespace Mibelix.Vvw.Forms
             this.tpUnfall.Size = new System.Drawing.Size(816, 172);
             this.tpUnfall.TabIndex = 1;
             this.tpUnfall.Title = "Angaben zum Schaden";
-            this.tpUnfall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNeutral;
+            this.tpUnfall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpUnfall.XmlTag = null;
             // 
             // ctlTextBox1
@@ -395,9 +395,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox1.Size = new System.Drawing.Size(783, 79);
             this.ctlTextBox1.TabIndex = 6;
             this.ctlTextBox1.TooltipForEntry = null;
-            this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAble;
-            this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElementMultiple;
-            this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eIdentifier;
+            this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox1.XmlTag = "schaden_beschreibung";
             // 
             // timeUm
@@ -410,7 +410,7 @@ namespace Mibelix.Vvw.Forms
             this.timeUm.Padding = new System.Windows.Forms.Padding(2, 0, 2, 2);
             this.timeUm.Size = new System.Drawing.Size(176, 22);
             this.timeUm.TabIndex = 3;
-            this.timeUm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNeutral;
+            this.timeUm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.timeUm.XmlTag = "schaden_uhrzeit";
             // 
             // txtPlzOrt
@@ -425,9 +425,9 @@ namespace Mibelix.Vvw.Forms
             this.txtPlzOrt.Size = new System.Drawing.Size(177, 22);
             this.txtPlzOrt.TabIndex = 5;
             this.txtPlzOrt.TooltipForEntry = null;
-            this.txtPlzOrt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAble;
-            this.txtPlzOrt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElementMultiple;
-            this.txtPlzOrt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNonUniqueIdentifier;
+            this.txtPlzOrt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtPlzOrt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtPlzOrt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtPlzOrt.XmlTag = "schaden_ort";
             // 
             // lblPlzOrt
@@ -452,9 +452,9 @@ namespace Mibelix.Vvw.Forms
             this.txtStrasse.Size = new System.Drawing.Size(177, 22);
             this.txtStrasse.TabIndex = 4;
             this.txtStrasse.TooltipForEntry = null;
-            this.txtStrasse.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAble;
-            this.txtStrasse.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElementMultiple;
-            this.txtStrasse.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eIdentifier;
+            this.txtStrasse.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtStrasse.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtStrasse.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtStrasse.XmlTag = "schaden_strasse";
             // 
             // lblStrasse
@@ -489,7 +489,7 @@ namespace Mibelix.Vvw.Forms
             // 
             // dateAm
             // 
-            this.dateAm.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eNoBorder;
+            this.dateAm.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.dateAm.CanBeEmpty = true;
             this.dateAm.Day = 0;
             this.dateAm.InitWithNow = false;
@@ -503,10 +503,10 @@ namespace Mibelix.Vvw.Forms
             this.dateAm.ShowUpDown = true;
             this.dateAm.Size = new System.Drawing.Size(176, 22);
             this.dateAm.TabIndex = 2;
-            this.dateAm.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eTagMonatJahr;
+            this.dateAm.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.dateAm.ValueAsInteger = 0;
-            this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElementMultiple;
-            this.dateAm.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNonUniqueIdentifier;
+            this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.dateAm.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.dateAm.XmlTag = "schaden_datum";
             this.dateAm.Year = 0;
             // 
@@ -533,7 +533,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlDokumente.noResize = false;
             this.pnlDokumente.Size = new System.Drawing.Size(845, 474);
             this.pnlDokumente.TabIndex = 1;
-            this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNeutral;
+            this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlDokumente.XmlTag = "dokumente";
             // 
             // lstDokumente
@@ -553,7 +553,7 @@ namespace Mibelix.Vvw.Forms
             this.lstDokumente.TabIndex = 5;
             this.lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails o" +
     "der E-Mail Anhänge zuordnen>";
-            this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eListElements;
+            this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstDokumente.XmlTag = "liste";
             this.lstDokumente.RowDoubleClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(this.lstDokumente_RowDoubleClicked);
             this.lstDokumente.FileDropOccurs += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.EventArgsFileDrop>(this.lstDokumente_FileDropOccurs);

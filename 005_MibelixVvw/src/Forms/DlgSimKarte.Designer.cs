@@ -71,7 +71,7 @@ namespace Mibelix.Vvw.Forms {
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size( 976, 327 );
             this.pnlFill.TabIndex = 81;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element_1_N;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "partnerkarte";
             // 
             // cmbTelefonnummer
@@ -85,9 +85,9 @@ namespace Mibelix.Vvw.Forms {
             this.cmbTelefonnummer.noResize = false;
             this.cmbTelefonnummer.Size = new System.Drawing.Size( 186, 24 );
             this.cmbTelefonnummer.TabIndex = 0;
-            this.cmbTelefonnummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NotDefined;
-            this.cmbTelefonnummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element_1_N;
-            this.cmbTelefonnummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Item;
+            this.cmbTelefonnummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbTelefonnummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbTelefonnummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbTelefonnummer.XmlTag = "telefonnummer";
             // 
             // ctlTextBox3
@@ -101,9 +101,9 @@ namespace Mibelix.Vvw.Forms {
             this.ctlTextBox3.Size = new System.Drawing.Size( 186, 22 );
             this.ctlTextBox3.TabIndex = 7;
             this.ctlTextBox3.TooltipForEntry = null;
-            this.ctlTextBox3.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NotDefined;
-            this.ctlTextBox3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element_1_N;
-            this.ctlTextBox3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Item;
+            this.ctlTextBox3.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox3.XmlTag = "puknummer";
             // 
             // cmbPukType
@@ -119,9 +119,9 @@ namespace Mibelix.Vvw.Forms {
             this.cmbPukType.noResize = false;
             this.cmbPukType.Size = new System.Drawing.Size( 101, 24 );
             this.cmbPukType.TabIndex = 6;
-            this.cmbPukType.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NotDefined;
-            this.cmbPukType.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element_1_N;
-            this.cmbPukType.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Item;
+            this.cmbPukType.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbPukType.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbPukType.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbPukType.XmlTag = "puk_type";
             // 
             // label4
@@ -145,9 +145,9 @@ namespace Mibelix.Vvw.Forms {
             this.ctlTextBox2.Size = new System.Drawing.Size( 186, 22 );
             this.ctlTextBox2.TabIndex = 5;
             this.ctlTextBox2.TooltipForEntry = null;
-            this.ctlTextBox2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NotDefined;
-            this.ctlTextBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element_1_N;
-            this.ctlTextBox2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Item;
+            this.ctlTextBox2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox2.XmlTag = "pinnummer";
             // 
             // cmbPinType
@@ -163,9 +163,9 @@ namespace Mibelix.Vvw.Forms {
             this.cmbPinType.noResize = false;
             this.cmbPinType.Size = new System.Drawing.Size( 101, 24 );
             this.cmbPinType.TabIndex = 4;
-            this.cmbPinType.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NotDefined;
-            this.cmbPinType.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element_1_N;
-            this.cmbPinType.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Item;
+            this.cmbPinType.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbPinType.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbPinType.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbPinType.XmlTag = "pin_type";
             // 
             // label3
@@ -189,9 +189,9 @@ namespace Mibelix.Vvw.Forms {
             this.ctlTextBox1.Size = new System.Drawing.Size( 186, 22 );
             this.ctlTextBox1.TabIndex = 2;
             this.ctlTextBox1.TooltipForEntry = null;
-            this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NotDefined;
-            this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element_1_N;
-            this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Item;
+            this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox1.XmlTag = "simnummer";
             // 
             // label2
@@ -215,9 +215,9 @@ namespace Mibelix.Vvw.Forms {
             this.cmbFormat.noResize = false;
             this.cmbFormat.Size = new System.Drawing.Size( 186, 24 );
             this.cmbFormat.TabIndex = 3;
-            this.cmbFormat.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NotDefined;
-            this.cmbFormat.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element_1_N;
-            this.cmbFormat.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Item;
+            this.cmbFormat.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbFormat.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbFormat.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbFormat.XmlTag = "format";
             // 
             // cmbSimType
@@ -233,9 +233,9 @@ namespace Mibelix.Vvw.Forms {
             this.cmbSimType.noResize = false;
             this.cmbSimType.Size = new System.Drawing.Size( 101, 24 );
             this.cmbSimType.TabIndex = 1;
-            this.cmbSimType.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NotDefined;
-            this.cmbSimType.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element_1_N;
-            this.cmbSimType.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Item;
+            this.cmbSimType.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbSimType.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbSimType.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbSimType.XmlTag = "sim_type";
             // 
             // label1
@@ -271,7 +271,7 @@ namespace Mibelix.Vvw.Forms {
             this.tpBemerkung.Size = new System.Drawing.Size( 932, 198 );
             this.tpBemerkung.TabIndex = 8;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element_1_N;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -288,9 +288,9 @@ namespace Mibelix.Vvw.Forms {
             this.txtBemerkung.Size = new System.Drawing.Size( 902, 166 );
             this.txtBemerkung.TabIndex = 9;
             this.txtBemerkung.ToolTipText = "";
-            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NotDefined;
-            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element_1_N;
-            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Item;
+            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
             // pnlBottom

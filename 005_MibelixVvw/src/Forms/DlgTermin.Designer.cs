@@ -137,7 +137,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(871, 461);
             this.pnlFill.TabIndex = 25;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "termin";
             this.pnlFill.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlFill_Paint);
             // 
@@ -150,7 +150,7 @@ namespace Mibelix.Vvw.Forms
             this.lblOutlookId.Size = new System.Drawing.Size(34, 18);
             this.lblOutlookId.TabIndex = 47;
             this.lblOutlookId.Visible = false;
-            this.lblOutlookId.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.lblOutlookId.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.lblOutlookId.XmlTag = "outlook_id";
             // 
             // lblGoogleId
@@ -162,7 +162,7 @@ namespace Mibelix.Vvw.Forms
             this.lblGoogleId.Size = new System.Drawing.Size(34, 18);
             this.lblGoogleId.TabIndex = 46;
             this.lblGoogleId.Visible = false;
-            this.lblGoogleId.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.lblGoogleId.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.lblGoogleId.XmlTag = "google_id";
             // 
             // chkErledigt
@@ -176,7 +176,7 @@ namespace Mibelix.Vvw.Forms
             this.chkErledigt.TabIndex = 8;
             this.chkErledigt.Text = "Termin als erledigt markieren";
             this.chkErledigt.UseVisualStyleBackColor = false;
-            this.chkErledigt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.chkErledigt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.chkErledigt.XmlTag = "is_executed";
             // 
             // lblReminderdatum
@@ -188,7 +188,7 @@ namespace Mibelix.Vvw.Forms
             this.lblReminderdatum.Size = new System.Drawing.Size(121, 18);
             this.lblReminderdatum.TabIndex = 45;
             this.lblReminderdatum.Visible = false;
-            this.lblReminderdatum.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.lblReminderdatum.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.lblReminderdatum.XmlTag = "datum_reminder";
             // 
             // cmbPriorität
@@ -201,9 +201,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbPriorität.noResize = false;
             this.cmbPriorität.Size = new System.Drawing.Size(180, 24);
             this.cmbPriorität.TabIndex = 3;
-            this.cmbPriorität.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.cmbPriorität.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.cmbPriorität.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.cmbPriorität.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbPriorität.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbPriorität.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbPriorität.XmlTag = "prioritaet";
             // 
             // label3
@@ -226,9 +226,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbErinnerung.noResize = false;
             this.cmbErinnerung.Size = new System.Drawing.Size(180, 24);
             this.cmbErinnerung.TabIndex = 2;
-            this.cmbErinnerung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.cmbErinnerung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.cmbErinnerung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.cmbErinnerung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbErinnerung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbErinnerung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbErinnerung.XmlTag = "erinnerung";
             // 
             // label2
@@ -252,7 +252,7 @@ namespace Mibelix.Vvw.Forms
             this.tpBemerkung.Size = new System.Drawing.Size(826, 257);
             this.tpBemerkung.TabIndex = 6;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -269,9 +269,9 @@ namespace Mibelix.Vvw.Forms
             this.txtBemerkung.Size = new System.Drawing.Size(796, 225);
             this.txtBemerkung.TabIndex = 7;
             this.txtBemerkung.ToolTipText = "";
-            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
             // tpFile
@@ -283,7 +283,7 @@ namespace Mibelix.Vvw.Forms
             this.tpFile.Size = new System.Drawing.Size(826, 60);
             this.tpFile.TabIndex = 4;
             this.tpFile.Title = "Bezeichnung";
-            this.tpFile.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.tpFile.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpFile.XmlTag = null;
             // 
             // txtBezeichnung
@@ -297,9 +297,9 @@ namespace Mibelix.Vvw.Forms
             this.txtBezeichnung.Size = new System.Drawing.Size(791, 22);
             this.txtBezeichnung.TabIndex = 5;
             this.txtBezeichnung.TooltipForEntry = null;
-            this.txtBezeichnung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.txtBezeichnung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.txtBezeichnung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.txtBezeichnung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBezeichnung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBezeichnung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBezeichnung.XmlTag = "bezeichnung";
             // 
             // timeUm
@@ -312,7 +312,7 @@ namespace Mibelix.Vvw.Forms
             this.timeUm.Padding = new System.Windows.Forms.Padding(2, 0, 2, 2);
             this.timeUm.Size = new System.Drawing.Size(176, 22);
             this.timeUm.TabIndex = 1;
-            this.timeUm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.timeUm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.timeUm.XmlTag = "uhrzeit";
             // 
             // label1
@@ -327,7 +327,7 @@ namespace Mibelix.Vvw.Forms
             // 
             // dateTermin
             // 
-            this.dateTermin.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FixedSingle;
+            this.dateTermin.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.dateTermin.CanBeEmpty = true;
             this.dateTermin.Day = 0;
             this.dateTermin.InitWithNow = false;
@@ -341,10 +341,10 @@ namespace Mibelix.Vvw.Forms
             this.dateTermin.ShowUpDown = true;
             this.dateTermin.Size = new System.Drawing.Size(176, 22);
             this.dateTermin.TabIndex = 0;
-            this.dateTermin.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Date;
+            this.dateTermin.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.dateTermin.ValueAsInteger = 0;
-            this.dateTermin.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.dateTermin.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.dateTermin.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.dateTermin.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.dateTermin.XmlTag = "datum";
             this.dateTermin.Year = 0;
             // 

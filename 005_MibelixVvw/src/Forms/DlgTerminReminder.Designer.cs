@@ -91,7 +91,7 @@ namespace Mibelix.Vvw.Forms
             this.lstTerminReminder.Size = new System.Drawing.Size(1041, 426);
             this.lstTerminReminder.TabIndex = 6;
             this.lstTerminReminder.WatermarkText = null;
-            this.lstTerminReminder.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.WithDifferentOutputConvert;
+            this.lstTerminReminder.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstTerminReminder.XmlTag = "liste";
             this.lstTerminReminder.FilterClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.FilterEventArgs>(this.lstTerminReminder_FilterClicked);
             // 

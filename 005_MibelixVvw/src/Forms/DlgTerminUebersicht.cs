@@ -1437,7 +1437,7 @@ namespace Mibelix.Vvw.Forms
             this.lstTerminUebersicht.Size = new System.Drawing.Size(883, 481);
             this.lstTerminUebersicht.TabIndex = 7;
             this.lstTerminUebersicht.WatermarkText = null;
-            this.lstTerminUebersicht.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstTerminUebersicht.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstTerminUebersicht.XmlTag = "liste";
             this.lstTerminUebersicht.RowDoubleClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(this.lstTerminUebersicht_RowDoubleClicked);
             this.lstTerminUebersicht.RowClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(this.lstTerminUebersicht_RowClicked);
@@ -1522,7 +1522,7 @@ namespace Mibelix.Vvw.Forms
             this.tpFilter.Size = new System.Drawing.Size(883, 82);
             this.tpFilter.TabIndex = 1;
             this.tpFilter.Title = "Anzeigefilter";
-            this.tpFilter.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eUnknown;
+            this.tpFilter.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpFilter.XmlTag = null;
             // 
             // cmbPrioritaet
@@ -1536,8 +1536,8 @@ namespace Mibelix.Vvw.Forms
             this.cmbPrioritaet.noResize = false;
             this.cmbPrioritaet.Size = new System.Drawing.Size(210, 24);
             this.cmbPrioritaet.TabIndex = 4;
-            this.cmbPrioritaet.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eUnknown;
-            this.cmbPrioritaet.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eUnknown;
+            this.cmbPrioritaet.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbPrioritaet.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.cmbPrioritaet.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbPrioritaet.XmlTag = "";
             this.cmbPrioritaet.SelectedIndexChanged += new System.EventHandler(this.cmbPrioritaet_SelectedIndexChanged);
@@ -1562,8 +1562,8 @@ namespace Mibelix.Vvw.Forms
             this.cmbVertrag.noResize = false;
             this.cmbVertrag.Size = new System.Drawing.Size(210, 24);
             this.cmbVertrag.TabIndex = 3;
-            this.cmbVertrag.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eUnknown;
-            this.cmbVertrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eUnknown;
+            this.cmbVertrag.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbVertrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.cmbVertrag.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbVertrag.XmlTag = "";
             this.cmbVertrag.SelectedIndexChanged += new System.EventHandler(this.cmbVertrag_SelectedIndexChanged);
@@ -1578,8 +1578,8 @@ namespace Mibelix.Vvw.Forms
             this.cmbPerson.noResize = false;
             this.cmbPerson.Size = new System.Drawing.Size(210, 24);
             this.cmbPerson.TabIndex = 2;
-            this.cmbPerson.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eUnknown;
-            this.cmbPerson.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eUnknown;
+            this.cmbPerson.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbPerson.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.cmbPerson.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbPerson.XmlTag = "";
             this.cmbPerson.SelectedIndexChanged += new System.EventHandler(this.cmbPerson_SelectedIndexChanged);

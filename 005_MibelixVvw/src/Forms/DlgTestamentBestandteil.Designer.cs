@@ -100,7 +100,7 @@ namespace Mibelix.Vvw.Forms
          this.pnlFill.noResize = false;
          this.pnlFill.Size = new System.Drawing.Size(835, 948);
          this.pnlFill.TabIndex = 77;
-         this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
+         this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
          this.pnlFill.XmlTag = "partnerkarte";
          // 
          // pnlBemerkungContainer
@@ -114,7 +114,7 @@ namespace Mibelix.Vvw.Forms
          this.pnlBemerkungContainer.Padding = new System.Windows.Forms.Padding(17, 5, 20, 20);
          this.pnlBemerkungContainer.Size = new System.Drawing.Size(835, 451);
          this.pnlBemerkungContainer.TabIndex = 92;
-         this.pnlBemerkungContainer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
+         this.pnlBemerkungContainer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
          this.pnlBemerkungContainer.XmlTag = null;
          // 
          // tpBemerkung
@@ -131,7 +131,7 @@ namespace Mibelix.Vvw.Forms
          this.tpBemerkung.Size = new System.Drawing.Size(798, 426);
          this.tpBemerkung.TabIndex = 11;
          this.tpBemerkung.Title = "Zusätzliche Informationen";
-         this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
+         this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
          this.tpBemerkung.XmlTag = null;
          // 
          // txtBemerkung
@@ -148,9 +148,9 @@ namespace Mibelix.Vvw.Forms
          this.txtBemerkung.Size = new System.Drawing.Size(768, 394);
          this.txtBemerkung.TabIndex = 12;
          this.txtBemerkung.ToolTipText = "";
-         this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-         this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
-         this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+         this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+         this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+         this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
          this.txtBemerkung.XmlTag = "bemerkung";
          // 
          // pnlPflichtteil
@@ -164,7 +164,7 @@ namespace Mibelix.Vvw.Forms
          this.pnlPflichtteil.noResize = false;
          this.pnlPflichtteil.Size = new System.Drawing.Size(835, 41);
          this.pnlPflichtteil.TabIndex = 91;
-         this.pnlPflichtteil.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
+         this.pnlPflichtteil.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
          this.pnlPflichtteil.XmlTag = null;
          // 
          // ctlTextBox8
@@ -178,9 +178,9 @@ namespace Mibelix.Vvw.Forms
          this.ctlTextBox8.Size = new System.Drawing.Size(591, 22);
          this.ctlTextBox8.TabIndex = 10;
          this.ctlTextBox8.TooltipForEntry = null;
-         this.ctlTextBox8.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-         this.ctlTextBox8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
-         this.ctlTextBox8.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+         this.ctlTextBox8.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+         this.ctlTextBox8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+         this.ctlTextBox8.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
          this.ctlTextBox8.XmlTag = "pflichtteil_name";
          // 
          // label11
@@ -204,7 +204,7 @@ namespace Mibelix.Vvw.Forms
          this.pnlVollstreckung.noResize = false;
          this.pnlVollstreckung.Size = new System.Drawing.Size(835, 41);
          this.pnlVollstreckung.TabIndex = 90;
-         this.pnlVollstreckung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
+         this.pnlVollstreckung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
          this.pnlVollstreckung.XmlTag = null;
          // 
          // ctlTextBox6
@@ -218,9 +218,9 @@ namespace Mibelix.Vvw.Forms
          this.ctlTextBox6.Size = new System.Drawing.Size(591, 22);
          this.ctlTextBox6.TabIndex = 9;
          this.ctlTextBox6.TooltipForEntry = null;
-         this.ctlTextBox6.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-         this.ctlTextBox6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
-         this.ctlTextBox6.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+         this.ctlTextBox6.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+         this.ctlTextBox6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+         this.ctlTextBox6.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
          this.ctlTextBox6.XmlTag = "testamentsvollstrecker";
          // 
          // label10
@@ -244,7 +244,7 @@ namespace Mibelix.Vvw.Forms
          this.pnlTeilungsanordnung.noResize = false;
          this.pnlTeilungsanordnung.Size = new System.Drawing.Size(835, 91);
          this.pnlTeilungsanordnung.TabIndex = 89;
-         this.pnlTeilungsanordnung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
+         this.pnlTeilungsanordnung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
          this.pnlTeilungsanordnung.XmlTag = null;
          // 
          // ctlTextBox5
@@ -261,9 +261,9 @@ namespace Mibelix.Vvw.Forms
          this.ctlTextBox5.Size = new System.Drawing.Size(591, 71);
          this.ctlTextBox5.TabIndex = 8;
          this.ctlTextBox5.TooltipForEntry = null;
-         this.ctlTextBox5.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-         this.ctlTextBox5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
-         this.ctlTextBox5.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+         this.ctlTextBox5.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+         this.ctlTextBox5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+         this.ctlTextBox5.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
          this.ctlTextBox5.XmlTag = "teilungsanordnung";
          // 
          // label8
@@ -287,7 +287,7 @@ namespace Mibelix.Vvw.Forms
          this.pnlAuflage.noResize = false;
          this.pnlAuflage.Size = new System.Drawing.Size(835, 91);
          this.pnlAuflage.TabIndex = 88;
-         this.pnlAuflage.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
+         this.pnlAuflage.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
          this.pnlAuflage.XmlTag = null;
          // 
          // ctlTextBox4
@@ -304,9 +304,9 @@ namespace Mibelix.Vvw.Forms
          this.ctlTextBox4.Size = new System.Drawing.Size(591, 71);
          this.ctlTextBox4.TabIndex = 7;
          this.ctlTextBox4.TooltipForEntry = null;
-         this.ctlTextBox4.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-         this.ctlTextBox4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
-         this.ctlTextBox4.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+         this.ctlTextBox4.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+         this.ctlTextBox4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+         this.ctlTextBox4.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
          this.ctlTextBox4.XmlTag = "auflage";
          // 
          // label9
@@ -332,7 +332,7 @@ namespace Mibelix.Vvw.Forms
          this.pnlVermaechtnis.noResize = false;
          this.pnlVermaechtnis.Size = new System.Drawing.Size(835, 74);
          this.pnlVermaechtnis.TabIndex = 87;
-         this.pnlVermaechtnis.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
+         this.pnlVermaechtnis.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
          this.pnlVermaechtnis.XmlTag = null;
          // 
          // ctlTextBox3
@@ -346,9 +346,9 @@ namespace Mibelix.Vvw.Forms
          this.ctlTextBox3.Size = new System.Drawing.Size(591, 22);
          this.ctlTextBox3.TabIndex = 6;
          this.ctlTextBox3.TooltipForEntry = null;
-         this.ctlTextBox3.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-         this.ctlTextBox3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
-         this.ctlTextBox3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+         this.ctlTextBox3.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+         this.ctlTextBox3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+         this.ctlTextBox3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
          this.ctlTextBox3.XmlTag = "vermaechtnis_gegenstand";
          // 
          // label6
@@ -382,9 +382,9 @@ namespace Mibelix.Vvw.Forms
          this.ctlTextBox2.Size = new System.Drawing.Size(591, 22);
          this.ctlTextBox2.TabIndex = 5;
          this.ctlTextBox2.TooltipForEntry = null;
-         this.ctlTextBox2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-         this.ctlTextBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
-         this.ctlTextBox2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+         this.ctlTextBox2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+         this.ctlTextBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+         this.ctlTextBox2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
          this.ctlTextBox2.XmlTag = "vermaechtnis_nehmer";
          // 
          // pnlEnterbung
@@ -398,7 +398,7 @@ namespace Mibelix.Vvw.Forms
          this.pnlEnterbung.noResize = false;
          this.pnlEnterbung.Size = new System.Drawing.Size(835, 41);
          this.pnlEnterbung.TabIndex = 86;
-         this.pnlEnterbung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
+         this.pnlEnterbung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
          this.pnlEnterbung.XmlTag = null;
          // 
          // label7
@@ -422,9 +422,9 @@ namespace Mibelix.Vvw.Forms
          this.ctlTextBox1.Size = new System.Drawing.Size(591, 22);
          this.ctlTextBox1.TabIndex = 4;
          this.ctlTextBox1.TooltipForEntry = null;
-         this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-         this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
-         this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+         this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+         this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+         this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
          this.ctlTextBox1.XmlTag = "enterbung_name";
          // 
          // pnlErbeinsetzung
@@ -442,7 +442,7 @@ namespace Mibelix.Vvw.Forms
          this.pnlErbeinsetzung.noResize = false;
          this.pnlErbeinsetzung.Size = new System.Drawing.Size(835, 74);
          this.pnlErbeinsetzung.TabIndex = 85;
-         this.pnlErbeinsetzung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
+         this.pnlErbeinsetzung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
          this.pnlErbeinsetzung.XmlTag = null;
          // 
          // ctlNumericUpDown2
@@ -464,8 +464,8 @@ namespace Mibelix.Vvw.Forms
             0});
          this.ctlNumericUpDown2.ValueAsInteger = 1;
          this.ctlNumericUpDown2.ValueAsShort = ((short)(1));
-         this.ctlNumericUpDown2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
-         this.ctlNumericUpDown2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+         this.ctlNumericUpDown2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+         this.ctlNumericUpDown2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
          this.ctlNumericUpDown2.XmlTag = "erbe_anteil_nenner";
          // 
          // label5
@@ -497,8 +497,8 @@ namespace Mibelix.Vvw.Forms
             0});
          this.ctlNumericUpDown1.ValueAsInteger = 1;
          this.ctlNumericUpDown1.ValueAsShort = ((short)(1));
-         this.ctlNumericUpDown1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
-         this.ctlNumericUpDown1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+         this.ctlNumericUpDown1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+         this.ctlNumericUpDown1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
          this.ctlNumericUpDown1.XmlTag = "erbe_anteil_zaehler";
          // 
          // label4
@@ -532,9 +532,9 @@ namespace Mibelix.Vvw.Forms
          this.ctlTextBox7.Size = new System.Drawing.Size(591, 22);
          this.ctlTextBox7.TabIndex = 1;
          this.ctlTextBox7.TooltipForEntry = null;
-         this.ctlTextBox7.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-         this.ctlTextBox7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
-         this.ctlTextBox7.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+         this.ctlTextBox7.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+         this.ctlTextBox7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+         this.ctlTextBox7.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
          this.ctlTextBox7.XmlTag = "erbe";
          // 
          // pnlTop
@@ -548,7 +548,7 @@ namespace Mibelix.Vvw.Forms
          this.pnlTop.noResize = false;
          this.pnlTop.Size = new System.Drawing.Size(835, 44);
          this.pnlTop.TabIndex = 84;
-         this.pnlTop.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
+         this.pnlTop.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
          this.pnlTop.XmlTag = null;
          // 
          // label2
@@ -573,9 +573,9 @@ namespace Mibelix.Vvw.Forms
          this.cmbBestandteil.noResize = false;
          this.cmbBestandteil.Size = new System.Drawing.Size(591, 24);
          this.cmbBestandteil.TabIndex = 0;
-         this.cmbBestandteil.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-         this.cmbBestandteil.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
-         this.cmbBestandteil.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+         this.cmbBestandteil.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+         this.cmbBestandteil.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+         this.cmbBestandteil.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
          this.cmbBestandteil.XmlTag = "bestandteil";
          this.cmbBestandteil.SelectedIndexChanged += new System.EventHandler(this.cmbBestandteil_SelectedIndexChanged);
          // 

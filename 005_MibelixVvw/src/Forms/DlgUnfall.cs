@@ -238,7 +238,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(850, 538);
             this.pnlFill.TabIndex = 23;
-            this.pnlFill.XmlElementType = Enums.eXMLElementType.eElement;
+            this.pnlFill.XmlElementType = Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "schadensfall";
             // 
             // ctlFile
@@ -249,7 +249,7 @@ namespace Mibelix.Vvw.Forms
             this.ctlFile.Name = "ctlFile";
             this.ctlFile.Size = new System.Drawing.Size(816, 60);
             this.ctlFile.TabIndex = 13;
-            this.ctlFile.XmlElementType = Enums.eXMLElementType.eElement;
+            this.ctlFile.XmlElementType = Enums.eXMLElementType.eNode;
             this.ctlFile.XmlTag = null;
             // 
             // tpBemerkung
@@ -263,7 +263,7 @@ namespace Mibelix.Vvw.Forms
             this.tpBemerkung.Size = new System.Drawing.Size(816, 122);
             this.tpBemerkung.TabIndex = 14;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Enums.eXMLElementType.eElement;
+            this.tpBemerkung.XmlElementType = Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -281,7 +281,7 @@ namespace Mibelix.Vvw.Forms
             this.txtBemerkung.TabIndex = 15;
             this.txtBemerkung.ToolTipText = "";
             this.txtBemerkung.XmlClipboardAttributeType = Enums.eXMLClipboardAttributeType.eNone;
-            this.txtBemerkung.XmlElementType = Enums.eXMLElementType.eElement;
+            this.txtBemerkung.XmlElementType = Enums.eXMLElementType.eNode;
             this.txtBemerkung.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
@@ -303,7 +303,7 @@ namespace Mibelix.Vvw.Forms
             this.tpMeldung.Size = new System.Drawing.Size(816, 91);
             this.tpMeldung.TabIndex = 8;
             this.tpMeldung.Title = "Unfallmeldung an Versicherung";
-            this.tpMeldung.XmlElementType = Enums.eXMLElementType.eElement;
+            this.tpMeldung.XmlElementType = Enums.eXMLElementType.eNode;
             this.tpMeldung.XmlTag = null;
             // 
             // picLoadFromAnsprech
@@ -339,12 +339,12 @@ namespace Mibelix.Vvw.Forms
             this.ctlTimeEntry1.Padding = new System.Windows.Forms.Padding(2, 0, 2, 2);
             this.ctlTimeEntry1.Size = new System.Drawing.Size(176, 22);
             this.ctlTimeEntry1.TabIndex = 10;
-            this.ctlTimeEntry1.XmlElementType = Enums.eXMLElementType.eElement;
+            this.ctlTimeEntry1.XmlElementType = Enums.eXMLElementType.eNode;
             this.ctlTimeEntry1.XmlTag = "meldung_uhrzeit";
             // 
             // ctlDateEntry1
             // 
-            this.ctlDateEntry1.BorderStyle = CtlDateEntry.EnumBorderStyle.eFixedSingle;
+            this.ctlDateEntry1.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.ctlDateEntry1.CanBeEmpty = true;
             this.ctlDateEntry1.Day = 0;
             this.ctlDateEntry1.InitWithNow = false;
@@ -358,9 +358,9 @@ namespace Mibelix.Vvw.Forms
             this.ctlDateEntry1.ShowUpDown = true;
             this.ctlDateEntry1.Size = new System.Drawing.Size(176, 22);
             this.ctlDateEntry1.TabIndex = 9;
-            this.ctlDateEntry1.Type = CtlDateEntry.EnumDateEntryType.eDate;
+            this.ctlDateEntry1.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
             this.ctlDateEntry1.ValueAsInteger = 0;
-            this.ctlDateEntry1.XmlElementType = Enums.eXMLElementType.eElement;
+            this.ctlDateEntry1.XmlElementType = Enums.eXMLElementType.eNode;
             this.ctlDateEntry1.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlDateEntry1.XmlTag = "meldung_datum";
             this.ctlDateEntry1.Year = 0;
@@ -378,7 +378,7 @@ namespace Mibelix.Vvw.Forms
             this.txtGemeldetAn.TabIndex = 12;
             this.txtGemeldetAn.TooltipForEntry = null;
             this.txtGemeldetAn.XmlClipboardAttributeType = Enums.eXMLClipboardAttributeType.eNone;
-            this.txtGemeldetAn.XmlElementType = Enums.eXMLElementType.eElement;
+            this.txtGemeldetAn.XmlElementType = Enums.eXMLElementType.eNode;
             this.txtGemeldetAn.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.eNone;
             this.txtGemeldetAn.XmlTag = "meldung_an";
             // 
@@ -393,7 +393,7 @@ namespace Mibelix.Vvw.Forms
             this.cmbPer.Size = new System.Drawing.Size(177, 24);
             this.cmbPer.TabIndex = 11;
             this.cmbPer.XmlClipboardAttributeType = Enums.eXMLClipboardAttributeType.eNone;
-            this.cmbPer.XmlElementType = Enums.eXMLElementType.eElement;
+            this.cmbPer.XmlElementType = Enums.eXMLElementType.eNode;
             this.cmbPer.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbPer.XmlTag = "meldung_per";
             // 
@@ -445,7 +445,7 @@ namespace Mibelix.Vvw.Forms
             this.tpUnfall.Size = new System.Drawing.Size(816, 172);
             this.tpUnfall.TabIndex = 2;
             this.tpUnfall.Title = "Angaben zum Unfall";
-            this.tpUnfall.XmlElementType = Enums.eXMLElementType.eElement;
+            this.tpUnfall.XmlElementType = Enums.eXMLElementType.eNode;
             this.tpUnfall.XmlTag = null;
             // 
             // ctlTextBox1
@@ -463,7 +463,7 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox1.TabIndex = 7;
             this.ctlTextBox1.TooltipForEntry = null;
             this.ctlTextBox1.XmlClipboardAttributeType = Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox1.XmlElementType = Enums.eXMLElementType.eElement;
+            this.ctlTextBox1.XmlElementType = Enums.eXMLElementType.eNode;
             this.ctlTextBox1.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox1.XmlTag = "unfall_beschreibung";
             // 
@@ -477,7 +477,7 @@ namespace Mibelix.Vvw.Forms
             this.timeUm.Padding = new System.Windows.Forms.Padding(2, 0, 2, 2);
             this.timeUm.Size = new System.Drawing.Size(176, 22);
             this.timeUm.TabIndex = 4;
-            this.timeUm.XmlElementType = Enums.eXMLElementType.eElement;
+            this.timeUm.XmlElementType = Enums.eXMLElementType.eNode;
             this.timeUm.XmlTag = "unfall_uhrzeit";
             // 
             // ctlTextBox4
@@ -493,7 +493,7 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox4.TabIndex = 6;
             this.ctlTextBox4.TooltipForEntry = null;
             this.ctlTextBox4.XmlClipboardAttributeType = Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox4.XmlElementType = Enums.eXMLElementType.eElement;
+            this.ctlTextBox4.XmlElementType = Enums.eXMLElementType.eNode;
             this.ctlTextBox4.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox4.XmlTag = "unfall_ort";
             // 
@@ -520,7 +520,7 @@ namespace Mibelix.Vvw.Forms
             this.txtPosition.TabIndex = 5;
             this.txtPosition.TooltipForEntry = null;
             this.txtPosition.XmlClipboardAttributeType = Enums.eXMLClipboardAttributeType.eNone;
-            this.txtPosition.XmlElementType = Enums.eXMLElementType.eElement;
+            this.txtPosition.XmlElementType = Enums.eXMLElementType.eNode;
             this.txtPosition.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.eNone;
             this.txtPosition.XmlTag = "unfall_strasse";
             // 
@@ -556,7 +556,7 @@ namespace Mibelix.Vvw.Forms
             // 
             // dateAm
             // 
-            this.dateAm.BorderStyle = CtlDateEntry.EnumBorderStyle.eFixedSingle;
+            this.dateAm.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.dateAm.CanBeEmpty = true;
             this.dateAm.Day = 0;
             this.dateAm.InitWithNow = false;
@@ -570,9 +570,9 @@ namespace Mibelix.Vvw.Forms
             this.dateAm.ShowUpDown = true;
             this.dateAm.Size = new System.Drawing.Size(176, 22);
             this.dateAm.TabIndex = 3;
-            this.dateAm.Type = CtlDateEntry.EnumDateEntryType.eDate;
+            this.dateAm.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
             this.dateAm.ValueAsInteger = 0;
-            this.dateAm.XmlElementType = Enums.eXMLElementType.eElement;
+            this.dateAm.XmlElementType = Enums.eXMLElementType.eNode;
             this.dateAm.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.eNone;
             this.dateAm.XmlTag = "unfall_datum";
             this.dateAm.Year = 0;
@@ -599,7 +599,7 @@ namespace Mibelix.Vvw.Forms
             this.txtNummer.TabIndex = 1;
             this.txtNummer.TooltipForEntry = null;
             this.txtNummer.XmlClipboardAttributeType = Enums.eXMLClipboardAttributeType.eNone;
-            this.txtNummer.XmlElementType = Enums.eXMLElementType.eElement;
+            this.txtNummer.XmlElementType = Enums.eXMLElementType.eNode;
             this.txtNummer.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.eNone;
             this.txtNummer.XmlTag = "nummer";
             // 

@@ -138,7 +138,7 @@ namespace Mibelix.Vvw.Forms
       this.pnlFill.noResize = false;
       this.pnlFill.Size = new System.Drawing.Size(967, 281);
       this.pnlFill.TabIndex = 81;
-      this.pnlFill.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.none;
+      this.pnlFill.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.pnlFill.XmlTag = "partnerkarte";
       //
       // lblInhaber
@@ -162,9 +162,9 @@ namespace Mibelix.Vvw.Forms
       this.cmbGrund.noResize = false;
       this.cmbGrund.Size = new System.Drawing.Size(731, 24);
       this.cmbGrund.TabIndex = 0;
-      this.cmbGrund.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-      this.cmbGrund.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.none;
-      this.cmbGrund.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+      this.cmbGrund.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      this.cmbGrund.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.cmbGrund.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.cmbGrund.XmlTag = "grund";
       //
       // tpBemerkung
@@ -180,7 +180,7 @@ namespace Mibelix.Vvw.Forms
       this.tpBemerkung.Size = new System.Drawing.Size(936, 193);
       this.tpBemerkung.TabIndex = 1;
       this.tpBemerkung.Title = "Zusätzliche Informationen";
-      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
+      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.tpBemerkung.XmlTag = null;
       //
       // txtBemerkung
@@ -197,9 +197,9 @@ namespace Mibelix.Vvw.Forms
       this.txtBemerkung.Size = new System.Drawing.Size(906, 161);
       this.txtBemerkung.TabIndex = 2;
       this.txtBemerkung.ToolTipText = "";
-      this.txtBemerkung.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-      this.txtBemerkung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.none;
-      this.txtBemerkung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+      this.txtBemerkung.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      this.txtBemerkung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.txtBemerkung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtBemerkung.XmlTag = "bemerkung";
       //
       // pnlBottom

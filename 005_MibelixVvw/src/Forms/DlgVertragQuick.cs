@@ -1268,7 +1268,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.Padding = new System.Windows.Forms.Padding(10);
             this.pnlFill.Size = new System.Drawing.Size(676, 375);
             this.pnlFill.TabIndex = 78;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "partnerkarte";
             // 
             // pnlWork
@@ -1282,7 +1282,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlWork.Padding = new System.Windows.Forms.Padding(0, 10, 10, 10);
             this.pnlWork.Size = new System.Drawing.Size(656, 259);
             this.pnlWork.TabIndex = 81;
-            this.pnlWork.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.pnlWork.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlWork.XmlTag = "";
             // 
             // tpEckdaten
@@ -1309,7 +1309,7 @@ namespace Mibelix.Vvw.Forms
             this.tpEckdaten.Size = new System.Drawing.Size(646, 239);
             this.tpEckdaten.TabIndex = 0;
             this.tpEckdaten.Title = "Eckdaten";
-            this.tpEckdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.tpEckdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpEckdaten.XmlTag = "eckdaten";
             // 
             // cmbFree
@@ -1322,9 +1322,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbFree.Size = new System.Drawing.Size(399, 24);
             this.cmbFree.TabIndex = 2;
             this.cmbFree.Visible = false;
-            this.cmbFree.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.cmbFree.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.cmbFree.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.cmbFree.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbFree.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbFree.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbFree.XmlTag = "cmb_free";
             // 
             // ctlMonthYear
@@ -1340,7 +1340,7 @@ namespace Mibelix.Vvw.Forms
             this.ctlMonthYear.TabIndex = 5;
             this.ctlMonthYear.ValueAsInteger = 0;
             this.ctlMonthYear.Visible = false;
-            this.ctlMonthYear.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.ctlMonthYear.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlMonthYear.XmlTag = "gueltig_bis";
             this.ctlMonthYear.Year = 0;
             // 
@@ -1354,16 +1354,16 @@ namespace Mibelix.Vvw.Forms
             this.cmbIntervall.noResize = false;
             this.cmbIntervall.Size = new System.Drawing.Size(180, 24);
             this.cmbIntervall.TabIndex = 7;
-            this.cmbIntervall.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.cmbIntervall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.cmbIntervall.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Zahlungsintervall;
+            this.cmbIntervall.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbIntervall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbIntervall.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsintervall;
             this.cmbIntervall.XmlTag = "zahlungsintervall";
             // 
             // numBetrag
             // 
             this.numBetrag.AllowNegative = false;
             this.numBetrag.Caption4Output = null;
-            this.numBetrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.Euro;
+            this.numBetrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numBetrag.InvalidCharsFromPaste = null;
             this.numBetrag.Location = new System.Drawing.Point(232, 195);
             this.numBetrag.MaxEntry = 999999999.99D;
@@ -1376,13 +1376,13 @@ namespace Mibelix.Vvw.Forms
             this.numBetrag.TabIndex = 8;
             this.numBetrag.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numBetrag.TooltipForEntry = null;
-            this.numBetrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.UseDoubleType;
+            this.numBetrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numBetrag.ValueAsDouble = 0D;
             this.numBetrag.ValueAsInteger = 0;
             this.numBetrag.ValueAsShort = ((short)(0));
-            this.numBetrag.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.numBetrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.numBetrag.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ZahlungsBetrag;
+            this.numBetrag.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numBetrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numBetrag.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsbetrag;
             this.numBetrag.XmlTag = "zahlbetrag";
             // 
             // datBindung
@@ -1401,10 +1401,10 @@ namespace Mibelix.Vvw.Forms
             this.datBindung.ShowUpDown = true;
             this.datBindung.Size = new System.Drawing.Size(180, 22);
             this.datBindung.TabIndex = 4;
-            this.datBindung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.MY4_Mm_Yy;
+            this.datBindung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datBindung.ValueAsInteger = 0;
-            this.datBindung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.datBindung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.datBindung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.datBindung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.datBindung.XmlTag = "bindung";
             this.datBindung.Year = 0;
             // 
@@ -1424,10 +1424,10 @@ namespace Mibelix.Vvw.Forms
             this.datKuendigung.ShowUpDown = true;
             this.datKuendigung.Size = new System.Drawing.Size(180, 22);
             this.datKuendigung.TabIndex = 6;
-            this.datKuendigung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.MY4_Mm_Yy;
+            this.datKuendigung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datKuendigung.ValueAsInteger = 0;
-            this.datKuendigung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.datKuendigung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.KuendSpaetestens;
+            this.datKuendigung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.datKuendigung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKuendigungstermin;
             this.datKuendigung.XmlTag = "kuendigung";
             this.datKuendigung.Year = 0;
             // 
@@ -1441,9 +1441,9 @@ namespace Mibelix.Vvw.Forms
             this.txtTarif.Size = new System.Drawing.Size(399, 22);
             this.txtTarif.TabIndex = 3;
             this.txtTarif.TooltipForEntry = null;
-            this.txtTarif.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.txtTarif.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.txtTarif.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.txtTarif.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtTarif.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtTarif.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtTarif.XmlTag = "bezeichnung";
             // 
             // cmbAnbieter
@@ -1455,9 +1455,9 @@ namespace Mibelix.Vvw.Forms
             this.cmbAnbieter.noResize = false;
             this.cmbAnbieter.Size = new System.Drawing.Size(399, 24);
             this.cmbAnbieter.TabIndex = 1;
-            this.cmbAnbieter.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.cmbAnbieter.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.cmbAnbieter.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.cmbAnbieter.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbAnbieter.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbAnbieter.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbAnbieter.XmlTag = "anbieter";
             // 
             // lblIntervall

@@ -652,7 +652,7 @@ namespace Mibelix.Vvw.Forms
 
             // Name and email are sent only when a license type other than the default is set. With
             // only a first name, the name keeps a trailing space.
-            if (MyGlobal.liz.Lizenz.LizType != default(EnumLicenseType))
+            if (MyGlobal.liz.Lizenz.LizType != default(EnumLizenzType))
             {
                 string fn = "";
                 if (!string.IsNullOrEmpty(MyGlobal.liz.Lizenz.Vorname))
@@ -847,7 +847,7 @@ namespace Mibelix.Vvw.Forms
         /// fillListSearch, getFrontFlowlayoutpanel still returns flow, and the new entries take
         /// flow's width. Both panels are docked Fill in pnlFill.
         /// </summary>
-        private void search_DoSearch(object sender, CtlTextBoxSearch.CtlTextBoxSearch.SearchedEventArgs e)
+        private void search_DoSearch(object sender, Misc.CtlTextBoxSearch.CtlTextBoxSearch.SearchedEventArgs e)
         {
             flowSearch.Visible = true;
             fillListSearch(e.SearchText);

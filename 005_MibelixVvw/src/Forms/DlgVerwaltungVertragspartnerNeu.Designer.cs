@@ -99,9 +99,9 @@ namespace Mibelix.Vvw.Forms
 	        txtVertragspartner.Size                  = new Size(619, 22);
 	        txtVertragspartner.TabIndex              = 1;
 	        txtVertragspartner.TooltipForEntry       = null;
-	        txtVertragspartner.XmlClipboardAttributeType =  eXMLClipboardAttributeType.NoCliboardAttribute;
-	        txtVertragspartner.XmlElementType = eXMLElementType.AnyElement;
-	        txtVertragspartner.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.NoIdentifierAttribute;
+	        txtVertragspartner.XmlClipboardAttributeType =  eXMLClipboardAttributeType.eNone;
+	        txtVertragspartner.XmlElementType = eXMLElementType.eNone;
+	        txtVertragspartner.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
 	        txtVertragspartner.XmlTag = "";
 	        // 
 	        // label16
@@ -124,9 +124,9 @@ namespace Mibelix.Vvw.Forms
 	        txtStrasse.Size                  = new Size(180, 22);
 	        txtStrasse.TabIndex              = 2;
 	        txtStrasse.TooltipForEntry       = null;
-	        txtStrasse.XmlClipboardAttributeType =  eXMLClipboardAttributeType.NoCliboardAttribute;
-	        txtStrasse.XmlElementType = eXMLElementType.AnyElement;
-	        txtStrasse.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.NoIdentifierAttribute;
+	        txtStrasse.XmlClipboardAttributeType =  eXMLClipboardAttributeType.eNone;
+	        txtStrasse.XmlElementType = eXMLElementType.eNone;
+	        txtStrasse.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
 	        txtStrasse.XmlTag = "";
 	        // 
 	        // label23
@@ -149,9 +149,9 @@ namespace Mibelix.Vvw.Forms
 	        txtTelefax.Size                  = new Size(180, 22);
 	        txtTelefax.TabIndex              = 8;
 	        txtTelefax.TooltipForEntry       = null;
-	        txtTelefax.XmlClipboardAttributeType =  eXMLClipboardAttributeType.NoCliboardAttribute;
-	        txtTelefax.XmlElementType = eXMLElementType.Number;
-	        txtTelefax.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.NoIdentifierAttribute;
+	        txtTelefax.XmlClipboardAttributeType =  eXMLClipboardAttributeType.eNone;
+	        txtTelefax.XmlElementType = eXMLElementType.eNode;
+	        txtTelefax.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
 	        txtTelefax.XmlTag = "telefax";
 	        // 
 	        // label17
@@ -184,9 +184,9 @@ namespace Mibelix.Vvw.Forms
 	        txtPostleitzahl.Size                  = new Size(77, 22);
 	        txtPostleitzahl.TabIndex              = 3;
 	        txtPostleitzahl.TooltipForEntry       = null;
-	        txtPostleitzahl.XmlClipboardAttributeType =  eXMLClipboardAttributeType.NoCliboardAttribute;
-	        txtPostleitzahl.XmlElementType = eXMLElementType.AnyElement;
-	        txtPostleitzahl.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.NoIdentifierAttribute;
+	        txtPostleitzahl.XmlClipboardAttributeType =  eXMLClipboardAttributeType.eNone;
+	        txtPostleitzahl.XmlElementType = eXMLElementType.eNone;
+	        txtPostleitzahl.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
 	        txtPostleitzahl.XmlTag = "";
 	        // 
 	        // txtTelefon
@@ -199,9 +199,9 @@ namespace Mibelix.Vvw.Forms
 	        txtTelefon.Size                  = new Size(180, 22);
 	        txtTelefon.TabIndex              = 7;
 	        txtTelefon.TooltipForEntry       = null;
-	        txtTelefon.XmlClipboardAttributeType =  eXMLClipboardAttributeType.NoCliboardAttribute;
-	        txtTelefon.XmlElementType = eXMLElementType.AnyElement;
-	        txtTelefon.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.NoIdentifierAttribute;
+	        txtTelefon.XmlClipboardAttributeType =  eXMLClipboardAttributeType.eNone;
+	        txtTelefon.XmlElementType = eXMLElementType.eNone;
+	        txtTelefon.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
 	        txtTelefon.XmlTag = "";
 	        // 
 	        // label18
@@ -234,9 +234,9 @@ namespace Mibelix.Vvw.Forms
 	        txtOrt.Size                  = new Size(180, 22);
 	        txtOrt.TabIndex              = 4;
 	        txtOrt.TooltipForEntry       = null;
-	        txtOrt.XmlClipboardAttributeType =  eXMLClipboardAttributeType.NoCliboardAttribute;
-	        txtOrt.XmlElementType = eXMLElementType.AnyElement;
-	        txtOrt.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.NoIdentifierAttribute;
+	        txtOrt.XmlClipboardAttributeType =  eXMLClipboardAttributeType.eNone;
+	        txtOrt.XmlElementType = eXMLElementType.eNone;
+	        txtOrt.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
 	        txtOrt.XmlTag = "";
 	        // 
 	        // txtEmail
@@ -249,9 +249,9 @@ namespace Mibelix.Vvw.Forms
 	        txtEmail.Size                  = new Size(180, 22);
 	        txtEmail.TabIndex              = 6;
 	        txtEmail.TooltipForEntry       = null;
-	        txtEmail.XmlClipboardAttributeType =  eXMLClipboardAttributeType.NoCliboardAttribute;
-	        txtEmail.XmlElementType = eXMLElementType.AnyElement;
-	        txtEmail.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.NoIdentifierAttribute;
+	        txtEmail.XmlClipboardAttributeType =  eXMLClipboardAttributeType.eNone;
+	        txtEmail.XmlElementType = eXMLElementType.eNone;
+	        txtEmail.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
 	        txtEmail.XmlTag = "";
 	        // 
 	        // label19
@@ -284,9 +284,9 @@ namespace Mibelix.Vvw.Forms
 	        txtHomepage.Size                  = new Size(180, 22);
 	        txtHomepage.TabIndex              = 5;
 	        txtHomepage.TooltipForEntry       = null;
-	        txtHomepage.XmlClipboardAttributeType =  eXMLClipboardAttributeType.NoCliboardAttribute;
-	        txtHomepage.XmlElementType = eXMLElementType.AnyElement;
-	        txtHomepage.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.NoIdentifierAttribute;
+	        txtHomepage.XmlClipboardAttributeType =  eXMLClipboardAttributeType.eNone;
+	        txtHomepage.XmlElementType = eXMLElementType.eNone;
+	        txtHomepage.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
 	        txtHomepage.XmlTag = "";
 	        // 
 	        // pnlBottom

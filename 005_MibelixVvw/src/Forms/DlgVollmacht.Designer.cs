@@ -86,12 +86,12 @@ namespace Mibelix.Vvw.Forms
       this.pnlFill.noResize = false;
       this.pnlFill.Size = new System.Drawing.Size(867, 299);
       this.pnlFill.TabIndex = 75;
-      this.pnlFill.XmlElementType = eXMLElementType.attribut;
+      this.pnlFill.XmlElementType = eXMLElementType.eNode;
       this.pnlFill.XmlTag = "";
       // 
       // ctlDateEntry1
       // 
-      this.ctlDateEntry1.BorderStyle = CtlDateEntry.EnumBorderStyle.Resize;
+      this.ctlDateEntry1.BorderStyle = CtlDateEntry.EnumBorderStyle.Fixed3D;
       this.ctlDateEntry1.CanBeEmpty = true;
       this.ctlDateEntry1.Day = 0;
       this.ctlDateEntry1.InitWithNow = false;
@@ -105,10 +105,10 @@ namespace Mibelix.Vvw.Forms
       this.ctlDateEntry1.ShowUpDown = true;
       this.ctlDateEntry1.Size = new System.Drawing.Size(192, 22);
       this.ctlDateEntry1.TabIndex = 6;
-      this.ctlDateEntry1.Type = CtlDateEntry.EnumDateEntryType.edtDate;
+      this.ctlDateEntry1.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
       this.ctlDateEntry1.ValueAsInteger = 0;
-      this.ctlDateEntry1.XmlElementType = eXMLElementType.attribut;
-      this.ctlDateEntry1.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.none;
+      this.ctlDateEntry1.XmlElementType = eXMLElementType.eNode;
+      this.ctlDateEntry1.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
       this.ctlDateEntry1.XmlTag = "geburts_datum";
       this.ctlDateEntry1.Year = 0;
       // 
@@ -124,7 +124,7 @@ namespace Mibelix.Vvw.Forms
       // 
       // datAblesung
       // 
-      this.datAblesung.BorderStyle = CtlDateEntry.EnumBorderStyle.Resize;
+      this.datAblesung.BorderStyle = CtlDateEntry.EnumBorderStyle.Fixed3D;
       this.datAblesung.CanBeEmpty = true;
       this.datAblesung.Day = 0;
       this.datAblesung.InitWithNow = false;
@@ -138,10 +138,10 @@ namespace Mibelix.Vvw.Forms
       this.datAblesung.ShowUpDown = true;
       this.datAblesung.Size = new System.Drawing.Size(192, 22);
       this.datAblesung.TabIndex = 1;
-      this.datAblesung.Type = CtlDateEntry.EnumDateEntryType.edtDate;
+      this.datAblesung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
       this.datAblesung.ValueAsInteger = 0;
-      this.datAblesung.XmlElementType = eXMLElementType.attribut;
-      this.datAblesung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.none;
+      this.datAblesung.XmlElementType = eXMLElementType.eNode;
+      this.datAblesung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
       this.datAblesung.XmlTag = "datum";
       this.datAblesung.Year = 0;
       // 
@@ -154,7 +154,7 @@ namespace Mibelix.Vvw.Forms
       this.ctlCheckBox1.Size = new System.Drawing.Size(15, 14);
       this.ctlCheckBox1.TabIndex = 2;
       this.ctlCheckBox1.UseVisualStyleBackColor = true;
-      this.ctlCheckBox1.XmlElementType = eXMLElementType.attribut;
+      this.ctlCheckBox1.XmlElementType = eXMLElementType.eNode;
       this.ctlCheckBox1.XmlTag = "aktuell";
       // 
       // label16
@@ -177,9 +177,9 @@ namespace Mibelix.Vvw.Forms
       this.cmbAnrede.noResize = false;
       this.cmbAnrede.Size = new System.Drawing.Size(192, 24);
       this.cmbAnrede.TabIndex = 3;
-      this.cmbAnrede.XmlClipboardAttributeType = eXMLClipboardAttributeType.None;
-      this.cmbAnrede.XmlElementType = eXMLElementType.attribut;
-      this.cmbAnrede.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.none;
+      this.cmbAnrede.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
+      this.cmbAnrede.XmlElementType = eXMLElementType.eNode;
+      this.cmbAnrede.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
       this.cmbAnrede.XmlTag = "anrede";
       // 
       // label1
@@ -213,9 +213,9 @@ namespace Mibelix.Vvw.Forms
       this.ctlTextBox1.Size = new System.Drawing.Size(192, 22);
       this.ctlTextBox1.TabIndex = 5;
       this.ctlTextBox1.TooltipForEntry = null;
-      this.ctlTextBox1.XmlClipboardAttributeType = eXMLClipboardAttributeType.None;
-      this.ctlTextBox1.XmlElementType = eXMLElementType.attribut;
-      this.ctlTextBox1.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.none;
+      this.ctlTextBox1.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
+      this.ctlTextBox1.XmlElementType = eXMLElementType.eNode;
+      this.ctlTextBox1.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
       this.ctlTextBox1.XmlTag = "name";
       // 
       // ctlTextBox7
@@ -229,9 +229,9 @@ namespace Mibelix.Vvw.Forms
       this.ctlTextBox7.Size = new System.Drawing.Size(192, 22);
       this.ctlTextBox7.TabIndex = 4;
       this.ctlTextBox7.TooltipForEntry = null;
-      this.ctlTextBox7.XmlClipboardAttributeType = eXMLClipboardAttributeType.None;
-      this.ctlTextBox7.XmlElementType = eXMLElementType.attribut;
-      this.ctlTextBox7.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.none;
+      this.ctlTextBox7.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
+      this.ctlTextBox7.XmlElementType = eXMLElementType.eNode;
+      this.ctlTextBox7.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
       this.ctlTextBox7.XmlTag = "vorname";
       // 
       // lblInhaber
@@ -254,9 +254,9 @@ namespace Mibelix.Vvw.Forms
       this.cmbKontovollmacht.noResize = false;
       this.cmbKontovollmacht.Size = new System.Drawing.Size(192, 24);
       this.cmbKontovollmacht.TabIndex = 0;
-      this.cmbKontovollmacht.XmlClipboardAttributeType = eXMLClipboardAttributeType.None;
-      this.cmbKontovollmacht.XmlElementType = eXMLElementType.attribut;
-      this.cmbKontovollmacht.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.none;
+      this.cmbKontovollmacht.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
+      this.cmbKontovollmacht.XmlElementType = eXMLElementType.eNode;
+      this.cmbKontovollmacht.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
       this.cmbKontovollmacht.XmlTag = "vollmacht";
       // 
       // lblPruefnummer
@@ -292,7 +292,7 @@ namespace Mibelix.Vvw.Forms
       this.tpBemerkung.Size = new System.Drawing.Size(830, 148);
       this.tpBemerkung.TabIndex = 7;
       this.tpBemerkung.Title = "Zusätzliche Informationen";
-      this.tpBemerkung.XmlElementType = eXMLElementType.attribut;
+      this.tpBemerkung.XmlElementType = eXMLElementType.eNode;
       this.tpBemerkung.XmlTag = null;
       // 
       // txtBemerkung
@@ -309,9 +309,9 @@ namespace Mibelix.Vvw.Forms
       this.txtBemerkung.Size = new System.Drawing.Size(800, 116);
       this.txtBemerkung.TabIndex = 8;
       this.txtBemerkung.ToolTipText = "";
-      this.txtBemerkung.XmlClipboardAttributeType = eXMLClipboardAttributeType.None;
-      this.txtBemerkung.XmlElementType = eXMLElementType.attribut;
-      this.txtBemerkung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.none;
+      this.txtBemerkung.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
+      this.txtBemerkung.XmlElementType = eXMLElementType.eNode;
+      this.txtBemerkung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
       this.txtBemerkung.XmlTag = "bemerkung";
       // 
       // pnlBottom

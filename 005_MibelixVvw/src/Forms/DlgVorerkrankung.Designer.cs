@@ -59,7 +59,7 @@ namespace Mibelix.Vvw.Forms {
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(867, 420);
             this.pnlFill.TabIndex = 75;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.xUnknown;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "partnerkarte";
             // 
             // ctlFile
@@ -70,12 +70,12 @@ namespace Mibelix.Vvw.Forms {
             this.ctlFile.Name = "ctlFile";
             this.ctlFile.Size = new System.Drawing.Size(832, 83);
             this.ctlFile.TabIndex = 5;
-            this.ctlFile.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.xUnknown;
+            this.ctlFile.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlFile.XmlTag = null;
             // 
             // datAblesung
             // 
-            this.datAblesung.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FixedSingle;
+            this.datAblesung.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.datAblesung.CanBeEmpty = true;
             this.datAblesung.Day = 0;
             this.datAblesung.InitWithNow = false;
@@ -89,10 +89,10 @@ namespace Mibelix.Vvw.Forms {
             this.datAblesung.ShowUpDown = true;
             this.datAblesung.Size = new System.Drawing.Size(185, 22);
             this.datAblesung.TabIndex = 1;
-            this.datAblesung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.entryTypeDate;
+            this.datAblesung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datAblesung.ValueAsInteger = 0;
-            this.datAblesung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.xUnknown;
-            this.datAblesung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.xNone;
+            this.datAblesung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.datAblesung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.datAblesung.XmlTag = "datum";
             this.datAblesung.Year = 0;
             // 
@@ -117,9 +117,9 @@ namespace Mibelix.Vvw.Forms {
             this.ctlTextBox7.Size = new System.Drawing.Size(192, 22);
             this.ctlTextBox7.TabIndex = 4;
             this.ctlTextBox7.TooltipForEntry = null;
-            this.ctlTextBox7.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.xClipNone;
-            this.ctlTextBox7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.xUnknown;
-            this.ctlTextBox7.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.xNone;
+            this.ctlTextBox7.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox7.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox7.XmlTag = "durch";
             // 
             // lblInhaber
@@ -143,9 +143,9 @@ namespace Mibelix.Vvw.Forms {
             this.cmbVorerkrankung.noResize = false;
             this.cmbVorerkrankung.Size = new System.Drawing.Size(627, 24);
             this.cmbVorerkrankung.TabIndex = 0;
-            this.cmbVorerkrankung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.xClipNone;
-            this.cmbVorerkrankung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.xUnknown;
-            this.cmbVorerkrankung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.xNone;
+            this.cmbVorerkrankung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbVorerkrankung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbVorerkrankung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbVorerkrankung.XmlTag = "vorerkrankung";
             // 
             // lblNummer
@@ -171,7 +171,7 @@ namespace Mibelix.Vvw.Forms {
             this.tpBemerkung.Size = new System.Drawing.Size(832, 193);
             this.tpBemerkung.TabIndex = 6;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.xUnknown;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -188,9 +188,9 @@ namespace Mibelix.Vvw.Forms {
             this.txtBemerkung.Size = new System.Drawing.Size(802, 161);
             this.txtBemerkung.TabIndex = 7;
             this.txtBemerkung.ToolTipText = "";
-            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.xClipNone;
-            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.xUnknown;
-            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.xNone;
+            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
             // pnlBottom

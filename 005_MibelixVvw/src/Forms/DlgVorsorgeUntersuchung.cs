@@ -150,7 +150,7 @@ namespace Mibelix.Vvw.Forms
       this.pnlFill.noResize = false;
       this.pnlFill.Size = new System.Drawing.Size(838, 317);
       this.pnlFill.TabIndex = 8;
-      this.pnlFill.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.none;
+      this.pnlFill.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.pnlFill.XmlTag = "zusatzleistung";
       //
       // txtBezeichnung
@@ -165,14 +165,14 @@ namespace Mibelix.Vvw.Forms
       this.txtBezeichnung.Size = new System.Drawing.Size(476, 22);
       this.txtBezeichnung.TabIndex = 2;
       this.txtBezeichnung.TooltipForEntry = null;
-      this.txtBezeichnung.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-      this.txtBezeichnung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.none;
-      this.txtBezeichnung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+      this.txtBezeichnung.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      this.txtBezeichnung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.txtBezeichnung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtBezeichnung.XmlTag = "arzt";
       //
       // ctlDateEntry1
       //
-      this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.BorderAlways;
+      this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Fixed3D;
       this.ctlDateEntry1.CanBeEmpty = true;
       this.ctlDateEntry1.Day = 0;
       this.ctlDateEntry1.InitWithNow = false;
@@ -186,10 +186,10 @@ namespace Mibelix.Vvw.Forms
       this.ctlDateEntry1.ShowUpDown = true;
       this.ctlDateEntry1.Size = new System.Drawing.Size(176, 22);
       this.ctlDateEntry1.TabIndex = 0;
-      this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Mixed;
+      this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
       this.ctlDateEntry1.ValueAsInteger = 0;
-      this.ctlDateEntry1.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.none;
-      this.ctlDateEntry1.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+      this.ctlDateEntry1.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.ctlDateEntry1.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.ctlDateEntry1.XmlTag = "datum";
       this.ctlDateEntry1.Year = 0;
       //
@@ -216,7 +216,7 @@ namespace Mibelix.Vvw.Forms
       this.tpBemerkung.Size = new System.Drawing.Size(803, 187);
       this.tpBemerkung.TabIndex = 3;
       this.tpBemerkung.Title = "Zusätzliche Informationen";
-      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
+      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.tpBemerkung.XmlTag = null;
       //
       // txtBemerkungStammdaten
@@ -233,9 +233,9 @@ namespace Mibelix.Vvw.Forms
       this.txtBemerkungStammdaten.Size = new System.Drawing.Size(773, 155);
       this.txtBemerkungStammdaten.TabIndex = 4;
       this.txtBemerkungStammdaten.ToolTipText = "";
-      this.txtBemerkungStammdaten.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-      this.txtBemerkungStammdaten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.none;
-      this.txtBemerkungStammdaten.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+      this.txtBemerkungStammdaten.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      this.txtBemerkungStammdaten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.txtBemerkungStammdaten.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtBemerkungStammdaten.XmlTag = "bemerkung";
       //
       // label1
@@ -259,9 +259,9 @@ namespace Mibelix.Vvw.Forms
       this.cmbGegen.noResize = false;
       this.cmbGegen.Size = new System.Drawing.Size(476, 24);
       this.cmbGegen.TabIndex = 1;
-      this.cmbGegen.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-      this.cmbGegen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.none;
-      this.cmbGegen.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+      this.cmbGegen.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      this.cmbGegen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.cmbGegen.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.cmbGegen.XmlTag = "art";
       //
       // label16

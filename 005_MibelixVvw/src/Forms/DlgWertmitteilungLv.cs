@@ -347,7 +347,7 @@ namespace Mibelix.Vvw.Forms
    this.pnlFill.noResize = false;
    this.pnlFill.Size = new System.Drawing.Size(693, 618);
    this.pnlFill.TabIndex = 81;
-   this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
+   this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
    this.pnlFill.XmlTag = "wertmitteilung";
    // 
    // tpBuz
@@ -369,7 +369,7 @@ namespace Mibelix.Vvw.Forms
    this.tpBuz.Size = new System.Drawing.Size(661, 124);
    this.tpBuz.TabIndex = 8;
    this.tpBuz.Title = "Berufsunfähigkeitzusatzversicherung";
-   this.tpBuz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
+   this.tpBuz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
    this.tpBuz.XmlTag = null;
    // 
    // chkRente
@@ -381,7 +381,7 @@ namespace Mibelix.Vvw.Forms
    this.chkRente.Size = new System.Drawing.Size(15, 14);
    this.chkRente.TabIndex = 10;
    this.chkRente.UseVisualStyleBackColor = true;
-   this.chkRente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
+   this.chkRente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
    this.chkRente.XmlTag = "rente";
   this.chkRente.CheckedChanged += new System.EventHandler(this.chkRente_CheckedChanged);
   // 
@@ -394,7 +394,7 @@ namespace Mibelix.Vvw.Forms
    this.chkBeitragsfrei.Size = new System.Drawing.Size(15, 14);
    this.chkBeitragsfrei.TabIndex = 9;
    this.chkBeitragsfrei.UseVisualStyleBackColor = true;
-   this.chkBeitragsfrei.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
+   this.chkBeitragsfrei.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
    this.chkBeitragsfrei.XmlTag = "beitragsfrei";
    // 
    // lblRenteCaption
@@ -412,7 +412,7 @@ namespace Mibelix.Vvw.Forms
    // 
    this.numRente.AllowNegative = false;
    this.numRente.Caption4Output = null;
-   this.numRente.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.NONE;
+   this.numRente.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
    this.numRente.InvalidCharsFromPaste = null;
    this.numRente.Location = new System.Drawing.Point(479, 90);
    this.numRente.MaxEntry = 999999999.99;
@@ -425,13 +425,13 @@ namespace Mibelix.Vvw.Forms
    this.numRente.TabIndex = 11;
    this.numRente.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
    this.numRente.TooltipForEntry = null;
-   this.numRente.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.AUTOMATIC;
+   this.numRente.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
    this.numRente.ValueAsDouble = 0D;
    this.numRente.ValueAsInteger = 0;
    this.numRente.ValueAsShort = ((short)(0));
-   this.numRente.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.IGNORE;
-   this.numRente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
-   this.numRente.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NONE;
+   this.numRente.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+   this.numRente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+   this.numRente.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
    this.numRente.XmlTag = "rente_monatlich";
    // 
    // lblRente
@@ -444,7 +444,7 @@ namespace Mibelix.Vvw.Forms
    this.lblRente.TabIndex = 202;
    this.lblRente.Text = "Rente monatlich in Höhe von";
    this.lblRente.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-   this.lblRente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.IGNORE;
+   this.lblRente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
    this.lblRente.XmlTag = null;
    // 
    // label15
@@ -457,7 +457,7 @@ namespace Mibelix.Vvw.Forms
    this.label15.TabIndex = 199;
    this.label15.Text = "Zahlung einer Rente";
    this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-   this.label15.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.IGNORE;
+   this.label15.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
    this.label15.XmlTag = null;
    // 
    // label7
@@ -470,7 +470,7 @@ namespace Mibelix.Vvw.Forms
    this.label7.TabIndex = 73;
    this.label7.Text = "Beitragsfreistellung";
    this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-   this.label7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.IGNORE;
+   this.label7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
    this.label7.XmlTag = null;
    // 
    // tpBottom
@@ -488,7 +488,7 @@ namespace Mibelix.Vvw.Forms
    this.tpBottom.Size = new System.Drawing.Size(661, 61);
    this.tpBottom.TabIndex = 12;
    this.tpBottom.Title = "Risikozusatzversicherung";
-   this.tpBottom.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
+   this.tpBottom.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
    this.tpBottom.XmlTag = null;
    // 
    // lblLeistungBeiTodBez
@@ -506,7 +506,7 @@ namespace Mibelix.Vvw.Forms
    // 
    this.numLeistungBeiTod.AllowNegative = false;
    this.numLeistungBeiTod.Caption4Output = null;
-   this.numLeistungBeiTod.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.NONE;
+   this.numLeistungBeiTod.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
    this.numLeistungBeiTod.InvalidCharsFromPaste = null;
    this.numLeistungBeiTod.Location = new System.Drawing.Point(479, 25);
    this.numLeistungBeiTod.MaxEntry = 999999999.99;
@@ -519,13 +519,13 @@ namespace Mibelix.Vvw.Forms
    this.numLeistungBeiTod.TabIndex = 13;
    this.numLeistungBeiTod.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
    this.numLeistungBeiTod.TooltipForEntry = null;
-   this.numLeistungBeiTod.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.AUTOMATIC;
+   this.numLeistungBeiTod.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
    this.numLeistungBeiTod.ValueAsDouble = 0D;
    this.numLeistungBeiTod.ValueAsInteger = 0;
    this.numLeistungBeiTod.ValueAsShort = ((short)(0));
-   this.numLeistungBeiTod.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.IGNORE;
-   this.numLeistungBeiTod.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
-   this.numLeistungBeiTod.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NONE;
+   this.numLeistungBeiTod.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+   this.numLeistungBeiTod.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+   this.numLeistungBeiTod.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
    this.numLeistungBeiTod.XmlTag = "leistung_bei_tod";
    // 
    // lblLeistungBeiTod
@@ -538,7 +538,7 @@ namespace Mibelix.Vvw.Forms
    this.lblLeistungBeiTod.TabIndex = 73;
    this.lblLeistungBeiTod.Text = "Leistung bei Tod";
    this.lblLeistungBeiTod.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-   this.lblLeistungBeiTod.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.IGNORE;
+   this.lblLeistungBeiTod.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
    this.lblLeistungBeiTod.XmlTag = null;
    // 
    // tpTop
@@ -554,7 +554,7 @@ namespace Mibelix.Vvw.Forms
    this.tpTop.Padding = new System.Windows.Forms.Padding(15, 31, 15, 12);
    this.tpTop.Size = new System.Drawing.Size(661, 51);
    this.tpTop.TabIndex = 0;
-   this.tpTop.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
+   this.tpTop.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
    this.tpTop.XmlTag = "";
    // 
    // lblInhaber
@@ -567,12 +567,12 @@ namespace Mibelix.Vvw.Forms
    this.lblInhaber.TabIndex = 78;
    this.lblInhaber.Text = "Berechnungstermin";
    this.lblInhaber.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-   this.lblInhaber.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.IGNORE;
+   this.lblInhaber.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
    this.lblInhaber.XmlTag = null;
    // 
    // dateAm
    // 
-   this.dateAm.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FIXED_SINGLE;
+   this.dateAm.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
    this.dateAm.CanBeEmpty = true;
    this.dateAm.Day = 0;
    this.dateAm.InitWithNow = false;
@@ -586,10 +586,10 @@ namespace Mibelix.Vvw.Forms
    this.dateAm.ShowUpDown = true;
    this.dateAm.Size = new System.Drawing.Size(167, 22);
    this.dateAm.TabIndex = 1;
-   this.dateAm.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.AUTOMATIC;
+   this.dateAm.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
    this.dateAm.ValueAsInteger = 0;
-   this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
-   this.dateAm.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NONE;
+   this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+   this.dateAm.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
    this.dateAm.XmlTag = "berechnung_datum";
    this.dateAm.Year = 0;
    // 
@@ -624,7 +624,7 @@ namespace Mibelix.Vvw.Forms
    this.tpGuthaben.Size = new System.Drawing.Size(661, 208);
    this.tpGuthaben.TabIndex = 2;
    this.tpGuthaben.Title = "Ermittlung des Kapitals";
-   this.tpGuthaben.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
+   this.tpGuthaben.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
    this.tpGuthaben.XmlTag = null;
    // 
    // label33
@@ -638,7 +638,7 @@ namespace Mibelix.Vvw.Forms
    this.label33.TabIndex = 232;
    this.label33.Text = "=";
    this.label33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-   this.label33.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
+   this.label33.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
    this.label33.XmlTag = null;
    // 
    // label28
@@ -662,14 +662,14 @@ namespace Mibelix.Vvw.Forms
    this.label29.TabIndex = 230;
    this.label29.Text = "Versicherungsguthaben neu";
    this.label29.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-   this.label29.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.IGNORE;
+   this.label29.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
    this.label29.XmlTag = null;
    // 
    // numGuthabenNeu
    // 
    this.numGuthabenNeu.AllowNegative = true;
    this.numGuthabenNeu.Caption4Output = null;
-   this.numGuthabenNeu.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.NONE;
+   this.numGuthabenNeu.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
    this.numGuthabenNeu.InvalidCharsFromPaste = null;
    this.numGuthabenNeu.Location = new System.Drawing.Point(479, 169);
    this.numGuthabenNeu.MaxEntry = 999999999.99;
@@ -682,13 +682,13 @@ namespace Mibelix.Vvw.Forms
    this.numGuthabenNeu.TabIndex = 7;
    this.numGuthabenNeu.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
    this.numGuthabenNeu.TooltipForEntry = null;
-   this.numGuthabenNeu.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.AUTOMATIC;
+   this.numGuthabenNeu.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
    this.numGuthabenNeu.ValueAsDouble = 0D;
    this.numGuthabenNeu.ValueAsInteger = 0;
    this.numGuthabenNeu.ValueAsShort = ((short)(0));
-   this.numGuthabenNeu.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.IGNORE;
-   this.numGuthabenNeu.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
-   this.numGuthabenNeu.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NONE;
+   this.numGuthabenNeu.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+   this.numGuthabenNeu.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+   this.numGuthabenNeu.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
    this.numGuthabenNeu.XmlTag = "guthaben_neu";
    // 
    // label12
@@ -702,7 +702,7 @@ namespace Mibelix.Vvw.Forms
    this.label12.TabIndex = 212;
    this.label12.Text = "+";
    this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-   this.label12.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
+   this.label12.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
    this.label12.XmlTag = null;
    // 
    // label13
@@ -726,7 +726,7 @@ namespace Mibelix.Vvw.Forms
    this.label14.TabIndex = 210;
    this.label14.Text = "Zinsen";
    this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-   this.label14.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.IGNORE;
+   this.label14.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
    this.label14.XmlTag = null;
    // 
    // label9
@@ -740,7 +740,7 @@ namespace Mibelix.Vvw.Forms
    this.label9.TabIndex = 208;
    this.label9.Text = "-";
    this.label9.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-   this.label9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
+   this.label9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
    this.label9.XmlTag = null;
    // 
    // label10
@@ -764,14 +764,14 @@ namespace Mibelix.Vvw.Forms
    this.label11.TabIndex = 206;
    this.label11.Text = "Todesfallschutz und jährlich anfallende Kosten";
    this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-   this.label11.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.IGNORE;
+   this.label11.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
    this.label11.XmlTag = null;
    // 
    // numZinsen
    // 
    this.numZinsen.AllowNegative = false;
    this.numZinsen.Caption4Output = null;
-   this.numZinsen.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.NONE;
+   this.numZinsen.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
    this.numZinsen.InvalidCharsFromPaste = null;
    this.numZinsen.Location = new System.Drawing.Point(479, 118);
    this.numZinsen.MaxEntry = 999999999.99;
@@ -784,20 +784,20 @@ namespace Mibelix.Vvw.Forms
    this.numZinsen.TabIndex = 6;
    this.numZinsen.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
    this.numZinsen.TooltipForEntry = null;
-   this.numZinsen.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.AUTOMATIC;
+   this.numZinsen.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
    this.numZinsen.ValueAsDouble = 0D;
    this.numZinsen.ValueAsInteger = 0;
    this.numZinsen.ValueAsShort = ((short)(0));
-   this.numZinsen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.IGNORE;
-   this.numZinsen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
-   this.numZinsen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NONE;
+   this.numZinsen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+   this.numZinsen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+   this.numZinsen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
    this.numZinsen.XmlTag = "zinsen";
    // 
    // numKosten
    // 
    this.numKosten.AllowNegative = false;
    this.numKosten.Caption4Output = null;
-   this.numKosten.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.NONE;
+   this.numKosten.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
    this.numKosten.InvalidCharsFromPaste = null;
    this.numKosten.Location = new System.Drawing.Point(479, 90);
    this.numKosten.MaxEntry = 999999999.99;
@@ -810,13 +810,13 @@ namespace Mibelix.Vvw.Forms
    this.numKosten.TabIndex = 5;
    this.numKosten.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
    this.numKosten.TooltipForEntry = null;
-   this.numKosten.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.AUTOMATIC;
+   this.numKosten.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
    this.numKosten.ValueAsDouble = 0D;
    this.numKosten.ValueAsInteger = 0;
    this.numKosten.ValueAsShort = ((short)(0));
-   this.numKosten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.IGNORE;
-   this.numKosten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
-   this.numKosten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NONE;
+   this.numKosten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+   this.numKosten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+   this.numKosten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
    this.numKosten.XmlTag = "kosten";
    // 
    // label5
@@ -830,7 +830,7 @@ namespace Mibelix.Vvw.Forms
    this.label5.TabIndex = 200;
    this.label5.Text = "+";
    this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-   this.label5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
+   this.label5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
    this.label5.XmlTag = null;
    // 
    // label4
@@ -865,7 +865,7 @@ namespace Mibelix.Vvw.Forms
    this.label1.TabIndex = 85;
    this.label1.Text = "Versicherungsguthaben der letzten Wertmitteilung";
    this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-   this.label1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.IGNORE;
+   this.label1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
    this.label1.XmlTag = null;
    // 
    // label2
@@ -878,14 +878,14 @@ namespace Mibelix.Vvw.Forms
    this.label2.TabIndex = 84;
    this.label2.Text = "Beiträge im letzten Jahr";
    this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-   this.label2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.IGNORE;
+   this.label2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
    this.label2.XmlTag = null;
    // 
    // numBeitraege
    // 
    this.numBeitraege.AllowNegative = false;
    this.numBeitraege.Caption4Output = null;
-   this.numBeitraege.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.NONE;
+   this.numBeitraege.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
    this.numBeitraege.InvalidCharsFromPaste = null;
    this.numBeitraege.Location = new System.Drawing.Point(479, 62);
    this.numBeitraege.MaxEntry = 999999999.99;
@@ -898,20 +898,20 @@ namespace Mibelix.Vvw.Forms
    this.numBeitraege.TabIndex = 4;
    this.numBeitraege.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
    this.numBeitraege.TooltipForEntry = null;
-   this.numBeitraege.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.AUTOMATIC;
+   this.numBeitraege.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
    this.numBeitraege.ValueAsDouble = 0D;
    this.numBeitraege.ValueAsInteger = 0;
    this.numBeitraege.ValueAsShort = ((short)(0));
-   this.numBeitraege.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.IGNORE;
-   this.numBeitraege.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
-   this.numBeitraege.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NONE;
+   this.numBeitraege.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+   this.numBeitraege.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+   this.numBeitraege.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
    this.numBeitraege.XmlTag = "beitraege";
    // 
    // numGuthabenAlt
    // 
    this.numGuthabenAlt.AllowNegative = false;
    this.numGuthabenAlt.Caption4Output = null;
-   this.numGuthabenAlt.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.NONE;
+   this.numGuthabenAlt.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
    this.numGuthabenAlt.InvalidCharsFromPaste = null;
    this.numGuthabenAlt.Location = new System.Drawing.Point(479, 34);
    this.numGuthabenAlt.MaxEntry = 999999999.99;
@@ -924,13 +924,13 @@ namespace Mibelix.Vvw.Forms
    this.numGuthabenAlt.TabIndex = 3;
    this.numGuthabenAlt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
    this.numGuthabenAlt.TooltipForEntry = null;
-   this.numGuthabenAlt.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.AUTOMATIC;
+   this.numGuthabenAlt.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
    this.numGuthabenAlt.ValueAsDouble = 0D;
    this.numGuthabenAlt.ValueAsInteger = 0;
    this.numGuthabenAlt.ValueAsShort = ((short)(0));
-   this.numGuthabenAlt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.IGNORE;
-   this.numGuthabenAlt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
-   this.numGuthabenAlt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NONE;
+   this.numGuthabenAlt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+   this.numGuthabenAlt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+   this.numGuthabenAlt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
    this.numGuthabenAlt.XmlTag = "guthaben_alt";
    // 
    // tpBemerkung
@@ -946,7 +946,7 @@ namespace Mibelix.Vvw.Forms
    this.tpBemerkung.Size = new System.Drawing.Size(661, 110);
    this.tpBemerkung.TabIndex = 14;
    this.tpBemerkung.Title = "Zusätzliche Informationen";
-   this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
+   this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
    this.tpBemerkung.XmlTag = null;
    // 
    // txtBemerkung
@@ -963,9 +963,9 @@ namespace Mibelix.Vvw.Forms
    this.txtBemerkung.Size = new System.Drawing.Size(631, 78);
    this.txtBemerkung.TabIndex = 15;
    this.txtBemerkung.ToolTipText = "";
-   this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.IGNORE;
-   this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.STANDARD;
-   this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NONE;
+   this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+   this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+   this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
    this.txtBemerkung.XmlTag = "bemerkung";
    // 
    // pnlBottom

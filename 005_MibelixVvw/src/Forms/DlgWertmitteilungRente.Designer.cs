@@ -112,7 +112,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(706, 669);
             this.pnlFill.TabIndex = 79;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = "wertmitteilung";
             // 
             // tpBottom
@@ -135,14 +135,14 @@ namespace Mibelix.Vvw.Forms
             this.tpBottom.Padding = new System.Windows.Forms.Padding(15, 31, 15, 12);
             this.tpBottom.Size = new System.Drawing.Size(677, 107);
             this.tpBottom.TabIndex = 14;
-            this.tpBottom.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.tpBottom.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBottom.XmlTag = null;
             // 
             // ctlNumEntry1
             // 
             this.ctlNumEntry1.AllowNegative = false;
             this.ctlNumEntry1.Caption4Output = null;
-            this.ctlNumEntry1.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.Eur;
+            this.ctlNumEntry1.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.ctlNumEntry1.InvalidCharsFromPaste = null;
             this.ctlNumEntry1.Location = new System.Drawing.Point(495, 43);
             this.ctlNumEntry1.MaxEntry = 999999999.99D;
@@ -155,13 +155,13 @@ namespace Mibelix.Vvw.Forms
             this.ctlNumEntry1.TabIndex = 16;
             this.ctlNumEntry1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ctlNumEntry1.TooltipForEntry = null;
-            this.ctlNumEntry1.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Normal;
+            this.ctlNumEntry1.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.ctlNumEntry1.ValueAsDouble = 0D;
             this.ctlNumEntry1.ValueAsInteger = 0;
             this.ctlNumEntry1.ValueAsShort = ((short)(0));
-            this.ctlNumEntry1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Value;
-            this.ctlNumEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.ctlNumEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NodeName;
+            this.ctlNumEntry1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlNumEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlNumEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlNumEntry1.XmlTag = "garantierte_rente";
             // 
             // label6
@@ -185,14 +185,14 @@ namespace Mibelix.Vvw.Forms
             this.label7.TabIndex = 200;
             this.label7.Text = "Garantierte monatliche Rente";
             this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NonData;
+            this.label7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label7.XmlTag = null;
             // 
             // numGarantieleistung
             // 
             this.numGarantieleistung.AllowNegative = false;
             this.numGarantieleistung.Caption4Output = null;
-            this.numGarantieleistung.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.Eur;
+            this.numGarantieleistung.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numGarantieleistung.InvalidCharsFromPaste = null;
             this.numGarantieleistung.Location = new System.Drawing.Point(495, 15);
             this.numGarantieleistung.MaxEntry = 999999999.99D;
@@ -205,13 +205,13 @@ namespace Mibelix.Vvw.Forms
             this.numGarantieleistung.TabIndex = 15;
             this.numGarantieleistung.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numGarantieleistung.TooltipForEntry = null;
-            this.numGarantieleistung.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Normal;
+            this.numGarantieleistung.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numGarantieleistung.ValueAsDouble = 0D;
             this.numGarantieleistung.ValueAsInteger = 0;
             this.numGarantieleistung.ValueAsShort = ((short)(0));
-            this.numGarantieleistung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Value;
-            this.numGarantieleistung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.numGarantieleistung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NodeName;
+            this.numGarantieleistung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numGarantieleistung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numGarantieleistung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numGarantieleistung.XmlTag = "garantieleistung";
             // 
             // lblGarantieleistungBez
@@ -246,14 +246,14 @@ namespace Mibelix.Vvw.Forms
             this.lblGarantieleistung.TabIndex = 78;
             this.lblGarantieleistung.Text = "Garantieleistung zum Ende der Ansparphase";
             this.lblGarantieleistung.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblGarantieleistung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NonData;
+            this.lblGarantieleistung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.lblGarantieleistung.XmlTag = null;
             // 
             // numLeistungBeiTod
             // 
             this.numLeistungBeiTod.AllowNegative = false;
             this.numLeistungBeiTod.Caption4Output = null;
-            this.numLeistungBeiTod.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.Eur;
+            this.numLeistungBeiTod.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numLeistungBeiTod.InvalidCharsFromPaste = null;
             this.numLeistungBeiTod.Location = new System.Drawing.Point(495, 71);
             this.numLeistungBeiTod.MaxEntry = 999999999.99D;
@@ -266,13 +266,13 @@ namespace Mibelix.Vvw.Forms
             this.numLeistungBeiTod.TabIndex = 17;
             this.numLeistungBeiTod.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numLeistungBeiTod.TooltipForEntry = null;
-            this.numLeistungBeiTod.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Normal;
+            this.numLeistungBeiTod.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numLeistungBeiTod.ValueAsDouble = 0D;
             this.numLeistungBeiTod.ValueAsInteger = 0;
             this.numLeistungBeiTod.ValueAsShort = ((short)(0));
-            this.numLeistungBeiTod.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Value;
-            this.numLeistungBeiTod.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.numLeistungBeiTod.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NodeName;
+            this.numLeistungBeiTod.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numLeistungBeiTod.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numLeistungBeiTod.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numLeistungBeiTod.XmlTag = "leistung_bei_tod";
             // 
             // lblLeistungBeiTod
@@ -285,7 +285,7 @@ namespace Mibelix.Vvw.Forms
             this.lblLeistungBeiTod.TabIndex = 73;
             this.lblLeistungBeiTod.Text = "Leistung bei Tod";
             this.lblLeistungBeiTod.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblLeistungBeiTod.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NonData;
+            this.lblLeistungBeiTod.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.lblLeistungBeiTod.XmlTag = null;
             // 
             // tpTop
@@ -304,7 +304,7 @@ namespace Mibelix.Vvw.Forms
             this.tpTop.Padding = new System.Windows.Forms.Padding(15, 31, 15, 12);
             this.tpTop.Size = new System.Drawing.Size(677, 78);
             this.tpTop.TabIndex = 0;
-            this.tpTop.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.tpTop.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpTop.XmlTag = "";
             // 
             // lblBezRente
@@ -328,14 +328,14 @@ namespace Mibelix.Vvw.Forms
             this.lblInhaber.TabIndex = 78;
             this.lblInhaber.Text = "Berechnungstermin";
             this.lblInhaber.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblInhaber.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NonData;
+            this.lblInhaber.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.lblInhaber.XmlTag = null;
             // 
             // ctlNumEntry2
             // 
             this.ctlNumEntry2.AllowNegative = false;
             this.ctlNumEntry2.Caption4Output = null;
-            this.ctlNumEntry2.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.Eur;
+            this.ctlNumEntry2.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.ctlNumEntry2.InvalidCharsFromPaste = null;
             this.ctlNumEntry2.Location = new System.Drawing.Point(495, 43);
             this.ctlNumEntry2.MaxEntry = 999999999.99D;
@@ -348,13 +348,13 @@ namespace Mibelix.Vvw.Forms
             this.ctlNumEntry2.TabIndex = 2;
             this.ctlNumEntry2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ctlNumEntry2.TooltipForEntry = null;
-            this.ctlNumEntry2.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Normal;
+            this.ctlNumEntry2.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.ctlNumEntry2.ValueAsDouble = 0D;
             this.ctlNumEntry2.ValueAsInteger = 0;
             this.ctlNumEntry2.ValueAsShort = ((short)(0));
-            this.ctlNumEntry2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Value;
-            this.ctlNumEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.ctlNumEntry2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NodeName;
+            this.ctlNumEntry2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlNumEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlNumEntry2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlNumEntry2.XmlTag = "summe_beitraege_bisher";
             // 
             // lblNummer
@@ -367,12 +367,12 @@ namespace Mibelix.Vvw.Forms
             this.lblNummer.TabIndex = 73;
             this.lblNummer.Text = "Summe der bisher gezahlten Beiträge";
             this.lblNummer.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblNummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NonData;
+            this.lblNummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.lblNummer.XmlTag = null;
             // 
             // dateAm
             // 
-            this.dateAm.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.HalfRounded;
+            this.dateAm.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Fixed3D;
             this.dateAm.CanBeEmpty = true;
             this.dateAm.Day = 0;
             this.dateAm.InitWithNow = false;
@@ -386,10 +386,10 @@ namespace Mibelix.Vvw.Forms
             this.dateAm.ShowUpDown = true;
             this.dateAm.Size = new System.Drawing.Size(167, 22);
             this.dateAm.TabIndex = 1;
-            this.dateAm.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.DatumMitCalendar;
+            this.dateAm.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.dateAm.ValueAsInteger = 0;
-            this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.dateAm.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NodeName;
+            this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.dateAm.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.dateAm.XmlTag = "berechnung_datum";
             this.dateAm.Year = 0;
             // 
@@ -444,7 +444,7 @@ namespace Mibelix.Vvw.Forms
             this.tpKapital.Size = new System.Drawing.Size(677, 339);
             this.tpKapital.TabIndex = 3;
             this.tpKapital.Title = "Ermittlung des Kapitals";
-            this.tpKapital.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.tpKapital.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpKapital.XmlTag = null;
             // 
             // label33
@@ -458,7 +458,7 @@ namespace Mibelix.Vvw.Forms
             this.label33.TabIndex = 232;
             this.label33.Text = "=";
             this.label33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label33.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.label33.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label33.XmlTag = null;
             // 
             // label28
@@ -482,14 +482,14 @@ namespace Mibelix.Vvw.Forms
             this.label29.TabIndex = 230;
             this.label29.Text = "Gesamtkapital neu";
             this.label29.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label29.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NonData;
+            this.label29.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label29.XmlTag = null;
             // 
             // numKapitalNeu
             // 
             this.numKapitalNeu.AllowNegative = true;
             this.numKapitalNeu.Caption4Output = null;
-            this.numKapitalNeu.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.Eur;
+            this.numKapitalNeu.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numKapitalNeu.InvalidCharsFromPaste = null;
             this.numKapitalNeu.Location = new System.Drawing.Point(495, 302);
             this.numKapitalNeu.MaxEntry = 999999999.99D;
@@ -502,13 +502,13 @@ namespace Mibelix.Vvw.Forms
             this.numKapitalNeu.TabIndex = 13;
             this.numKapitalNeu.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numKapitalNeu.TooltipForEntry = null;
-            this.numKapitalNeu.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Normal;
+            this.numKapitalNeu.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numKapitalNeu.ValueAsDouble = 0D;
             this.numKapitalNeu.ValueAsInteger = 0;
             this.numKapitalNeu.ValueAsShort = ((short)(0));
-            this.numKapitalNeu.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Value;
-            this.numKapitalNeu.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.numKapitalNeu.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NodeName;
+            this.numKapitalNeu.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numKapitalNeu.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numKapitalNeu.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numKapitalNeu.XmlTag = "kapital_neu";
             // 
             // label24
@@ -522,7 +522,7 @@ namespace Mibelix.Vvw.Forms
             this.label24.TabIndex = 228;
             this.label24.Text = "+";
             this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label24.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.label24.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label24.XmlTag = null;
             // 
             // label25
@@ -546,14 +546,14 @@ namespace Mibelix.Vvw.Forms
             this.label26.TabIndex = 226;
             this.label26.Text = "Nicht garantierte Beteiligung an Bewertungsreserven";
             this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label26.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NonData;
+            this.label26.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label26.XmlTag = null;
             // 
             // numBeteiligungen
             // 
             this.numBeteiligungen.AllowNegative = false;
             this.numBeteiligungen.Caption4Output = null;
-            this.numBeteiligungen.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.Eur;
+            this.numBeteiligungen.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numBeteiligungen.InvalidCharsFromPaste = null;
             this.numBeteiligungen.Location = new System.Drawing.Point(495, 258);
             this.numBeteiligungen.MaxEntry = 999999999.99D;
@@ -566,13 +566,13 @@ namespace Mibelix.Vvw.Forms
             this.numBeteiligungen.TabIndex = 12;
             this.numBeteiligungen.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numBeteiligungen.TooltipForEntry = null;
-            this.numBeteiligungen.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Normal;
+            this.numBeteiligungen.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numBeteiligungen.ValueAsDouble = 0D;
             this.numBeteiligungen.ValueAsInteger = 0;
             this.numBeteiligungen.ValueAsShort = ((short)(0));
-            this.numBeteiligungen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Value;
-            this.numBeteiligungen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.numBeteiligungen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NodeName;
+            this.numBeteiligungen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numBeteiligungen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numBeteiligungen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numBeteiligungen.XmlTag = "beteiligung";
             // 
             // label21
@@ -586,7 +586,7 @@ namespace Mibelix.Vvw.Forms
             this.label21.TabIndex = 224;
             this.label21.Text = "+";
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label21.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.label21.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label21.XmlTag = null;
             // 
             // label22
@@ -610,14 +610,14 @@ namespace Mibelix.Vvw.Forms
             this.label23.TabIndex = 222;
             this.label23.Text = "Rechnungsmäßige Zinsen auf Garantiekapital";
             this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label23.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NonData;
+            this.label23.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label23.XmlTag = null;
             // 
             // numZinsen
             // 
             this.numZinsen.AllowNegative = false;
             this.numZinsen.Caption4Output = null;
-            this.numZinsen.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.Eur;
+            this.numZinsen.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numZinsen.InvalidCharsFromPaste = null;
             this.numZinsen.Location = new System.Drawing.Point(495, 230);
             this.numZinsen.MaxEntry = 999999999.99D;
@@ -630,13 +630,13 @@ namespace Mibelix.Vvw.Forms
             this.numZinsen.TabIndex = 11;
             this.numZinsen.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numZinsen.TooltipForEntry = null;
-            this.numZinsen.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Normal;
+            this.numZinsen.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numZinsen.ValueAsDouble = 0D;
             this.numZinsen.ValueAsInteger = 0;
             this.numZinsen.ValueAsShort = ((short)(0));
-            this.numZinsen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Value;
-            this.numZinsen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.numZinsen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NodeName;
+            this.numZinsen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numZinsen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numZinsen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numZinsen.XmlTag = "zinsen";
             // 
             // label18
@@ -650,7 +650,7 @@ namespace Mibelix.Vvw.Forms
             this.label18.TabIndex = 220;
             this.label18.Text = "+";
             this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label18.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.label18.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label18.XmlTag = null;
             // 
             // label19
@@ -674,14 +674,14 @@ namespace Mibelix.Vvw.Forms
             this.label20.TabIndex = 218;
             this.label20.Text = "Erwirtschaftete Erträge";
             this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label20.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NonData;
+            this.label20.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label20.XmlTag = null;
             // 
             // numErtraege
             // 
             this.numErtraege.AllowNegative = true;
             this.numErtraege.Caption4Output = null;
-            this.numErtraege.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.Eur;
+            this.numErtraege.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numErtraege.InvalidCharsFromPaste = null;
             this.numErtraege.Location = new System.Drawing.Point(495, 202);
             this.numErtraege.MaxEntry = 999999999.99D;
@@ -694,13 +694,13 @@ namespace Mibelix.Vvw.Forms
             this.numErtraege.TabIndex = 10;
             this.numErtraege.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numErtraege.TooltipForEntry = null;
-            this.numErtraege.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Normal;
+            this.numErtraege.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numErtraege.ValueAsDouble = 0D;
             this.numErtraege.ValueAsInteger = 0;
             this.numErtraege.ValueAsShort = ((short)(0));
-            this.numErtraege.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Value;
-            this.numErtraege.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.numErtraege.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NodeName;
+            this.numErtraege.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numErtraege.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numErtraege.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numErtraege.XmlTag = "ertraege";
             // 
             // lblInvestmentfondsPlusMinus
@@ -714,7 +714,7 @@ namespace Mibelix.Vvw.Forms
             this.lblInvestmentfondsPlusMinus.TabIndex = 216;
             this.lblInvestmentfondsPlusMinus.Text = "-";
             this.lblInvestmentfondsPlusMinus.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.lblInvestmentfondsPlusMinus.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.lblInvestmentfondsPlusMinus.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.lblInvestmentfondsPlusMinus.XmlTag = null;
             // 
             // lblInvestmentfondsBez
@@ -738,14 +738,14 @@ namespace Mibelix.Vvw.Forms
             this.lblInvestmentfonds.TabIndex = 214;
             this.lblInvestmentfonds.Text = "Kosten der Investmentfonds im letzten Jahr";
             this.lblInvestmentfonds.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblInvestmentfonds.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NonData;
+            this.lblInvestmentfonds.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.lblInvestmentfonds.XmlTag = null;
             // 
             // numInvestmentfonds
             // 
             this.numInvestmentfonds.AllowNegative = false;
             this.numInvestmentfonds.Caption4Output = null;
-            this.numInvestmentfonds.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.Eur;
+            this.numInvestmentfonds.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numInvestmentfonds.InvalidCharsFromPaste = null;
             this.numInvestmentfonds.Location = new System.Drawing.Point(495, 174);
             this.numInvestmentfonds.MaxEntry = 999999999.99D;
@@ -758,13 +758,13 @@ namespace Mibelix.Vvw.Forms
             this.numInvestmentfonds.TabIndex = 9;
             this.numInvestmentfonds.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numInvestmentfonds.TooltipForEntry = null;
-            this.numInvestmentfonds.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Normal;
+            this.numInvestmentfonds.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numInvestmentfonds.ValueAsDouble = 0D;
             this.numInvestmentfonds.ValueAsInteger = 0;
             this.numInvestmentfonds.ValueAsShort = ((short)(0));
-            this.numInvestmentfonds.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Value;
-            this.numInvestmentfonds.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.numInvestmentfonds.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NodeName;
+            this.numInvestmentfonds.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numInvestmentfonds.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numInvestmentfonds.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numInvestmentfonds.XmlTag = "kosten_investmentfonds";
             // 
             // label12
@@ -778,7 +778,7 @@ namespace Mibelix.Vvw.Forms
             this.label12.TabIndex = 212;
             this.label12.Text = "-";
             this.label12.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.label12.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.label12.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label12.XmlTag = null;
             // 
             // label13
@@ -802,14 +802,14 @@ namespace Mibelix.Vvw.Forms
             this.label14.TabIndex = 210;
             this.label14.Text = "Verwaltungskosten im letzten Jahr";
             this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label14.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NonData;
+            this.label14.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label14.XmlTag = null;
             // 
             // numVerwaltungskosten
             // 
             this.numVerwaltungskosten.AllowNegative = false;
             this.numVerwaltungskosten.Caption4Output = null;
-            this.numVerwaltungskosten.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.Eur;
+            this.numVerwaltungskosten.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numVerwaltungskosten.InvalidCharsFromPaste = null;
             this.numVerwaltungskosten.Location = new System.Drawing.Point(495, 146);
             this.numVerwaltungskosten.MaxEntry = 999999999.99D;
@@ -822,13 +822,13 @@ namespace Mibelix.Vvw.Forms
             this.numVerwaltungskosten.TabIndex = 8;
             this.numVerwaltungskosten.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVerwaltungskosten.TooltipForEntry = null;
-            this.numVerwaltungskosten.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Normal;
+            this.numVerwaltungskosten.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numVerwaltungskosten.ValueAsDouble = 0D;
             this.numVerwaltungskosten.ValueAsInteger = 0;
             this.numVerwaltungskosten.ValueAsShort = ((short)(0));
-            this.numVerwaltungskosten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Value;
-            this.numVerwaltungskosten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.numVerwaltungskosten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NodeName;
+            this.numVerwaltungskosten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numVerwaltungskosten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numVerwaltungskosten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numVerwaltungskosten.XmlTag = "verwaltungskosten";
             // 
             // label9
@@ -842,7 +842,7 @@ namespace Mibelix.Vvw.Forms
             this.label9.TabIndex = 208;
             this.label9.Text = "-";
             this.label9.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.label9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.label9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label9.XmlTag = null;
             // 
             // label10
@@ -866,14 +866,14 @@ namespace Mibelix.Vvw.Forms
             this.label11.TabIndex = 206;
             this.label11.Text = "Abschluss- und Vertriebskosten im letzten Jahr";
             this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label11.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NonData;
+            this.label11.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label11.XmlTag = null;
             // 
             // numVertriebskosten
             // 
             this.numVertriebskosten.AllowNegative = false;
             this.numVertriebskosten.Caption4Output = null;
-            this.numVertriebskosten.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.Eur;
+            this.numVertriebskosten.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numVertriebskosten.InvalidCharsFromPaste = null;
             this.numVertriebskosten.Location = new System.Drawing.Point(495, 118);
             this.numVertriebskosten.MaxEntry = 999999999.99D;
@@ -886,13 +886,13 @@ namespace Mibelix.Vvw.Forms
             this.numVertriebskosten.TabIndex = 7;
             this.numVertriebskosten.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVertriebskosten.TooltipForEntry = null;
-            this.numVertriebskosten.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Normal;
+            this.numVertriebskosten.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numVertriebskosten.ValueAsDouble = 0D;
             this.numVertriebskosten.ValueAsInteger = 0;
             this.numVertriebskosten.ValueAsShort = ((short)(0));
-            this.numVertriebskosten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Value;
-            this.numVertriebskosten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.numVertriebskosten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NodeName;
+            this.numVertriebskosten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numVertriebskosten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numVertriebskosten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numVertriebskosten.XmlTag = "vertriebskosten";
             // 
             // lblRiesterPlusMinus
@@ -906,7 +906,7 @@ namespace Mibelix.Vvw.Forms
             this.lblRiesterPlusMinus.TabIndex = 204;
             this.lblRiesterPlusMinus.Text = "+";
             this.lblRiesterPlusMinus.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblRiesterPlusMinus.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.lblRiesterPlusMinus.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.lblRiesterPlusMinus.XmlTag = null;
             // 
             // lblRiesterBez
@@ -930,14 +930,14 @@ namespace Mibelix.Vvw.Forms
             this.lblRiester.TabIndex = 202;
             this.lblRiester.Text = "Riesterzulage";
             this.lblRiester.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblRiester.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NonData;
+            this.lblRiester.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.lblRiester.XmlTag = null;
             // 
             // numRiester
             // 
             this.numRiester.AllowNegative = false;
             this.numRiester.Caption4Output = null;
-            this.numRiester.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.Eur;
+            this.numRiester.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numRiester.InvalidCharsFromPaste = null;
             this.numRiester.Location = new System.Drawing.Point(495, 90);
             this.numRiester.MaxEntry = 999999999.99D;
@@ -950,13 +950,13 @@ namespace Mibelix.Vvw.Forms
             this.numRiester.TabIndex = 6;
             this.numRiester.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numRiester.TooltipForEntry = null;
-            this.numRiester.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Normal;
+            this.numRiester.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numRiester.ValueAsDouble = 0D;
             this.numRiester.ValueAsInteger = 0;
             this.numRiester.ValueAsShort = ((short)(0));
-            this.numRiester.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Value;
-            this.numRiester.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.numRiester.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NodeName;
+            this.numRiester.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numRiester.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numRiester.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numRiester.XmlTag = "riester";
             // 
             // label5
@@ -970,7 +970,7 @@ namespace Mibelix.Vvw.Forms
             this.label5.TabIndex = 200;
             this.label5.Text = "+";
             this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.label5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label5.XmlTag = null;
             // 
             // label4
@@ -1005,7 +1005,7 @@ namespace Mibelix.Vvw.Forms
             this.label1.TabIndex = 85;
             this.label1.Text = "Kapital der letzten Wertmitteilung";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NonData;
+            this.label1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label1.XmlTag = null;
             // 
             // label2
@@ -1018,14 +1018,14 @@ namespace Mibelix.Vvw.Forms
             this.label2.TabIndex = 84;
             this.label2.Text = "Beiträge im letzten Jahr";
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NonData;
+            this.label2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.label2.XmlTag = null;
             // 
             // numBeitraege
             // 
             this.numBeitraege.AllowNegative = false;
             this.numBeitraege.Caption4Output = null;
-            this.numBeitraege.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.Eur;
+            this.numBeitraege.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numBeitraege.InvalidCharsFromPaste = null;
             this.numBeitraege.Location = new System.Drawing.Point(495, 62);
             this.numBeitraege.MaxEntry = 999999999.99D;
@@ -1038,20 +1038,20 @@ namespace Mibelix.Vvw.Forms
             this.numBeitraege.TabIndex = 5;
             this.numBeitraege.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numBeitraege.TooltipForEntry = null;
-            this.numBeitraege.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Normal;
+            this.numBeitraege.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numBeitraege.ValueAsDouble = 0D;
             this.numBeitraege.ValueAsInteger = 0;
             this.numBeitraege.ValueAsShort = ((short)(0));
-            this.numBeitraege.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Value;
-            this.numBeitraege.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.numBeitraege.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NodeName;
+            this.numBeitraege.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numBeitraege.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numBeitraege.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numBeitraege.XmlTag = "beitraege";
             // 
             // numKapitalAlt
             // 
             this.numKapitalAlt.AllowNegative = false;
             this.numKapitalAlt.Caption4Output = null;
-            this.numKapitalAlt.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.Eur;
+            this.numKapitalAlt.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numKapitalAlt.InvalidCharsFromPaste = null;
             this.numKapitalAlt.Location = new System.Drawing.Point(495, 34);
             this.numKapitalAlt.MaxEntry = 999999999.99D;
@@ -1064,13 +1064,13 @@ namespace Mibelix.Vvw.Forms
             this.numKapitalAlt.TabIndex = 4;
             this.numKapitalAlt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numKapitalAlt.TooltipForEntry = null;
-            this.numKapitalAlt.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Normal;
+            this.numKapitalAlt.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numKapitalAlt.ValueAsDouble = 0D;
             this.numKapitalAlt.ValueAsInteger = 0;
             this.numKapitalAlt.ValueAsShort = ((short)(0));
-            this.numKapitalAlt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Value;
-            this.numKapitalAlt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.numKapitalAlt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NodeName;
+            this.numKapitalAlt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numKapitalAlt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numKapitalAlt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numKapitalAlt.XmlTag = "kapital_alt";
             // 
             // tpBemerkung
@@ -1086,7 +1086,7 @@ namespace Mibelix.Vvw.Forms
             this.tpBemerkung.Size = new System.Drawing.Size(677, 91);
             this.tpBemerkung.TabIndex = 18;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -1103,9 +1103,9 @@ namespace Mibelix.Vvw.Forms
             this.txtBemerkung.Size = new System.Drawing.Size(647, 59);
             this.txtBemerkung.TabIndex = 19;
             this.txtBemerkung.ToolTipText = "";
-            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Value;
-            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Element;
-            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NodeName;
+            this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 
             // pnlBottom

@@ -62,7 +62,7 @@ namespace Mibelix.Vvw.Forms
             // 
             this.ctlNumEntry1.AllowNegative = true;
             this.ctlNumEntry1.Caption4Output = null;
-            this.ctlNumEntry1.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eNone;
+            this.ctlNumEntry1.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.ctlNumEntry1.InvalidCharsFromPaste = null;
             this.ctlNumEntry1.Location = new System.Drawing.Point(235, 47);
             this.ctlNumEntry1.MaxEntry = 999999999.999D;
@@ -75,7 +75,7 @@ namespace Mibelix.Vvw.Forms
             this.ctlNumEntry1.TabIndex = 3;
             this.ctlNumEntry1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ctlNumEntry1.TooltipForEntry = null;
-            this.ctlNumEntry1.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.eDouble;
+            this.ctlNumEntry1.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Zaehlerstand;
             this.ctlNumEntry1.ValueAsDouble = 0D;
             this.ctlNumEntry1.ValueAsInteger = 0;
             this.ctlNumEntry1.ValueAsShort = 0;
@@ -204,7 +204,7 @@ namespace Mibelix.Vvw.Forms
             // 
             // datAblesung
             // 
-            this.datAblesung.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eFixedSingle;
+            this.datAblesung.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.datAblesung.CanBeEmpty = true;
             this.datAblesung.Day = 0;
             this.datAblesung.InitWithNow = false;
@@ -218,7 +218,7 @@ namespace Mibelix.Vvw.Forms
             this.datAblesung.ShowUpDown = true;
             this.datAblesung.Size = new System.Drawing.Size(163, 22);
             this.datAblesung.TabIndex = 1;
-            this.datAblesung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate;
+            this.datAblesung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datAblesung.ValueAsInteger = 0;
             this.datAblesung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.datAblesung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;

@@ -68,14 +68,14 @@ namespace Mibelix.Vvw.Forms
       this.pnlFill.noResize = false;
       this.pnlFill.Size = new System.Drawing.Size(874, 329);
       this.pnlFill.TabIndex = 83;
-      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Same;
+      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.pnlFill.XmlTag = "partnerkarte";
       // 
       // numKaufpreis
       // 
       this.numKaufpreis.AllowNegative = false;
       this.numKaufpreis.Caption4Output = null;
-      this.numKaufpreis.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.Euro;
+      this.numKaufpreis.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
       this.numKaufpreis.InvalidCharsFromPaste = null;
       this.numKaufpreis.Location = new System.Drawing.Point(672, 47);
       this.numKaufpreis.MaxEntry = 999999999.99D;
@@ -88,13 +88,13 @@ namespace Mibelix.Vvw.Forms
       this.numKaufpreis.TabIndex = 3;
       this.numKaufpreis.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.numKaufpreis.TooltipForEntry = null;
-      this.numKaufpreis.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Uint32;
+      this.numKaufpreis.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
       this.numKaufpreis.ValueAsDouble = 0;
       this.numKaufpreis.ValueAsInteger = 0;
       this.numKaufpreis.ValueAsShort = ((short)(0));
-      this.numKaufpreis.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.CopyOutputOnlyToClipboard;
-      this.numKaufpreis.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Same;
-      this.numKaufpreis.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NotExisting;
+      this.numKaufpreis.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      this.numKaufpreis.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.numKaufpreis.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.numKaufpreis.XmlTag = "kosten";
       // 
       // label26
@@ -110,7 +110,7 @@ namespace Mibelix.Vvw.Forms
       // 
       // ctlDateEntry1
       // 
-      this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Single;
+      this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
       this.ctlDateEntry1.CanBeEmpty = true;
       this.ctlDateEntry1.Day = 0;
       this.ctlDateEntry1.InitWithNow = false;
@@ -124,10 +124,10 @@ namespace Mibelix.Vvw.Forms
       this.ctlDateEntry1.ShowUpDown = true;
       this.ctlDateEntry1.Size = new System.Drawing.Size(180, 22);
       this.ctlDateEntry1.TabIndex = 2;
-      this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.TypeTT_MM_JJJJ;
+      this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
       this.ctlDateEntry1.ValueAsInteger = 0;
-      this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Same;
-      this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NotExisting;
+      this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.ctlDateEntry1.XmlTag = "ablauf";
       this.ctlDateEntry1.Year = 0;
       // 
@@ -161,14 +161,14 @@ namespace Mibelix.Vvw.Forms
       this.txtTitel.Size = new System.Drawing.Size(629, 22);
       this.txtTitel.TabIndex = 0;
       this.txtTitel.TooltipForEntry = null;
-      this.txtTitel.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.CopyOutputOnlyToClipboard;
-      this.txtTitel.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Same;
-      this.txtTitel.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NotExisting;
+      this.txtTitel.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      this.txtTitel.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.txtTitel.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtTitel.XmlTag = "titel";
       // 
       // datBeginn
       // 
-      this.datBeginn.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Single;
+      this.datBeginn.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
       this.datBeginn.CanBeEmpty = true;
       this.datBeginn.Day = 0;
       this.datBeginn.InitWithNow = false;
@@ -182,10 +182,10 @@ namespace Mibelix.Vvw.Forms
       this.datBeginn.ShowUpDown = true;
       this.datBeginn.Size = new System.Drawing.Size(180, 22);
       this.datBeginn.TabIndex = 1;
-      this.datBeginn.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.TypeTT_MM_JJJJ;
+      this.datBeginn.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
       this.datBeginn.ValueAsInteger = 0;
-      this.datBeginn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Same;
-      this.datBeginn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NotExisting;
+      this.datBeginn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.datBeginn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.datBeginn.XmlTag = "ausstellung";
       this.datBeginn.Year = 0;
       // 
@@ -222,7 +222,7 @@ namespace Mibelix.Vvw.Forms
       this.tpBemerkung.Size = new System.Drawing.Size(832, 193);
       this.tpBemerkung.TabIndex = 4;
       this.tpBemerkung.Title = "Zusätzliche Informationen";
-      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Same;
+      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.tpBemerkung.XmlTag = null;
       // 
       // txtBemerkung
@@ -239,9 +239,9 @@ namespace Mibelix.Vvw.Forms
       this.txtBemerkung.Size = new System.Drawing.Size(802, 161);
       this.txtBemerkung.TabIndex = 5;
       this.txtBemerkung.ToolTipText = "";
-      this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.CopyOutputOnlyToClipboard;
-      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.Same;
-      this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NotExisting;
+      this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtBemerkung.XmlTag = "bemerkung";
       // 
       // pnlBottom

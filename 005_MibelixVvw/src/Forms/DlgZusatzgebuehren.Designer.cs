@@ -79,7 +79,7 @@ namespace Mibelix.Vvw.Forms
       this.pnlFill.Padding = new System.Windows.Forms.Padding(11);
       this.pnlFill.Size = new System.Drawing.Size(1048, 272);
       this.pnlFill.TabIndex = 24;
-      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.pnlFill.XmlTag = "zusatzleistung";
       // 
       // tpBemerkung
@@ -95,7 +95,7 @@ namespace Mibelix.Vvw.Forms
       this.tpBemerkung.Size = new System.Drawing.Size(1007, 193);
       this.tpBemerkung.TabIndex = 2;
       this.tpBemerkung.Title = "Zusätzliche Informationen";
-      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.tpBemerkung.XmlTag = null;
       // 
       // txtBemerkung
@@ -113,7 +113,7 @@ namespace Mibelix.Vvw.Forms
       this.txtBemerkung.TabIndex = 3;
       this.txtBemerkung.ToolTipText = "";
       this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtBemerkung.XmlTag = "bemerkung";
       // 
@@ -121,7 +121,7 @@ namespace Mibelix.Vvw.Forms
       // 
       this.numBetrag.AllowNegative = false;
       this.numBetrag.Caption4Output = null;
-      this.numBetrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eEuro;
+      this.numBetrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
       this.numBetrag.InvalidCharsFromPaste = null;
       this.numBetrag.Location = new System.Drawing.Point(844, 19);
       this.numBetrag.MaxEntry = 999999999.99D;
@@ -134,12 +134,12 @@ namespace Mibelix.Vvw.Forms
       this.numBetrag.TabIndex = 1;
       this.numBetrag.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.numBetrag.TooltipForEntry = null;
-      this.numBetrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.eDouble;
+      this.numBetrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
       this.numBetrag.ValueAsDouble = 0D;
       this.numBetrag.ValueAsInteger = 0;
       this.numBetrag.ValueAsShort = ((short)(0));
       this.numBetrag.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.numBetrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+      this.numBetrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.numBetrag.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.numBetrag.XmlTag = "gebuehr_betrag";
       // 
@@ -176,7 +176,7 @@ namespace Mibelix.Vvw.Forms
       this.cmbZusatzgebuehr.Size = new System.Drawing.Size(369, 24);
       this.cmbZusatzgebuehr.TabIndex = 0;
       this.cmbZusatzgebuehr.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.cmbZusatzgebuehr.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+      this.cmbZusatzgebuehr.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.cmbZusatzgebuehr.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.cmbZusatzgebuehr.XmlTag = "gebuehr";
       // 

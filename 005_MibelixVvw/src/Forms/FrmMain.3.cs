@@ -679,9 +679,9 @@ namespace Mibelix.Vvw.Forms
                 MapHelper help = new MapHelper();
                 //jetzt muss man über alle Knoten iterieren
                 //zuerst die Konten
-                List<XmlNode> nodes = doc.DocumentElement.SelectNodes("./values/konten_selection/liste/konto").SortByAttribute("pos", Misc.CtlMiscThings.Enums.eSortDirection.eAscending);
+                List<XmlNode> nodes = doc.DocumentElement.SelectNodes("./values/konten_selection/liste/konto").SortByAttribute("pos", Misc.CtlMiscThings.Enums.eSortDirection.eASC);
                 //dann die Umsaetze
-                List<XmlNode> nodes1 = doc.DocumentElement.SelectNodes("./values/umsaetze_selection/liste/umsatz").SortByAttribute("pos", Misc.CtlMiscThings.Enums.eSortDirection.eAscending);
+                List<XmlNode> nodes1 = doc.DocumentElement.SelectNodes("./values/umsaetze_selection/liste/umsatz").SortByAttribute("pos", Misc.CtlMiscThings.Enums.eSortDirection.eASC);
                 int anzahl = nodes.Count + nodes1.Count;
                 // The progress window appears only for three or more items. The counter advances
                 // only while it is shown.

@@ -34,7 +34,7 @@ namespace Mibelix.Vvw.Forms
 			// The account is checked for administrator rights before the Run key is touched.
 			// Without them the user is told to restart with elevated rights and false is returned,
 			// so the setting is not applied.
-			if(!CtlMiscThings.Sys.IsUserAdministrator())
+			if(!Misc.CtlMiscThings.Sys.IsUserAdministrator())
 			{
 				string message = "Auf Grund von Windows-Sicherheitsvorkehrungen müssen Sie, um die Änderung \"Terminerinnerungen beim Computerstart anzeigen\" vornehmen zu können, MIBELIX-VVW Vertragsverwaltung mit Administratorrechten neu starten und ";
 				message += "die Einstellung bitte nochmals vornehmen.\n\n";

@@ -187,7 +187,7 @@ namespace Mibelix.Vvw.Forms
 			this.pnlFill.Size = new System.Drawing.Size(850, 689);
 			this.pnlFill.TabIndex = 27;
 			this.pnlFill.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eRoot;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlFill.XmlTag = "schadensfall";
 			this.tpUnterschrift.BorderColor = System.Drawing.Color.DarkGray;
 			this.tpUnterschrift.Controls.Add(this.picLoadFromAnsprechUnterschrift);
@@ -210,7 +210,7 @@ namespace Mibelix.Vvw.Forms
 				"Unterschriftsfunktion gesperrt " +
 				"(Bitte beim Anbieter des Signaturzertifikats veranlassen)";
 			this.tpUnterschrift.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.tpUnterschrift.XmlTag = null;
 			this.picLoadFromAnsprechUnterschrift.BackColor = 
 				System.Drawing.Color.FromArgb(((int)(((byte)(232)))), 
@@ -242,7 +242,7 @@ namespace Mibelix.Vvw.Forms
 			this.txtGemeldetAnUnterschrift.XmlClipboardAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.txtGemeldetAnUnterschrift.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.txtGemeldetAnUnterschrift.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.txtGemeldetAnUnterschrift.XmlTag = "unterschrift_an";
@@ -266,7 +266,7 @@ namespace Mibelix.Vvw.Forms
 			this.cmbUnterschriftPer.XmlClipboardAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.cmbUnterschriftPer.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.cmbUnterschriftPer.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.cmbUnterschriftPer.XmlTag = "unterschrift_per";
@@ -291,7 +291,7 @@ namespace Mibelix.Vvw.Forms
 			this.ctlTextBox6.XmlClipboardAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.ctlTextBox6.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlTextBox6.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox6.XmlTag = "unterschrift_dienststelle";
@@ -314,10 +314,10 @@ namespace Mibelix.Vvw.Forms
 			this.ctlTimeEntry4.Size = new System.Drawing.Size(176, 22);
 			this.ctlTimeEntry4.TabIndex = 25;
 			this.ctlTimeEntry4.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlTimeEntry4.XmlTag = "unterschrift_uhrzeit";
 			this.ctlDateEntry4.BorderStyle = 
-				Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eFlat;
+				Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
 			this.ctlDateEntry4.CanBeEmpty = true;
 			this.ctlDateEntry4.Day = 0;
 			this.ctlDateEntry4.InitWithNow = false;
@@ -332,10 +332,10 @@ namespace Mibelix.Vvw.Forms
 			this.ctlDateEntry4.Size = new System.Drawing.Size(176, 22);
 			this.ctlDateEntry4.TabIndex = 24;
 			this.ctlDateEntry4.Type = 
-				Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eNormal;
+				Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
 			this.ctlDateEntry4.ValueAsInteger = 0;
 			this.ctlDateEntry4.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlDateEntry4.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlDateEntry4.XmlTag = "unterschrift_datum";
@@ -376,7 +376,7 @@ namespace Mibelix.Vvw.Forms
 				"Online-Ausweisfunktion gesperrt " +
 				"(gebührenfreie Sperrhotline Tel. 116 116)";
 			this.tpOnline.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.tpOnline.XmlTag = null;
 			this.picLoadFromAnsprechOnline.BackColor = 
 				System.Drawing.Color.FromArgb(((int)(((byte)(232)))), 
@@ -404,7 +404,7 @@ namespace Mibelix.Vvw.Forms
 			this.cmbOnlinePer.XmlClipboardAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.cmbOnlinePer.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.cmbOnlinePer.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.cmbOnlinePer.XmlTag = "online_per";
@@ -431,7 +431,7 @@ namespace Mibelix.Vvw.Forms
 			this.ctlTextBox8.XmlClipboardAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.ctlTextBox8.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlTextBox8.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox8.XmlTag = "online_beschreibung";
@@ -446,10 +446,10 @@ namespace Mibelix.Vvw.Forms
 			this.ctlTimeEntry3.Size = new System.Drawing.Size(176, 22);
 			this.ctlTimeEntry3.TabIndex = 18;
 			this.ctlTimeEntry3.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlTimeEntry3.XmlTag = "online_uhrzeit";
 			this.ctlDateEntry3.BorderStyle = 
-				Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eFlat;
+				Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
 			this.ctlDateEntry3.CanBeEmpty = true;
 			this.ctlDateEntry3.Day = 0;
 			this.ctlDateEntry3.InitWithNow = false;
@@ -464,10 +464,10 @@ namespace Mibelix.Vvw.Forms
 			this.ctlDateEntry3.Size = new System.Drawing.Size(176, 22);
 			this.ctlDateEntry3.TabIndex = 17;
 			this.ctlDateEntry3.Type = 
-				Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eNormal;
+				Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
 			this.ctlDateEntry3.ValueAsInteger = 0;
 			this.ctlDateEntry3.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlDateEntry3.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlDateEntry3.XmlTag = "online_datum";
@@ -485,7 +485,7 @@ namespace Mibelix.Vvw.Forms
 			this.txtGemeldetAnOnline.XmlClipboardAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.txtGemeldetAnOnline.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.txtGemeldetAnOnline.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.txtGemeldetAnOnline.XmlTag = "online_an";
@@ -523,7 +523,7 @@ namespace Mibelix.Vvw.Forms
 			this.cmbSperrung.XmlClipboardAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.cmbSperrung.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.cmbSperrung.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.cmbSperrung.XmlTag = "sperrung_wegen";
@@ -562,7 +562,7 @@ namespace Mibelix.Vvw.Forms
 			this.tpPolizei.TabIndex = 8;
 			this.tpPolizei.Title = "Anzeige bei Polizei erstattet";
 			this.tpPolizei.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.tpPolizei.XmlTag = null;
 			this.picLoadFromAnsprechPolizei.BackColor = 
 				System.Drawing.Color.FromArgb(((int)(((byte)(232)))), 
@@ -593,7 +593,7 @@ namespace Mibelix.Vvw.Forms
 			this.ctlTextBox5.XmlClipboardAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.ctlTextBox5.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlTextBox5.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox5.XmlTag = "polizei_aktenzeichen";
@@ -618,7 +618,7 @@ namespace Mibelix.Vvw.Forms
 			this.ctlTextBox4.XmlClipboardAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.ctlTextBox4.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlTextBox4.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox4.XmlTag = "polizei_dienststelle";
@@ -645,7 +645,7 @@ namespace Mibelix.Vvw.Forms
 			this.ctlTextBox2.XmlClipboardAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.ctlTextBox2.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlTextBox2.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox2.XmlTag = "polizei_beschreibung";
@@ -660,10 +660,10 @@ namespace Mibelix.Vvw.Forms
 			this.ctlTimeEntry2.Size = new System.Drawing.Size(176, 22);
 			this.ctlTimeEntry2.TabIndex = 11;
 			this.ctlTimeEntry2.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlTimeEntry2.XmlTag = "polizei_uhrzeit";
 			this.ctlDateEntry2.BorderStyle = 
-				Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eFlat;
+				Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
 			this.ctlDateEntry2.CanBeEmpty = true;
 			this.ctlDateEntry2.Day = 0;
 			this.ctlDateEntry2.InitWithNow = false;
@@ -678,10 +678,10 @@ namespace Mibelix.Vvw.Forms
 			this.ctlDateEntry2.Size = new System.Drawing.Size(176, 22);
 			this.ctlDateEntry2.TabIndex = 10;
 			this.ctlDateEntry2.Type = 
-				Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eNormal;
+				Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
 			this.ctlDateEntry2.ValueAsInteger = 0;
 			this.ctlDateEntry2.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlDateEntry2.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlDateEntry2.XmlTag = "polizei_datum";
@@ -699,7 +699,7 @@ namespace Mibelix.Vvw.Forms
 			this.txtGemeldetAnPolizei.XmlClipboardAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.txtGemeldetAnPolizei.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.txtGemeldetAnPolizei.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.txtGemeldetAnPolizei.XmlTag = "polizei_an";
@@ -723,7 +723,7 @@ namespace Mibelix.Vvw.Forms
 			this.cmbPolizeiPer.XmlClipboardAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.cmbPolizeiPer.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.cmbPolizeiPer.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.cmbPolizeiPer.XmlTag = "polizei_per";
@@ -779,7 +779,7 @@ namespace Mibelix.Vvw.Forms
 				"Meldung an Bürgermeisteramt (Sperrung der Online-Ausweisfunktion " +
 				"wird vom Bürgermeisteramt miterledigt)";
 			this.tpMeldung.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.tpMeldung.XmlTag = null;
 			this.ctlTextBox1.AcceptsReturn = true;
 			this.ctlTextBox1.Caption4Output = null;
@@ -796,7 +796,7 @@ namespace Mibelix.Vvw.Forms
 			this.ctlTextBox1.XmlClipboardAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.ctlTextBox1.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlTextBox1.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox1.XmlTag = "meldung_beschreibung";
@@ -827,10 +827,10 @@ namespace Mibelix.Vvw.Forms
 			this.ctlTimeEntry1.Size = new System.Drawing.Size(176, 22);
 			this.ctlTimeEntry1.TabIndex = 4;
 			this.ctlTimeEntry1.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlTimeEntry1.XmlTag = "meldung_uhrzeit";
 			this.ctlDateEntry1.BorderStyle = 
-				Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eFlat;
+				Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
 			this.ctlDateEntry1.CanBeEmpty = true;
 			this.ctlDateEntry1.Day = 0;
 			this.ctlDateEntry1.InitWithNow = false;
@@ -845,10 +845,10 @@ namespace Mibelix.Vvw.Forms
 			this.ctlDateEntry1.Size = new System.Drawing.Size(176, 22);
 			this.ctlDateEntry1.TabIndex = 3;
 			this.ctlDateEntry1.Type = 
-				Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eNormal;
+				Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
 			this.ctlDateEntry1.ValueAsInteger = 0;
 			this.ctlDateEntry1.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlDateEntry1.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlDateEntry1.XmlTag = "meldung_datum";
@@ -866,7 +866,7 @@ namespace Mibelix.Vvw.Forms
 			this.txtGemeldetAnMeldung.XmlClipboardAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.txtGemeldetAnMeldung.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.txtGemeldetAnMeldung.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.txtGemeldetAnMeldung.XmlTag = "meldung_an";
@@ -889,7 +889,7 @@ namespace Mibelix.Vvw.Forms
 			this.cmbPer.XmlClipboardAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.cmbPer.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.cmbPer.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.cmbPer.XmlTag = "meldung_per";
@@ -937,7 +937,7 @@ namespace Mibelix.Vvw.Forms
 			this.txtNummer.XmlClipboardAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
 			this.txtNummer.XmlElementType = 
-				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eDefault;
+				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.txtNummer.XmlIdentifierAttributeType = 
 				Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.txtNummer.XmlTag = "nummer";

@@ -75,7 +75,7 @@ namespace Mibelix.Vvw.Handler
 
             // The name is taken from whichever element carries the Name clipboard attribute,
             // whatever its tag name.
-            var node = xdoc.DocumentElement.SelectSingleNode("./data/*[@clipboard='" + Enums.eXMLClipboardAttributeType.Name.ToString() + "']");
+            var node = xdoc.DocumentElement.SelectSingleNode("./data/*[@clipboard='" + Enums.eXMLClipboardAttributeType.eVertragspartner.ToString() + "']");
             if (node != null)
             {
                 sText += node.InnerText + System.Environment.NewLine;
@@ -178,10 +178,10 @@ namespace Mibelix.Vvw.Handler
 
             // The name node is searched at any depth, but the loop below walks only direct
             // children of data.
-            var namenode = data.SelectSingleNode(".//*[@clipboard='" + Enums.eXMLClipboardAttributeType.Name.ToString() + "']");
+            var namenode = data.SelectSingleNode(".//*[@clipboard='" + Enums.eXMLClipboardAttributeType.eVertragspartner.ToString() + "']");
             if (namenode != null)
             {
-                var name = Sys.findControlByXmlClipboardAttributeType(ctl, Enums.eXMLClipboardAttributeType.Name);
+                var name = Sys.findControlByXmlClipboardAttributeType(ctl, Enums.eXMLClipboardAttributeType.eVertragspartner);
                 if (name != null)
                 {
                     name.setXmlValue(namenode.InnerText);

@@ -53,7 +53,7 @@ namespace Mibelix.Vvw.Handler
               // dialog opens, so it persists even if the dialog is cancelled.
               MyGlobal.config.Config.LastUser = MyGlobal.actualUser;
               MyGlobal.config.writeConfig();
-              MyGlobal.userCounter.createNewUser(Usercounter.EnumUsercountType.eChangeUser, MyGlobal.actualUser);
+              MyGlobal.userCounter.createNewUser(Usercounter.EnumUsercountType.eUsersLoggedOn, MyGlobal.actualUser);
 
               // Only a Retry result from the reminder dialog makes this method return true; every
               // other path, including a cancelled login, returns false.

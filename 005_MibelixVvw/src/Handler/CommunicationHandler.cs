@@ -120,7 +120,7 @@ namespace Mibelix.Vvw.Handler
 
                     // The company name is located by its clipboard attribute anywhere below the
                     // address node, not by a fixed element name.
-                    XmlNode companyNameNode = node.SelectSingleNode(".//*[@clipboard='" + eXMLClipboardAttributeType.eCompanyName.ToString() + "']");
+                    XmlNode companyNameNode = node.SelectSingleNode(".//*[@clipboard='" + eXMLClipboardAttributeType.eVertragspartner.ToString() + "']");
                     if (companyNameNode != null)
                     {
                         this.Firma = companyNameNode.InnerText;
@@ -1090,7 +1090,7 @@ namespace Mibelix.Vvw.Handler
             this._dicPlaceholders.Add(PLACEHOLDER_DATUM, System.DateTime.Now.ToString("dd.MM.yyyy"));
             this._dicPlaceholders.Add(PLACEHOLDER_BETREFF, data.Subject);
 
-            XmlNode node = this._nodeVertrag.SelectSingleNode("./basisdaten/*[@identifier='" + eXMLIdentifierAttributeType.eKundennummer.ToString() + "']");
+            XmlNode node = this._nodeVertrag.SelectSingleNode("./basisdaten/*[@identifier='" + eXMLIdentifierAttributeType.eKunden_nr.ToString() + "']");
             if (node != null)
             {
                 // The value already carries its label, so a template should not repeat
@@ -1098,17 +1098,17 @@ namespace Mibelix.Vvw.Handler
                 this._dicPlaceholders.Add(PLACEHOLDER_KUNDENNUMMER, "Kundennummer: "+node.InnerText);
             }
 
-            node = this._nodeVertrag.SelectSingleNode("./basisdaten/*[@identifier='" + eXMLIdentifierAttributeType.eVertragsnummer.ToString() + "']");
+            node = this._nodeVertrag.SelectSingleNode("./basisdaten/*[@identifier='" + eXMLIdentifierAttributeType.eVertrags_nr.ToString() + "']");
             if (node != null)
             {
                 this._dicPlaceholders.Add(PLACEHOLDER_VERTRAGSNUMMER, "Vertragsnummer: " + node.InnerText);
             }
-            node = this._nodeVertrag.SelectSingleNode("./basisdaten/*[@identifier='" + eXMLIdentifierAttributeType.eVersicherungsscheinnummer.ToString() + "']");
+            node = this._nodeVertrag.SelectSingleNode("./basisdaten/*[@identifier='" + eXMLIdentifierAttributeType.eVersicherungsschein_nr.ToString() + "']");
             if (node != null)
             {
                 this._dicPlaceholders.Add(PLACEHOLDER_VERTRAGSNUMMER, "Versicherungsscheinnummer: "+node.InnerText);
             }
-            node = this._nodeVertrag.SelectSingleNode("./basisdaten/*[@identifier='" + eXMLIdentifierAttributeType.eVersichertenNummer.ToString() + "']");
+            node = this._nodeVertrag.SelectSingleNode("./basisdaten/*[@identifier='" + eXMLIdentifierAttributeType.eVersicherten_nr.ToString() + "']");
             if (node != null)
             {
                 this._dicPlaceholders.Add(PLACEHOLDER_VERTRAGSNUMMER, "Versichertennummer: " + node.InnerText);
@@ -1118,7 +1118,7 @@ namespace Mibelix.Vvw.Handler
             // "Nummer". For example, it yields "Nummer: 4711".
             if (!this._dicPlaceholders.ContainsKey(PLACEHOLDER_VERTRAGSNUMMER) && !this._dicPlaceholders.ContainsKey(PLACEHOLDER_KUNDENNUMMER))
             {
-                node = this._nodeVertrag.SelectSingleNode("./basisdaten/*[@identifier='" + eXMLIdentifierAttributeType.eEigeneNummer.ToString() + "']");
+                node = this._nodeVertrag.SelectSingleNode("./basisdaten/*[@identifier='" + eXMLIdentifierAttributeType.eNr.ToString() + "']");
                 if (node != null)
                 {
                     string caption = "Nummer";

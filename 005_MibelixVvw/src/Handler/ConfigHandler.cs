@@ -853,7 +853,7 @@ namespace Mibelix.Vvw.Handler
             if (Config.ProxyType == 0) return null;
 
             Mibelix.Vvw.Misc.HttpRequest.ProxyConfig proxy = new Mibelix.Vvw.Misc.HttpRequest.ProxyConfig();
-            proxy.ProxyType = Mibelix.Vvw.Misc.HttpRequest.ProxyConfig.EnumProxyType.HttpProxy;
+            proxy.ProxyType = Mibelix.Vvw.Misc.HttpRequest.ProxyConfig.EnumProxyType.HTTP;
 
             proxy.ProxyServer = Config.ProxyIP;
             proxy.ProxyServerPort = Config.ProxyPort;

@@ -257,7 +257,7 @@ namespace Mibelix.Vvw.Handler
         {
             String ret = null;
             String select = Enums.eXMLIdentifierAttributeType
-                .eEigenerMerker.ToString();
+                .eOwnName.ToString();
             ret = n.SelectSingleNode(".//*[@identifier='" + select + "']") == null ? "" : n.SelectSingleNode(".//*[@identifier='" + select + "']").InnerText;
             return ret;
         }

@@ -61,7 +61,7 @@ namespace Mibelix.Vvw.Handler
                 XmlNodeList nlVertraege = docPerson.DocumentElement.SelectSingleNode("./person").SelectNodes("./vertrag");
                 foreach (XmlNode nl in nlVertraege)
                 {
-                    XmlNode xnPartner = nl.SelectSingleNode(".//*[@clipboard='" + Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.VERTRAGSPARTNER.ToString() + "']");
+                    XmlNode xnPartner = nl.SelectSingleNode(".//*[@clipboard='" + Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eVertragspartner.ToString() + "']");
                     if (xnPartner != null)
                     {
                         /* for vertrag */
@@ -94,7 +94,7 @@ namespace Mibelix.Vvw.Handler
                     // A contributor is added as its own partner when it is new, but unlike the
                     // contract partner above, its contact persons are not merged into an existing
                     // entry.
-                    XmlNode xnContributor = nl.SelectSingleNode(".//*[@clipboard='" + Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.BEITRAGSZAHLER.ToString() + "']");
+                    XmlNode xnContributor = nl.SelectSingleNode(".//*[@clipboard='" + Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eSontigerPartner.ToString() + "']");
                     if (xnContributor != null)
                     {
                         /* for contributor */
@@ -187,7 +187,7 @@ namespace Mibelix.Vvw.Handler
             XmlNodeList nlVertraege = docPerson.DocumentElement.SelectSingleNode("./person").SelectNodes("./vertrag");
             foreach (XmlNode nl in nlVertraege)
             {
-                XmlNode xnPartner = nl.SelectSingleNode(".//*[@clipboard='" + Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.VERTRAGSPARTNER.ToString() + "']");
+                XmlNode xnPartner = nl.SelectSingleNode(".//*[@clipboard='" + Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eVertragspartner.ToString() + "']");
                 if (xnPartner != null)
                 {
                     /* for vertrag */
@@ -197,7 +197,7 @@ namespace Mibelix.Vvw.Handler
                         lPartnerNew.Add(ptnNew);
                     }
                 }
-                XmlNode xnContributor = nl.SelectSingleNode(".//*[@clipboard='" + Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.BEITRAGSZAHLER.ToString() + "']");
+                XmlNode xnContributor = nl.SelectSingleNode(".//*[@clipboard='" + Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eSontigerPartner.ToString() + "']");
                 if (xnContributor != null)
                 {
                     /* for contributor */

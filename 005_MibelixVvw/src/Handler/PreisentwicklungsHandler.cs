@@ -38,8 +38,8 @@ namespace Mibelix.Vvw.Handler
                 XmlNodeList nlVertraege = docPerson.DocumentElement.SelectSingleNode("./person").SelectNodes("./vertrag");
                 foreach (XmlNode nl in nlVertraege)
                 {
-                    XmlNode xnPreis = nl.SelectSingleNode(".//*[@identifier='" + Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.PREIS.ToString() + "']");
-                    XmlNode xnInterval = nl.SelectSingleNode(".//*[@identifier='" + Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.EINZAHLINTERVALL.ToString() + "']");
+                    XmlNode xnPreis = nl.SelectSingleNode(".//*[@identifier='" + Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsbetrag.ToString() + "']");
+                    XmlNode xnInterval = nl.SelectSingleNode(".//*[@identifier='" + Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsintervall.ToString() + "']");
                     Mibelix.Vvw.Classes.MyEnums.EnumItemType eItemType = (Mibelix.Vvw.Classes.MyEnums.EnumItemType)int.Parse(nl.Attributes["itemtype"].Value);
 
                     if (null != xnPreis && xnPreis.InnerTextAsDouble() > 0 && (null != xnInterval || eItemType == Mibelix.Vvw.Classes.MyEnums.EnumItemType.eWertpapierdepot))

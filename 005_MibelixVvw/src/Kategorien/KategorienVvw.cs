@@ -3968,7 +3968,7 @@ namespace Mibelix.Vvw.Kategorien {
                     s.Sort = this.sortbegriff(splitted[3]);
                     s.Verwendungszweck = splitted[4];
                     buchungsdatum = splitted[5].ToString();
-                    s.Buchungsdatum = CtlMiscThings.Sys.Date2Int(DateTime.Parse(splitted[5]).ToString("dd.MM.yyyy")).ToString();
+                    s.Buchungsdatum = Misc.CtlMiscThings.Sys.Date2Int(DateTime.Parse(splitted[5]).ToString("dd.MM.yyyy")).ToString();
                     s.Waehrung = "EUR";
                     s.FoundedNumber = findNumber(s.Verwendungszweck);
                 }
@@ -3980,7 +3980,7 @@ namespace Mibelix.Vvw.Kategorien {
                     s.Sort = this.sortbegriff(splitted[8]);
                     s.Verwendungszweck = splitted[2];
                     buchungsdatum = splitted[9].ToString();
-                    s.Buchungsdatum = CtlMiscThings.Sys.Date2Int(DateTime.Parse(splitted[9]).ToString("dd.MM.yyyy")).ToString();
+                    s.Buchungsdatum = Misc.CtlMiscThings.Sys.Date2Int(DateTime.Parse(splitted[9]).ToString("dd.MM.yyyy")).ToString();
                     s.Waehrung = "EUR";
                     // An interval letter other than m, v, h or j leaves Zahlungsintervall unset;
                     // intervallInTurnus then yields 0.

@@ -135,7 +135,7 @@ namespace Mibelix.Vvw.Panels
             txtOwnName.Visible = false;
             txtOwnName.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             txtOwnName.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            txtOwnName.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnerName;
+            txtOwnName.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnName;
             txtOwnName.XmlTag = "own_name";
             // 
             // lstDokumente
@@ -153,7 +153,7 @@ namespace Mibelix.Vvw.Panels
             lstDokumente.Size = new System.Drawing.Size(844, 426);
             lstDokumente.TabIndex = 5;
             lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails oder E-Mail Anhänge zuordnen>";
-            lstDokumente.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eELEMENT;
+            lstDokumente.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lstDokumente.XmlTag = "liste";
             // 
             // panel1
@@ -272,7 +272,7 @@ namespace Mibelix.Vvw.Panels
             lstAnsprechpartner.Size = new System.Drawing.Size(844, 426);
             lstAnsprechpartner.TabIndex = 3;
             lstAnsprechpartner.WatermarkText = null;
-            lstAnsprechpartner.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eELEMENT;
+            lstAnsprechpartner.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lstAnsprechpartner.XmlTag = "liste";
             // 
             // tpKommunikation
@@ -315,7 +315,7 @@ namespace Mibelix.Vvw.Panels
             lstKommunikation.Size = new System.Drawing.Size(844, 426);
             lstKommunikation.TabIndex = 3;
             lstKommunikation.WatermarkText = null;
-            lstKommunikation.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eELEMENT;
+            lstKommunikation.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lstKommunikation.XmlTag = "liste";
             // 
             // pnlButtonsKommunikation
@@ -396,7 +396,7 @@ namespace Mibelix.Vvw.Panels
             lstTermine.Size = new System.Drawing.Size(839, 426);
             lstTermine.TabIndex = 4;
             lstTermine.WatermarkText = null;
-            lstTermine.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eELEMENT;
+            lstTermine.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lstTermine.XmlTag = "liste";
             // 
             // panel2

@@ -149,7 +149,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlDokumente.noResize = false;
             this.pnlDokumente.Size = new System.Drawing.Size(875, 493);
             this.pnlDokumente.TabIndex = 0;
-            this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.PANEL;
+            this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlDokumente.XmlTag = "dokumente";
             // 
             // txtOwnName
@@ -163,9 +163,9 @@ namespace Mibelix.Vvw.Panels
             this.txtOwnName.TabIndex = 106;
             this.txtOwnName.TooltipForEntry = null;
             this.txtOwnName.Visible = false;
-            this.txtOwnName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.BLATT;
-            this.txtOwnName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.PANEL;
-            this.txtOwnName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.UNDEFINED;
+            this.txtOwnName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtOwnName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtOwnName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtOwnName.XmlTag = "own_name";
             // 
             // lstDokumente
@@ -185,7 +185,7 @@ namespace Mibelix.Vvw.Panels
             this.lstDokumente.TabIndex = 5;
             this.lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails" +
     " oder E-Mail Anhänge zuordnen>";
-            this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.LIST;
+            this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstDokumente.XmlTag = "liste";
             // 
             // panel1
@@ -248,7 +248,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlAnsprechpartner.noResize = false;
             this.pnlAnsprechpartner.Size = new System.Drawing.Size(875, 493);
             this.pnlAnsprechpartner.TabIndex = 0;
-            this.pnlAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.PANEL;
+            this.pnlAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlAnsprechpartner.XmlTag = "ansprechpartner";
             // 
             // lstAnsprechpartner
@@ -267,7 +267,7 @@ namespace Mibelix.Vvw.Panels
             this.lstAnsprechpartner.Size = new System.Drawing.Size(844, 426);
             this.lstAnsprechpartner.TabIndex = 3;
             this.lstAnsprechpartner.WatermarkText = null;
-            this.lstAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.LIST;
+            this.lstAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstAnsprechpartner.XmlTag = "liste";
             // 
             // pnlButtonsAnsprech
@@ -330,7 +330,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlKommunikation.noResize = false;
             this.pnlKommunikation.Size = new System.Drawing.Size(875, 493);
             this.pnlKommunikation.TabIndex = 0;
-            this.pnlKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.PANEL;
+            this.pnlKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlKommunikation.XmlTag = "kommunikation";
             // 
             // lstKommunikation
@@ -349,7 +349,7 @@ namespace Mibelix.Vvw.Panels
             this.lstKommunikation.Size = new System.Drawing.Size(844, 426);
             this.lstKommunikation.TabIndex = 3;
             this.lstKommunikation.WatermarkText = null;
-            this.lstKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.LIST;
+            this.lstKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstKommunikation.XmlTag = "liste";
             // 
             // pnlButtonsKommunikation
@@ -412,7 +412,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlTermine.noResize = false;
             this.pnlTermine.Size = new System.Drawing.Size(875, 493);
             this.pnlTermine.TabIndex = 1;
-            this.pnlTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.PANEL;
+            this.pnlTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlTermine.XmlTag = "termine";
             // 
             // lstTermine
@@ -431,7 +431,7 @@ namespace Mibelix.Vvw.Panels
             this.lstTermine.Size = new System.Drawing.Size(839, 426);
             this.lstTermine.TabIndex = 4;
             this.lstTermine.WatermarkText = null;
-            this.lstTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.LIST;
+            this.lstTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstTermine.XmlTag = "liste";
             // 
             // panel2
@@ -503,7 +503,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlNotizen.noResize = false;
             this.pnlNotizen.Size = new System.Drawing.Size(875, 493);
             this.pnlNotizen.TabIndex = 0;
-            this.pnlNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.PANEL;
+            this.pnlNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlNotizen.XmlTag = "notizen";
             // 
             // txtNotizen
@@ -519,9 +519,9 @@ namespace Mibelix.Vvw.Panels
             this.txtNotizen.Size = new System.Drawing.Size(844, 460);
             this.txtNotizen.TabIndex = 1;
             this.txtNotizen.ToolTipText = "";
-            this.txtNotizen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.BLATT;
-            this.txtNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.PANEL;
-            this.txtNotizen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.UNTERSCHLIESSMIT;
+            this.txtNotizen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtNotizen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtNotizen.XmlTag = "notiz";
             // 
             // PanelApostille

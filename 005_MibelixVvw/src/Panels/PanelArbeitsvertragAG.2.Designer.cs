@@ -66,7 +66,7 @@ namespace Mibelix.Vvw.Panels
             this.PnlBenefits.noResize = false;
             this.PnlBenefits.Size = new System.Drawing.Size(875, 493);
             this.PnlBenefits.TabIndex = 2;
-            this.PnlBenefits.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eVerschachtelt;
+            this.PnlBenefits.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.PnlBenefits.XmlTag = "benefits";
             // 
             // lstBenefits
@@ -85,7 +85,7 @@ namespace Mibelix.Vvw.Panels
             this.lstBenefits.Size = new System.Drawing.Size(839, 426);
             this.lstBenefits.TabIndex = 3;
             this.lstBenefits.WatermarkText = null;
-            this.lstBenefits.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAbschnitt;
+            this.lstBenefits.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstBenefits.XmlTag = "liste";
             this.lstBenefits.RowDoubleClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(this.lstBenefits_RowDoubleClicked);
             // 
@@ -157,7 +157,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlFehlzeiten.noResize = false;
             this.pnlFehlzeiten.Size = new System.Drawing.Size(875, 493);
             this.pnlFehlzeiten.TabIndex = 2;
-            this.pnlFehlzeiten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eVerschachtelt;
+            this.pnlFehlzeiten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFehlzeiten.XmlTag = "fehlzeiten";
             // 
             // lstFehlzeiten
@@ -176,7 +176,7 @@ namespace Mibelix.Vvw.Panels
             this.lstFehlzeiten.Size = new System.Drawing.Size(839, 426);
             this.lstFehlzeiten.TabIndex = 3;
             this.lstFehlzeiten.WatermarkText = null;
-            this.lstFehlzeiten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAbschnitt;
+            this.lstFehlzeiten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstFehlzeiten.XmlTag = "liste";
             this.lstFehlzeiten.RowDoubleClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(this.lstFehlzeiten_RowDoubleClicked);
             // 
@@ -245,7 +245,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlPersonalentwicklung.noResize = false;
             this.pnlPersonalentwicklung.Size = new System.Drawing.Size(875, 493);
             this.pnlPersonalentwicklung.TabIndex = 2;
-            this.pnlPersonalentwicklung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eVerschachtelt;
+            this.pnlPersonalentwicklung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlPersonalentwicklung.XmlTag = "personalentwicklung";
             // 
             // lstPersonalentwicklung
@@ -264,7 +264,7 @@ namespace Mibelix.Vvw.Panels
             this.lstPersonalentwicklung.Size = new System.Drawing.Size(839, 426);
             this.lstPersonalentwicklung.TabIndex = 3;
             this.lstPersonalentwicklung.WatermarkText = null;
-            this.lstPersonalentwicklung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAbschnitt;
+            this.lstPersonalentwicklung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstPersonalentwicklung.XmlTag = "liste";
             this.lstPersonalentwicklung.RowDoubleClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(this.lstPersonalentwicklung_RowDoubleClicked);
             // 
@@ -333,7 +333,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlAnsprechpartner.noResize = false;
             this.pnlAnsprechpartner.Size = new System.Drawing.Size(875, 493);
             this.pnlAnsprechpartner.TabIndex = 0;
-            this.pnlAnsprechpartner.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eVerschachtelt;
+            this.pnlAnsprechpartner.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlAnsprechpartner.XmlTag = "ansprechpartner";
             // 
             // lstAnsprechpartner
@@ -352,7 +352,7 @@ namespace Mibelix.Vvw.Panels
             this.lstAnsprechpartner.Size = new System.Drawing.Size(839, 426);
             this.lstAnsprechpartner.TabIndex = 3;
             this.lstAnsprechpartner.WatermarkText = null;
-            this.lstAnsprechpartner.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAbschnitt;
+            this.lstAnsprechpartner.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstAnsprechpartner.XmlTag = "liste";
             // 
             // pnlButtonsAnsprech
@@ -415,7 +415,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlKommunikation.noResize = false;
             this.pnlKommunikation.Size = new System.Drawing.Size(875, 493);
             this.pnlKommunikation.TabIndex = 0;
-            this.pnlKommunikation.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eVerschachtelt;
+            this.pnlKommunikation.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlKommunikation.XmlTag = "kommunikation";
             // 
             // lstKommunikation
@@ -434,7 +434,7 @@ namespace Mibelix.Vvw.Panels
             this.lstKommunikation.Size = new System.Drawing.Size(839, 426);
             this.lstKommunikation.TabIndex = 3;
             this.lstKommunikation.WatermarkText = null;
-            this.lstKommunikation.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAbschnitt;
+            this.lstKommunikation.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstKommunikation.XmlTag = "liste";
             // 
             // pnlButtonsKommunikation
@@ -498,7 +498,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlDokumente.noResize = false;
             this.pnlDokumente.Size = new System.Drawing.Size(875, 493);
             this.pnlDokumente.TabIndex = 0;
-            this.pnlDokumente.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eVerschachtelt;
+            this.pnlDokumente.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlDokumente.XmlTag = "dokumente";
             // 
             // lstDokumente
@@ -518,7 +518,7 @@ namespace Mibelix.Vvw.Panels
             this.lstDokumente.TabIndex = 5;
             this.lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails" +
     " oder E-Mail Anhänge zuordnen>";
-            this.lstDokumente.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAbschnitt;
+            this.lstDokumente.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstDokumente.XmlTag = "liste";
             // 
             // panel1
@@ -582,7 +582,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlTermine.noResize = false;
             this.pnlTermine.Size = new System.Drawing.Size(875, 493);
             this.pnlTermine.TabIndex = 1;
-            this.pnlTermine.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eVerschachtelt;
+            this.pnlTermine.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlTermine.XmlTag = "termine";
             // 
             // lstTermine
@@ -601,7 +601,7 @@ namespace Mibelix.Vvw.Panels
             this.lstTermine.Size = new System.Drawing.Size(839, 426);
             this.lstTermine.TabIndex = 4;
             this.lstTermine.WatermarkText = null;
-            this.lstTermine.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAbschnitt;
+            this.lstTermine.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstTermine.XmlTag = "liste";
             // 
             // panel2
@@ -674,7 +674,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlNotizen.noResize = false;
             this.pnlNotizen.Size = new System.Drawing.Size(875, 493);
             this.pnlNotizen.TabIndex = 0;
-            this.pnlNotizen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eVerschachtelt;
+            this.pnlNotizen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlNotizen.XmlTag = "notizen";
             // 
             // txtNotizen
@@ -690,9 +690,9 @@ namespace Mibelix.Vvw.Panels
             this.txtNotizen.Size = new System.Drawing.Size(844, 460);
             this.txtNotizen.TabIndex = 1;
             this.txtNotizen.ToolTipText = "";
-            this.txtNotizen.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eAusfüllen;
-            this.txtNotizen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eVerschachtelt;
-            this.txtNotizen.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKeinIdentifier;
+            this.txtNotizen.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtNotizen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtNotizen.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtNotizen.XmlTag = "notiz";
 
             this.Controls.Add(this.tab);

@@ -353,7 +353,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlBasisdaten.Padding = new System.Windows.Forms.Padding(16, 10, 16, 10);
             this.pnlBasisdaten.Size = new System.Drawing.Size(875, 493);
             this.pnlBasisdaten.TabIndex = 4;
-            this.pnlBasisdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
+            this.pnlBasisdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlBasisdaten.XmlTag = "basisdaten";
             // 
             // pnlContainerBemerkung
@@ -366,7 +366,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainerBemerkung.noResize = false;
             this.pnlContainerBemerkung.Size = new System.Drawing.Size(843, 0);
             this.pnlContainerBemerkung.TabIndex = 47;
-            this.pnlContainerBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
+            this.pnlContainerBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerBemerkung.XmlTag = null;
             // 
             // pnlBemerkung
@@ -379,7 +379,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlBemerkung.noResize = false;
             this.pnlBemerkung.Size = new System.Drawing.Size(843, 0);
             this.pnlBemerkung.TabIndex = 0;
-            this.pnlBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
+            this.pnlBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlBemerkung.XmlTag = null;
             // 
             // txtBemerkungStammdaten
@@ -396,9 +396,9 @@ namespace Mibelix.Vvw.Panels
             this.txtBemerkungStammdaten.Size = new System.Drawing.Size(843, 0);
             this.txtBemerkungStammdaten.TabIndex = 23;
             this.txtBemerkungStammdaten.ToolTipText = "";
-            this.txtBemerkungStammdaten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.txtBemerkungStammdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
-            this.txtBemerkungStammdaten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.txtBemerkungStammdaten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkungStammdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkungStammdaten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkungStammdaten.XmlTag = "bemerkung";
             // 
             // accBemerkung
@@ -449,7 +449,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainerKosten.noResize = false;
             this.pnlContainerKosten.Size = new System.Drawing.Size(843, 95);
             this.pnlContainerKosten.TabIndex = 40;
-            this.pnlContainerKosten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
+            this.pnlContainerKosten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerKosten.XmlTag = null;
             // 
             // ctlLabelUnited4
@@ -474,15 +474,15 @@ namespace Mibelix.Vvw.Panels
             this.cmbBefristet.noResize = false;
             this.cmbBefristet.Size = new System.Drawing.Size(101, 24);
             this.cmbBefristet.TabIndex = 42;
-            this.cmbBefristet.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.cmbBefristet.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
-            this.cmbBefristet.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.cmbBefristet.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbBefristet.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbBefristet.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbBefristet.XmlTag = "arbeitszeit_intervall";
             this.cmbBefristet.SelectedIndexChanged += new System.EventHandler(this.cmbBefristet_SelectedIndexChanged);
             // 
             // ctlDateEntry2
             // 
-            this.ctlDateEntry2.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FixedSingle;
+            this.ctlDateEntry2.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.ctlDateEntry2.CanBeEmpty = true;
             this.ctlDateEntry2.Day = 0;
             this.ctlDateEntry2.InitWithNow = false;
@@ -496,16 +496,16 @@ namespace Mibelix.Vvw.Panels
             this.ctlDateEntry2.ShowUpDown = true;
             this.ctlDateEntry2.Size = new System.Drawing.Size(180, 22);
             this.ctlDateEntry2.TabIndex = 46;
-            this.ctlDateEntry2.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.either;
+            this.ctlDateEntry2.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.ctlDateEntry2.ValueAsInteger = 0;
-            this.ctlDateEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
-            this.ctlDateEntry2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlDateEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlDateEntry2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlDateEntry2.XmlTag = "gekuendigt_zum";
             this.ctlDateEntry2.Year = 0;
             // 
             // ctlDateEntry1
             // 
-            this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FixedSingle;
+            this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.ctlDateEntry1.CanBeEmpty = true;
             this.ctlDateEntry1.Day = 0;
             this.ctlDateEntry1.InitWithNow = false;
@@ -519,10 +519,10 @@ namespace Mibelix.Vvw.Panels
             this.ctlDateEntry1.ShowUpDown = true;
             this.ctlDateEntry1.Size = new System.Drawing.Size(180, 22);
             this.ctlDateEntry1.TabIndex = 45;
-            this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.either;
+            this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.ctlDateEntry1.ValueAsInteger = 0;
-            this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
-            this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlDateEntry1.XmlTag = "gekuendigt_am";
             this.ctlDateEntry1.Year = 0;
             // 
@@ -531,7 +531,7 @@ namespace Mibelix.Vvw.Panels
             this.picAutoTermin.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
             this.picAutoTermin.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picAutoTermin.DockingControl = null;
-            this.picAutoTermin.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.none;
+            this.picAutoTermin.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             this.picAutoTermin.Image = global::Mibelix.Vvw.Properties.Resources.calendar;
             this.picAutoTermin.Location = new System.Drawing.Point(83, 36);
             this.picAutoTermin.Name = "picAutoTermin";
@@ -553,9 +553,9 @@ namespace Mibelix.Vvw.Panels
             this.cmbAktuell.noResize = false;
             this.cmbAktuell.Size = new System.Drawing.Size(180, 24);
             this.cmbAktuell.TabIndex = 44;
-            this.cmbAktuell.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.cmbAktuell.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
-            this.cmbAktuell.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.Combobox_aktuell;
+            this.cmbAktuell.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbAktuell.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbAktuell.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eLaufend;
             this.cmbAktuell.XmlTag = "aktuell";
             // 
             // label37
@@ -570,7 +570,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // datBefristet
             // 
-            this.datBefristet.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FixedSingle;
+            this.datBefristet.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.datBefristet.CanBeEmpty = true;
             this.datBefristet.Day = 0;
             this.datBefristet.InitWithNow = false;
@@ -584,16 +584,16 @@ namespace Mibelix.Vvw.Panels
             this.datBefristet.ShowUpDown = true;
             this.datBefristet.Size = new System.Drawing.Size(180, 22);
             this.datBefristet.TabIndex = 43;
-            this.datBefristet.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.either;
+            this.datBefristet.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datBefristet.ValueAsInteger = 0;
-            this.datBefristet.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
-            this.datBefristet.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.datBefristet.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.datBefristet.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.datBefristet.XmlTag = "befristet";
             this.datBefristet.Year = 0;
             // 
             // datBeginn
             // 
-            this.datBeginn.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FixedSingle;
+            this.datBeginn.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.datBeginn.CanBeEmpty = true;
             this.datBeginn.Day = 0;
             this.datBeginn.InitWithNow = false;
@@ -607,10 +607,10 @@ namespace Mibelix.Vvw.Panels
             this.datBeginn.ShowUpDown = true;
             this.datBeginn.Size = new System.Drawing.Size(180, 22);
             this.datBeginn.TabIndex = 41;
-            this.datBeginn.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.either;
+            this.datBeginn.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datBeginn.ValueAsInteger = 0;
-            this.datBeginn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
-            this.datBeginn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.datBeginn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.datBeginn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.datBeginn.XmlTag = "beginn";
             this.datBeginn.Year = 0;
             // 
@@ -717,7 +717,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainerVertragsmerkmale.noResize = false;
             this.pnlContainerVertragsmerkmale.Size = new System.Drawing.Size(843, 180);
             this.pnlContainerVertragsmerkmale.TabIndex = 25;
-            this.pnlContainerVertragsmerkmale.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
+            this.pnlContainerVertragsmerkmale.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerVertragsmerkmale.XmlTag = null;
             // 
             // ctlLabelUnited3
@@ -742,9 +742,9 @@ namespace Mibelix.Vvw.Panels
             this.cmbArbeitsentgelt.noResize = false;
             this.cmbArbeitsentgelt.Size = new System.Drawing.Size(87, 24);
             this.cmbArbeitsentgelt.TabIndex = 31;
-            this.cmbArbeitsentgelt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.cmbArbeitsentgelt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
-            this.cmbArbeitsentgelt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.cmbArbeitsentgelt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbArbeitsentgelt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbArbeitsentgelt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbArbeitsentgelt.XmlTag = "arbeitsentgelt_intervall";
             // 
             // ctlLabelUnited2
@@ -769,9 +769,9 @@ namespace Mibelix.Vvw.Panels
             this.cmbUrlaubstage.noResize = false;
             this.cmbUrlaubstage.Size = new System.Drawing.Size(87, 24);
             this.cmbUrlaubstage.TabIndex = 29;
-            this.cmbUrlaubstage.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.cmbUrlaubstage.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
-            this.cmbUrlaubstage.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.cmbUrlaubstage.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbUrlaubstage.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbUrlaubstage.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbUrlaubstage.XmlTag = "urlaubstage_intervall";
             // 
             // ctlLabelUnited1
@@ -796,9 +796,9 @@ namespace Mibelix.Vvw.Panels
             this.cmbArbeitszeit.noResize = false;
             this.cmbArbeitszeit.Size = new System.Drawing.Size(87, 24);
             this.cmbArbeitszeit.TabIndex = 27;
-            this.cmbArbeitszeit.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.cmbArbeitszeit.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
-            this.cmbArbeitszeit.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.cmbArbeitszeit.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbArbeitszeit.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbArbeitszeit.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbArbeitszeit.XmlTag = "arbeitszeit_intervall";
             // 
             // chkBeitragsfrei
@@ -810,7 +810,7 @@ namespace Mibelix.Vvw.Panels
             this.chkBeitragsfrei.Size = new System.Drawing.Size(15, 14);
             this.chkBeitragsfrei.TabIndex = 39;
             this.chkBeitragsfrei.UseVisualStyleBackColor = true;
-            this.chkBeitragsfrei.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
+            this.chkBeitragsfrei.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.chkBeitragsfrei.XmlTag = "is_projekt";
             // 
             // lblFreistellung
@@ -872,7 +872,7 @@ namespace Mibelix.Vvw.Panels
             this.chkKapitalLv.Size = new System.Drawing.Size(15, 14);
             this.chkKapitalLv.TabIndex = 35;
             this.chkKapitalLv.UseVisualStyleBackColor = true;
-            this.chkKapitalLv.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
+            this.chkKapitalLv.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.chkKapitalLv.XmlTag = "is_tarif";
             // 
             // ctlCheckBox2
@@ -884,7 +884,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlCheckBox2.Size = new System.Drawing.Size(15, 14);
             this.ctlCheckBox2.TabIndex = 36;
             this.ctlCheckBox2.UseVisualStyleBackColor = true;
-            this.ctlCheckBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
+            this.ctlCheckBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlCheckBox2.XmlTag = "is_minijob";
             // 
             // chkRisikoZusatz
@@ -896,7 +896,7 @@ namespace Mibelix.Vvw.Panels
             this.chkRisikoZusatz.Size = new System.Drawing.Size(15, 14);
             this.chkRisikoZusatz.TabIndex = 37;
             this.chkRisikoZusatz.UseVisualStyleBackColor = true;
-            this.chkRisikoZusatz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
+            this.chkRisikoZusatz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.chkRisikoZusatz.XmlTag = "is_werkstudent";
             // 
             // chkBuz
@@ -908,7 +908,7 @@ namespace Mibelix.Vvw.Panels
             this.chkBuz.Size = new System.Drawing.Size(15, 14);
             this.chkBuz.TabIndex = 38;
             this.chkBuz.UseVisualStyleBackColor = true;
-            this.chkBuz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
+            this.chkBuz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.chkBuz.XmlTag = "is_freie";
             // 
             // ctlTextBox2
@@ -921,9 +921,9 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox2.Size = new System.Drawing.Size(180, 22);
             this.ctlTextBox2.TabIndex = 34;
             this.ctlTextBox2.TooltipForEntry = null;
-            this.ctlTextBox2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-            this.ctlTextBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.None;
-            this.ctlTextBox2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlTextBox2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.ctlTextBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox2.XmlTag = "kuendigungsfrist";
             // 
             // label4

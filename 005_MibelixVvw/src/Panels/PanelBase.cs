@@ -5,7 +5,6 @@ using System.Xml;
 
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors.Repository;
 
 using Mibelix.Vvw.Classes;
@@ -64,7 +63,7 @@ namespace Mibelix.Vvw.Panels
     public void setOwnName(string ownName)
     {
       // Looks only in the first control of tab page 0, where the description field is expected.
-      IXmlTag ctl = Sys.findControlByXmlIdentifierAttributeType(((TabControl)Controls[0]).TabPages[0].Controls[0], Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.IdentifierDescription);
+      IXmlTag ctl = Sys.findControlByXmlIdentifierAttributeType(((TabControl)Controls[0]).TabPages[0].Controls[0], Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnName);
       if (ctl != null)
       {
         ctl.setXmlValue(ownName);
@@ -78,7 +77,7 @@ namespace Mibelix.Vvw.Panels
     /// <remarks></remarks>
     public string getOwnName()
     {
-      IXmlTag ctl = Sys.findControlByXmlIdentifierAttributeType(((TabControl)Controls[0]).TabPages[0].Controls[0], Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.IdentifierDescription);
+      IXmlTag ctl = Sys.findControlByXmlIdentifierAttributeType(((TabControl)Controls[0]).TabPages[0].Controls[0], Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnName);
       if (ctl != null)
       {
         return ctl.getXmlValue();
@@ -2035,7 +2034,7 @@ namespace Mibelix.Vvw.Panels
           switch (ctlListe.ListType)
           {
             case CtlSpecialList.EnumListType.eAnsprechpartner:
-              IXmlTag xmlCp = Sys.findControlByXmlClipboardAttributeType(ctlP, Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.Ansprechpartner);
+              IXmlTag xmlCp = Sys.findControlByXmlClipboardAttributeType(ctlP, Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eVertragspartner);
               add.Click += (sender, args) => NewAnsprech(ctlListe, xmlCp);
               edit.Click += (sender, args) => EditAnsprech(ctlListe, xmlCp);
               ctlListe.RowDoubleClicked += (sender, args) => EditAnsprech(ctlListe, xmlCp);

@@ -584,7 +584,7 @@ namespace Mibelix.Vvw.Panels {
             pnlBasisdaten.Padding = new System.Windows.Forms.Padding(16, 10, 16, 10);
             pnlBasisdaten.Size = new System.Drawing.Size(875, 493);
             pnlBasisdaten.TabIndex = 4;
-            pnlBasisdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            pnlBasisdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlBasisdaten.XmlTag = "basisdaten";
             // 
             // pnlContainerBemerkung
@@ -597,7 +597,7 @@ namespace Mibelix.Vvw.Panels {
             pnlContainerBemerkung.noResize = false;
             pnlContainerBemerkung.Size = new System.Drawing.Size(843, 0);
             pnlContainerBemerkung.TabIndex = 27;
-            pnlContainerBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            pnlContainerBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlContainerBemerkung.XmlTag = null;
             // 
             // pnlBemerkung
@@ -610,7 +610,7 @@ namespace Mibelix.Vvw.Panels {
             pnlBemerkung.noResize = false;
             pnlBemerkung.Size = new System.Drawing.Size(843, 0);
             pnlBemerkung.TabIndex = 0;
-            pnlBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            pnlBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlBemerkung.XmlTag = null;
             // 
             // txtBemerkungStammdaten
@@ -628,7 +628,7 @@ namespace Mibelix.Vvw.Panels {
             txtBemerkungStammdaten.TabIndex = 28;
             txtBemerkungStammdaten.ToolTipText = "";
             txtBemerkungStammdaten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            txtBemerkungStammdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            txtBemerkungStammdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtBemerkungStammdaten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtBemerkungStammdaten.XmlTag = "bemerkung";
             // 
@@ -683,7 +683,7 @@ namespace Mibelix.Vvw.Panels {
             pnlContainerTermine.noResize = false;
             pnlContainerTermine.Size = new System.Drawing.Size(843, 125);
             pnlContainerTermine.TabIndex = 19;
-            pnlContainerTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            pnlContainerTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlContainerTermine.XmlTag = null;
             // 
             // picAutoTermin
@@ -714,7 +714,7 @@ namespace Mibelix.Vvw.Panels {
             cmbZahlungsart.Size = new System.Drawing.Size(180, 24);
             cmbZahlungsart.TabIndex = 26;
             cmbZahlungsart.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            cmbZahlungsart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            cmbZahlungsart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             cmbZahlungsart.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsart;
             cmbZahlungsart.XmlTag = "zahlungsart";
             // 
@@ -739,8 +739,8 @@ namespace Mibelix.Vvw.Panels {
             cmbIntervall.Size = new System.Drawing.Size(180, 24);
             cmbIntervall.TabIndex = 24;
             cmbIntervall.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            cmbIntervall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
-            cmbIntervall.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eIntervall;
+            cmbIntervall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            cmbIntervall.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsintervall;
             cmbIntervall.XmlTag = "zahlungsintervall";
             // 
             // label14
@@ -756,7 +756,7 @@ namespace Mibelix.Vvw.Panels {
             // numRate
             // 
             numRate.AllowNegative = false;
-            numRate.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eStandard;
+            numRate.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             numRate.InvalidCharsFromPaste = null;
             numRate.Location = new System.Drawing.Point(663, 64);
             numRate.MaxEntry = 999999999.99D;
@@ -769,13 +769,13 @@ namespace Mibelix.Vvw.Panels {
             numRate.TabIndex = 25;
             numRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             numRate.TooltipForEntry = null;
-            numRate.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.eCurrency;
+            numRate.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             numRate.ValueAsDouble = 0D;
             numRate.ValueAsInteger = 0;
             numRate.ValueAsShort = 0;
             numRate.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            numRate.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
-            numRate.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eBeitrag;
+            numRate.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            numRate.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsbetrag;
             numRate.XmlTag = "kreditrate";
             // 
             // label26
@@ -809,8 +809,8 @@ namespace Mibelix.Vvw.Panels {
             cmbAktuell.Size = new System.Drawing.Size(180, 24);
             cmbAktuell.TabIndex = 23;
             cmbAktuell.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            cmbAktuell.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
-            cmbAktuell.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eAktuell;
+            cmbAktuell.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            cmbAktuell.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eLaufend;
             cmbAktuell.XmlTag = "aktuell";
             // 
             // label9
@@ -825,7 +825,7 @@ namespace Mibelix.Vvw.Panels {
             // 
             // ctlDateEntry1
             // 
-            ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eSingle;
+            ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             ctlDateEntry1.CanBeEmpty = true;
             ctlDateEntry1.Day = 0;
             ctlDateEntry1.InitWithNow = false;
@@ -839,9 +839,9 @@ namespace Mibelix.Vvw.Panels {
             ctlDateEntry1.ShowUpDown = true;
             ctlDateEntry1.Size = new System.Drawing.Size(180, 22);
             ctlDateEntry1.TabIndex = 22;
-            ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate;
+            ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             ctlDateEntry1.ValueAsInteger = 0;
-            ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlDateEntry1.XmlTag = "kuendigung";
             ctlDateEntry1.Year = 0;
@@ -858,7 +858,7 @@ namespace Mibelix.Vvw.Panels {
             // 
             // datZibiEnde
             // 
-            datZibiEnde.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eSingle;
+            datZibiEnde.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             datZibiEnde.CanBeEmpty = true;
             datZibiEnde.Day = 0;
             datZibiEnde.InitWithNow = false;
@@ -872,9 +872,9 @@ namespace Mibelix.Vvw.Panels {
             datZibiEnde.ShowUpDown = true;
             datZibiEnde.Size = new System.Drawing.Size(180, 22);
             datZibiEnde.TabIndex = 21;
-            datZibiEnde.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate;
+            datZibiEnde.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             datZibiEnde.ValueAsInteger = 0;
-            datZibiEnde.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            datZibiEnde.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             datZibiEnde.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             datZibiEnde.XmlTag = "zibi";
             datZibiEnde.Year = 0;
@@ -891,7 +891,7 @@ namespace Mibelix.Vvw.Panels {
             // 
             // ctlDateEntry2
             // 
-            ctlDateEntry2.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eSingle;
+            ctlDateEntry2.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             ctlDateEntry2.CanBeEmpty = true;
             ctlDateEntry2.Day = 0;
             ctlDateEntry2.InitWithNow = false;
@@ -905,9 +905,9 @@ namespace Mibelix.Vvw.Panels {
             ctlDateEntry2.ShowUpDown = true;
             ctlDateEntry2.Size = new System.Drawing.Size(180, 22);
             ctlDateEntry2.TabIndex = 20;
-            ctlDateEntry2.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate;
+            ctlDateEntry2.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             ctlDateEntry2.ValueAsInteger = 0;
-            ctlDateEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            ctlDateEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlDateEntry2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlDateEntry2.XmlTag = "beginn";
             ctlDateEntry2.Year = 0;
@@ -971,7 +971,7 @@ namespace Mibelix.Vvw.Panels {
             pnlContainerKredit.noResize = false;
             pnlContainerKredit.Size = new System.Drawing.Size(843, 100);
             pnlContainerKredit.TabIndex = 12;
-            pnlContainerKredit.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            pnlContainerKredit.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlContainerKredit.XmlTag = null;
             // 
             // ctlTextBox1
@@ -984,8 +984,8 @@ namespace Mibelix.Vvw.Panels {
             ctlTextBox1.TabIndex = 16;
             ctlTextBox1.TooltipForEntry = null;
             ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
-            ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKundennummer;
+            ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKunden_nr;
             ctlTextBox1.XmlTag = "kundennummer";
             // 
             // label1
@@ -1009,7 +1009,7 @@ namespace Mibelix.Vvw.Panels {
             cmbSollzins.Size = new System.Drawing.Size(180, 24);
             cmbSollzins.TabIndex = 18;
             cmbSollzins.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            cmbSollzins.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            cmbSollzins.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             cmbSollzins.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             cmbSollzins.XmlTag = "sollzins_fest_variabel";
             // 
@@ -1023,8 +1023,8 @@ namespace Mibelix.Vvw.Panels {
             txtIban.TabIndex = 15;
             txtIban.TooltipForEntry = null;
             txtIban.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            txtIban.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
-            txtIban.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eIban;
+            txtIban.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            txtIban.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKonto_nr;
             txtIban.XmlTag = "iban";
             // 
             // cmbKreditart
@@ -1039,8 +1039,8 @@ namespace Mibelix.Vvw.Panels {
             cmbKreditart.Size = new System.Drawing.Size(180, 24);
             cmbKreditart.TabIndex = 13;
             cmbKreditart.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            cmbKreditart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
-            cmbKreditart.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eArt;
+            cmbKreditart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            cmbKreditart.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance1;
             cmbKreditart.XmlTag = "kreditart";
             cmbKreditart.Leave += new System.EventHandler(cmbKreditart_Leave);
             // 
@@ -1057,7 +1057,7 @@ namespace Mibelix.Vvw.Panels {
             // ctlNumEntry3
             // 
             ctlNumEntry3.AllowNegative = false;
-            ctlNumEntry3.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eStandard;
+            ctlNumEntry3.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             ctlNumEntry3.InvalidCharsFromPaste = null;
             ctlNumEntry3.Location = new System.Drawing.Point(663, 36);
             ctlNumEntry3.MaxEntry = 100D;
@@ -1070,12 +1070,12 @@ namespace Mibelix.Vvw.Panels {
             ctlNumEntry3.TabIndex = 17;
             ctlNumEntry3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ctlNumEntry3.TooltipForEntry = null;
-            ctlNumEntry3.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.ePercent;
+            ctlNumEntry3.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Percent;
             ctlNumEntry3.ValueAsDouble = 0D;
             ctlNumEntry3.ValueAsInteger = 0;
             ctlNumEntry3.ValueAsShort = 0;
             ctlNumEntry3.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ctlNumEntry3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            ctlNumEntry3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlNumEntry3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlNumEntry3.XmlTag = "sollzins";
             // 
@@ -1092,7 +1092,7 @@ namespace Mibelix.Vvw.Panels {
             // numBetrag
             // 
             numBetrag.AllowNegative = false;
-            numBetrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eStandard;
+            numBetrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             numBetrag.InvalidCharsFromPaste = null;
             numBetrag.Location = new System.Drawing.Point(224, 36);
             numBetrag.MaxEntry = 999999999.99D;
@@ -1105,13 +1105,13 @@ namespace Mibelix.Vvw.Panels {
             numBetrag.TabIndex = 14;
             numBetrag.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             numBetrag.TooltipForEntry = null;
-            numBetrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.eCurrency;
+            numBetrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             numBetrag.ValueAsDouble = 0D;
             numBetrag.ValueAsInteger = 0;
             numBetrag.ValueAsShort = 0;
             numBetrag.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            numBetrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
-            numBetrag.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eSumme;
+            numBetrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            numBetrag.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance3;
             numBetrag.XmlTag = "kreditbetrag";
             numBetrag.Leave += new System.EventHandler(numBetrag_Leave);
             // 
@@ -1206,7 +1206,7 @@ namespace Mibelix.Vvw.Panels {
             pnlContainerZugangsdaten.noResize = false;
             pnlContainerZugangsdaten.Size = new System.Drawing.Size(843, 40);
             pnlContainerZugangsdaten.TabIndex = 9;
-            pnlContainerZugangsdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            pnlContainerZugangsdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlContainerZugangsdaten.XmlTag = null;
             // 
             // ctlUsername
@@ -1217,8 +1217,8 @@ namespace Mibelix.Vvw.Panels {
             ctlUsername.Name = "ctlUsername";
             ctlUsername.Size = new System.Drawing.Size(180, 22);
             ctlUsername.TabIndex = 10;
-            ctlUsername.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
-            ctlUsername.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eBenutzername;
+            ctlUsername.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            ctlUsername.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eUsername;
             ctlUsername.XmlTag = "benutzername";
             // 
             // picInvokeUsername
@@ -1274,8 +1274,8 @@ namespace Mibelix.Vvw.Panels {
             ctlPassword.PasswordChar = '*';
             ctlPassword.Size = new System.Drawing.Size(180, 24);
             ctlPassword.TabIndex = 11;
-            ctlPassword.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
-            ctlPassword.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ePasswort;
+            ctlPassword.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            ctlPassword.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ePassword;
             ctlPassword.XmlTag = "passwort";
             // 
             // ctlTextBox9
@@ -1288,7 +1288,7 @@ namespace Mibelix.Vvw.Panels {
             ctlTextBox9.TabIndex = 5;
             ctlTextBox9.TooltipForEntry = null;
             ctlTextBox9.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ctlTextBox9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            ctlTextBox9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlTextBox9.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox9.XmlTag = "homepage";
             // 
@@ -1366,7 +1366,7 @@ namespace Mibelix.Vvw.Panels {
             pnlContainerInstitut.noResize = false;
             pnlContainerInstitut.Size = new System.Drawing.Size(843, 157);
             pnlContainerInstitut.TabIndex = 5;
-            pnlContainerInstitut.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            pnlContainerInstitut.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlContainerInstitut.XmlTag = null;
             // 
             // txtOwnName
@@ -1381,7 +1381,7 @@ namespace Mibelix.Vvw.Panels {
             txtOwnName.TooltipForEntry = null;
             txtOwnName.Visible = false;
             txtOwnName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            txtOwnName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            txtOwnName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtOwnName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnName;
             txtOwnName.XmlTag = "own_name";
             // 
@@ -1416,7 +1416,7 @@ namespace Mibelix.Vvw.Panels {
             ctlTextBox10.TabIndex = 6;
             ctlTextBox10.TooltipForEntry = null;
             ctlTextBox10.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ctlTextBox10.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            ctlTextBox10.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlTextBox10.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox10.XmlTag = "email";
             // 
@@ -1450,8 +1450,8 @@ namespace Mibelix.Vvw.Panels {
             txtInstitut.Size = new System.Drawing.Size(619, 22);
             txtInstitut.TabIndex = 1;
             txtInstitut.TooltipForEntry = null;
-            txtInstitut.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eAnbieter;
-            txtInstitut.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            txtInstitut.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eVertragspartner;
+            txtInstitut.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtInstitut.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtInstitut.XmlTag = "kreditinstitut";
             // 
@@ -1475,7 +1475,7 @@ namespace Mibelix.Vvw.Panels {
             ctlTextBox6.TabIndex = 2;
             ctlTextBox6.TooltipForEntry = null;
             ctlTextBox6.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ctlTextBox6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            ctlTextBox6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlTextBox6.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox6.XmlTag = "strasse";
             // 
@@ -1499,7 +1499,7 @@ namespace Mibelix.Vvw.Panels {
             ctlTextBox12.TabIndex = 8;
             ctlTextBox12.TooltipForEntry = null;
             ctlTextBox12.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ctlTextBox12.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            ctlTextBox12.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlTextBox12.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox12.XmlTag = "telefax";
             // 
@@ -1533,7 +1533,7 @@ namespace Mibelix.Vvw.Panels {
             ctlTextBox7.TabIndex = 3;
             ctlTextBox7.TooltipForEntry = null;
             ctlTextBox7.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ctlTextBox7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            ctlTextBox7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlTextBox7.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox7.XmlTag = "postleitzahl";
             // 
@@ -1547,7 +1547,7 @@ namespace Mibelix.Vvw.Panels {
             ctlTextBox11.TabIndex = 7;
             ctlTextBox11.TooltipForEntry = null;
             ctlTextBox11.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ctlTextBox11.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            ctlTextBox11.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlTextBox11.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox11.XmlTag = "telefon";
             // 
@@ -1581,7 +1581,7 @@ namespace Mibelix.Vvw.Panels {
             ctlTextBox8.TabIndex = 4;
             ctlTextBox8.TooltipForEntry = null;
             ctlTextBox8.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ctlTextBox8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            ctlTextBox8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlTextBox8.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox8.XmlTag = "ort";
             // 
@@ -1654,7 +1654,7 @@ namespace Mibelix.Vvw.Panels {
             ctlPanel1.noResize = false;
             ctlPanel1.Size = new System.Drawing.Size(875, 493);
             ctlPanel1.TabIndex = 1;
-            ctlPanel1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            ctlPanel1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlPanel1.XmlTag = "mitunterzeichner";
             // 
             // lstMitunterzeichner
@@ -1673,7 +1673,7 @@ namespace Mibelix.Vvw.Panels {
             lstMitunterzeichner.Size = new System.Drawing.Size(839, 426);
             lstMitunterzeichner.TabIndex = 3;
             lstMitunterzeichner.WatermarkText = null;
-            lstMitunterzeichner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            lstMitunterzeichner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lstMitunterzeichner.XmlTag = "liste";
             lstMitunterzeichner.RowDoubleClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(LstMitunterzeichner_RowDoubleClicked);
             // 
@@ -1740,7 +1740,7 @@ namespace Mibelix.Vvw.Panels {
             pnlGebuehren.noResize = false;
             pnlGebuehren.Size = new System.Drawing.Size(875, 493);
             pnlGebuehren.TabIndex = 1;
-            pnlGebuehren.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            pnlGebuehren.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlGebuehren.XmlTag = "gebuehren";
             // 
             // lstGebuehren
@@ -1759,7 +1759,7 @@ namespace Mibelix.Vvw.Panels {
             lstGebuehren.Size = new System.Drawing.Size(839, 426);
             lstGebuehren.TabIndex = 3;
             lstGebuehren.WatermarkText = null;
-            lstGebuehren.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            lstGebuehren.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lstGebuehren.XmlTag = "liste";
             lstGebuehren.RowDoubleClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(LstGebuehren_RowDoubleClicked);
             // 
@@ -1827,7 +1827,7 @@ namespace Mibelix.Vvw.Panels {
             pnlSicherheiten.noResize = false;
             pnlSicherheiten.Size = new System.Drawing.Size(875, 493);
             pnlSicherheiten.TabIndex = 1;
-            pnlSicherheiten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            pnlSicherheiten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlSicherheiten.XmlTag = "sicherheiten";
             // 
             // lstSicherheiten
@@ -1846,7 +1846,7 @@ namespace Mibelix.Vvw.Panels {
             lstSicherheiten.Size = new System.Drawing.Size(839, 426);
             lstSicherheiten.TabIndex = 3;
             lstSicherheiten.WatermarkText = null;
-            lstSicherheiten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            lstSicherheiten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lstSicherheiten.XmlTag = "liste";
             lstSicherheiten.RowDoubleClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(LstSicherheiten_RowDoubleClicked);
             // 
@@ -1914,7 +1914,7 @@ namespace Mibelix.Vvw.Panels {
             pnlAnsprechpartner.noResize = false;
             pnlAnsprechpartner.Size = new System.Drawing.Size(875, 493);
             pnlAnsprechpartner.TabIndex = 0;
-            pnlAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            pnlAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlAnsprechpartner.XmlTag = "ansprechpartner";
             // 
             // lstAnsprechpartner
@@ -1933,7 +1933,7 @@ namespace Mibelix.Vvw.Panels {
             lstAnsprechpartner.Size = new System.Drawing.Size(839, 426);
             lstAnsprechpartner.TabIndex = 3;
             lstAnsprechpartner.WatermarkText = null;
-            lstAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            lstAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lstAnsprechpartner.XmlTag = "liste";
             // 
             // pnlButtonsAnsprech
@@ -1996,7 +1996,7 @@ namespace Mibelix.Vvw.Panels {
             pnlKommunikation.noResize = false;
             pnlKommunikation.Size = new System.Drawing.Size(875, 493);
             pnlKommunikation.TabIndex = 0;
-            pnlKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            pnlKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlKommunikation.XmlTag = "kommunikation";
             // 
             // lstKommunikation
@@ -2015,7 +2015,7 @@ namespace Mibelix.Vvw.Panels {
             lstKommunikation.Size = new System.Drawing.Size(839, 426);
             lstKommunikation.TabIndex = 3;
             lstKommunikation.WatermarkText = null;
-            lstKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            lstKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lstKommunikation.XmlTag = "liste";
             // 
             // pnlButtonsKommunikation
@@ -2078,7 +2078,7 @@ namespace Mibelix.Vvw.Panels {
             pnlDokumente.noResize = false;
             pnlDokumente.Size = new System.Drawing.Size(875, 493);
             pnlDokumente.TabIndex = 0;
-            pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlDokumente.XmlTag = "dokumente";
             // 
             // lstDokumente
@@ -2097,7 +2097,7 @@ namespace Mibelix.Vvw.Panels {
             lstDokumente.Size = new System.Drawing.Size(839, 426);
             lstDokumente.TabIndex = 5;
             lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails oder E-Mail Anhänge zuordnen>";
-            lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lstDokumente.XmlTag = "liste";
             // 
             // panel1
@@ -2160,7 +2160,7 @@ namespace Mibelix.Vvw.Panels {
             pnlTermine.noResize = false;
             pnlTermine.Size = new System.Drawing.Size(875, 493);
             pnlTermine.TabIndex = 1;
-            pnlTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            pnlTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlTermine.XmlTag = "termine";
             // 
             // lstTermine
@@ -2179,7 +2179,7 @@ namespace Mibelix.Vvw.Panels {
             lstTermine.Size = new System.Drawing.Size(839, 426);
             lstTermine.TabIndex = 4;
             lstTermine.WatermarkText = null;
-            lstTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            lstTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lstTermine.XmlTag = "liste";
             // 
             // panel2
@@ -2253,7 +2253,7 @@ namespace Mibelix.Vvw.Panels {
             pnlPreisentwicklung.noResize = false;
             pnlPreisentwicklung.Size = new System.Drawing.Size(875, 493);
             pnlPreisentwicklung.TabIndex = 3;
-            pnlPreisentwicklung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            pnlPreisentwicklung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlPreisentwicklung.XmlTag = "preisentwicklung";
             // 
             // ctlChart
@@ -2267,7 +2267,7 @@ namespace Mibelix.Vvw.Panels {
             ctlChart.Padding = new System.Windows.Forms.Padding(10, 2, 10, 10);
             ctlChart.Size = new System.Drawing.Size(839, 190);
             ctlChart.TabIndex = 5;
-            ctlChart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            ctlChart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             ctlChart.XmlTag = "chart";
             // 
             // lstPreisentwicklung
@@ -2286,7 +2286,7 @@ namespace Mibelix.Vvw.Panels {
             lstPreisentwicklung.Size = new System.Drawing.Size(839, 229);
             lstPreisentwicklung.TabIndex = 4;
             lstPreisentwicklung.WatermarkText = null;
-            lstPreisentwicklung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            lstPreisentwicklung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lstPreisentwicklung.XmlTag = "liste";
             // 
             // panel6
@@ -2348,7 +2348,7 @@ namespace Mibelix.Vvw.Panels {
             pnlNotizen.noResize = false;
             pnlNotizen.Size = new System.Drawing.Size(875, 493);
             pnlNotizen.TabIndex = 0;
-            pnlNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            pnlNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlNotizen.XmlTag = "notizen";
             // 
             // txtNotizen
@@ -2365,7 +2365,7 @@ namespace Mibelix.Vvw.Panels {
             txtNotizen.TabIndex = 1;
             txtNotizen.ToolTipText = "";
             txtNotizen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            txtNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNormal;
+            txtNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtNotizen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtNotizen.XmlTag = "notiz";
             // 

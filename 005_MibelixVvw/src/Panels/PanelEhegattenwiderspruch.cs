@@ -310,7 +310,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlBasisdaten.Padding = new System.Windows.Forms.Padding(16, 10, 16, 10);
             this.pnlBasisdaten.Size = new System.Drawing.Size(875, 493);
             this.pnlBasisdaten.TabIndex = 4;
-            this.pnlBasisdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNon;
+            this.pnlBasisdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlBasisdaten.XmlTag = "basisdaten";
             // 
             // pnlContainerBemerkung
@@ -326,7 +326,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainerBemerkung.noResize = false;
             this.pnlContainerBemerkung.Size = new System.Drawing.Size(843, 291);
             this.pnlContainerBemerkung.TabIndex = 6;
-            this.pnlContainerBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNon;
+            this.pnlContainerBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerBemerkung.XmlTag = null;
             // 
             // pnlBemerkung
@@ -339,7 +339,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlBemerkung.noResize = false;
             this.pnlBemerkung.Size = new System.Drawing.Size(843, 291);
             this.pnlBemerkung.TabIndex = 0;
-            this.pnlBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNon;
+            this.pnlBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlBemerkung.XmlTag = null;
             // 
             // txtBemerkungStammdaten
@@ -356,9 +356,9 @@ namespace Mibelix.Vvw.Panels
             this.txtBemerkungStammdaten.Size = new System.Drawing.Size(843, 291);
             this.txtBemerkungStammdaten.TabIndex = 7;
             this.txtBemerkungStammdaten.ToolTipText = "";
-            this.txtBemerkungStammdaten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNon;
-            this.txtBemerkungStammdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNon;
-            this.txtBemerkungStammdaten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNon;
+            this.txtBemerkungStammdaten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtBemerkungStammdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtBemerkungStammdaten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkungStammdaten.XmlTag = "bemerkung";
             // 
             // accBemerkung
@@ -407,7 +407,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainerVollmacht.noResize = false;
             this.pnlContainerVollmacht.Size = new System.Drawing.Size(843, 70);
             this.pnlContainerVollmacht.TabIndex = 2;
-            this.pnlContainerVollmacht.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNon;
+            this.pnlContainerVollmacht.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerVollmacht.XmlTag = null;
             // 
             // ctlCheckBox3
@@ -419,7 +419,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlCheckBox3.Size = new System.Drawing.Size(15, 14);
             this.ctlCheckBox3.TabIndex = 5;
             this.ctlCheckBox3.UseVisualStyleBackColor = true;
-            this.ctlCheckBox3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNon;
+            this.ctlCheckBox3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             // The checkbox has no text of its own; lblZvg to its left serves as its caption.
             this.ctlCheckBox3.XmlTag = "zvg";
             // 
@@ -445,7 +445,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // datErloschen
             // 
-            this.datErloschen.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eFixedSingle;
+            this.datErloschen.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             // Both date fields start with day, month, year and integer value 0, are not
             // initialised with the current date, and may stay empty, so neither date is required.
             this.datErloschen.CanBeEmpty = true;
@@ -461,10 +461,10 @@ namespace Mibelix.Vvw.Panels
             this.datErloschen.ShowUpDown = true;
             this.datErloschen.Size = new System.Drawing.Size(180, 22);
             this.datErloschen.TabIndex = 4;
-            this.datErloschen.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDateOnly;
+            this.datErloschen.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datErloschen.ValueAsInteger = 0;
-            this.datErloschen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNon;
-            this.datErloschen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNon;
+            this.datErloschen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.datErloschen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.datErloschen.XmlTag = "widerrufen_am";
             this.datErloschen.Year = 0;
             // 
@@ -490,7 +490,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // datErteilt
             // 
-            this.datErteilt.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eFixedSingle;
+            this.datErteilt.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.datErteilt.CanBeEmpty = true;
             this.datErteilt.Day = 0;
             this.datErteilt.InitWithNow = false;
@@ -504,10 +504,10 @@ namespace Mibelix.Vvw.Panels
             this.datErteilt.ShowUpDown = true;
             this.datErteilt.Size = new System.Drawing.Size(180, 22);
             this.datErteilt.TabIndex = 3;
-            this.datErteilt.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDateOnly;
+            this.datErteilt.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datErteilt.ValueAsInteger = 0;
-            this.datErteilt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNon;
-            this.datErteilt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNon;
+            this.datErteilt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.datErteilt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.datErteilt.XmlTag = "erteilt_am";
             this.datErteilt.Year = 0;
             // 
@@ -560,7 +560,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainerBevollmaechtigterVollmachtengeber.noResize = false;
             this.pnlContainerBevollmaechtigterVollmachtengeber.Size = new System.Drawing.Size(843, 40);
             this.pnlContainerBevollmaechtigterVollmachtengeber.TabIndex = 0;
-            this.pnlContainerBevollmaechtigterVollmachtengeber.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNon;
+            this.pnlContainerBevollmaechtigterVollmachtengeber.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerBevollmaechtigterVollmachtengeber.XmlTag = null;
             // 
             // cmbVertragsnehmerIst
@@ -573,9 +573,9 @@ namespace Mibelix.Vvw.Panels
             this.cmbVertragsnehmerIst.noResize = false;
             this.cmbVertragsnehmerIst.Size = new System.Drawing.Size(180, 24);
             this.cmbVertragsnehmerIst.TabIndex = 1;
-            this.cmbVertragsnehmerIst.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNon;
-            this.cmbVertragsnehmerIst.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNon;
-            this.cmbVertragsnehmerIst.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNon;
+            this.cmbVertragsnehmerIst.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbVertragsnehmerIst.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbVertragsnehmerIst.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbVertragsnehmerIst.XmlTag = "vertragsnehmer_ist";
             // 
             // lblBezVertragsnehmerIst
@@ -601,9 +601,9 @@ namespace Mibelix.Vvw.Panels
             // Hidden, and nothing in this panel makes it visible. It is the only control here with
             // identifier type eName.
             this.txtOwnName.Visible = false;
-            this.txtOwnName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNon;
-            this.txtOwnName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNon;
-            this.txtOwnName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eName;
+            this.txtOwnName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtOwnName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtOwnName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnName;
             this.txtOwnName.XmlTag = "own_name";
             // 
             // accBevollmaechtigterVollmachtengeber
@@ -656,7 +656,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlAnsprechpartner.noResize = false;
             this.pnlAnsprechpartner.Size = new System.Drawing.Size(875, 493);
             this.pnlAnsprechpartner.TabIndex = 0;
-            this.pnlAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNon;
+            this.pnlAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlAnsprechpartner.XmlTag = "ansprechpartner";
             // 
             // lstAnsprechpartner
@@ -675,7 +675,7 @@ namespace Mibelix.Vvw.Panels
             this.lstAnsprechpartner.Size = new System.Drawing.Size(839, 426);
             this.lstAnsprechpartner.TabIndex = 3;
             this.lstAnsprechpartner.WatermarkText = null;
-            this.lstAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             // All four lists share the tag "liste"; only the tag of the enclosing panel differs
             // (ansprechpartner, kommunikation, dokumente, termine).
             this.lstAnsprechpartner.XmlTag = "liste";
@@ -741,7 +741,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlKommunikation.noResize = false;
             this.pnlKommunikation.Size = new System.Drawing.Size(875, 493);
             this.pnlKommunikation.TabIndex = 0;
-            this.pnlKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNon;
+            this.pnlKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlKommunikation.XmlTag = "kommunikation";
             // 
             // lstKommunikation
@@ -762,7 +762,7 @@ namespace Mibelix.Vvw.Panels
             this.lstKommunikation.Size = new System.Drawing.Size(839, 426);
             this.lstKommunikation.TabIndex = 3;
             this.lstKommunikation.WatermarkText = null;
-            this.lstKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstKommunikation.XmlTag = "liste";
             // 
             // pnlButtonsKommunikation
@@ -825,7 +825,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlDokumente.noResize = false;
             this.pnlDokumente.Size = new System.Drawing.Size(875, 493);
             this.pnlDokumente.TabIndex = 0;
-            this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNon;
+            this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlDokumente.XmlTag = "dokumente";
             // 
             // lstDokumente
@@ -845,7 +845,7 @@ namespace Mibelix.Vvw.Panels
             this.lstDokumente.TabIndex = 5;
             this.lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails " +
     "oder E-Mail Anhänge zuordnen>";
-            this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstDokumente.XmlTag = "liste";
             // 
             // panel1
@@ -908,7 +908,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlTermine.noResize = false;
             this.pnlTermine.Size = new System.Drawing.Size(875, 493);
             this.pnlTermine.TabIndex = 1;
-            this.pnlTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNon;
+            this.pnlTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlTermine.XmlTag = "termine";
             // 
             // lstTermine
@@ -927,7 +927,7 @@ namespace Mibelix.Vvw.Panels
             this.lstTermine.Size = new System.Drawing.Size(839, 426);
             this.lstTermine.TabIndex = 4;
             this.lstTermine.WatermarkText = null;
-            this.lstTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstTermine.XmlTag = "liste";
             // 
             // panel2
@@ -999,7 +999,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlNotizen.noResize = false;
             this.pnlNotizen.Size = new System.Drawing.Size(875, 493);
             this.pnlNotizen.TabIndex = 0;
-            this.pnlNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNon;
+            this.pnlNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlNotizen.XmlTag = "notizen";
             // 
             // txtNotizen
@@ -1015,9 +1015,9 @@ namespace Mibelix.Vvw.Panels
             this.txtNotizen.Size = new System.Drawing.Size(844, 460);
             this.txtNotizen.TabIndex = 1;
             this.txtNotizen.ToolTipText = "";
-            this.txtNotizen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNon;
-            this.txtNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNon;
-            this.txtNotizen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNon;
+            this.txtNotizen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtNotizen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtNotizen.XmlTag = "notiz";
             // 
             // PanelEhegattenwiderspruch

@@ -351,10 +351,10 @@ namespace Mibelix.Vvw.Panels
 				// Only a plain amount is entered as currency. Per-kWh values and percentages are
 				// entered as ordinary doubles.
 				case 0:
-					numBonus.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.currency;
+					numBonus.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
 					break;
 				default:
-					numBonus.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.ieee754double;
+					numBonus.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_ZweiVorkomma_VierNachkomma;
 					break;
 			}
 			// The same label handling as in doCustomResizeTpVertragsstammdaten. It is repeated

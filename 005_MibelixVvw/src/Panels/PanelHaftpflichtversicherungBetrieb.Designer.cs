@@ -292,9 +292,9 @@ namespace Mibelix.Vvw.Panels
             this.txtBemerkungStammdaten.Size = new System.Drawing.Size(843, 0);
             this.txtBemerkungStammdaten.TabIndex = 29;
             this.txtBemerkungStammdaten.ToolTipText = "";
-            this.txtBemerkungStammdaten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.txtBemerkungStammdaten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.txtBemerkungStammdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.txtBemerkungStammdaten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.txtBemerkungStammdaten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkungStammdaten.XmlTag = "bemerkung";
             // 
             // accBemerkung
@@ -360,7 +360,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlCalcDate2.DateInput = null;
             this.ctlCalcDate2.DateOutput = this.datKuendigung;
             this.ctlCalcDate2.DockingControl = this.picAutoTermin;
-            this.ctlCalcDate2.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eCenter;
+            this.ctlCalcDate2.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eLeftFromControl;
             this.ctlCalcDate2.Image = ((System.Drawing.Image)(resources.GetObject("ctlCalcDate2.Image")));
             this.ctlCalcDate2.Location = new System.Drawing.Point(165, 36);
             this.ctlCalcDate2.Name = "ctlCalcDate2";
@@ -375,7 +375,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // datKuendigung
             // 
-            this.datKuendigung.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Flat;
+            this.datKuendigung.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.datKuendigung.CanBeEmpty = true;
             this.datKuendigung.Day = 0;
             this.datKuendigung.InitWithNow = false;
@@ -389,10 +389,10 @@ namespace Mibelix.Vvw.Panels
             this.datKuendigung.ShowUpDown = true;
             this.datKuendigung.Size = new System.Drawing.Size(180, 22);
             this.datKuendigung.TabIndex = 22;
-            this.datKuendigung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDateTextbox;
+            this.datKuendigung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datKuendigung.ValueAsInteger = 0;
             this.datKuendigung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.datKuendigung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eUserDate2;
+            this.datKuendigung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKuendigungstermin;
             this.datKuendigung.XmlTag = "kuendigung";
             this.datKuendigung.Year = 0;
             // 
@@ -426,7 +426,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // datBeginn
             // 
-            this.datBeginn.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Flat;
+            this.datBeginn.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.datBeginn.CanBeEmpty = true;
             this.datBeginn.Day = 0;
             this.datBeginn.InitWithNow = false;
@@ -440,10 +440,10 @@ namespace Mibelix.Vvw.Panels
             this.datBeginn.ShowUpDown = true;
             this.datBeginn.Size = new System.Drawing.Size(180, 22);
             this.datBeginn.TabIndex = 21;
-            this.datBeginn.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDateTextbox;
+            this.datBeginn.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datBeginn.ValueAsInteger = 0;
             this.datBeginn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.datBeginn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.datBeginn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.datBeginn.XmlTag = "beginn";
             this.datBeginn.Year = 0;
             // 
@@ -459,7 +459,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // ctlDateEntry3
             // 
-            this.ctlDateEntry3.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Flat;
+            this.ctlDateEntry3.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.ctlDateEntry3.CanBeEmpty = true;
             this.ctlDateEntry3.Day = 0;
             this.ctlDateEntry3.InitWithNow = false;
@@ -473,10 +473,10 @@ namespace Mibelix.Vvw.Panels
             this.ctlDateEntry3.ShowUpDown = true;
             this.ctlDateEntry3.Size = new System.Drawing.Size(180, 22);
             this.ctlDateEntry3.TabIndex = 23;
-            this.ctlDateEntry3.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDateTextbox;
+            this.ctlDateEntry3.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.ctlDateEntry3.ValueAsInteger = 0;
             this.ctlDateEntry3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.ctlDateEntry3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlDateEntry3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlDateEntry3.XmlTag = "kuendigung_zum";
             this.ctlDateEntry3.Year = 0;
             // 
@@ -500,9 +500,9 @@ namespace Mibelix.Vvw.Panels
             this.cmbAktuell.noResize = false;
             this.cmbAktuell.Size = new System.Drawing.Size(180, 24);
             this.cmbAktuell.TabIndex = 24;
-            this.cmbAktuell.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.cmbAktuell.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.cmbAktuell.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.cmbAktuell.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eShowAsPartnerFile;
+            this.cmbAktuell.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eLaufend;
             this.cmbAktuell.XmlTag = "aktuell";
             // 
             // label26
@@ -546,9 +546,9 @@ namespace Mibelix.Vvw.Panels
             this.cmbIntervall.noResize = false;
             this.cmbIntervall.Size = new System.Drawing.Size(180, 24);
             this.cmbIntervall.TabIndex = 25;
-            this.cmbIntervall.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.cmbIntervall.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.cmbIntervall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.cmbIntervall.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungszyklus;
+            this.cmbIntervall.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsintervall;
             this.cmbIntervall.XmlTag = "zahlungsintervall";
             // 
             // cmbZahlungsart
@@ -560,7 +560,7 @@ namespace Mibelix.Vvw.Panels
             this.cmbZahlungsart.noResize = false;
             this.cmbZahlungsart.Size = new System.Drawing.Size(180, 24);
             this.cmbZahlungsart.TabIndex = 27;
-            this.cmbZahlungsart.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.cmbZahlungsart.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.cmbZahlungsart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.cmbZahlungsart.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsart;
             this.cmbZahlungsart.XmlTag = "zahlungsart";
@@ -589,7 +589,7 @@ namespace Mibelix.Vvw.Panels
             // 
             this.numBeitrag.AllowNegative = false;
             this.numBeitrag.Caption4Output = null;
-            this.numBeitrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eEuro;
+            this.numBeitrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numBeitrag.InvalidCharsFromPaste = null;
             this.numBeitrag.Location = new System.Drawing.Point(663, 64);
             this.numBeitrag.MaxEntry = 999999999.99D;
@@ -602,13 +602,13 @@ namespace Mibelix.Vvw.Panels
             this.numBeitrag.TabIndex = 26;
             this.numBeitrag.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numBeitrag.TooltipForEntry = null;
-            this.numBeitrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.eDouble;
+            this.numBeitrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numBeitrag.ValueAsDouble = 0D;
             this.numBeitrag.ValueAsInteger = 0;
             this.numBeitrag.ValueAsShort = ((short)(0));
-            this.numBeitrag.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.numBeitrag.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.numBeitrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.numBeitrag.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eUserNum1;
+            this.numBeitrag.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsbetrag;
             this.numBeitrag.XmlTag = "versicherungsbeitrag";
             // 
             // accTermine
@@ -679,7 +679,7 @@ namespace Mibelix.Vvw.Panels
             // 
             this.ctlNumEntry1.AllowNegative = false;
             this.ctlNumEntry1.Caption4Output = null;
-            this.ctlNumEntry1.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eEuro;
+            this.ctlNumEntry1.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.ctlNumEntry1.InvalidCharsFromPaste = null;
             this.ctlNumEntry1.Location = new System.Drawing.Point(663, 64);
             this.ctlNumEntry1.MaxEntry = 999999999.99D;
@@ -692,13 +692,13 @@ namespace Mibelix.Vvw.Panels
             this.ctlNumEntry1.TabIndex = 18;
             this.ctlNumEntry1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ctlNumEntry1.TooltipForEntry = null;
-            this.ctlNumEntry1.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.eDouble;
+            this.ctlNumEntry1.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.ctlNumEntry1.ValueAsDouble = 0D;
             this.ctlNumEntry1.ValueAsInteger = 0;
             this.ctlNumEntry1.ValueAsShort = ((short)(0));
-            this.ctlNumEntry1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.ctlNumEntry1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.ctlNumEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.ctlNumEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlNumEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlNumEntry1.XmlTag = "selbstbeteiligung";
             // 
             // label5
@@ -726,7 +726,7 @@ namespace Mibelix.Vvw.Panels
             // 
             this.ctlNumEntry3.AllowNegative = false;
             this.ctlNumEntry3.Caption4Output = null;
-            this.ctlNumEntry3.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eEuro;
+            this.ctlNumEntry3.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.ctlNumEntry3.InvalidCharsFromPaste = null;
             this.ctlNumEntry3.Location = new System.Drawing.Point(663, 36);
             this.ctlNumEntry3.MaxEntry = 999999999.99D;
@@ -739,13 +739,13 @@ namespace Mibelix.Vvw.Panels
             this.ctlNumEntry3.TabIndex = 17;
             this.ctlNumEntry3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ctlNumEntry3.TooltipForEntry = null;
-            this.ctlNumEntry3.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.eDouble;
+            this.ctlNumEntry3.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.ctlNumEntry3.ValueAsDouble = 0D;
             this.ctlNumEntry3.ValueAsInteger = 0;
             this.ctlNumEntry3.ValueAsShort = ((short)(0));
-            this.ctlNumEntry3.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.ctlNumEntry3.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.ctlNumEntry3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.ctlNumEntry3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlNumEntry3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlNumEntry3.XmlTag = "deckungssumme_vermoegen";
             // 
             // lblCurrPerson
@@ -763,7 +763,7 @@ namespace Mibelix.Vvw.Panels
             // 
             this.ctlNumEntry2.AllowNegative = false;
             this.ctlNumEntry2.Caption4Output = null;
-            this.ctlNumEntry2.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eEuro;
+            this.ctlNumEntry2.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.ctlNumEntry2.InvalidCharsFromPaste = null;
             this.ctlNumEntry2.Location = new System.Drawing.Point(663, 8);
             this.ctlNumEntry2.MaxEntry = 999999999.99D;
@@ -776,13 +776,13 @@ namespace Mibelix.Vvw.Panels
             this.ctlNumEntry2.TabIndex = 16;
             this.ctlNumEntry2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ctlNumEntry2.TooltipForEntry = null;
-            this.ctlNumEntry2.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.eDouble;
+            this.ctlNumEntry2.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.ctlNumEntry2.ValueAsDouble = 0D;
             this.ctlNumEntry2.ValueAsInteger = 0;
             this.ctlNumEntry2.ValueAsShort = ((short)(0));
-            this.ctlNumEntry2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.ctlNumEntry2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.ctlNumEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.ctlNumEntry2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlNumEntry2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlNumEntry2.XmlTag = "deckungssumme_person";
             // 
             // txtTarif
@@ -795,9 +795,9 @@ namespace Mibelix.Vvw.Panels
             this.txtTarif.Size = new System.Drawing.Size(180, 22);
             this.txtTarif.TabIndex = 13;
             this.txtTarif.TooltipForEntry = null;
-            this.txtTarif.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.txtTarif.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.txtTarif.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.txtTarif.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.txtTarif.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtTarif.XmlTag = "tarif";
             // 
             // label6
@@ -840,9 +840,9 @@ namespace Mibelix.Vvw.Panels
             this.txtKundennummer.Size = new System.Drawing.Size(180, 22);
             this.txtKundennummer.TabIndex = 15;
             this.txtKundennummer.TooltipForEntry = null;
-            this.txtKundennummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.txtKundennummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.txtKundennummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.txtKundennummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKundenNummer;
+            this.txtKundennummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKunden_nr;
             this.txtKundennummer.XmlTag = "kundennummer";
             // 
             // label1
@@ -865,9 +865,9 @@ namespace Mibelix.Vvw.Panels
             this.txtVersSchein.Size = new System.Drawing.Size(180, 22);
             this.txtVersSchein.TabIndex = 14;
             this.txtVersSchein.TooltipForEntry = null;
-            this.txtVersSchein.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.txtVersSchein.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.txtVersSchein.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.txtVersSchein.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eVertragsNummer;
+            this.txtVersSchein.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eVersicherungsschein_nr;
             this.txtVersSchein.XmlTag = "versicherungsschein";
             this.txtVersSchein.Leave += new System.EventHandler(this.TxtVersSchein_Leave);
             // 
@@ -1083,9 +1083,9 @@ namespace Mibelix.Vvw.Panels
             this.txtOwnName.TabIndex = 106;
             this.txtOwnName.TooltipForEntry = null;
             this.txtOwnName.Visible = false;
-            this.txtOwnName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.txtOwnName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.txtOwnName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.txtOwnName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnnameId;
+            this.txtOwnName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnName;
             this.txtOwnName.XmlTag = "own_name";
             // 
             // picInvokeEmail
@@ -1119,9 +1119,9 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox10.Size = new System.Drawing.Size(180, 22);
             this.ctlTextBox10.TabIndex = 6;
             this.ctlTextBox10.TooltipForEntry = null;
-            this.ctlTextBox10.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.ctlTextBox10.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.ctlTextBox10.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.ctlTextBox10.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlTextBox10.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox10.XmlTag = "email";
             // 
             // picInvokeHp
@@ -1155,9 +1155,9 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox9.Size = new System.Drawing.Size(180, 22);
             this.ctlTextBox9.TabIndex = 5;
             this.ctlTextBox9.TooltipForEntry = null;
-            this.ctlTextBox9.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.ctlTextBox9.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.ctlTextBox9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.ctlTextBox9.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlTextBox9.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox9.XmlTag = "homepage";
             // 
             // label16
@@ -1180,9 +1180,9 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox6.Size = new System.Drawing.Size(180, 22);
             this.ctlTextBox6.TabIndex = 2;
             this.ctlTextBox6.TooltipForEntry = null;
-            this.ctlTextBox6.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.ctlTextBox6.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.ctlTextBox6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.ctlTextBox6.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlTextBox6.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox6.XmlTag = "strasse";
             // 
             // label23
@@ -1204,9 +1204,9 @@ namespace Mibelix.Vvw.Panels
             this.cmbVersicherungsgesellschaft.noResize = false;
             this.cmbVersicherungsgesellschaft.Size = new System.Drawing.Size(619, 24);
             this.cmbVersicherungsgesellschaft.TabIndex = 1;
-            this.cmbVersicherungsgesellschaft.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uName;
+            this.cmbVersicherungsgesellschaft.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.cmbVersicherungsgesellschaft.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.cmbVersicherungsgesellschaft.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eName;
+            this.cmbVersicherungsgesellschaft.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance2;
             this.cmbVersicherungsgesellschaft.XmlTag = "versicherungsgesellschaft";
             this.cmbVersicherungsgesellschaft.Leave += new System.EventHandler(this.CmbVersicherungsgesellschaft_Leave);
             // 
@@ -1220,9 +1220,9 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox12.Size = new System.Drawing.Size(180, 22);
             this.ctlTextBox12.TabIndex = 8;
             this.ctlTextBox12.TooltipForEntry = null;
-            this.ctlTextBox12.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.ctlTextBox12.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.ctlTextBox12.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.ctlTextBox12.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlTextBox12.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox12.XmlTag = "telefax";
             // 
             // label17
@@ -1255,9 +1255,9 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox7.Size = new System.Drawing.Size(77, 22);
             this.ctlTextBox7.TabIndex = 3;
             this.ctlTextBox7.TooltipForEntry = null;
-            this.ctlTextBox7.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.ctlTextBox7.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.ctlTextBox7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.ctlTextBox7.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlTextBox7.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox7.XmlTag = "postleitzahl";
             // 
             // ctlTextBox11
@@ -1270,9 +1270,9 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox11.Size = new System.Drawing.Size(180, 22);
             this.ctlTextBox11.TabIndex = 7;
             this.ctlTextBox11.TooltipForEntry = null;
-            this.ctlTextBox11.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.ctlTextBox11.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.ctlTextBox11.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.ctlTextBox11.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlTextBox11.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox11.XmlTag = "telefon";
             // 
             // label18
@@ -1305,9 +1305,9 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox8.Size = new System.Drawing.Size(180, 22);
             this.ctlTextBox8.TabIndex = 4;
             this.ctlTextBox8.TooltipForEntry = null;
-            this.ctlTextBox8.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.ctlTextBox8.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.ctlTextBox8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.ctlTextBox8.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.ctlTextBox8.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox8.XmlTag = "ort";
             // 
             // label19
@@ -1397,7 +1397,7 @@ namespace Mibelix.Vvw.Panels
             this.lstUmfang.Size = new System.Drawing.Size(839, 426);
             this.lstUmfang.TabIndex = 3;
             this.lstUmfang.WatermarkText = null;
-            this.lstUmfang.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstUmfang.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstUmfang.XmlTag = "liste";
             this.lstUmfang.RowDoubleClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(this.lstUmfang_RowDoubleClicked);
             // 
@@ -1483,7 +1483,7 @@ namespace Mibelix.Vvw.Panels
             this.lstAnsprechpartner.Size = new System.Drawing.Size(839, 426);
             this.lstAnsprechpartner.TabIndex = 3;
             this.lstAnsprechpartner.WatermarkText = null;
-            this.lstAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstAnsprechpartner.XmlTag = "liste";
             // 
             // pnlButtonsAnsprech
@@ -1565,7 +1565,7 @@ namespace Mibelix.Vvw.Panels
             this.lstKommunikation.Size = new System.Drawing.Size(839, 426);
             this.lstKommunikation.TabIndex = 3;
             this.lstKommunikation.WatermarkText = null;
-            this.lstKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstKommunikation.XmlTag = "liste";
             // 
             // pnlButtonsKommunikation
@@ -1647,7 +1647,7 @@ namespace Mibelix.Vvw.Panels
             this.lstSchadensfaelle.Size = new System.Drawing.Size(839, 426);
             this.lstSchadensfaelle.TabIndex = 4;
             this.lstSchadensfaelle.WatermarkText = null;
-            this.lstSchadensfaelle.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstSchadensfaelle.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstSchadensfaelle.XmlTag = "liste";
             // 
             // pnlButtonsSchaden
@@ -1730,7 +1730,7 @@ namespace Mibelix.Vvw.Panels
             this.lstDokumente.TabIndex = 5;
             this.lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails " +
     "oder E-Mail Anhänge zuordnen>";
-            this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstDokumente.XmlTag = "liste";
             // 
             // panel1
@@ -1812,7 +1812,7 @@ namespace Mibelix.Vvw.Panels
             this.lstTermine.Size = new System.Drawing.Size(839, 426);
             this.lstTermine.TabIndex = 4;
             this.lstTermine.WatermarkText = null;
-            this.lstTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstTermine.XmlTag = "liste";
             // 
             // panel2
@@ -1900,7 +1900,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlChart.Padding = new System.Windows.Forms.Padding(10, 2, 10, 10);
             this.ctlChart.Size = new System.Drawing.Size(839, 190);
             this.ctlChart.TabIndex = 5;
-            this.ctlChart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.ctlChart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.ctlChart.XmlTag = "chart";
             // 
             // lstPreisentwicklung
@@ -1919,7 +1919,7 @@ namespace Mibelix.Vvw.Panels
             this.lstPreisentwicklung.Size = new System.Drawing.Size(839, 229);
             this.lstPreisentwicklung.TabIndex = 4;
             this.lstPreisentwicklung.WatermarkText = null;
-            this.lstPreisentwicklung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstPreisentwicklung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstPreisentwicklung.XmlTag = "liste";
             // 
             // panel5
@@ -1997,9 +1997,9 @@ namespace Mibelix.Vvw.Panels
             this.txtNotizen.Size = new System.Drawing.Size(844, 460);
             this.txtNotizen.TabIndex = 1;
             this.txtNotizen.ToolTipText = "";
-            this.txtNotizen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.uValue;
+            this.txtNotizen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.txtNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.txtNotizen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+            this.txtNotizen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtNotizen.XmlTag = "notiz";
             // 
             // PanelHaftpflichtversicherungBetrieb

@@ -398,12 +398,12 @@ namespace Mibelix.Vvw.Panels{
             switch(cmbVertragsnehmerIst.SelectedIndex){
                 case 0:
                     accPerson.Title = "Auftragnehmer";
-                    numVerguetung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eHonorar;
+                    numVerguetung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsbetrag;
                     accTermine.Title = "Termine und Kosten";
                     break;
                 case 1:
                     accPerson.Title = "Auftraggeber";
-                    numVerguetung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eErtrag;
+                    numVerguetung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eEinnahmebetrag;
                     accTermine.Title = "Termine und Erträge";
                     break;
             }

@@ -520,7 +520,7 @@ namespace Mibelix.Vvw.Panels
             this.txtVerkaeufer.Size = new System.Drawing.Size(619, 22);
             this.txtVerkaeufer.TabIndex = 1;
             this.txtVerkaeufer.TooltipForEntry = null;
-            this.txtVerkaeufer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eWithoutPrefix;
+            this.txtVerkaeufer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.txtVerkaeufer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.txtVerkaeufer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtVerkaeufer.XmlTag = "verkaeufer";
@@ -549,7 +549,7 @@ namespace Mibelix.Vvw.Panels
             this.picInvokeEmail.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
             this.picInvokeEmail.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picInvokeEmail.DockingControl = null;
-            this.picInvokeEmail.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eTopLeft;
+            this.picInvokeEmail.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             this.picInvokeEmail.Image = ((System.Drawing.Image)(resources.GetObject("picInvokeEmail.Image")));
             this.picInvokeEmail.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eEmail;
             this.picInvokeEmail.Location = new System.Drawing.Point(629, 64);
@@ -584,7 +584,7 @@ namespace Mibelix.Vvw.Panels
             this.picInvokeHp.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
             this.picInvokeHp.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picInvokeHp.DockingControl = null;
-            this.picInvokeHp.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eTopLeft;
+            this.picInvokeHp.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             this.picInvokeHp.Image = ((System.Drawing.Image)(resources.GetObject("picInvokeHp.Image")));
             this.picInvokeHp.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eHomepage;
             this.picInvokeHp.Location = new System.Drawing.Point(629, 36);
@@ -799,7 +799,7 @@ namespace Mibelix.Vvw.Panels
             this.picInvokeUsernameV.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
             this.picInvokeUsernameV.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picInvokeUsernameV.DockingControl = null;
-            this.picInvokeUsernameV.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eTopLeft;
+            this.picInvokeUsernameV.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             this.picInvokeUsernameV.Image = ((System.Drawing.Image)(resources.GetObject("picInvokeUsernameV.Image")));
             this.picInvokeUsernameV.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eClipboard;
             this.picInvokeUsernameV.Location = new System.Drawing.Point(190, 8);
@@ -820,7 +820,7 @@ namespace Mibelix.Vvw.Panels
             this.picInvokePasswordV.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
             this.picInvokePasswordV.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picInvokePasswordV.DockingControl = null;
-            this.picInvokePasswordV.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eTopLeft;
+            this.picInvokePasswordV.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             this.picInvokePasswordV.Image = ((System.Drawing.Image)(resources.GetObject("picInvokePasswordV.Image")));
             this.picInvokePasswordV.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eClipboard;
             this.picInvokePasswordV.Location = new System.Drawing.Point(629, 8);
@@ -935,7 +935,7 @@ namespace Mibelix.Vvw.Panels
             this.txtHersteller.Size = new System.Drawing.Size(619, 22);
             this.txtHersteller.TabIndex = 14;
             this.txtHersteller.TooltipForEntry = null;
-            this.txtHersteller.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eWithoutPrefix;
+            this.txtHersteller.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.txtHersteller.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.txtHersteller.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtHersteller.XmlTag = "hersteller";
@@ -948,7 +948,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlPicInvoke1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
             this.ctlPicInvoke1.Cursor = System.Windows.Forms.Cursors.Hand;
             this.ctlPicInvoke1.DockingControl = null;
-            this.ctlPicInvoke1.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eTopLeft;
+            this.ctlPicInvoke1.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             this.ctlPicInvoke1.Image = ((System.Drawing.Image)(resources.GetObject("ctlPicInvoke1.Image")));
             this.ctlPicInvoke1.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eEmail;
             this.ctlPicInvoke1.Location = new System.Drawing.Point(629, 64);
@@ -983,7 +983,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlPicInvoke2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
             this.ctlPicInvoke2.Cursor = System.Windows.Forms.Cursors.Hand;
             this.ctlPicInvoke2.DockingControl = null;
-            this.ctlPicInvoke2.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eTopLeft;
+            this.ctlPicInvoke2.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             this.ctlPicInvoke2.Image = ((System.Drawing.Image)(resources.GetObject("ctlPicInvoke2.Image")));
             this.ctlPicInvoke2.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eHomepage;
             this.ctlPicInvoke2.Location = new System.Drawing.Point(629, 36);
@@ -1187,7 +1187,7 @@ namespace Mibelix.Vvw.Panels
             this.txtArtikelnummer.TooltipForEntry = null;
             this.txtArtikelnummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.txtArtikelnummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.txtArtikelnummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eArtikelnummer;
+            this.txtArtikelnummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNr;
             this.txtArtikelnummer.XmlTag = "artikelnummer";
             // 
             // txtBezeichnung
@@ -1201,7 +1201,7 @@ namespace Mibelix.Vvw.Panels
             this.txtBezeichnung.TooltipForEntry = null;
             this.txtBezeichnung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.txtBezeichnung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.txtBezeichnung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eBezeichnung;
+            this.txtBezeichnung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance1;
             this.txtBezeichnung.XmlTag = "kaufgegenstand";
             // 
             // label30
@@ -1262,7 +1262,7 @@ namespace Mibelix.Vvw.Panels
             this.picInvokeUsernameH.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
             this.picInvokeUsernameH.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picInvokeUsernameH.DockingControl = null;
-            this.picInvokeUsernameH.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eTopLeft;
+            this.picInvokeUsernameH.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             this.picInvokeUsernameH.Image = ((System.Drawing.Image)(resources.GetObject("picInvokeUsernameH.Image")));
             this.picInvokeUsernameH.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eClipboard;
             this.picInvokeUsernameH.Location = new System.Drawing.Point(190, 8);
@@ -1283,7 +1283,7 @@ namespace Mibelix.Vvw.Panels
             this.picInvokePasswordH.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
             this.picInvokePasswordH.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picInvokePasswordH.DockingControl = null;
-            this.picInvokePasswordH.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eTopLeft;
+            this.picInvokePasswordH.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             this.picInvokePasswordH.Image = ((System.Drawing.Image)(resources.GetObject("picInvokePasswordH.Image")));
             this.picInvokePasswordH.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eClipboard;
             this.picInvokePasswordH.Location = new System.Drawing.Point(629, 8);
@@ -1405,7 +1405,7 @@ namespace Mibelix.Vvw.Panels
             // numZahlbetrag
             // 
             this.numZahlbetrag.AllowNegative = false;
-            this.numZahlbetrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eEUR;
+            this.numZahlbetrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numZahlbetrag.InvalidCharsFromPaste = null;
             this.numZahlbetrag.Location = new System.Drawing.Point(663, 64);
             this.numZahlbetrag.MaxEntry = 999999999.99D;
@@ -1418,13 +1418,13 @@ namespace Mibelix.Vvw.Panels
             this.numZahlbetrag.TabIndex = 38;
             this.numZahlbetrag.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numZahlbetrag.TooltipForEntry = null;
-            this.numZahlbetrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.StandardDouble;
+            this.numZahlbetrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numZahlbetrag.ValueAsDouble = 0D;
             this.numZahlbetrag.ValueAsInteger = 0;
             this.numZahlbetrag.ValueAsShort = ((short)(0));
             this.numZahlbetrag.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.numZahlbetrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.numZahlbetrag.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ePriceFloat;
+            this.numZahlbetrag.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsbetrag;
             this.numZahlbetrag.XmlTag = "zahlbetrag";
             // 
             // lblZahlbetragCurrency
@@ -1483,7 +1483,7 @@ namespace Mibelix.Vvw.Panels
             this.cmbAktuell.TabIndex = 37;
             this.cmbAktuell.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.cmbAktuell.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.cmbAktuell.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eGegenstandAktuell;
+            this.cmbAktuell.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eLaufend;
             this.cmbAktuell.XmlTag = "aktuell";
             // 
             // lblAktuell
@@ -1499,7 +1499,7 @@ namespace Mibelix.Vvw.Panels
             // numEndbetrag
             // 
             this.numEndbetrag.AllowNegative = true;
-            this.numEndbetrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eEUR;
+            this.numEndbetrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numEndbetrag.InvalidCharsFromPaste = null;
             this.numEndbetrag.Location = new System.Drawing.Point(224, 148);
             this.numEndbetrag.MaxEntry = 999999999.9900001D;
@@ -1512,7 +1512,7 @@ namespace Mibelix.Vvw.Panels
             this.numEndbetrag.TabIndex = 35;
             this.numEndbetrag.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numEndbetrag.TooltipForEntry = null;
-            this.numEndbetrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.StandardDouble;
+            this.numEndbetrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numEndbetrag.ValueAsDouble = 0D;
             this.numEndbetrag.ValueAsInteger = 0;
             this.numEndbetrag.ValueAsShort = ((short)(0));
@@ -1524,7 +1524,7 @@ namespace Mibelix.Vvw.Panels
             // numVersandkosten
             // 
             this.numVersandkosten.AllowNegative = false;
-            this.numVersandkosten.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eEUR;
+            this.numVersandkosten.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numVersandkosten.InvalidCharsFromPaste = null;
             this.numVersandkosten.Location = new System.Drawing.Point(224, 120);
             this.numVersandkosten.MaxEntry = 999999999.9900001D;
@@ -1537,7 +1537,7 @@ namespace Mibelix.Vvw.Panels
             this.numVersandkosten.TabIndex = 34;
             this.numVersandkosten.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVersandkosten.TooltipForEntry = null;
-            this.numVersandkosten.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.StandardDouble;
+            this.numVersandkosten.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numVersandkosten.ValueAsDouble = 0D;
             this.numVersandkosten.ValueAsInteger = 0;
             this.numVersandkosten.ValueAsShort = ((short)(0));
@@ -1549,7 +1549,7 @@ namespace Mibelix.Vvw.Panels
             // numZusatzkosten
             // 
             this.numZusatzkosten.AllowNegative = true;
-            this.numZusatzkosten.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eEUR;
+            this.numZusatzkosten.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numZusatzkosten.InvalidCharsFromPaste = null;
             this.numZusatzkosten.Location = new System.Drawing.Point(224, 92);
             this.numZusatzkosten.MaxEntry = 999999999.9900001D;
@@ -1563,7 +1563,7 @@ namespace Mibelix.Vvw.Panels
             this.numZusatzkosten.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.toolie.SetToolTip(this.numZusatzkosten, "Rabatte bitte als negativen Betrag erfassen");
             this.numZusatzkosten.TooltipForEntry = null;
-            this.numZusatzkosten.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.StandardDouble;
+            this.numZusatzkosten.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numZusatzkosten.ValueAsDouble = 0D;
             this.numZusatzkosten.ValueAsInteger = 0;
             this.numZusatzkosten.ValueAsShort = ((short)(0));
@@ -1575,7 +1575,7 @@ namespace Mibelix.Vvw.Panels
             // numKaufpreis
             // 
             this.numKaufpreis.AllowNegative = false;
-            this.numKaufpreis.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eEUR;
+            this.numKaufpreis.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.numKaufpreis.InvalidCharsFromPaste = null;
             this.numKaufpreis.Location = new System.Drawing.Point(224, 64);
             this.numKaufpreis.MaxEntry = 999999999.9900001D;
@@ -1588,7 +1588,7 @@ namespace Mibelix.Vvw.Panels
             this.numKaufpreis.TabIndex = 32;
             this.numKaufpreis.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numKaufpreis.TooltipForEntry = null;
-            this.numKaufpreis.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.StandardDouble;
+            this.numKaufpreis.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numKaufpreis.ValueAsDouble = 0D;
             this.numKaufpreis.ValueAsInteger = 0;
             this.numKaufpreis.ValueAsShort = ((short)(0));
@@ -1602,7 +1602,7 @@ namespace Mibelix.Vvw.Panels
             this.picCalcBetrag.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
             this.picCalcBetrag.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picCalcBetrag.DockingControl = null;
-            this.picCalcBetrag.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eTopRight;
+            this.picCalcBetrag.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             this.picCalcBetrag.Image = global::Mibelix.Vvw.Properties.Resources.calculation;
             this.picCalcBetrag.Location = new System.Drawing.Point(147, 148);
             this.picCalcBetrag.Name = "picCalcBetrag";
@@ -1682,7 +1682,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // datLieferdatum
             // 
-            this.datLieferdatum.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eFlatBorder;
+            this.datLieferdatum.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.datLieferdatum.CanBeEmpty = true;
             this.datLieferdatum.Day = 0;
             this.datLieferdatum.InitWithNow = false;
@@ -1696,7 +1696,7 @@ namespace Mibelix.Vvw.Panels
             this.datLieferdatum.ShowUpDown = true;
             this.datLieferdatum.Size = new System.Drawing.Size(180, 22);
             this.datLieferdatum.TabIndex = 31;
-            this.datLieferdatum.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eLargeDate;
+            this.datLieferdatum.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datLieferdatum.ValueAsInteger = 0;
             this.datLieferdatum.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.datLieferdatum.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
@@ -1724,7 +1724,7 @@ namespace Mibelix.Vvw.Panels
             this.cmbZahlungsart.TabIndex = 41;
             this.cmbZahlungsart.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.cmbZahlungsart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.cmbZahlungsart.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlart;
+            this.cmbZahlungsart.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsart;
             this.cmbZahlungsart.XmlTag = "zahlungsart";
             // 
             // label29
@@ -1749,7 +1749,7 @@ namespace Mibelix.Vvw.Panels
             this.cmbIntervall.TabIndex = 40;
             this.cmbIntervall.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.cmbIntervall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
-            this.cmbIntervall.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlintervall;
+            this.cmbIntervall.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsintervall;
             this.cmbIntervall.XmlTag = "zahlungsintervall";
             // 
             // lblIntervall
@@ -1775,7 +1775,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // datRechnungsdatum
             // 
-            this.datRechnungsdatum.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eFlatBorder;
+            this.datRechnungsdatum.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.datRechnungsdatum.CanBeEmpty = true;
             this.datRechnungsdatum.Day = 0;
             this.datRechnungsdatum.InitWithNow = false;
@@ -1789,7 +1789,7 @@ namespace Mibelix.Vvw.Panels
             this.datRechnungsdatum.ShowUpDown = true;
             this.datRechnungsdatum.Size = new System.Drawing.Size(180, 22);
             this.datRechnungsdatum.TabIndex = 30;
-            this.datRechnungsdatum.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eLargeDate;
+            this.datRechnungsdatum.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datRechnungsdatum.ValueAsInteger = 0;
             this.datRechnungsdatum.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.datRechnungsdatum.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
@@ -1902,7 +1902,7 @@ namespace Mibelix.Vvw.Panels
             this.lstGarantie.Size = new System.Drawing.Size(844, 426);
             this.lstGarantie.TabIndex = 3;
             this.lstGarantie.WatermarkText = null;
-            this.lstGarantie.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstGarantie.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstGarantie.XmlTag = "liste";
             this.lstGarantie.RowDoubleClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(this.lstGarantie_RowDoubleClicked);
             // 
@@ -1988,7 +1988,7 @@ namespace Mibelix.Vvw.Panels
             this.lstRuecksendungen.Size = new System.Drawing.Size(844, 426);
             this.lstRuecksendungen.TabIndex = 3;
             this.lstRuecksendungen.WatermarkText = null;
-            this.lstRuecksendungen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstRuecksendungen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstRuecksendungen.XmlTag = "liste";
             this.lstRuecksendungen.RowDoubleClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(this.lstRuecksendungen_RowDoubleClicked);
             // 
@@ -2075,7 +2075,7 @@ namespace Mibelix.Vvw.Panels
             this.lstAnsprechpartner.Size = new System.Drawing.Size(839, 426);
             this.lstAnsprechpartner.TabIndex = 3;
             this.lstAnsprechpartner.WatermarkText = null;
-            this.lstAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstAnsprechpartner.XmlTag = "liste";
             // 
             // pnlButtonsAnsprech
@@ -2157,7 +2157,7 @@ namespace Mibelix.Vvw.Panels
             this.lstKommunikation.Size = new System.Drawing.Size(839, 426);
             this.lstKommunikation.TabIndex = 3;
             this.lstKommunikation.WatermarkText = null;
-            this.lstKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstKommunikation.XmlTag = "liste";
             // 
             // pnlButtonsKommunikation
@@ -2240,7 +2240,7 @@ namespace Mibelix.Vvw.Panels
             this.lstDokumente.TabIndex = 5;
             this.lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails" +
     " oder E-Mail Anhänge zuordnen>";
-            this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstDokumente.XmlTag = "liste";
             // 
             // panel1
@@ -2322,7 +2322,7 @@ namespace Mibelix.Vvw.Panels
             this.lstTermine.Size = new System.Drawing.Size(839, 426);
             this.lstTermine.TabIndex = 4;
             this.lstTermine.WatermarkText = null;
-            this.lstTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstTermine.XmlTag = "liste";
             // 
             // panel2
@@ -2410,7 +2410,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlChart.Padding = new System.Windows.Forms.Padding(10, 2, 10, 10);
             this.ctlChart.Size = new System.Drawing.Size(839, 190);
             this.ctlChart.TabIndex = 5;
-            this.ctlChart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.ctlChart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.ctlChart.XmlTag = "chart";
             // 
             // lstPreisentwicklung
@@ -2429,7 +2429,7 @@ namespace Mibelix.Vvw.Panels
             this.lstPreisentwicklung.Size = new System.Drawing.Size(839, 229);
             this.lstPreisentwicklung.TabIndex = 4;
             this.lstPreisentwicklung.WatermarkText = null;
-            this.lstPreisentwicklung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstPreisentwicklung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstPreisentwicklung.XmlTag = "liste";
             // 
             // panel5

@@ -17,8 +17,8 @@ namespace Mibelix.Vvw.Panels {
         /// </summary>
         private void InitializeComponentPart4() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PanelKaufvertragImmobilie));
-            this.ctlUsername2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
-            this.ctlUsername2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZugang;
+            this.ctlUsername2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlUsername2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eUsername;
             this.ctlUsername2.XmlTag = "benutzername_n";
             // 
             // ctlPicInvoke5
@@ -29,7 +29,7 @@ namespace Mibelix.Vvw.Panels {
             this.ctlPicInvoke5.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(232)), ((System.Byte)(232)), ((System.Byte)(232)));
             this.ctlPicInvoke5.Cursor = System.Windows.Forms.Cursors.Hand;
             this.ctlPicInvoke5.DockingControl = null;
-            this.ctlPicInvoke5.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNoDocking;
+            this.ctlPicInvoke5.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             this.ctlPicInvoke5.Image = ((System.Drawing.Image)(resources.GetObject("ctlPicInvoke5.Image")));
             this.ctlPicInvoke5.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eClipboard;
             this.ctlPicInvoke5.Location = new System.Drawing.Point(190, 8);
@@ -50,7 +50,7 @@ namespace Mibelix.Vvw.Panels {
             this.ctlPicInvoke6.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(232)), ((System.Byte)(232)), ((System.Byte)(232)));
             this.ctlPicInvoke6.Cursor = System.Windows.Forms.Cursors.Hand;
             this.ctlPicInvoke6.DockingControl = null;
-            this.ctlPicInvoke6.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNoDocking;
+            this.ctlPicInvoke6.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             this.ctlPicInvoke6.Image = ((System.Drawing.Image)(resources.GetObject("ctlPicInvoke6.Image")));
             this.ctlPicInvoke6.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eClipboard;
             this.ctlPicInvoke6.Location = new System.Drawing.Point(629, 8);
@@ -74,8 +74,8 @@ namespace Mibelix.Vvw.Panels {
             this.ctlPassword2.PasswordChar = '*';
             this.ctlPassword2.Size = new System.Drawing.Size(180, 24);
             this.ctlPassword2.TabIndex = 12;
-            this.ctlPassword2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
-            this.ctlPassword2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ePasswortZugang;
+            this.ctlPassword2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlPassword2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ePassword;
             this.ctlPassword2.XmlTag = "passwort_n";
             // 
             // label49
@@ -151,7 +151,7 @@ namespace Mibelix.Vvw.Panels {
             this.pnlContainerNotar.noResize = false;
             this.pnlContainerNotar.Size = new System.Drawing.Size(843, 153);
             this.pnlContainerNotar.TabIndex = 0;
-            this.pnlContainerNotar.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.pnlContainerNotar.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerNotar.XmlTag = "";
             // 
             // ctlTextBox1
@@ -164,8 +164,8 @@ namespace Mibelix.Vvw.Panels {
             this.ctlTextBox1.TabIndex = 1;
             this.ctlTextBox1.TooltipForEntry = null;
             this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
-            this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eName;
+            this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox1.XmlTag = "notar";
             // 
             // ctlPicInvoke7
@@ -176,7 +176,7 @@ namespace Mibelix.Vvw.Panels {
             this.ctlPicInvoke7.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(232)), ((System.Byte)(232)), ((System.Byte)(232)));
             this.ctlPicInvoke7.Cursor = System.Windows.Forms.Cursors.Hand;
             this.ctlPicInvoke7.DockingControl = null;
-            this.ctlPicInvoke7.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNoDocking;
+            this.ctlPicInvoke7.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             this.ctlPicInvoke7.Image = ((System.Drawing.Image)(resources.GetObject("ctlPicInvoke7.Image")));
             this.ctlPicInvoke7.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eEmail;
             this.ctlPicInvoke7.Location = new System.Drawing.Point(629, 36);
@@ -199,7 +199,7 @@ namespace Mibelix.Vvw.Panels {
             this.ctlTextBox4.TabIndex = 7;
             this.ctlTextBox4.TooltipForEntry = null;
             this.ctlTextBox4.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlTextBox4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox4.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox4.XmlTag = "email";
             // 
@@ -211,7 +211,7 @@ namespace Mibelix.Vvw.Panels {
             this.ctlPicInvoke8.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(232)), ((System.Byte)(232)), ((System.Byte)(232)));
             this.ctlPicInvoke8.Cursor = System.Windows.Forms.Cursors.Hand;
             this.ctlPicInvoke8.DockingControl = null;
-            this.ctlPicInvoke8.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNoDocking;
+            this.ctlPicInvoke8.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             this.ctlPicInvoke8.Image = ((System.Drawing.Image)(resources.GetObject("ctlPicInvoke8.Image")));
             this.ctlPicInvoke8.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eHomepage;
             this.ctlPicInvoke8.Location = new System.Drawing.Point(190, 120);
@@ -234,7 +234,7 @@ namespace Mibelix.Vvw.Panels {
             this.ctlTextBox9.TabIndex = 6;
             this.ctlTextBox9.TooltipForEntry = null;
             this.ctlTextBox9.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlTextBox9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox9.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox9.XmlTag = "homepage";
             // 
@@ -258,7 +258,7 @@ namespace Mibelix.Vvw.Panels {
             this.ctlTextBox17.TabIndex = 2;
             this.ctlTextBox17.TooltipForEntry = null;
             this.ctlTextBox17.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox17.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlTextBox17.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox17.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox17.XmlTag = "strasse";
             // 
@@ -282,7 +282,7 @@ namespace Mibelix.Vvw.Panels {
             this.ctlTextBox18.TabIndex = 9;
             this.ctlTextBox18.TooltipForEntry = null;
             this.ctlTextBox18.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox18.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlTextBox18.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox18.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox18.XmlTag = "telefax";
             // 
@@ -316,7 +316,7 @@ namespace Mibelix.Vvw.Panels {
             this.ctlTextBox19.TabIndex = 3;
             this.ctlTextBox19.TooltipForEntry = null;
             this.ctlTextBox19.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox19.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlTextBox19.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox19.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox19.XmlTag = "postleitzahl";
             // 
@@ -330,7 +330,7 @@ namespace Mibelix.Vvw.Panels {
             this.ctlTextBox20.TabIndex = 8;
             this.ctlTextBox20.TooltipForEntry = null;
             this.ctlTextBox20.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox20.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlTextBox20.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox20.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox20.XmlTag = "telefon";
             // 
@@ -364,7 +364,7 @@ namespace Mibelix.Vvw.Panels {
             this.ctlTextBox21.TabIndex = 4;
             this.ctlTextBox21.TooltipForEntry = null;
             this.ctlTextBox21.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox21.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlTextBox21.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox21.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox21.XmlTag = "ort";
             // 
@@ -445,7 +445,7 @@ namespace Mibelix.Vvw.Panels {
             this.pnlRuecksendungen.Padding = new System.Windows.Forms.Padding(16, 10, 16, 10);
             this.pnlRuecksendungen.Size = new System.Drawing.Size(875, 493);
             this.pnlRuecksendungen.TabIndex = 3;
-            this.pnlRuecksendungen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.pnlRuecksendungen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlRuecksendungen.XmlTag = "grundbuch";
             // 
             // pnlContainerEigentum
@@ -464,12 +464,12 @@ namespace Mibelix.Vvw.Panels {
             this.pnlContainerEigentum.noResize = false;
             this.pnlContainerEigentum.Size = new System.Drawing.Size(843, 65);
             this.pnlContainerEigentum.TabIndex = 23;
-            this.pnlContainerEigentum.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.pnlContainerEigentum.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerEigentum.XmlTag = null;
             // 
             // ctlDateEntry5
             // 
-            this.ctlDateEntry5.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eFixedSingle;
+            this.ctlDateEntry5.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.ctlDateEntry5.CanBeEmpty = true;
             this.ctlDateEntry5.Day = 0;
             this.ctlDateEntry5.InitWithNow = false;
@@ -483,9 +483,9 @@ namespace Mibelix.Vvw.Panels {
             this.ctlDateEntry5.ShowUpDown = true;
             this.ctlDateEntry5.Size = new System.Drawing.Size(180, 22);
             this.ctlDateEntry5.TabIndex = 25;
-            this.ctlDateEntry5.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.ePastDate;
+            this.ctlDateEntry5.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.ctlDateEntry5.ValueAsInteger = 0;
-            this.ctlDateEntry5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlDateEntry5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlDateEntry5.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlDateEntry5.XmlTag = "umschreibung_gezahlt";
             this.ctlDateEntry5.Year = 0;
@@ -502,7 +502,7 @@ namespace Mibelix.Vvw.Panels {
             // 
             // ctlDateEntry9
             // 
-            this.ctlDateEntry9.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eFixedSingle;
+            this.ctlDateEntry9.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.ctlDateEntry9.CanBeEmpty = true;
             this.ctlDateEntry9.Day = 0;
             this.ctlDateEntry9.InitWithNow = false;
@@ -516,9 +516,9 @@ namespace Mibelix.Vvw.Panels {
             this.ctlDateEntry9.ShowUpDown = true;
             this.ctlDateEntry9.Size = new System.Drawing.Size(180, 22);
             this.ctlDateEntry9.TabIndex = 26;
-            this.ctlDateEntry9.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.ePastDate;
+            this.ctlDateEntry9.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.ctlDateEntry9.ValueAsInteger = 0;
-            this.ctlDateEntry9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlDateEntry9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlDateEntry9.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlDateEntry9.XmlTag = "umschreibung_am";
             this.ctlDateEntry9.Year = 0;
@@ -536,7 +536,7 @@ namespace Mibelix.Vvw.Panels {
             // ctlNumEntry6
             // 
             this.ctlNumEntry6.AllowNegative = false;
-            this.ctlNumEntry6.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eEuro;
+            this.ctlNumEntry6.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.ctlNumEntry6.InvalidCharsFromPaste = null;
             this.ctlNumEntry6.Location = new System.Drawing.Point(224, 8);
             this.ctlNumEntry6.MaxEntry = 999999999.99D;
@@ -549,12 +549,12 @@ namespace Mibelix.Vvw.Panels {
             this.ctlNumEntry6.TabIndex = 24;
             this.ctlNumEntry6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ctlNumEntry6.TooltipForEntry = null;
-            this.ctlNumEntry6.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.ePositiveDecimal;
+            this.ctlNumEntry6.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.ctlNumEntry6.ValueAsDouble = 0D;
             this.ctlNumEntry6.ValueAsInteger = 0;
             this.ctlNumEntry6.ValueAsShort = ((short)(0));
             this.ctlNumEntry6.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlNumEntry6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlNumEntry6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlNumEntry6.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlNumEntry6.XmlTag = "kosten_umschreibung";
             // 
@@ -621,12 +621,12 @@ namespace Mibelix.Vvw.Panels {
             this.pnlContainerAuflassung.noResize = false;
             this.pnlContainerAuflassung.Size = new System.Drawing.Size(843, 65);
             this.pnlContainerAuflassung.TabIndex = 19;
-            this.pnlContainerAuflassung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.pnlContainerAuflassung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerAuflassung.XmlTag = null;
             // 
             // ctlDateEntry4
             // 
-            this.ctlDateEntry4.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eFixedSingle;
+            this.ctlDateEntry4.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.ctlDateEntry4.CanBeEmpty = true;
             this.ctlDateEntry4.Day = 0;
             this.ctlDateEntry4.InitWithNow = false;
@@ -640,9 +640,9 @@ namespace Mibelix.Vvw.Panels {
             this.ctlDateEntry4.ShowUpDown = true;
             this.ctlDateEntry4.Size = new System.Drawing.Size(180, 22);
             this.ctlDateEntry4.TabIndex = 21;
-            this.ctlDateEntry4.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.ePastDate;
+            this.ctlDateEntry4.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.ctlDateEntry4.ValueAsInteger = 0;
-            this.ctlDateEntry4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlDateEntry4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlDateEntry4.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlDateEntry4.XmlTag = "auflassung_gezahlt";
             this.ctlDateEntry4.Year = 0;
@@ -659,7 +659,7 @@ namespace Mibelix.Vvw.Panels {
             // 
             // ctlDateEntry2
             // 
-            this.ctlDateEntry2.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eFixedSingle;
+            this.ctlDateEntry2.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.ctlDateEntry2.CanBeEmpty = true;
             this.ctlDateEntry2.Day = 0;
             this.ctlDateEntry2.InitWithNow = false;
@@ -673,9 +673,9 @@ namespace Mibelix.Vvw.Panels {
             this.ctlDateEntry2.ShowUpDown = true;
             this.ctlDateEntry2.Size = new System.Drawing.Size(180, 22);
             this.ctlDateEntry2.TabIndex = 22;
-            this.ctlDateEntry2.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.ePastDate;
+            this.ctlDateEntry2.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.ctlDateEntry2.ValueAsInteger = 0;
-            this.ctlDateEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlDateEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlDateEntry2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlDateEntry2.XmlTag = "auflassung_am";
             this.ctlDateEntry2.Year = 0;
@@ -693,7 +693,7 @@ namespace Mibelix.Vvw.Panels {
             // ctlNumEntry4
             // 
             this.ctlNumEntry4.AllowNegative = false;
-            this.ctlNumEntry4.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eEuro;
+            this.ctlNumEntry4.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             this.ctlNumEntry4.InvalidCharsFromPaste = null;
             this.ctlNumEntry4.Location = new System.Drawing.Point(224, 8);
             this.ctlNumEntry4.MaxEntry = 999999999.99D;
@@ -706,12 +706,12 @@ namespace Mibelix.Vvw.Panels {
             this.ctlNumEntry4.TabIndex = 20;
             this.ctlNumEntry4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ctlNumEntry4.TooltipForEntry = null;
-            this.ctlNumEntry4.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.ePositiveDecimal;
+            this.ctlNumEntry4.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.ctlNumEntry4.ValueAsDouble = 0D;
             this.ctlNumEntry4.ValueAsInteger = 0;
             this.ctlNumEntry4.ValueAsShort = ((short)(0));
             this.ctlNumEntry4.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlNumEntry4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlNumEntry4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlNumEntry4.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlNumEntry4.XmlTag = "kosten_auflassung";
             // 
@@ -781,7 +781,7 @@ namespace Mibelix.Vvw.Panels {
             this.pnlContainerGrundbuch.noResize = false;
             this.pnlContainerGrundbuch.Size = new System.Drawing.Size(843, 95);
             this.pnlContainerGrundbuch.TabIndex = 13;
-            this.pnlContainerGrundbuch.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.pnlContainerGrundbuch.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerGrundbuch.XmlTag = null;
             // 
             // label3
@@ -804,7 +804,7 @@ namespace Mibelix.Vvw.Panels {
             this.ctlTextBox2.TabIndex = 16;
             this.ctlTextBox2.TooltipForEntry = null;
             this.ctlTextBox2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlTextBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox2.XmlTag = "gemarkung";
             // 
@@ -828,7 +828,7 @@ namespace Mibelix.Vvw.Panels {
             this.ctlTextBox34.TabIndex = 18;
             this.ctlTextBox34.TooltipForEntry = null;
             this.ctlTextBox34.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox34.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlTextBox34.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox34.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox34.XmlTag = "flurstueck";
             // 
@@ -852,7 +852,7 @@ namespace Mibelix.Vvw.Panels {
             this.ctlTextBox35.TabIndex = 17;
             this.ctlTextBox35.TooltipForEntry = null;
             this.ctlTextBox35.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox35.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlTextBox35.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox35.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox35.XmlTag = "flur";
             // 
@@ -866,7 +866,7 @@ namespace Mibelix.Vvw.Panels {
             this.ctlTextBox33.TabIndex = 15;
             this.ctlTextBox33.TooltipForEntry = null;
             this.ctlTextBox33.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox33.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlTextBox33.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox33.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox33.XmlTag = "blatt";
             // 
@@ -890,7 +890,7 @@ namespace Mibelix.Vvw.Panels {
             this.ctlTextBox32.TabIndex = 14;
             this.ctlTextBox32.TooltipForEntry = null;
             this.ctlTextBox32.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox32.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlTextBox32.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox32.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox32.XmlTag = "grundbuch_von";
             // 
@@ -945,7 +945,7 @@ namespace Mibelix.Vvw.Panels {
             this.pnlContainerZugangsdatenG.noResize = false;
             this.pnlContainerZugangsdatenG.Size = new System.Drawing.Size(843, 40);
             this.pnlContainerZugangsdatenG.TabIndex = 10;
-            this.pnlContainerZugangsdatenG.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.pnlContainerZugangsdatenG.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerZugangsdatenG.XmlTag = null;
             // 
             // ctlUsername3
@@ -956,7 +956,7 @@ namespace Mibelix.Vvw.Panels {
             this.ctlUsername3.Name = "ctlUsername3";
             this.ctlUsername3.Size = new System.Drawing.Size(180, 22);
             this.ctlUsername3.TabIndex = 11;
-            this.ctlUsername3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eAttributeValue;
+            this.ctlUsername3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
         }
 
 

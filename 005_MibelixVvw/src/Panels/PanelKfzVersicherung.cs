@@ -346,7 +346,7 @@ namespace Mibelix.Vvw.Panels
             {
                 // The amount is formatted as currency and the user confirms before anything is
                 // overwritten.
-                string txt = "Möchten Sie den neu errechneten Versicherungsbeitrag von " + CtlMiscThings.Sys.doFormatAsCurrency(beitrag) + " EUR in das Feld 'Versicherungsbeitrag' übernehmen?";
+                string txt = "Möchten Sie den neu errechneten Versicherungsbeitrag von " + Misc.CtlMiscThings.Sys.doFormatAsCurrency(beitrag) + " EUR in das Feld 'Versicherungsbeitrag' übernehmen?";
                 if (MessageBox.Show(this, txt, "MIBELIX-VVW Vertragsverwaltung", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     numBeitrag.ValueAsDouble = beitrag;

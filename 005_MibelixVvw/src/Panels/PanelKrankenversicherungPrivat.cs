@@ -662,7 +662,7 @@ namespace Mibelix.Vvw.Panels
 			this.pnlBasisdaten.Padding = new System.Windows.Forms.Padding(16, 10, 16, 10);
 			this.pnlBasisdaten.Size = new System.Drawing.Size(875, 493);
 			this.pnlBasisdaten.TabIndex = 4;
-			this.pnlBasisdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.pnlBasisdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlBasisdaten.XmlTag = "basisdaten";
 			// 
 			// pnlContainerBemerkung
@@ -675,7 +675,7 @@ namespace Mibelix.Vvw.Panels
 			this.pnlContainerBemerkung.noResize = false;
 			this.pnlContainerBemerkung.Size = new System.Drawing.Size(843, 0);
 			this.pnlContainerBemerkung.TabIndex = 27;
-			this.pnlContainerBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.pnlContainerBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlContainerBemerkung.XmlTag = null;
 			// 
 			// pnlBemerkung
@@ -688,7 +688,7 @@ namespace Mibelix.Vvw.Panels
 			this.pnlBemerkung.noResize = false;
 			this.pnlBemerkung.Size = new System.Drawing.Size(843, 0);
 			this.pnlBemerkung.TabIndex = 0;
-			this.pnlBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.pnlBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlBemerkung.XmlTag = null;
 			// 
 			// txtBemerkungStammdaten
@@ -705,9 +705,9 @@ namespace Mibelix.Vvw.Panels
 			this.txtBemerkungStammdaten.Size = new System.Drawing.Size(843, 0);
 			this.txtBemerkungStammdaten.TabIndex = 28;
 			this.txtBemerkungStammdaten.ToolTipText = "";
-			this.txtBemerkungStammdaten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.txtBemerkungStammdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.txtBemerkungStammdaten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifier;
+			this.txtBemerkungStammdaten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.txtBemerkungStammdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.txtBemerkungStammdaten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.txtBemerkungStammdaten.XmlTag = "bemerkung";
 			// 
 			// accBemerkung
@@ -765,7 +765,7 @@ namespace Mibelix.Vvw.Panels
 			this.pnlContainerTermine.noResize = false;
 			this.pnlContainerTermine.Size = new System.Drawing.Size(843, 133);
 			this.pnlContainerTermine.TabIndex = 18;
-			this.pnlContainerTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.pnlContainerTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlContainerTermine.XmlTag = null;
 			// 
 			// ctlCalcDate1
@@ -776,7 +776,7 @@ namespace Mibelix.Vvw.Panels
 			this.ctlCalcDate1.DateInput = null;
 			this.ctlCalcDate1.DateOutput = this.datKuendigung;
 			this.ctlCalcDate1.DockingControl = this.picAutoTermin;
-			this.ctlCalcDate1.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.epRight;
+			this.ctlCalcDate1.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eLeftFromControl;
 			this.ctlCalcDate1.Image = ((System.Drawing.Image)(resources.GetObject("ctlCalcDate1.Image")));
 			this.ctlCalcDate1.Location = new System.Drawing.Point(165, 64);
 			this.ctlCalcDate1.Name = "ctlCalcDate1";
@@ -791,7 +791,7 @@ namespace Mibelix.Vvw.Panels
 			// 
 			// datKuendigung
 			// 
-			this.datKuendigung.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.bsSingle;
+			this.datKuendigung.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
 			this.datKuendigung.CanBeEmpty = true;
 			this.datKuendigung.Day = 0;
 			this.datKuendigung.InitWithNow = false;
@@ -805,10 +805,10 @@ namespace Mibelix.Vvw.Panels
 			this.datKuendigung.ShowUpDown = true;
 			this.datKuendigung.Size = new System.Drawing.Size(180, 22);
 			this.datKuendigung.TabIndex = 21;
-			this.datKuendigung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.detStringNoTime;
+			this.datKuendigung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
 			this.datKuendigung.ValueAsInteger = 0;
-			this.datKuendigung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.datKuendigung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eDateTime;
+			this.datKuendigung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.datKuendigung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKuendigungstermin;
 			this.datKuendigung.XmlTag = "kuendigung";
 			this.datKuendigung.Year = 0;
 			// 
@@ -817,7 +817,7 @@ namespace Mibelix.Vvw.Panels
 			this.picAutoTermin.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
 			this.picAutoTermin.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.picAutoTermin.DockingControl = null;
-			this.picAutoTermin.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.epNone;
+			this.picAutoTermin.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
 			this.picAutoTermin.Image = global::Mibelix.Vvw.Properties.Resources.calendar;
 			this.picAutoTermin.Location = new System.Drawing.Point(190, 64);
 			this.picAutoTermin.Name = "picAutoTermin";
@@ -835,7 +835,7 @@ namespace Mibelix.Vvw.Panels
 			this.picAblaufdatum.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
 			this.picAblaufdatum.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.picAblaufdatum.DockingControl = null;
-			this.picAblaufdatum.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.epNone;
+			this.picAblaufdatum.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
 			this.picAblaufdatum.Image = global::Mibelix.Vvw.Properties.Resources.calendar;
 			this.picAblaufdatum.Location = new System.Drawing.Point(190, 92);
 			this.picAblaufdatum.Name = "picAblaufdatum";
@@ -858,9 +858,9 @@ namespace Mibelix.Vvw.Panels
 			this.cmbAktuell.noResize = false;
 			this.cmbAktuell.Size = new System.Drawing.Size(180, 24);
 			this.cmbAktuell.TabIndex = 23;
-			this.cmbAktuell.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.cmbAktuell.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.cmbAktuell.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eIsTrueOrFalse;
+			this.cmbAktuell.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.cmbAktuell.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.cmbAktuell.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eLaufend;
 			this.cmbAktuell.XmlTag = "aktuell";
 			// 
 			// cmbZahlungsart
@@ -872,9 +872,9 @@ namespace Mibelix.Vvw.Panels
 			this.cmbZahlungsart.noResize = false;
 			this.cmbZahlungsart.Size = new System.Drawing.Size(180, 24);
 			this.cmbZahlungsart.TabIndex = 26;
-			this.cmbZahlungsart.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.cmbZahlungsart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.cmbZahlungsart.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eIsMoreOrLess;
+			this.cmbZahlungsart.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.cmbZahlungsart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.cmbZahlungsart.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsart;
 			this.cmbZahlungsart.XmlTag = "zahlungsart";
 			// 
 			// label33
@@ -897,9 +897,9 @@ namespace Mibelix.Vvw.Panels
 			this.cmbIntervall.noResize = false;
 			this.cmbIntervall.Size = new System.Drawing.Size(180, 24);
 			this.cmbIntervall.TabIndex = 24;
-			this.cmbIntervall.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.cmbIntervall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.cmbIntervall.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eIsMonthly;
+			this.cmbIntervall.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.cmbIntervall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.cmbIntervall.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsintervall;
 			this.cmbIntervall.XmlTag = "zahlungsintervall";
 			// 
 			// label34
@@ -916,7 +916,7 @@ namespace Mibelix.Vvw.Panels
 			// 
 			this.numBeitrag.AllowNegative = false;
 			this.numBeitrag.Caption4Output = null;
-			this.numBeitrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.etPrice;
+			this.numBeitrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
 			this.numBeitrag.InvalidCharsFromPaste = null;
 			this.numBeitrag.Location = new System.Drawing.Point(663, 64);
 			this.numBeitrag.MaxEntry = 999999999.99;
@@ -929,13 +929,13 @@ namespace Mibelix.Vvw.Panels
 			this.numBeitrag.TabIndex = 25;
 			this.numBeitrag.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numBeitrag.TooltipForEntry = null;
-			this.numBeitrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Float;
+			this.numBeitrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
 			this.numBeitrag.ValueAsDouble = 0;
 			this.numBeitrag.ValueAsInteger = 0;
 			this.numBeitrag.ValueAsShort = ((short)(0));
-			this.numBeitrag.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.numBeitrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.numBeitrag.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eDouble;
+			this.numBeitrag.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.numBeitrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.numBeitrag.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsbetrag;
 			this.numBeitrag.XmlTag = "versicherungsbeitrag";
 			// 
 			// label35
@@ -981,7 +981,7 @@ namespace Mibelix.Vvw.Panels
 			// 
 			// datAblauf
 			// 
-			this.datAblauf.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.bsSingle;
+			this.datAblauf.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
 			this.datAblauf.CanBeEmpty = true;
 			this.datAblauf.Day = 0;
 			this.datAblauf.InitWithNow = false;
@@ -995,10 +995,10 @@ namespace Mibelix.Vvw.Panels
 			this.datAblauf.ShowUpDown = true;
 			this.datAblauf.Size = new System.Drawing.Size(180, 22);
 			this.datAblauf.TabIndex = 22;
-			this.datAblauf.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.detStringNoTime;
+			this.datAblauf.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
 			this.datAblauf.ValueAsInteger = 0;
-			this.datAblauf.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.datAblauf.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifier;
+			this.datAblauf.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.datAblauf.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.datAblauf.XmlTag = "kuendigung_zum";
 			this.datAblauf.Year = 0;
 			// 
@@ -1014,7 +1014,7 @@ namespace Mibelix.Vvw.Panels
 			// 
 			// datBeginn
 			// 
-			this.datBeginn.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.bsSingle;
+			this.datBeginn.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
 			this.datBeginn.CanBeEmpty = true;
 			this.datBeginn.Day = 0;
 			this.datBeginn.InitWithNow = false;
@@ -1028,10 +1028,10 @@ namespace Mibelix.Vvw.Panels
 			this.datBeginn.ShowUpDown = true;
 			this.datBeginn.Size = new System.Drawing.Size(180, 22);
 			this.datBeginn.TabIndex = 20;
-			this.datBeginn.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.detStringNoTime;
+			this.datBeginn.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
 			this.datBeginn.ValueAsInteger = 0;
-			this.datBeginn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.datBeginn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifier;
+			this.datBeginn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.datBeginn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.datBeginn.XmlTag = "beginn";
 			this.datBeginn.Year = 0;
 			// 
@@ -1047,7 +1047,7 @@ namespace Mibelix.Vvw.Panels
 			// 
 			// datAblaufKarte
 			// 
-			this.datAblaufKarte.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.bsSingle;
+			this.datAblaufKarte.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
 			this.datAblaufKarte.CanBeEmpty = true;
 			this.datAblaufKarte.Day = 0;
 			this.datAblaufKarte.InitWithNow = false;
@@ -1061,10 +1061,10 @@ namespace Mibelix.Vvw.Panels
 			this.datAblaufKarte.ShowUpDown = true;
 			this.datAblaufKarte.Size = new System.Drawing.Size(180, 22);
 			this.datAblaufKarte.TabIndex = 19;
-			this.datAblaufKarte.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.detStringNoTime;
+			this.datAblaufKarte.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
 			this.datAblaufKarte.ValueAsInteger = 0;
-			this.datAblaufKarte.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.datAblaufKarte.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifier;
+			this.datAblaufKarte.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.datAblaufKarte.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.datAblaufKarte.XmlTag = "card_ablauf";
 			this.datAblaufKarte.Year = 0;
 			// 
@@ -1123,7 +1123,7 @@ namespace Mibelix.Vvw.Panels
 			this.pnlContainerTarif.noResize = false;
 			this.pnlContainerTarif.Size = new System.Drawing.Size(843, 100);
 			this.pnlContainerTarif.TabIndex = 12;
-			this.pnlContainerTarif.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.pnlContainerTarif.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlContainerTarif.XmlTag = null;
 			// 
 			// ctlTextBox3
@@ -1136,9 +1136,9 @@ namespace Mibelix.Vvw.Panels
 			this.ctlTextBox3.Size = new System.Drawing.Size(180, 22);
 			this.ctlTextBox3.TabIndex = 17;
 			this.ctlTextBox3.TooltipForEntry = null;
-			this.ctlTextBox3.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.ctlTextBox3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.ctlTextBox3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifier;
+			this.ctlTextBox3.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.ctlTextBox3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.ctlTextBox3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox3.XmlTag = "card_nummer";
 			// 
 			// ctlTextBox1
@@ -1151,9 +1151,9 @@ namespace Mibelix.Vvw.Panels
 			this.ctlTextBox1.Size = new System.Drawing.Size(180, 22);
 			this.ctlTextBox1.TabIndex = 16;
 			this.ctlTextBox1.TooltipForEntry = null;
-			this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifier;
+			this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox1.XmlTag = "Unternehmensnummer";
 			// 
 			// label3
@@ -1186,9 +1186,9 @@ namespace Mibelix.Vvw.Panels
 			this.txtNummer.Size = new System.Drawing.Size(180, 22);
 			this.txtNummer.TabIndex = 13;
 			this.txtNummer.TooltipForEntry = null;
-			this.txtNummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.txtNummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.txtNummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eUnternehmensnummerKK;
+			this.txtNummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.txtNummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.txtNummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eVersicherten_nr;
 			this.txtNummer.XmlTag = "versichertennummer";
 			// 
 			// label6
@@ -1211,9 +1211,9 @@ namespace Mibelix.Vvw.Panels
 			this.txtTarif.Size = new System.Drawing.Size(180, 22);
 			this.txtTarif.TabIndex = 15;
 			this.txtTarif.TooltipForEntry = null;
-			this.txtTarif.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.txtTarif.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.txtTarif.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifier;
+			this.txtTarif.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.txtTarif.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.txtTarif.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.txtTarif.XmlTag = "tarif";
 			this.txtTarif.Leave += new System.EventHandler(this.txtTarif_Leave);
 			// 
@@ -1237,9 +1237,9 @@ namespace Mibelix.Vvw.Panels
 			this.txtVersSchein.Size = new System.Drawing.Size(180, 22);
 			this.txtVersSchein.TabIndex = 14;
 			this.txtVersSchein.TooltipForEntry = null;
-			this.txtVersSchein.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.txtVersSchein.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.txtVersSchein.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ePolicyNumberLessOrNone;
+			this.txtVersSchein.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.txtVersSchein.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.txtVersSchein.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.txtVersSchein.XmlTag = "versicherungsschein";
 			// 
 			// lblVersnummer
@@ -1293,7 +1293,7 @@ namespace Mibelix.Vvw.Panels
 			this.pnlContainerZugangsdaten.noResize = false;
 			this.pnlContainerZugangsdaten.Size = new System.Drawing.Size(843, 40);
 			this.pnlContainerZugangsdaten.TabIndex = 9;
-			this.pnlContainerZugangsdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.pnlContainerZugangsdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlContainerZugangsdaten.XmlTag = null;
 			// 
 			// ctlUsername
@@ -1304,7 +1304,7 @@ namespace Mibelix.Vvw.Panels
 			this.ctlUsername.Name = "ctlUsername";
 			this.ctlUsername.Size = new System.Drawing.Size(180, 22);
 			this.ctlUsername.TabIndex = 10;
-			this.ctlUsername.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.ctlUsername.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlUsername.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eUsername;
 			this.ctlUsername.XmlTag = "benutzername";
 			// 
@@ -1316,7 +1316,7 @@ namespace Mibelix.Vvw.Panels
 			this.picInvokeUsername.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
 			this.picInvokeUsername.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.picInvokeUsername.DockingControl = null;
-			this.picInvokeUsername.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.epNone;
+			this.picInvokeUsername.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
 			this.picInvokeUsername.Image = ((System.Drawing.Image)(resources.GetObject("picInvokeUsername.Image")));
 			this.picInvokeUsername.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eClipboard;
 			this.picInvokeUsername.Location = new System.Drawing.Point(190, 8);
@@ -1337,7 +1337,7 @@ namespace Mibelix.Vvw.Panels
 			this.picInvokePassword.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
 			this.picInvokePassword.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.picInvokePassword.DockingControl = null;
-			this.picInvokePassword.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.epNone;
+			this.picInvokePassword.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
 			this.picInvokePassword.Image = ((System.Drawing.Image)(resources.GetObject("picInvokePassword.Image")));
 			this.picInvokePassword.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eClipboard;
 			this.picInvokePassword.Location = new System.Drawing.Point(629, 8);
@@ -1361,7 +1361,7 @@ namespace Mibelix.Vvw.Panels
 			this.ctlPassword.PasswordChar = '*';
 			this.ctlPassword.Size = new System.Drawing.Size(180, 24);
 			this.ctlPassword.TabIndex = 11;
-			this.ctlPassword.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.ctlPassword.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlPassword.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ePassword;
 			this.ctlPassword.XmlTag = "passwort";
 			// 
@@ -1439,7 +1439,7 @@ namespace Mibelix.Vvw.Panels
 			this.pnlContainerGesellschaft.noResize = false;
 			this.pnlContainerGesellschaft.Size = new System.Drawing.Size(843, 155);
 			this.pnlContainerGesellschaft.TabIndex = 0;
-			this.pnlContainerGesellschaft.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.pnlContainerGesellschaft.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlContainerGesellschaft.XmlTag = null;
 			// 
 			// txtOwnName
@@ -1454,8 +1454,8 @@ namespace Mibelix.Vvw.Panels
 			this.txtOwnName.TabIndex = 106;
 			this.txtOwnName.TooltipForEntry = null;
 			this.txtOwnName.Visible = false;
-			this.txtOwnName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.txtOwnName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.txtOwnName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.txtOwnName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.txtOwnName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnName;
 			this.txtOwnName.XmlTag = "own_name";
 			// 
@@ -1467,7 +1467,7 @@ namespace Mibelix.Vvw.Panels
 			this.picInvokeEmail.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
 			this.picInvokeEmail.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.picInvokeEmail.DockingControl = null;
-			this.picInvokeEmail.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.epNone;
+			this.picInvokeEmail.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
 			this.picInvokeEmail.Image = ((System.Drawing.Image)(resources.GetObject("picInvokeEmail.Image")));
 			this.picInvokeEmail.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eEmail;
 			this.picInvokeEmail.Location = new System.Drawing.Point(629, 36);
@@ -1490,9 +1490,9 @@ namespace Mibelix.Vvw.Panels
 			this.ctlTextBox10.Size = new System.Drawing.Size(180, 22);
 			this.ctlTextBox10.TabIndex = 6;
 			this.ctlTextBox10.TooltipForEntry = null;
-			this.ctlTextBox10.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.ctlTextBox10.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.ctlTextBox10.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifier;
+			this.ctlTextBox10.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.ctlTextBox10.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.ctlTextBox10.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox10.XmlTag = "email";
 			// 
 			// picInvokeHp
@@ -1503,7 +1503,7 @@ namespace Mibelix.Vvw.Panels
 			this.picInvokeHp.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
 			this.picInvokeHp.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.picInvokeHp.DockingControl = null;
-			this.picInvokeHp.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.epNone;
+			this.picInvokeHp.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
 			this.picInvokeHp.Image = ((System.Drawing.Image)(resources.GetObject("picInvokeHp.Image")));
 			this.picInvokeHp.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eHomepage;
 			this.picInvokeHp.Location = new System.Drawing.Point(190, 120);
@@ -1526,9 +1526,9 @@ namespace Mibelix.Vvw.Panels
 			this.ctlTextBox9.Size = new System.Drawing.Size(180, 22);
 			this.ctlTextBox9.TabIndex = 5;
 			this.ctlTextBox9.TooltipForEntry = null;
-			this.ctlTextBox9.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.ctlTextBox9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.ctlTextBox9.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifier;
+			this.ctlTextBox9.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.ctlTextBox9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.ctlTextBox9.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox9.XmlTag = "homepage";
 			// 
 			// label16
@@ -1551,9 +1551,9 @@ namespace Mibelix.Vvw.Panels
 			this.ctlTextBox6.Size = new System.Drawing.Size(180, 22);
 			this.ctlTextBox6.TabIndex = 2;
 			this.ctlTextBox6.TooltipForEntry = null;
-			this.ctlTextBox6.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.ctlTextBox6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.ctlTextBox6.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifier;
+			this.ctlTextBox6.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.ctlTextBox6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.ctlTextBox6.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox6.XmlTag = "strasse";
 			// 
 			// label23
@@ -1575,9 +1575,9 @@ namespace Mibelix.Vvw.Panels
 			this.cmbVersicherungsgesellschaft.noResize = false;
 			this.cmbVersicherungsgesellschaft.Size = new System.Drawing.Size(619, 24);
 			this.cmbVersicherungsgesellschaft.TabIndex = 1;
-			this.cmbVersicherungsgesellschaft.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombinationEdittextOnly;
-			this.cmbVersicherungsgesellschaft.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.cmbVersicherungsgesellschaft.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eCombination;
+			this.cmbVersicherungsgesellschaft.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eVertragspartner;
+			this.cmbVersicherungsgesellschaft.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.cmbVersicherungsgesellschaft.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance2;
 			this.cmbVersicherungsgesellschaft.XmlTag = "versicherungsgesellschaft";
 			this.cmbVersicherungsgesellschaft.Leave += new System.EventHandler(this.cmbVersicherungsgesellschaft_Leave);
 			// 
@@ -1591,9 +1591,9 @@ namespace Mibelix.Vvw.Panels
 			this.ctlTextBox12.Size = new System.Drawing.Size(180, 22);
 			this.ctlTextBox12.TabIndex = 8;
 			this.ctlTextBox12.TooltipForEntry = null;
-			this.ctlTextBox12.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.ctlTextBox12.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.ctlTextBox12.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifier;
+			this.ctlTextBox12.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.ctlTextBox12.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.ctlTextBox12.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox12.XmlTag = "telefax";
 			// 
 			// label17
@@ -1626,9 +1626,9 @@ namespace Mibelix.Vvw.Panels
 			this.ctlTextBox7.Size = new System.Drawing.Size(77, 22);
 			this.ctlTextBox7.TabIndex = 3;
 			this.ctlTextBox7.TooltipForEntry = null;
-			this.ctlTextBox7.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.ctlTextBox7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.ctlTextBox7.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifier;
+			this.ctlTextBox7.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.ctlTextBox7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.ctlTextBox7.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox7.XmlTag = "postleitzahl";
 			// 
 			// ctlTextBox11
@@ -1641,9 +1641,9 @@ namespace Mibelix.Vvw.Panels
 			this.ctlTextBox11.Size = new System.Drawing.Size(180, 22);
 			this.ctlTextBox11.TabIndex = 7;
 			this.ctlTextBox11.TooltipForEntry = null;
-			this.ctlTextBox11.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.ctlTextBox11.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.ctlTextBox11.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifier;
+			this.ctlTextBox11.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.ctlTextBox11.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.ctlTextBox11.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox11.XmlTag = "telefon";
 			// 
 			// label18
@@ -1676,9 +1676,9 @@ namespace Mibelix.Vvw.Panels
 			this.ctlTextBox8.Size = new System.Drawing.Size(180, 22);
 			this.ctlTextBox8.TabIndex = 4;
 			this.ctlTextBox8.TooltipForEntry = null;
-			this.ctlTextBox8.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.ctlTextBox8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.ctlTextBox8.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifier;
+			this.ctlTextBox8.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.ctlTextBox8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.ctlTextBox8.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox8.XmlTag = "ort";
 			// 
 			// label19
@@ -1750,7 +1750,7 @@ namespace Mibelix.Vvw.Panels
 			this.pnlLeistungen.noResize = false;
 			this.pnlLeistungen.Size = new System.Drawing.Size(875, 493);
 			this.pnlLeistungen.TabIndex = 2;
-			this.pnlLeistungen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.pnlLeistungen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlLeistungen.XmlTag = "leistungen";
 			// 
 			// lstLeistungen
@@ -1769,7 +1769,7 @@ namespace Mibelix.Vvw.Panels
 			this.lstLeistungen.Size = new System.Drawing.Size(839, 426);
 			this.lstLeistungen.TabIndex = 3;
 			this.lstLeistungen.WatermarkText = null;
-			this.lstLeistungen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eListe;
+			this.lstLeistungen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
 			this.lstLeistungen.XmlTag = "liste";
 			// 
 			// panel4
@@ -1832,7 +1832,7 @@ namespace Mibelix.Vvw.Panels
 			this.pnlMitversicherte.noResize = false;
 			this.pnlMitversicherte.Size = new System.Drawing.Size(875, 493);
 			this.pnlMitversicherte.TabIndex = 1;
-			this.pnlMitversicherte.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.pnlMitversicherte.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlMitversicherte.XmlTag = "mitversicherte";
 			// 
 			// lstMitversicherte
@@ -1851,7 +1851,7 @@ namespace Mibelix.Vvw.Panels
 			this.lstMitversicherte.Size = new System.Drawing.Size(844, 426);
 			this.lstMitversicherte.TabIndex = 3;
 			this.lstMitversicherte.WatermarkText = null;
-			this.lstMitversicherte.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eListe;
+			this.lstMitversicherte.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
 			this.lstMitversicherte.XmlTag = "liste";
 			this.lstMitversicherte.RowDoubleClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(this.lstMitversicherte_RowDoubleClicked);
 			// 
@@ -1918,7 +1918,7 @@ namespace Mibelix.Vvw.Panels
 			this.pnlVerordnungen.noResize = false;
 			this.pnlVerordnungen.Size = new System.Drawing.Size(875, 493);
 			this.pnlVerordnungen.TabIndex = 0;
-			this.pnlVerordnungen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.pnlVerordnungen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlVerordnungen.XmlTag = "verordnungen";
 			// 
 			// lstVerordnungen
@@ -1937,7 +1937,7 @@ namespace Mibelix.Vvw.Panels
 			this.lstVerordnungen.Size = new System.Drawing.Size(844, 426);
 			this.lstVerordnungen.TabIndex = 4;
 			this.lstVerordnungen.WatermarkText = null;
-			this.lstVerordnungen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eListe;
+			this.lstVerordnungen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
 			this.lstVerordnungen.XmlTag = "liste";
 			this.lstVerordnungen.RowDoubleClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(this.lstVerordnungen_RowDoubleClicked);
 			// 
@@ -2004,7 +2004,7 @@ namespace Mibelix.Vvw.Panels
 			this.pnlAnsprechpartner.noResize = false;
 			this.pnlAnsprechpartner.Size = new System.Drawing.Size(875, 493);
 			this.pnlAnsprechpartner.TabIndex = 0;
-			this.pnlAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.pnlAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlAnsprechpartner.XmlTag = "ansprechpartner";
 			// 
 			// lstAnsprechpartner
@@ -2023,7 +2023,7 @@ namespace Mibelix.Vvw.Panels
 			this.lstAnsprechpartner.Size = new System.Drawing.Size(844, 426);
 			this.lstAnsprechpartner.TabIndex = 3;
 			this.lstAnsprechpartner.WatermarkText = null;
-			this.lstAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eListe;
+			this.lstAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
 			this.lstAnsprechpartner.XmlTag = "liste";
 			// 
 			// pnlButtonsAnsprech
@@ -2086,7 +2086,7 @@ namespace Mibelix.Vvw.Panels
 			this.pnlKommunikation.noResize = false;
 			this.pnlKommunikation.Size = new System.Drawing.Size(875, 493);
 			this.pnlKommunikation.TabIndex = 0;
-			this.pnlKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.pnlKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlKommunikation.XmlTag = "kommunikation";
 			// 
 			// lstKommunikation
@@ -2105,7 +2105,7 @@ namespace Mibelix.Vvw.Panels
 			this.lstKommunikation.Size = new System.Drawing.Size(844, 426);
 			this.lstKommunikation.TabIndex = 3;
 			this.lstKommunikation.WatermarkText = null;
-			this.lstKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eListe;
+			this.lstKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
 			this.lstKommunikation.XmlTag = "liste";
 			// 
 			// pnlButtonsKommunikation
@@ -2168,7 +2168,7 @@ namespace Mibelix.Vvw.Panels
 			this.pnlDokumente.noResize = false;
 			this.pnlDokumente.Size = new System.Drawing.Size(875, 493);
 			this.pnlDokumente.TabIndex = 0;
-			this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlDokumente.XmlTag = "dokumente";
 			// 
 			// lstDokumente
@@ -2188,7 +2188,7 @@ namespace Mibelix.Vvw.Panels
 			this.lstDokumente.TabIndex = 5;
 			this.lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails " +
     "oder E-Mail Anhänge zuordnen>";
-			this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eListe;
+			this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
 			this.lstDokumente.XmlTag = "liste";
 			// 
 			// panel1
@@ -2251,7 +2251,7 @@ namespace Mibelix.Vvw.Panels
 			this.pnlTermine.noResize = false;
 			this.pnlTermine.Size = new System.Drawing.Size(875, 493);
 			this.pnlTermine.TabIndex = 1;
-			this.pnlTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.pnlTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlTermine.XmlTag = "termine";
 			// 
 			// lstTermine
@@ -2270,7 +2270,7 @@ namespace Mibelix.Vvw.Panels
 			this.lstTermine.Size = new System.Drawing.Size(839, 426);
 			this.lstTermine.TabIndex = 4;
 			this.lstTermine.WatermarkText = null;
-			this.lstTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eListe;
+			this.lstTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
 			this.lstTermine.XmlTag = "liste";
 			// 
 			// panel2
@@ -2344,7 +2344,7 @@ namespace Mibelix.Vvw.Panels
 			this.pnlPreisentwicklung.noResize = false;
 			this.pnlPreisentwicklung.Size = new System.Drawing.Size(875, 493);
 			this.pnlPreisentwicklung.TabIndex = 3;
-			this.pnlPreisentwicklung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.pnlPreisentwicklung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlPreisentwicklung.XmlTag = "preisentwicklung";
 			// 
 			// ctlChart
@@ -2358,7 +2358,7 @@ namespace Mibelix.Vvw.Panels
 			this.ctlChart.Padding = new System.Windows.Forms.Padding(10, 2, 10, 10);
 			this.ctlChart.Size = new System.Drawing.Size(839, 190);
 			this.ctlChart.TabIndex = 5;
-			this.ctlChart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eListe;
+			this.ctlChart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
 			this.ctlChart.XmlTag = "chart";
 			// 
 			// lstPreisentwicklung
@@ -2377,7 +2377,7 @@ namespace Mibelix.Vvw.Panels
 			this.lstPreisentwicklung.Size = new System.Drawing.Size(839, 229);
 			this.lstPreisentwicklung.TabIndex = 4;
 			this.lstPreisentwicklung.WatermarkText = null;
-			this.lstPreisentwicklung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eListe;
+			this.lstPreisentwicklung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
 			this.lstPreisentwicklung.XmlTag = "liste";
 			// 
 			// panel5
@@ -2439,7 +2439,7 @@ namespace Mibelix.Vvw.Panels
 			this.pnlNotizen.noResize = false;
 			this.pnlNotizen.Size = new System.Drawing.Size(875, 493);
 			this.pnlNotizen.TabIndex = 0;
-			this.pnlNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+			this.pnlNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlNotizen.XmlTag = "notizen";
 			// 
 			// txtNotizen
@@ -2455,9 +2455,9 @@ namespace Mibelix.Vvw.Panels
 			this.txtNotizen.Size = new System.Drawing.Size(844, 460);
 			this.txtNotizen.TabIndex = 1;
 			this.txtNotizen.ToolTipText = "";
-			this.txtNotizen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCombination;
-			this.txtNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-			this.txtNotizen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifier;
+			this.txtNotizen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			this.txtNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			this.txtNotizen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.txtNotizen.XmlTag = "notiz";
 			// 
 			// PanelKrankenversicherungPrivat

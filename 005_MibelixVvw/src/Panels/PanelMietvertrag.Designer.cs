@@ -463,7 +463,7 @@ namespace Mibelix.Vvw.Panels
             // 
             ctlNumEntry5.AllowNegative = false;
             ctlNumEntry5.Caption4Output = null;
-            ctlNumEntry5.CurrencyType = EnumCurrencyType.eEUR;
+            ctlNumEntry5.CurrencyType = EnumCurrencyType.EUR;
             ctlNumEntry5.InvalidCharsFromPaste = null;
             ctlNumEntry5.Location = new Point(224, 120);
             ctlNumEntry5.MaxEntry = 999999999.99D;
@@ -476,7 +476,7 @@ namespace Mibelix.Vvw.Panels
             ctlNumEntry5.TabIndex = 32;
             ctlNumEntry5.TextAlign = HorizontalAlignment.Right;
             ctlNumEntry5.TooltipForEntry = null;
-            ctlNumEntry5.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Decimal;
+            ctlNumEntry5.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             ctlNumEntry5.ValueAsDouble = 0D;
             ctlNumEntry5.ValueAsInteger = 0;
             ctlNumEntry5.ValueAsShort = 0;
@@ -514,7 +514,7 @@ namespace Mibelix.Vvw.Panels
             ctlCalcDate2.DateInput = datBefristung;
             ctlCalcDate2.DateOutput = datKuendigung;
             ctlCalcDate2.DockingControl = picKuendTermin;
-            ctlCalcDate2.DockingPosition = EnumDockingPosition.eTopRight;
+            ctlCalcDate2.DockingPosition = EnumDockingPosition.eLeftFromControl;
             ctlCalcDate2.Image = ((Image)(resources.GetObject("ctlCalcDate2.Image")));
             ctlCalcDate2.Location = new Point(165, 64);
             ctlCalcDate2.Name = "ctlCalcDate2";
@@ -529,7 +529,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // datBefristung
             // 
-            datBefristung.BorderStyle = Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eThin;
+            datBefristung.BorderStyle = Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             datBefristung.CanBeEmpty = true;
             datBefristung.Day = 0;
             datBefristung.InitWithNow = false;
@@ -543,7 +543,7 @@ namespace Mibelix.Vvw.Panels
             datBefristung.ShowUpDown = true;
             datBefristung.Size = new Size(180, 22);
             datBefristung.TabIndex = 29;
-            datBefristung.Type = Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eNormalesDatum;
+            datBefristung.Type = Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             datBefristung.ValueAsInteger = 0;
             datBefristung.XmlElementType = eXMLElementType.eNone;
             datBefristung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
@@ -552,7 +552,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // datKuendigung
             // 
-            datKuendigung.BorderStyle = Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eThin;
+            datKuendigung.BorderStyle = Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             datKuendigung.CanBeEmpty = true;
             datKuendigung.Day = 0;
             datKuendigung.InitWithNow = false;
@@ -566,10 +566,10 @@ namespace Mibelix.Vvw.Panels
             datKuendigung.ShowUpDown = true;
             datKuendigung.Size = new Size(180, 22);
             datKuendigung.TabIndex = 30;
-            datKuendigung.Type = Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eNormalesDatum;
+            datKuendigung.Type = Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             datKuendigung.ValueAsInteger = 0;
             datKuendigung.XmlElementType = eXMLElementType.eNone;
-            datKuendigung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eTimeChanged;
+            datKuendigung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKuendigungstermin;
             datKuendigung.XmlTag = "kuendigung";
             datKuendigung.Year = 0;
             // 
@@ -599,7 +599,7 @@ namespace Mibelix.Vvw.Panels
             ctlCalcDate1.DateInput = datBeginn;
             ctlCalcDate1.DateOutput = datBefristung;
             ctlCalcDate1.DockingControl = picBindungTermin;
-            ctlCalcDate1.DockingPosition = EnumDockingPosition.eTopRight;
+            ctlCalcDate1.DockingPosition = EnumDockingPosition.eLeftFromControl;
             ctlCalcDate1.Image = ((Image)(resources.GetObject("ctlCalcDate1.Image")));
             ctlCalcDate1.Location = new Point(165, 36);
             ctlCalcDate1.Name = "ctlCalcDate1";
@@ -614,7 +614,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // datBeginn
             // 
-            datBeginn.BorderStyle = Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eThin;
+            datBeginn.BorderStyle = Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             datBeginn.CanBeEmpty = true;
             datBeginn.Day = 0;
             datBeginn.InitWithNow = false;
@@ -628,7 +628,7 @@ namespace Mibelix.Vvw.Panels
             datBeginn.ShowUpDown = true;
             datBeginn.Size = new Size(180, 22);
             datBeginn.TabIndex = 28;
-            datBeginn.Type = Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eNormalesDatum;
+            datBeginn.Type = Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             datBeginn.ValueAsInteger = 0;
             datBeginn.XmlElementType = eXMLElementType.eNone;
             datBeginn.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
@@ -665,7 +665,7 @@ namespace Mibelix.Vvw.Panels
             cmbAktuell.TabIndex = 33;
             cmbAktuell.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
             cmbAktuell.XmlElementType = eXMLElementType.eNone;
-            cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eIsAktiv;
+            cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
             cmbAktuell.XmlTag = "aktuell";
             // 
             // cmbZahlungsart
@@ -721,7 +721,7 @@ namespace Mibelix.Vvw.Panels
             // 
             numGesamtmiete.AllowNegative = false;
             numGesamtmiete.Caption4Output = null;
-            numGesamtmiete.CurrencyType = EnumCurrencyType.eEUR;
+            numGesamtmiete.CurrencyType = EnumCurrencyType.EUR;
             numGesamtmiete.InvalidCharsFromPaste = null;
             numGesamtmiete.Location = new Point(663, 120);
             numGesamtmiete.MaxEntry = 999999999.99D;
@@ -734,13 +734,13 @@ namespace Mibelix.Vvw.Panels
             numGesamtmiete.TabIndex = 38;
             numGesamtmiete.TextAlign = HorizontalAlignment.Right;
             numGesamtmiete.TooltipForEntry = null;
-            numGesamtmiete.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Decimal;
+            numGesamtmiete.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             numGesamtmiete.ValueAsDouble = 0D;
             numGesamtmiete.ValueAsInteger = 0;
             numGesamtmiete.ValueAsShort = 0;
             numGesamtmiete.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
             numGesamtmiete.XmlElementType = eXMLElementType.eNone;
-            numGesamtmiete.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eIsIk;
+            numGesamtmiete.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
             numGesamtmiete.XmlTag = "zahlbetrag";
             // 
             // label26
@@ -778,7 +778,7 @@ namespace Mibelix.Vvw.Panels
             // 
             numMiete.AllowNegative = false;
             numMiete.Caption4Output = null;
-            numMiete.CurrencyType = EnumCurrencyType.eEUR;
+            numMiete.CurrencyType = EnumCurrencyType.EUR;
             numMiete.InvalidCharsFromPaste = null;
             numMiete.Location = new Point(663, 64);
             numMiete.MaxEntry = 999999999.99D;
@@ -791,7 +791,7 @@ namespace Mibelix.Vvw.Panels
             numMiete.TabIndex = 36;
             numMiete.TextAlign = HorizontalAlignment.Right;
             numMiete.TooltipForEntry = null;
-            numMiete.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Decimal;
+            numMiete.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             numMiete.ValueAsDouble = 0D;
             numMiete.ValueAsInteger = 0;
             numMiete.ValueAsShort = 0;
@@ -805,7 +805,7 @@ namespace Mibelix.Vvw.Panels
             // 
             numNebenkosten.AllowNegative = false;
             numNebenkosten.Caption4Output = null;
-            numNebenkosten.CurrencyType = EnumCurrencyType.eEUR;
+            numNebenkosten.CurrencyType = EnumCurrencyType.EUR;
             numNebenkosten.InvalidCharsFromPaste = null;
             numNebenkosten.Location = new Point(663, 92);
             numNebenkosten.MaxEntry = 999999999.99D;
@@ -818,7 +818,7 @@ namespace Mibelix.Vvw.Panels
             numNebenkosten.TabIndex = 37;
             numNebenkosten.TextAlign = HorizontalAlignment.Right;
             numNebenkosten.TooltipForEntry = null;
-            numNebenkosten.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Decimal;
+            numNebenkosten.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             numNebenkosten.ValueAsDouble = 0D;
             numNebenkosten.ValueAsInteger = 0;
             numNebenkosten.ValueAsShort = 0;
@@ -861,7 +861,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // datKuendigungZum
             // 
-            datKuendigungZum.BorderStyle = Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eThin;
+            datKuendigungZum.BorderStyle = Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             datKuendigungZum.CanBeEmpty = true;
             datKuendigungZum.Day = 0;
             datKuendigungZum.InitWithNow = false;
@@ -875,7 +875,7 @@ namespace Mibelix.Vvw.Panels
             datKuendigungZum.ShowUpDown = true;
             datKuendigungZum.Size = new Size(180, 22);
             datKuendigungZum.TabIndex = 31;
-            datKuendigungZum.Type = Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eNormalesDatum;
+            datKuendigungZum.Type = Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             datKuendigungZum.ValueAsInteger = 0;
             datKuendigungZum.XmlElementType = eXMLElementType.eNone;
             datKuendigungZum.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
@@ -1042,7 +1042,7 @@ namespace Mibelix.Vvw.Panels
             // 
             ctlNumEntry4.AllowNegative = false;
             ctlNumEntry4.Caption4Output = null;
-            ctlNumEntry4.CurrencyType = EnumCurrencyType.eEUR;
+            ctlNumEntry4.CurrencyType = EnumCurrencyType.EUR;
             ctlNumEntry4.InvalidCharsFromPaste = null;
             ctlNumEntry4.Location = new Point(662, 35);
             ctlNumEntry4.MaxEntry = 999999999.99D;
@@ -1055,7 +1055,7 @@ namespace Mibelix.Vvw.Panels
             ctlNumEntry4.TabIndex = 25;
             ctlNumEntry4.TextAlign = HorizontalAlignment.Right;
             ctlNumEntry4.TooltipForEntry = null;
-            ctlNumEntry4.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Decimal;
+            ctlNumEntry4.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_ZweiVorkomma_EinNachkomma;
             ctlNumEntry4.ValueAsDouble = 0D;
             ctlNumEntry4.ValueAsInteger = 0;
             ctlNumEntry4.ValueAsShort = 0;
@@ -1078,7 +1078,7 @@ namespace Mibelix.Vvw.Panels
             // 
             ctlNumEntry3.AllowNegative = false;
             ctlNumEntry3.Caption4Output = null;
-            ctlNumEntry3.CurrencyType = EnumCurrencyType.eEUR;
+            ctlNumEntry3.CurrencyType = EnumCurrencyType.EUR;
             ctlNumEntry3.InvalidCharsFromPaste = null;
             ctlNumEntry3.Location = new Point(662, 8);
             ctlNumEntry3.MaxEntry = 999999999.99D;
@@ -1091,7 +1091,7 @@ namespace Mibelix.Vvw.Panels
             ctlNumEntry3.TabIndex = 24;
             ctlNumEntry3.TextAlign = HorizontalAlignment.Right;
             ctlNumEntry3.TooltipForEntry = null;
-            ctlNumEntry3.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Decimal;
+            ctlNumEntry3.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_DreiVorkomma_ZweiNachkomma;
             ctlNumEntry3.ValueAsDouble = 0D;
             ctlNumEntry3.ValueAsInteger = 0;
             ctlNumEntry3.ValueAsShort = 0;
@@ -1158,7 +1158,7 @@ namespace Mibelix.Vvw.Panels
             txtStrasse.TooltipForEntry = null;
             txtStrasse.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
             txtStrasse.XmlElementType = eXMLElementType.eNone;
-            txtStrasse.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePostalStreetprop;
+            txtStrasse.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
             txtStrasse.XmlTag = "objekt_strasse";
             txtStrasse.Leave += txtStrasse_Leave;
             // 
@@ -1209,7 +1209,7 @@ namespace Mibelix.Vvw.Panels
             txtOrt.TooltipForEntry = null;
             txtOrt.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
             txtOrt.XmlElementType = eXMLElementType.eNone;
-            txtOrt.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePostalCityprop;
+            txtOrt.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
             txtOrt.XmlTag = "objekt_ort";
             txtOrt.Leave += txtOrt_Leave;
             // 
@@ -1276,7 +1276,7 @@ namespace Mibelix.Vvw.Panels
             ctlUsername.Size = new Size(180, 22);
             ctlUsername.TabIndex = 16;
             ctlUsername.XmlElementType = eXMLElementType.eNone;
-            ctlUsername.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eBenutzername;
+            ctlUsername.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eUsername;
             ctlUsername.XmlTag = "benutzername";
             // 
             // picInvokeUsername
@@ -1333,7 +1333,7 @@ namespace Mibelix.Vvw.Panels
             ctlPassword.Size = new Size(180, 24);
             ctlPassword.TabIndex = 17;
             ctlPassword.XmlElementType = eXMLElementType.eNone;
-            ctlPassword.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePasswort;
+            ctlPassword.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePassword;
             ctlPassword.XmlTag = "passwort";
             // 
             // label3
@@ -1422,7 +1422,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // datGeboren
             // 
-            datGeboren.BorderStyle = Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eThin;
+            datGeboren.BorderStyle = Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             datGeboren.CanBeEmpty = false;
             datGeboren.Day = 0;
             datGeboren.InitWithNow = false;
@@ -1435,7 +1435,7 @@ namespace Mibelix.Vvw.Panels
             datGeboren.ShowUpDown = true;
             datGeboren.Size = new Size(180, 22);
             datGeboren.TabIndex = 10;
-            datGeboren.Type = Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eNormalesDatum;
+            datGeboren.Type = Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             datGeboren.ValueAsInteger = 0;
             datGeboren.XmlElementType = eXMLElementType.eNone;
             datGeboren.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
@@ -1524,7 +1524,7 @@ namespace Mibelix.Vvw.Panels
             txtName.Size = new Size(180, 22);
             txtName.TabIndex = 6;
             txtName.TooltipForEntry = null;
-            txtName.XmlClipboardAttributeType = eXMLClipboardAttributeType.ePerson;
+            txtName.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
             txtName.XmlElementType = eXMLElementType.eNone;
             txtName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
             txtName.XmlTag = "name";
@@ -1853,7 +1853,7 @@ namespace Mibelix.Vvw.Panels
             txtOwnName.Visible = false;
             txtOwnName.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
             txtOwnName.XmlElementType = eXMLElementType.eNone;
-            txtOwnName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePrtnrName;
+            txtOwnName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eOwnName;
             txtOwnName.XmlTag = "own_name";
             // 
             // accMieterVermieter
@@ -1923,7 +1923,7 @@ namespace Mibelix.Vvw.Panels
             lstMitvermietet.Size = new Size(839, 426);
             lstMitvermietet.TabIndex = 3;
             lstMitvermietet.WatermarkText = null;
-            lstMitvermietet.XmlElementType = eXMLElementType.eList;
+            lstMitvermietet.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
             lstMitvermietet.XmlTag = "liste";
             lstMitvermietet.RowDoubleClicked += lstMitvermietet_RowDoubleClicked;
             // 
@@ -2009,7 +2009,7 @@ namespace Mibelix.Vvw.Panels
             lstMitbenutzung.Size = new Size(839, 426);
             lstMitbenutzung.TabIndex = 3;
             lstMitbenutzung.WatermarkText = null;
-            lstMitbenutzung.XmlElementType = eXMLElementType.eList;
+            lstMitbenutzung.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
             lstMitbenutzung.XmlTag = "liste";
             lstMitbenutzung.RowDoubleClicked += lstMitbenutzung_RowDoubleClicked;
             // 
@@ -2095,7 +2095,7 @@ namespace Mibelix.Vvw.Panels
             lstAnsprechpartner.Size = new Size(839, 426);
             lstAnsprechpartner.TabIndex = 3;
             lstAnsprechpartner.WatermarkText = null;
-            lstAnsprechpartner.XmlElementType = eXMLElementType.eList;
+            lstAnsprechpartner.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
             lstAnsprechpartner.XmlTag = "liste";
             // 
             // pnlButtonsAnsprech
@@ -2177,7 +2177,7 @@ namespace Mibelix.Vvw.Panels
             lstKommunikation.Size = new Size(839, 426);
             lstKommunikation.TabIndex = 3;
             lstKommunikation.WatermarkText = null;
-            lstKommunikation.XmlElementType = eXMLElementType.eList;
+            lstKommunikation.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
             lstKommunikation.XmlTag = "liste";
             // 
             // pnlButtonsKommunikation
@@ -2259,7 +2259,7 @@ namespace Mibelix.Vvw.Panels
             lstMaengelanzeigen.Size = new Size(839, 426);
             lstMaengelanzeigen.TabIndex = 3;
             lstMaengelanzeigen.WatermarkText = null;
-            lstMaengelanzeigen.XmlElementType = eXMLElementType.eList;
+            lstMaengelanzeigen.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
             lstMaengelanzeigen.XmlTag = "liste";
             lstMaengelanzeigen.RowDoubleClicked += lstMangelanzeigen_RowDoubleClicked;
             // 
@@ -2345,7 +2345,7 @@ namespace Mibelix.Vvw.Panels
             lstDokumente.Size = new Size(839, 426);
             lstDokumente.TabIndex = 5;
             lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails oder E-Mail Anhänge zuordnen>";
-            lstDokumente.XmlElementType = eXMLElementType.eList;
+            lstDokumente.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
             lstDokumente.XmlTag = "liste";
             // 
             // panel1
@@ -2427,7 +2427,7 @@ namespace Mibelix.Vvw.Panels
             lstTermine.Size = new Size(839, 426);
             lstTermine.TabIndex = 4;
             lstTermine.WatermarkText = null;
-            lstTermine.XmlElementType = eXMLElementType.eList;
+            lstTermine.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
             lstTermine.XmlTag = "liste";
             // 
             // panel2
@@ -2515,7 +2515,7 @@ namespace Mibelix.Vvw.Panels
             ctlChart.Padding = new Padding(10, 2, 10, 10);
             ctlChart.Size = new Size(839, 190);
             ctlChart.TabIndex = 5;
-            ctlChart.XmlElementType = eXMLElementType.eList;
+            ctlChart.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
             ctlChart.XmlTag = "chart";
             // 
             // lstPreisentwicklung
@@ -2534,7 +2534,7 @@ namespace Mibelix.Vvw.Panels
             lstPreisentwicklung.Size = new Size(839, 229);
             lstPreisentwicklung.TabIndex = 4;
             lstPreisentwicklung.WatermarkText = null;
-            lstPreisentwicklung.XmlElementType = eXMLElementType.eList;
+            lstPreisentwicklung.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
             lstPreisentwicklung.XmlTag = "liste";
             // 
             // panel6

@@ -406,13 +406,13 @@ namespace Mibelix.Vvw.Panels {
 					// The total is saved with a different XML attribute type for tenant and
 					// landlord contracts. Switching the holder changes how it is written, not its
 					// value.
-					numGesamtmiete.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.iMietUst2xmin1;
+					numGesamtmiete.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
 					accTermine.Title = "Termine und Kosten";
 					break;
 
 				case 1:
 					accPerson.Title = "Mieter";
-					numGesamtmiete.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.iMietUst3;
+					numGesamtmiete.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eEinnahmebetrag;
 					accTermine.Title = "Termine und Erträge";
 					break;
 			}

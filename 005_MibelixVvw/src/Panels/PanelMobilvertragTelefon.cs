@@ -344,10 +344,10 @@ namespace Mibelix.Vvw.Panels
             switch (cmbRabatt.SelectedIndex)
             {
                 case 0:
-                    numRabatt.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Currency;
+                    numRabatt.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
                     break;
                 default:
-                    numRabatt.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Percent;
+                    numRabatt.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Percent;
                     break;
             }
         }

@@ -375,11 +375,11 @@ namespace Mibelix.Vvw.Panels
             switch (cmbRabatt.SelectedIndex)
             {
                 case 0:
-                    numRabatt.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.eWaehrung;
+                    numRabatt.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
                     return;
 
                 default:
-                    numRabatt.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.ePercentage;
+                    numRabatt.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Percent;
                     return;
             }
         }

@@ -170,7 +170,7 @@ namespace Mibelix.Vvw.Panels {
             // 
             // datGeb
             // 
-            this.datGeb.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.Simple;
+            this.datGeb.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.datGeb.CanBeEmpty = true;
             this.datGeb.Day = 0;
             this.datGeb.InitWithNow = false;
@@ -184,7 +184,7 @@ namespace Mibelix.Vvw.Panels {
             this.datGeb.ShowUpDown = true;
             this.datGeb.Size = new System.Drawing.Size(180, 22);
             this.datGeb.TabIndex = 17;
-            this.datGeb.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.DD_MM_YYYY;
+            this.datGeb.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datGeb.ValueAsInteger = 0;
             this.datGeb.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             this.datGeb.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
@@ -209,7 +209,7 @@ namespace Mibelix.Vvw.Panels {
             this.picInvokeEmail.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
             this.picInvokeEmail.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picInvokeEmail.DockingControl = null;
-            this.picInvokeEmail.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.None;
+            this.picInvokeEmail.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             this.picInvokeEmail.Image = ((System.Drawing.Image)(resources.GetObject("picInvokeEmail.Image")));
             this.picInvokeEmail.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eEmail;
             this.picInvokeEmail.Location = new System.Drawing.Point(645, 189);
@@ -246,7 +246,7 @@ namespace Mibelix.Vvw.Panels {
             this.picInvokeHp.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
             this.picInvokeHp.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picInvokeHp.DockingControl = null;
-            this.picInvokeHp.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.None;
+            this.picInvokeHp.DockingPosition = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             this.picInvokeHp.Image = ((System.Drawing.Image)(resources.GetObject("picInvokeHp.Image")));
             this.picInvokeHp.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eHomepage;
             this.picInvokeHp.Location = new System.Drawing.Point(645, 217);
@@ -752,7 +752,7 @@ namespace Mibelix.Vvw.Panels {
             this.lstTermine.Size = new System.Drawing.Size(839, 426);
             this.lstTermine.TabIndex = 4;
             this.lstTermine.WatermarkText = null;
-            this.lstTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstTermine.XmlTag = "liste";
             // 
             // pnlButtonsKommunikation

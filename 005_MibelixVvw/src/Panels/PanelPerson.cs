@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using Mibelix.Vvw.Controls;
-using DevExpress.XtraBars.Forms;
-using DevExpress.XtraEditors.Controls;
-using Mibelix.Vvw.DevExpressObjects;
 using DevExpress.XtraEditors;
 namespace Mibelix.Vvw.Panels {
     public partial class PanelPerson : PanelBase {

@@ -398,12 +398,12 @@ namespace Mibelix.Vvw.Panels
                     // The payment is tagged by which side the contract holder is on. As
                     // Auftraggeber it is recorded as a cost (eRent), as Auftragnehmer as income
                     // (eReinigungsleistung). The Termine section title follows the same split.
-                    numVerguetung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eRent;
+                    numVerguetung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
                     accTermine.Title = "Termine und Kosten";
                     break;
                 case 1:
                     accPerson.Title = "Auftraggeber";
-                    numVerguetung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eReinigungsleistung;
+                    numVerguetung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eEinnahmebetrag;
                     accTermine.Title = "Termine und Erträge";
                     break;
             }

@@ -317,7 +317,7 @@ namespace Mibelix.Vvw.Panels
       pnlBasisdaten.noResize = false;
       pnlBasisdaten.Size = new System.Drawing.Size(875, 493);
       pnlBasisdaten.TabIndex = 4;
-      pnlBasisdaten.XmlElementType = Enums.eXMLElementType.none;
+      pnlBasisdaten.XmlElementType = Enums.eXMLElementType.eNode;
       pnlBasisdaten.XmlTag = "basisdaten";
       // 
       // pnlContainerBemerkung
@@ -330,7 +330,7 @@ namespace Mibelix.Vvw.Panels
       pnlContainerBemerkung.noResize = false;
       pnlContainerBemerkung.Size = new System.Drawing.Size(843, 291);
       pnlContainerBemerkung.TabIndex = 5;
-      pnlContainerBemerkung.XmlElementType = Enums.eXMLElementType.none;
+      pnlContainerBemerkung.XmlElementType = Enums.eXMLElementType.eNode;
       pnlContainerBemerkung.XmlTag = null;
       // 
       // pnlBemerkung
@@ -343,7 +343,7 @@ namespace Mibelix.Vvw.Panels
       pnlBemerkung.noResize = false;
       pnlBemerkung.Size = new System.Drawing.Size(843, 291);
       pnlBemerkung.TabIndex = 0;
-      pnlBemerkung.XmlElementType = Enums.eXMLElementType.none;
+      pnlBemerkung.XmlElementType = Enums.eXMLElementType.eNode;
       pnlBemerkung.XmlTag = null;
       // 
       // txtBemerkungStammdaten
@@ -360,9 +360,9 @@ namespace Mibelix.Vvw.Panels
       txtBemerkungStammdaten.Size = new System.Drawing.Size(843, 291);
       txtBemerkungStammdaten.TabIndex = 6;
       txtBemerkungStammdaten.ToolTipText = "";
-      txtBemerkungStammdaten.XmlClipboardAttributeType = Enums.eXMLClipboardAttributeType.none;
-      txtBemerkungStammdaten.XmlElementType = Enums.eXMLElementType.none;
-      txtBemerkungStammdaten.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.none;
+      txtBemerkungStammdaten.XmlClipboardAttributeType = Enums.eXMLClipboardAttributeType.eNone;
+      txtBemerkungStammdaten.XmlElementType = Enums.eXMLElementType.eNode;
+      txtBemerkungStammdaten.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.eNone;
       txtBemerkungStammdaten.XmlTag = "bemerkung";
       // 
       // accBemerkung
@@ -403,12 +403,12 @@ namespace Mibelix.Vvw.Panels
       pnlContainerTermine.noResize = false;
       pnlContainerTermine.Size = new System.Drawing.Size(843, 40);
       pnlContainerTermine.TabIndex = 3;
-      pnlContainerTermine.XmlElementType = Enums.eXMLElementType.none;
+      pnlContainerTermine.XmlElementType = Enums.eXMLElementType.eNode;
       pnlContainerTermine.XmlTag = null;
       // 
       // datGueltigBis
       // 
-      datGueltigBis.BorderStyle = CtlDateEntry.EnumBorderStyle.FixedSingle;
+      datGueltigBis.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
       datGueltigBis.CanBeEmpty = true;
       datGueltigBis.Day = 0;
       datGueltigBis.InitWithNow = false;
@@ -422,10 +422,10 @@ namespace Mibelix.Vvw.Panels
       datGueltigBis.ShowUpDown = true;
       datGueltigBis.Size = new System.Drawing.Size(180, 22);
       datGueltigBis.TabIndex = 4;
-      datGueltigBis.Type = CtlDateEntry.EnumDateEntryType.DateAndTime;
+      datGueltigBis.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
       datGueltigBis.ValueAsInteger = 0;
-      datGueltigBis.XmlElementType = Enums.eXMLElementType.none;
-      datGueltigBis.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.none;
+      datGueltigBis.XmlElementType = Enums.eXMLElementType.eNode;
+      datGueltigBis.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.eNone;
       datGueltigBis.XmlTag = "gueltig_bis";
       datGueltigBis.Year = 0;
       // 
@@ -434,7 +434,7 @@ namespace Mibelix.Vvw.Panels
       picAutoTermin.BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
       picAutoTermin.Cursor = System.Windows.Forms.Cursors.Hand;
       picAutoTermin.DockingControl = null;
-      picAutoTermin.DockingPosition = Enums.EnumDockingPosition.none;
+      picAutoTermin.DockingPosition = Enums.EnumDockingPosition.eNone;
       picAutoTermin.Image = Resources.calendar;
       picAutoTermin.Location = new System.Drawing.Point(190, 8);
       picAutoTermin.Name = "picAutoTermin";
@@ -497,7 +497,7 @@ namespace Mibelix.Vvw.Panels
       pnlContainerPass.noResize = false;
       pnlContainerPass.Size = new System.Drawing.Size(843, 70);
       pnlContainerPass.TabIndex = 0;
-      pnlContainerPass.XmlElementType = Enums.eXMLElementType.none;
+      pnlContainerPass.XmlElementType = Enums.eXMLElementType.eNode;
       pnlContainerPass.XmlTag = null;
       // 
       // txtOwnName
@@ -512,9 +512,9 @@ namespace Mibelix.Vvw.Panels
       txtOwnName.TabIndex = 106;
       txtOwnName.TooltipForEntry = null;
       txtOwnName.Visible = false;
-      txtOwnName.XmlClipboardAttributeType = Enums.eXMLClipboardAttributeType.none;
-      txtOwnName.XmlElementType = Enums.eXMLElementType.none;
-      txtOwnName.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.H_name;
+      txtOwnName.XmlClipboardAttributeType = Enums.eXMLClipboardAttributeType.eNone;
+      txtOwnName.XmlElementType = Enums.eXMLElementType.eNode;
+      txtOwnName.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.eOwnName;
       txtOwnName.XmlTag = "own_name";
       // 
       // txtBehoerde
@@ -527,9 +527,9 @@ namespace Mibelix.Vvw.Panels
       txtBehoerde.Size = new System.Drawing.Size(619, 22);
       txtBehoerde.TabIndex = 1;
       txtBehoerde.TooltipForEntry = null;
-      txtBehoerde.XmlClipboardAttributeType = Enums.eXMLClipboardAttributeType.none;
-      txtBehoerde.XmlElementType = Enums.eXMLElementType.none;
-      txtBehoerde.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.dalarm;
+      txtBehoerde.XmlClipboardAttributeType = Enums.eXMLClipboardAttributeType.eNone;
+      txtBehoerde.XmlElementType = Enums.eXMLElementType.eNode;
+      txtBehoerde.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.eNone;
       txtBehoerde.XmlTag = "behoerde";
       txtBehoerde.Leave += new System.EventHandler(txtBehoerde_Leave);
       // 
@@ -553,9 +553,9 @@ namespace Mibelix.Vvw.Panels
       txtReisepassnummer.Size = new System.Drawing.Size(180, 22);
       txtReisepassnummer.TabIndex = 2;
       txtReisepassnummer.TooltipForEntry = null;
-      txtReisepassnummer.XmlClipboardAttributeType = Enums.eXMLClipboardAttributeType.none;
-      txtReisepassnummer.XmlElementType = Enums.eXMLElementType.none;
-      txtReisepassnummer.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.account_number;
+      txtReisepassnummer.XmlClipboardAttributeType = Enums.eXMLClipboardAttributeType.eNone;
+      txtReisepassnummer.XmlElementType = Enums.eXMLElementType.eNode;
+      txtReisepassnummer.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.eImportance1;
       txtReisepassnummer.XmlTag = "reisepassnummer";
       txtReisepassnummer.Leave += new System.EventHandler(txtReisepassnummer_Leave);
       // 
@@ -617,7 +617,7 @@ namespace Mibelix.Vvw.Panels
       pnlVisa.noResize = false;
       pnlVisa.Size = new System.Drawing.Size(875, 493);
       pnlVisa.TabIndex = 1;
-      pnlVisa.XmlElementType = Enums.eXMLElementType.none;
+      pnlVisa.XmlElementType = Enums.eXMLElementType.eNode;
       pnlVisa.XmlTag = "visa";
       // 
       // lstVisa
@@ -636,7 +636,7 @@ namespace Mibelix.Vvw.Panels
       lstVisa.Size = new System.Drawing.Size(839, 426);
       lstVisa.TabIndex = 4;
       lstVisa.WatermarkText = null;
-      lstVisa.XmlElementType = Enums.eXMLElementType.todo_liste;
+      lstVisa.XmlElementType = Enums.eXMLElementType.eNodeWithNativeXmlContent;
       lstVisa.XmlTag = "liste";
       lstVisa.RowDoubleClicked += new System.EventHandler<CtlSpecialList.CtlSpecialListEventArgs>(lstVisa_RowDoubleClicked);
       // 
@@ -704,7 +704,7 @@ namespace Mibelix.Vvw.Panels
       pnlAnsprechpartner.noResize = false;
       pnlAnsprechpartner.Size = new System.Drawing.Size(875, 493);
       pnlAnsprechpartner.TabIndex = 0;
-      pnlAnsprechpartner.XmlElementType = Enums.eXMLElementType.none;
+      pnlAnsprechpartner.XmlElementType = Enums.eXMLElementType.eNode;
       pnlAnsprechpartner.XmlTag = "ansprechpartner";
       // 
       // lstAnsprechpartner
@@ -723,7 +723,7 @@ namespace Mibelix.Vvw.Panels
       lstAnsprechpartner.Size = new System.Drawing.Size(839, 426);
       lstAnsprechpartner.TabIndex = 3;
       lstAnsprechpartner.WatermarkText = null;
-      lstAnsprechpartner.XmlElementType = Enums.eXMLElementType.todo_liste;
+      lstAnsprechpartner.XmlElementType = Enums.eXMLElementType.eNodeWithNativeXmlContent;
       lstAnsprechpartner.XmlTag = "liste";
       // 
       // pnlButtonsAnsprech
@@ -786,7 +786,7 @@ namespace Mibelix.Vvw.Panels
       pnlKommunikation.noResize = false;
       pnlKommunikation.Size = new System.Drawing.Size(875, 493);
       pnlKommunikation.TabIndex = 0;
-      pnlKommunikation.XmlElementType = Enums.eXMLElementType.none;
+      pnlKommunikation.XmlElementType = Enums.eXMLElementType.eNode;
       pnlKommunikation.XmlTag = "kommunikation";
       // 
       // lstKommunikation
@@ -805,7 +805,7 @@ namespace Mibelix.Vvw.Panels
       lstKommunikation.Size = new System.Drawing.Size(839, 426);
       lstKommunikation.TabIndex = 3;
       lstKommunikation.WatermarkText = null;
-      lstKommunikation.XmlElementType = Enums.eXMLElementType.todo_liste;
+      lstKommunikation.XmlElementType = Enums.eXMLElementType.eNodeWithNativeXmlContent;
       lstKommunikation.XmlTag = "liste";
       // 
       // pnlButtonsKommunikation
@@ -868,7 +868,7 @@ namespace Mibelix.Vvw.Panels
       pnlDokumente.noResize = false;
       pnlDokumente.Size = new System.Drawing.Size(875, 493);
       pnlDokumente.TabIndex = 0;
-      pnlDokumente.XmlElementType = Enums.eXMLElementType.none;
+      pnlDokumente.XmlElementType = Enums.eXMLElementType.eNode;
       pnlDokumente.XmlTag = "dokumente";
       // 
       // lstDokumente
@@ -887,7 +887,7 @@ namespace Mibelix.Vvw.Panels
       lstDokumente.Size = new System.Drawing.Size(839, 426);
       lstDokumente.TabIndex = 5;
       lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails oder E-Mail Anhänge zuordnen>";
-      lstDokumente.XmlElementType = Enums.eXMLElementType.todo_liste;
+      lstDokumente.XmlElementType = Enums.eXMLElementType.eNodeWithNativeXmlContent;
       lstDokumente.XmlTag = "liste";
       // 
       // panel1
@@ -950,7 +950,7 @@ namespace Mibelix.Vvw.Panels
       pnlTermine.noResize = false;
       pnlTermine.Size = new System.Drawing.Size(875, 493);
       pnlTermine.TabIndex = 1;
-      pnlTermine.XmlElementType = Enums.eXMLElementType.none;
+      pnlTermine.XmlElementType = Enums.eXMLElementType.eNode;
       pnlTermine.XmlTag = "termine";
       // 
       // lstTermine
@@ -969,7 +969,7 @@ namespace Mibelix.Vvw.Panels
       lstTermine.Size = new System.Drawing.Size(839, 426);
       lstTermine.TabIndex = 4;
       lstTermine.WatermarkText = null;
-      lstTermine.XmlElementType = Enums.eXMLElementType.todo_liste;
+      lstTermine.XmlElementType = Enums.eXMLElementType.eNodeWithNativeXmlContent;
       lstTermine.XmlTag = "liste";
       // 
       // panel2
@@ -1041,7 +1041,7 @@ namespace Mibelix.Vvw.Panels
       pnlNotizen.noResize = false;
       pnlNotizen.Size = new System.Drawing.Size(875, 493);
       pnlNotizen.TabIndex = 0;
-      pnlNotizen.XmlElementType = Enums.eXMLElementType.none;
+      pnlNotizen.XmlElementType = Enums.eXMLElementType.eNode;
       pnlNotizen.XmlTag = "notizen";
       // 
       // txtNotizen
@@ -1057,9 +1057,9 @@ namespace Mibelix.Vvw.Panels
       txtNotizen.Size = new System.Drawing.Size(844, 460);
       txtNotizen.TabIndex = 1;
       txtNotizen.ToolTipText = "";
-      txtNotizen.XmlClipboardAttributeType = Enums.eXMLClipboardAttributeType.none;
-      txtNotizen.XmlElementType = Enums.eXMLElementType.none;
-      txtNotizen.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.none;
+      txtNotizen.XmlClipboardAttributeType = Enums.eXMLClipboardAttributeType.eNone;
+      txtNotizen.XmlElementType = Enums.eXMLElementType.eNode;
+      txtNotizen.XmlIdentifierAttributeType = Enums.eXMLIdentifierAttributeType.eNone;
       txtNotizen.XmlTag = "notiz";
       // 
       // PanelReisepass

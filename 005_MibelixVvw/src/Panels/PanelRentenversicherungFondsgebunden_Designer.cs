@@ -267,7 +267,7 @@ namespace Mibelix.Vvw.Panels
                 // first control of the first tab, not by its field name. Whatever control carries
                 // eVersicherungsbeitrag there must be a CtlNumEntry, or this cast throws.
                 Misc.CtlNumentry.CtlNumEntry numVB = (Misc.CtlNumentry.CtlNumEntry)Classes.Sys.findControlByXmlIdentifierAttributeType(tab.TabPages[0].Controls[0], 
-                    Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eVersicherungsbeitrag);
+                    Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsbetrag);
                 double value = numVB.ValueAsDouble;
 
                 // Starts below any real date value, so the first row whose Date2Int result is

@@ -270,7 +270,7 @@ namespace Mibelix.Vvw.Panels
             if (lstNachtraege.getRowCount() > 0)
             {
                 //letzte = die jüngste
-                CtlNumEntry basis = Sys.findControlByXmlIdentifierAttributeType(tab.TabPages[0].Controls[0], eXMLIdentifierAttributeType.eVersicherungsbeitrag) as CtlNumEntry;
+                CtlNumEntry basis = Sys.findControlByXmlIdentifierAttributeType(tab.TabPages[0].Controls[0], eXMLIdentifierAttributeType.eZahlungsbetrag) as CtlNumEntry;
                 // The field is found by its XML identifier type, not by name. In the designer,
                 // numBeitrag carries eVersicherungsbeitrag inside pnlBasisdaten, which is
                 // Controls[0] of the first tab.
@@ -941,7 +941,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // ctlDateEntry1
             // 
-            this.ctlDateEntry1.BorderStyle = CtlDateEntry.EnumBorderStyle.eFixedSingle;
+            this.ctlDateEntry1.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.ctlDateEntry1.CanBeEmpty = true;
             this.ctlDateEntry1.Day = 0;
             this.ctlDateEntry1.InitWithNow = false;
@@ -955,7 +955,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlDateEntry1.ShowUpDown = true;
             this.ctlDateEntry1.Size = new System.Drawing.Size(180, 22);
             this.ctlDateEntry1.TabIndex = 34;
-            this.ctlDateEntry1.Type = CtlDateEntry.EnumDateEntryType.eDate;
+            this.ctlDateEntry1.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
             this.ctlDateEntry1.ValueAsInteger = 0;
             this.ctlDateEntry1.XmlElementType = eXMLElementType.eNode;
             this.ctlDateEntry1.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
@@ -980,7 +980,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlCalcDate2.DateInput = null;
             this.ctlCalcDate2.DateOutput = this.datKuendigung;
             this.ctlCalcDate2.DockingControl = this.picAutoTermin;
-            this.ctlCalcDate2.DockingPosition = EnumDockingPosition.eLeft;
+            this.ctlCalcDate2.DockingPosition = EnumDockingPosition.eLeftFromControl;
             this.ctlCalcDate2.Image = ((System.Drawing.Image)(resources.GetObject("ctlCalcDate2.Image")));
             this.ctlCalcDate2.Location = new System.Drawing.Point(165, 36);
             this.ctlCalcDate2.Name = "ctlCalcDate2";
@@ -995,7 +995,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // datKuendigung
             // 
-            this.datKuendigung.BorderStyle = CtlDateEntry.EnumBorderStyle.eFixedSingle;
+            this.datKuendigung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.datKuendigung.CanBeEmpty = true;
             this.datKuendigung.Day = 0;
             this.datKuendigung.InitWithNow = false;
@@ -1009,10 +1009,10 @@ namespace Mibelix.Vvw.Panels
             this.datKuendigung.ShowUpDown = true;
             this.datKuendigung.Size = new System.Drawing.Size(180, 22);
             this.datKuendigung.TabIndex = 32;
-            this.datKuendigung.Type = CtlDateEntry.EnumDateEntryType.eDate;
+            this.datKuendigung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datKuendigung.ValueAsInteger = 0;
             this.datKuendigung.XmlElementType = eXMLElementType.eNode;
-            this.datKuendigung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKuendigung;
+            this.datKuendigung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKuendigungstermin;
             this.datKuendigung.XmlTag = "kuendigung";
             this.datKuendigung.Year = 0;
             // 
@@ -1045,7 +1045,7 @@ namespace Mibelix.Vvw.Panels
             this.cmbAktuell.TabIndex = 35;
             this.cmbAktuell.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
             this.cmbAktuell.XmlElementType = eXMLElementType.eNode;
-            this.cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eAktuell;
+            this.cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
             this.cmbAktuell.XmlTag = "aktuell";
             // 
             // label32
@@ -1110,7 +1110,7 @@ namespace Mibelix.Vvw.Panels
             // numBeitrag
             // 
             this.numBeitrag.AllowNegative = false;
-            this.numBeitrag.CurrencyType = EnumCurrencyType.eEuro;
+            this.numBeitrag.CurrencyType = EnumCurrencyType.EUR;
             this.numBeitrag.InvalidCharsFromPaste = null;
             this.numBeitrag.Location = new System.Drawing.Point(663, 64);
             this.numBeitrag.MaxEntry = 999999999.99D;
@@ -1123,13 +1123,13 @@ namespace Mibelix.Vvw.Panels
             this.numBeitrag.TabIndex = 37;
             this.numBeitrag.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numBeitrag.TooltipForEntry = null;
-            this.numBeitrag.Type = CtlNumEntry.NumEntryType.eCurrency;
+            this.numBeitrag.Type = CtlNumEntry.NumEntryType.Type_Currency;
             this.numBeitrag.ValueAsDouble = 0D;
             this.numBeitrag.ValueAsInteger = 0;
             this.numBeitrag.ValueAsShort = 0;
             this.numBeitrag.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
             this.numBeitrag.XmlElementType = eXMLElementType.eNode;
-            this.numBeitrag.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eVersicherungsbeitrag;
+            this.numBeitrag.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
             this.numBeitrag.XmlTag = "versicherungsbeitrag";
             // 
             // label35
@@ -1164,7 +1164,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // ctlDateEntry3
             // 
-            this.ctlDateEntry3.BorderStyle = CtlDateEntry.EnumBorderStyle.eFixedSingle;
+            this.ctlDateEntry3.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.ctlDateEntry3.CanBeEmpty = true;
             this.ctlDateEntry3.Day = 0;
             this.ctlDateEntry3.InitWithNow = false;
@@ -1178,7 +1178,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlDateEntry3.ShowUpDown = true;
             this.ctlDateEntry3.Size = new System.Drawing.Size(180, 22);
             this.ctlDateEntry3.TabIndex = 33;
-            this.ctlDateEntry3.Type = CtlDateEntry.EnumDateEntryType.eDate;
+            this.ctlDateEntry3.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
             this.ctlDateEntry3.ValueAsInteger = 0;
             this.ctlDateEntry3.XmlElementType = eXMLElementType.eNode;
             this.ctlDateEntry3.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
@@ -1197,7 +1197,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // datBeginn
             // 
-            this.datBeginn.BorderStyle = CtlDateEntry.EnumBorderStyle.eFixedSingle;
+            this.datBeginn.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.datBeginn.CanBeEmpty = true;
             this.datBeginn.Day = 0;
             this.datBeginn.InitWithNow = false;
@@ -1211,7 +1211,7 @@ namespace Mibelix.Vvw.Panels
             this.datBeginn.ShowUpDown = true;
             this.datBeginn.Size = new System.Drawing.Size(180, 22);
             this.datBeginn.TabIndex = 31;
-            this.datBeginn.Type = CtlDateEntry.EnumDateEntryType.eDate;
+            this.datBeginn.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datBeginn.ValueAsInteger = 0;
             this.datBeginn.XmlElementType = eXMLElementType.eNode;
             this.datBeginn.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNone;
@@ -1418,7 +1418,7 @@ namespace Mibelix.Vvw.Panels
             // ctlNumEntry2
             // 
             this.ctlNumEntry2.AllowNegative = false;
-            this.ctlNumEntry2.CurrencyType = EnumCurrencyType.eEuro;
+            this.ctlNumEntry2.CurrencyType = EnumCurrencyType.EUR;
             this.ctlNumEntry2.InvalidCharsFromPaste = null;
             this.ctlNumEntry2.Location = new System.Drawing.Point(224, 120);
             this.ctlNumEntry2.MaxEntry = 999999999.99D;
@@ -1431,7 +1431,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlNumEntry2.TabIndex = 17;
             this.ctlNumEntry2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ctlNumEntry2.TooltipForEntry = null;
-            this.ctlNumEntry2.Type = CtlNumEntry.NumEntryType.eCurrency;
+            this.ctlNumEntry2.Type = CtlNumEntry.NumEntryType.Type_Currency;
             this.ctlNumEntry2.ValueAsDouble = 0D;
             this.ctlNumEntry2.ValueAsInteger = 0;
             this.ctlNumEntry2.ValueAsShort = 0;
@@ -1473,7 +1473,7 @@ namespace Mibelix.Vvw.Panels
             // ctlNumEntry1
             // 
             this.ctlNumEntry1.AllowNegative = false;
-            this.ctlNumEntry1.CurrencyType = EnumCurrencyType.eEuro;
+            this.ctlNumEntry1.CurrencyType = EnumCurrencyType.EUR;
             this.ctlNumEntry1.InvalidCharsFromPaste = null;
             this.ctlNumEntry1.Location = new System.Drawing.Point(224, 92);
             this.ctlNumEntry1.MaxEntry = 100D;
@@ -1486,7 +1486,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlNumEntry1.TabIndex = 16;
             this.ctlNumEntry1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ctlNumEntry1.TooltipForEntry = null;
-            this.ctlNumEntry1.Type = CtlNumEntry.NumEntryType.ePercent;
+            this.ctlNumEntry1.Type = CtlNumEntry.NumEntryType.Type_Percent;
             this.ctlNumEntry1.ValueAsDouble = 0D;
             this.ctlNumEntry1.ValueAsInteger = 0;
             this.ctlNumEntry1.ValueAsShort = 0;
@@ -1518,7 +1518,7 @@ namespace Mibelix.Vvw.Panels
             // numTodesfallleistung
             // 
             this.numTodesfallleistung.AllowNegative = false;
-            this.numTodesfallleistung.CurrencyType = EnumCurrencyType.eEuro;
+            this.numTodesfallleistung.CurrencyType = EnumCurrencyType.EUR;
             this.numTodesfallleistung.InvalidCharsFromPaste = null;
             this.numTodesfallleistung.Location = new System.Drawing.Point(224, 232);
             this.numTodesfallleistung.MaxEntry = 999999999.99D;
@@ -1531,7 +1531,7 @@ namespace Mibelix.Vvw.Panels
             this.numTodesfallleistung.TabIndex = 21;
             this.numTodesfallleistung.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTodesfallleistung.TooltipForEntry = null;
-            this.numTodesfallleistung.Type = CtlNumEntry.NumEntryType.eCurrency;
+            this.numTodesfallleistung.Type = CtlNumEntry.NumEntryType.Type_Currency;
             this.numTodesfallleistung.ValueAsDouble = 0D;
             this.numTodesfallleistung.ValueAsInteger = 0;
             this.numTodesfallleistung.ValueAsShort = 0;
@@ -1616,7 +1616,7 @@ namespace Mibelix.Vvw.Panels
             this.txtTarif.TooltipForEntry = null;
             this.txtTarif.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
             this.txtTarif.XmlElementType = eXMLElementType.eNode;
-            this.txtTarif.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eTarif;
+            this.txtTarif.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
             this.txtTarif.XmlTag = "tarif";
             this.txtTarif.Leave += new System.EventHandler(this.txtTarif_Leave);
             // 
@@ -1651,7 +1651,7 @@ namespace Mibelix.Vvw.Panels
             this.txtKundennummer.TooltipForEntry = null;
             this.txtKundennummer.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
             this.txtKundennummer.XmlElementType = eXMLElementType.eNode;
-            this.txtKundennummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKundennummer;
+            this.txtKundennummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKunden_nr;
             this.txtKundennummer.XmlTag = "kundennummer";
             // 
             // lblGarantie
@@ -1695,7 +1695,7 @@ namespace Mibelix.Vvw.Panels
             this.txtVersSchein.TooltipForEntry = null;
             this.txtVersSchein.XmlClipboardAttributeType = eXMLClipboardAttributeType.eNone;
             this.txtVersSchein.XmlElementType = eXMLElementType.eNode;
-            this.txtVersSchein.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eVersicherungsschein;
+            this.txtVersSchein.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eVersicherungsschein_nr;
             this.txtVersSchein.XmlTag = "versicherungsschein";
             // 
             // ctlCheckBox1
@@ -1808,7 +1808,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlUsername.Size = new System.Drawing.Size(180, 22);
             this.ctlUsername.TabIndex = 10;
             this.ctlUsername.XmlElementType = eXMLElementType.eNode;
-            this.ctlUsername.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eBenutzername;
+            this.ctlUsername.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eUsername;
             this.ctlUsername.XmlTag = "benutzername";
             // 
             // picInvokeUsername
@@ -1865,7 +1865,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlPassword.Size = new System.Drawing.Size(180, 24);
             this.ctlPassword.TabIndex = 11;
             this.ctlPassword.XmlElementType = eXMLElementType.eNode;
-            this.ctlPassword.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePasswort;
+            this.ctlPassword.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePassword;
             this.ctlPassword.XmlTag = "passwort";
             // 
             // ctlTextBox9
@@ -2074,9 +2074,9 @@ namespace Mibelix.Vvw.Panels
             this.cmbVersicherungsgesellschaft.noResize = false;
             this.cmbVersicherungsgesellschaft.Size = new System.Drawing.Size(619, 24);
             this.cmbVersicherungsgesellschaft.TabIndex = 1;
-            this.cmbVersicherungsgesellschaft.XmlClipboardAttributeType = eXMLClipboardAttributeType.eAnbieter;
+            this.cmbVersicherungsgesellschaft.XmlClipboardAttributeType = eXMLClipboardAttributeType.eVertragspartner;
             this.cmbVersicherungsgesellschaft.XmlElementType = eXMLElementType.eNode;
-            this.cmbVersicherungsgesellschaft.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eAnbieter;
+            this.cmbVersicherungsgesellschaft.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
             this.cmbVersicherungsgesellschaft.XmlTag = "versicherungsgesellschaft";
             this.cmbVersicherungsgesellschaft.Leave += new System.EventHandler(this.cmbVersicherungsgesellschaft_Leave);
             // 
@@ -2261,7 +2261,7 @@ namespace Mibelix.Vvw.Panels
             this.lstBeguenstigte.Size = new System.Drawing.Size(839, 426);
             this.lstBeguenstigte.TabIndex = 4;
             this.lstBeguenstigte.WatermarkText = null;
-            this.lstBeguenstigte.XmlElementType = eXMLElementType.eList;
+            this.lstBeguenstigte.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
             this.lstBeguenstigte.XmlTag = "liste";
             this.lstBeguenstigte.RowDoubleClicked += new System.EventHandler<CtlSpecialList.CtlSpecialListEventArgs>(this.lstBeguenstigte_RowDoubleClicked);
             // 
@@ -2346,7 +2346,7 @@ namespace Mibelix.Vvw.Panels
             this.lstNachtraege.Size = new System.Drawing.Size(839, 426);
             this.lstNachtraege.TabIndex = 4;
             this.lstNachtraege.WatermarkText = null;
-            this.lstNachtraege.XmlElementType = eXMLElementType.eList;
+            this.lstNachtraege.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
             this.lstNachtraege.XmlTag = "liste";
             this.lstNachtraege.RowDoubleClicked += new System.EventHandler<CtlSpecialList.CtlSpecialListEventArgs>(this.lstNachtraege_RowDoubleClicked);
             // 
@@ -2431,7 +2431,7 @@ namespace Mibelix.Vvw.Panels
             this.lstWertmitteilungen.Size = new System.Drawing.Size(839, 426);
             this.lstWertmitteilungen.TabIndex = 4;
             this.lstWertmitteilungen.WatermarkText = null;
-            this.lstWertmitteilungen.XmlElementType = eXMLElementType.eList;
+            this.lstWertmitteilungen.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
             this.lstWertmitteilungen.XmlTag = "liste";
             this.lstWertmitteilungen.RowDoubleClicked += new System.EventHandler<CtlSpecialList.CtlSpecialListEventArgs>(this.lstWertmitteilungen_RowDoubleClicked);
             // 
@@ -2555,7 +2555,7 @@ namespace Mibelix.Vvw.Panels
             this.lstAnsprechpartner.Size = new System.Drawing.Size(839, 426);
             this.lstAnsprechpartner.TabIndex = 3;
             this.lstAnsprechpartner.WatermarkText = null;
-            this.lstAnsprechpartner.XmlElementType = eXMLElementType.eList;
+            this.lstAnsprechpartner.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
             this.lstAnsprechpartner.XmlTag = "liste";
             // 
             // tpKommunikation
@@ -2598,7 +2598,7 @@ namespace Mibelix.Vvw.Panels
             this.lstKommunikation.Size = new System.Drawing.Size(839, 426);
             this.lstKommunikation.TabIndex = 3;
             this.lstKommunikation.WatermarkText = null;
-            this.lstKommunikation.XmlElementType = eXMLElementType.eList;
+            this.lstKommunikation.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
             this.lstKommunikation.XmlTag = "liste";
             // 
             // pnlButtonsKommunikation
@@ -2679,7 +2679,7 @@ namespace Mibelix.Vvw.Panels
             this.lstDokumente.Size = new System.Drawing.Size(839, 426);
             this.lstDokumente.TabIndex = 5;
             this.lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails oder E-Mail Anhänge zuordnen>";
-            this.lstDokumente.XmlElementType = eXMLElementType.eList;
+            this.lstDokumente.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
             this.lstDokumente.XmlTag = "liste";
             // 
             // panel1
@@ -2760,7 +2760,7 @@ namespace Mibelix.Vvw.Panels
             this.lstTermine.Size = new System.Drawing.Size(839, 426);
             this.lstTermine.TabIndex = 4;
             this.lstTermine.WatermarkText = null;
-            this.lstTermine.XmlElementType = eXMLElementType.eList;
+            this.lstTermine.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
             this.lstTermine.XmlTag = "liste";
             // 
             // panel2
@@ -2848,7 +2848,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlChart.Padding = new System.Windows.Forms.Padding(10, 2, 10, 10);
             this.ctlChart.Size = new System.Drawing.Size(839, 190);
             this.ctlChart.TabIndex = 5;
-            this.ctlChart.XmlElementType = eXMLElementType.eList;
+            this.ctlChart.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
             this.ctlChart.XmlTag = "chart";
             // 
             // lstPreisentwicklung
@@ -2866,7 +2866,7 @@ namespace Mibelix.Vvw.Panels
             this.lstPreisentwicklung.Size = new System.Drawing.Size(839, 229);
             this.lstPreisentwicklung.TabIndex = 4;
             this.lstPreisentwicklung.WatermarkText = null;
-            this.lstPreisentwicklung.XmlElementType = eXMLElementType.eList;
+            this.lstPreisentwicklung.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
             this.lstPreisentwicklung.XmlTag = "liste";
             // 
             // panel6

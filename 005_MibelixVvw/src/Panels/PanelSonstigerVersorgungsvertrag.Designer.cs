@@ -314,9 +314,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtBemerkungStammdaten).Size = new System.Drawing.Size(843, 0);
             ((System.Windows.Forms.Control)txtBemerkungStammdaten).TabIndex = 42;
             txtBemerkungStammdaten.ToolTipText = "";
-            txtBemerkungStammdaten.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            txtBemerkungStammdaten.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             txtBemerkungStammdaten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            txtBemerkungStammdaten.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            txtBemerkungStammdaten.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtBemerkungStammdaten.XmlTag = "bemerkung";
             // 
             // accBemerkung
@@ -405,9 +405,9 @@ namespace Mibelix.Vvw.Panels
             cmbGrundpreis.noResize = false;
             ((System.Windows.Forms.Control)cmbGrundpreis).Size = new System.Drawing.Size(122, 24);
             ((System.Windows.Forms.Control)cmbGrundpreis).TabIndex = 35;
-            cmbGrundpreis.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            cmbGrundpreis.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             cmbGrundpreis.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            cmbGrundpreis.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            cmbGrundpreis.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             cmbGrundpreis.XmlTag = "grundpreis_intervall";
             // 
             // picCalcBindung
@@ -418,7 +418,7 @@ namespace Mibelix.Vvw.Panels
             picCalcBindung.DateInput = datBeginn;
             picCalcBindung.DateOutput = datBindung;
             picCalcBindung.DockingControl = picBindungTermin;
-            picCalcBindung.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eBottom;
+            picCalcBindung.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eLeftFromControl;
             ((System.Windows.Forms.PictureBox)picCalcBindung).Image = (System.Drawing.Image)resources.GetObject("picCalcBindung.Image");
             ((System.Windows.Forms.Control)picCalcBindung).Location = new System.Drawing.Point(165, 64);
             ((System.Windows.Forms.Control)picCalcBindung).Name = "picCalcBindung";
@@ -433,7 +433,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // datBeginn
             // 
-            datBeginn.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eNone;
+            datBeginn.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             datBeginn.CanBeEmpty = true;
             datBeginn.Day = 0;
             datBeginn.InitWithNow = false;
@@ -447,16 +447,16 @@ namespace Mibelix.Vvw.Panels
             datBeginn.ShowUpDown = true;
             ((System.Windows.Forms.Control)datBeginn).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)datBeginn).TabIndex = 31;
-            datBeginn.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate;
+            datBeginn.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             datBeginn.ValueAsInteger = 0;
             datBeginn.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            datBeginn.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            datBeginn.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             datBeginn.XmlTag = "beginn";
             datBeginn.Year = 0;
             // 
             // datBindung
             // 
-            datBindung.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eNone;
+            datBindung.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             datBindung.CanBeEmpty = true;
             datBindung.Day = 0;
             datBindung.InitWithNow = false;
@@ -470,10 +470,10 @@ namespace Mibelix.Vvw.Panels
             datBindung.ShowUpDown = true;
             ((System.Windows.Forms.Control)datBindung).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)datBindung).TabIndex = 32;
-            datBindung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate;
+            datBindung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             datBindung.ValueAsInteger = 0;
             datBindung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            datBindung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            datBindung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             datBindung.XmlTag = "bindung";
             datBindung.Year = 0;
             // 
@@ -482,7 +482,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)picBindungTermin).BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
             ((System.Windows.Forms.Control)picBindungTermin).Cursor = System.Windows.Forms.Cursors.Hand;
             picBindungTermin.DockingControl = null;
-            picBindungTermin.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNoDocking;
+            picBindungTermin.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             ((System.Windows.Forms.PictureBox)picBindungTermin).Image = Mibelix.Vvw.Properties.Resources.calendar;
             ((System.Windows.Forms.Control)picBindungTermin).Location = new System.Drawing.Point(190, 64);
             ((System.Windows.Forms.Control)picBindungTermin).Name = "picBindungTermin";
@@ -503,7 +503,7 @@ namespace Mibelix.Vvw.Panels
             picCalcKuendDatum.DateInput = datBindung;
             picCalcKuendDatum.DateOutput = datKuendigung;
             picCalcKuendDatum.DockingControl = picKuendTermin;
-            picCalcKuendDatum.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eBottom;
+            picCalcKuendDatum.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eLeftFromControl;
             ((System.Windows.Forms.PictureBox)picCalcKuendDatum).Image = (System.Drawing.Image)resources.GetObject("picCalcKuendDatum.Image");
             ((System.Windows.Forms.Control)picCalcKuendDatum).Location = new System.Drawing.Point(165, 92);
             ((System.Windows.Forms.Control)picCalcKuendDatum).Name = "picCalcKuendDatum";
@@ -518,7 +518,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // datKuendigung
             // 
-            datKuendigung.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eNone;
+            datKuendigung.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             datKuendigung.CanBeEmpty = true;
             datKuendigung.Day = 0;
             datKuendigung.InitWithNow = false;
@@ -532,10 +532,10 @@ namespace Mibelix.Vvw.Panels
             datKuendigung.ShowUpDown = true;
             ((System.Windows.Forms.Control)datKuendigung).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)datKuendigung).TabIndex = 33;
-            datKuendigung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate;
+            datKuendigung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             datKuendigung.ValueAsInteger = 0;
             datKuendigung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            datKuendigung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eSelectionIndex;
+            datKuendigung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKuendigungstermin;
             datKuendigung.XmlTag = "kuendigung";
             datKuendigung.Year = 0;
             // 
@@ -544,7 +544,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)picKuendTermin).BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
             ((System.Windows.Forms.Control)picKuendTermin).Cursor = System.Windows.Forms.Cursors.Hand;
             picKuendTermin.DockingControl = null;
-            picKuendTermin.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNoDocking;
+            picKuendTermin.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             ((System.Windows.Forms.PictureBox)picKuendTermin).Image = Mibelix.Vvw.Properties.Resources.calendar;
             ((System.Windows.Forms.Control)picKuendTermin).Location = new System.Drawing.Point(190, 92);
             ((System.Windows.Forms.Control)picKuendTermin).Name = "picKuendTermin";
@@ -561,7 +561,7 @@ namespace Mibelix.Vvw.Panels
             // 
             ctlNumEntry5.AllowNegative = false;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry5).Caption4Output = null;
-            ctlNumEntry5.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eCurrencyEuro;
+            ctlNumEntry5.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry5).InvalidCharsFromPaste = null;
             ((System.Windows.Forms.Control)ctlNumEntry5).Location = new System.Drawing.Point(663, 8);
             ctlNumEntry5.MaxEntry = 999999999.99D;
@@ -574,13 +574,13 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlNumEntry5).TabIndex = 36;
             ((System.Windows.Forms.TextBox)ctlNumEntry5).TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry5).TooltipForEntry = null;
-            ctlNumEntry5.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.eNormal;
+            ctlNumEntry5.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             ctlNumEntry5.ValueAsDouble = 0D;
             ctlNumEntry5.ValueAsInteger = 0;
             ctlNumEntry5.ValueAsShort = 0;
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry5).XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry5).XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry5).XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry5).XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry5).XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry5).XmlTag = "grundpreis";
             // 
             // label14
@@ -603,9 +603,9 @@ namespace Mibelix.Vvw.Panels
             cmbAktuell.noResize = false;
             ((System.Windows.Forms.Control)cmbAktuell).Size = new System.Drawing.Size(180, 24);
             ((System.Windows.Forms.Control)cmbAktuell).TabIndex = 37;
-            cmbAktuell.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            cmbAktuell.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             cmbAktuell.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            cmbAktuell.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eActiveSummer;
+            cmbAktuell.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eLaufend;
             cmbAktuell.XmlTag = "aktuell";
             // 
             // cmbZahlungsart
@@ -617,7 +617,7 @@ namespace Mibelix.Vvw.Panels
             cmbZahlungsart.noResize = false;
             ((System.Windows.Forms.Control)cmbZahlungsart).Size = new System.Drawing.Size(180, 24);
             ((System.Windows.Forms.Control)cmbZahlungsart).TabIndex = 40;
-            cmbZahlungsart.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            cmbZahlungsart.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             cmbZahlungsart.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
             cmbZahlungsart.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsart;
             cmbZahlungsart.XmlTag = "zahlungsart";
@@ -642,7 +642,7 @@ namespace Mibelix.Vvw.Panels
             cmbIntervall.noResize = false;
             ((System.Windows.Forms.Control)cmbIntervall).Size = new System.Drawing.Size(180, 24);
             ((System.Windows.Forms.Control)cmbIntervall).TabIndex = 38;
-            cmbIntervall.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            cmbIntervall.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             cmbIntervall.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
             cmbIntervall.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsintervall;
             cmbIntervall.XmlTag = "zahlungsintervall";
@@ -661,7 +661,7 @@ namespace Mibelix.Vvw.Panels
             // 
             numBeitrag.AllowNegative = false;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)numBeitrag).Caption4Output = null;
-            numBeitrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eCurrencyEuro;
+            numBeitrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)numBeitrag).InvalidCharsFromPaste = null;
             ((System.Windows.Forms.Control)numBeitrag).Location = new System.Drawing.Point(663, 92);
             numBeitrag.MaxEntry = 999999999.99D;
@@ -674,13 +674,13 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)numBeitrag).TabIndex = 39;
             ((System.Windows.Forms.TextBox)numBeitrag).TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)numBeitrag).TooltipForEntry = null;
-            numBeitrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.eNormal;
+            numBeitrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             numBeitrag.ValueAsDouble = 0D;
             numBeitrag.ValueAsInteger = 0;
             numBeitrag.ValueAsShort = 0;
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)numBeitrag).XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)numBeitrag).XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)numBeitrag).XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)numBeitrag).XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eRatenbetrag;
+            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)numBeitrag).XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsbetrag;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)numBeitrag).XmlTag = "zahlbetrag";
             // 
             // label26
@@ -719,7 +719,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)picGarantieTermin).BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
             ((System.Windows.Forms.Control)picGarantieTermin).Cursor = System.Windows.Forms.Cursors.Hand;
             picGarantieTermin.DockingControl = null;
-            picGarantieTermin.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNoDocking;
+            picGarantieTermin.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             ((System.Windows.Forms.PictureBox)picGarantieTermin).Image = Mibelix.Vvw.Properties.Resources.calendar;
             ((System.Windows.Forms.Control)picGarantieTermin).Location = new System.Drawing.Point(190, 8);
             ((System.Windows.Forms.Control)picGarantieTermin).Name = "picGarantieTermin";
@@ -734,7 +734,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // datGarantie
             // 
-            datGarantie.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eNone;
+            datGarantie.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             datGarantie.CanBeEmpty = true;
             datGarantie.Day = 0;
             datGarantie.InitWithNow = false;
@@ -748,10 +748,10 @@ namespace Mibelix.Vvw.Panels
             datGarantie.ShowUpDown = true;
             ((System.Windows.Forms.Control)datGarantie).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)datGarantie).TabIndex = 30;
-            datGarantie.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate;
+            datGarantie.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             datGarantie.ValueAsInteger = 0;
             datGarantie.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            datGarantie.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            datGarantie.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             datGarantie.XmlTag = "garantie";
             datGarantie.Year = 0;
             // 
@@ -787,7 +787,7 @@ namespace Mibelix.Vvw.Panels
             // 
             // ctlDateEntry3
             // 
-            ctlDateEntry3.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eNone;
+            ctlDateEntry3.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             ctlDateEntry3.CanBeEmpty = true;
             ctlDateEntry3.Day = 0;
             ctlDateEntry3.InitWithNow = false;
@@ -801,10 +801,10 @@ namespace Mibelix.Vvw.Panels
             ctlDateEntry3.ShowUpDown = true;
             ((System.Windows.Forms.Control)ctlDateEntry3).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)ctlDateEntry3).TabIndex = 34;
-            ctlDateEntry3.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDate;
+            ctlDateEntry3.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             ctlDateEntry3.ValueAsInteger = 0;
             ctlDateEntry3.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            ctlDateEntry3.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            ctlDateEntry3.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlDateEntry3.XmlTag = "kuendigung_zum";
             ctlDateEntry3.Year = 0;
             // 
@@ -901,7 +901,7 @@ namespace Mibelix.Vvw.Panels
             // 
             ctlNumEntry3.AllowNegative = false;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry3).Caption4Output = null;
-            ctlNumEntry3.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.eCurrencyEuro;
+            ctlNumEntry3.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry3).InvalidCharsFromPaste = null;
             ((System.Windows.Forms.Control)ctlNumEntry3).Location = new System.Drawing.Point(663, 8);
             ctlNumEntry3.MaxEntry = 1000000000D;
@@ -914,13 +914,13 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlNumEntry3).TabIndex = 27;
             ((System.Windows.Forms.TextBox)ctlNumEntry3).TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry3).TooltipForEntry = null;
-            ctlNumEntry3.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.eInteger;
+            ctlNumEntry3.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Integer;
             ctlNumEntry3.ValueAsDouble = 0D;
             ctlNumEntry3.ValueAsInteger = 0;
             ctlNumEntry3.ValueAsShort = 0;
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry3).XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry3).XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry3).XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry3).XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry3).XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry3).XmlTag = "jahresverbrauch";
             // 
             // txtTarif
@@ -933,9 +933,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtTarif).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)txtTarif).TabIndex = 25;
             txtTarif.TooltipForEntry = null;
-            txtTarif.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            txtTarif.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             txtTarif.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            txtTarif.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            txtTarif.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtTarif.XmlTag = "tarif";
             // 
             // label6
@@ -958,9 +958,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtKundennummer).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)txtKundennummer).TabIndex = 26;
             txtKundennummer.TooltipForEntry = null;
-            txtKundennummer.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            txtKundennummer.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             txtKundennummer.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            txtKundennummer.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKundennummer;
+            txtKundennummer.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKunden_nr;
             txtKundennummer.XmlTag = "kundennummer";
             // 
             // label1
@@ -1042,7 +1042,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)picGet).BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
             ((System.Windows.Forms.Control)picGet).Cursor = System.Windows.Forms.Cursors.Hand;
             picGet.DockingControl = null;
-            picGet.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNoDocking;
+            picGet.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             ((System.Windows.Forms.PictureBox)picGet).Image = Mibelix.Vvw.Properties.Resources.get;
             ((System.Windows.Forms.Control)picGet).Location = new System.Drawing.Point(187, 8);
             ((System.Windows.Forms.Control)picGet).Name = "picGet";
@@ -1065,9 +1065,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtVerbrauchsstelleStrasse).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)txtVerbrauchsstelleStrasse).TabIndex = 21;
             txtVerbrauchsstelleStrasse.TooltipForEntry = null;
-            txtVerbrauchsstelleStrasse.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            txtVerbrauchsstelleStrasse.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             txtVerbrauchsstelleStrasse.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            txtVerbrauchsstelleStrasse.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            txtVerbrauchsstelleStrasse.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtVerbrauchsstelleStrasse.XmlTag = "verbrauchsstelle_strasse";
             // 
             // label4
@@ -1090,9 +1090,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtVerbrauchsstellePlz).Size = new System.Drawing.Size(77, 22);
             ((System.Windows.Forms.Control)txtVerbrauchsstellePlz).TabIndex = 22;
             txtVerbrauchsstellePlz.TooltipForEntry = null;
-            txtVerbrauchsstellePlz.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            txtVerbrauchsstellePlz.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             txtVerbrauchsstellePlz.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            txtVerbrauchsstellePlz.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            txtVerbrauchsstellePlz.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtVerbrauchsstellePlz.XmlTag = "verbrauchsstelle_plz";
             // 
             // label5
@@ -1115,9 +1115,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtVerbrauchsstelleOrt).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)txtVerbrauchsstelleOrt).TabIndex = 23;
             txtVerbrauchsstelleOrt.TooltipForEntry = null;
-            txtVerbrauchsstelleOrt.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            txtVerbrauchsstelleOrt.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             txtVerbrauchsstelleOrt.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            txtVerbrauchsstelleOrt.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            txtVerbrauchsstelleOrt.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtVerbrauchsstelleOrt.XmlTag = "verbrauchsstelle_ort";
             // 
             // label37
@@ -1183,7 +1183,7 @@ namespace Mibelix.Vvw.Panels
             ctlUsername.Size = new System.Drawing.Size(180, 22);
             ctlUsername.TabIndex = 18;
             ctlUsername.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            ctlUsername.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eUserName;
+            ctlUsername.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eUsername;
             ctlUsername.XmlTag = "benutzername";
             // 
             // picInvokeUsername
@@ -1194,7 +1194,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)picInvokeUsername).BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
             ((System.Windows.Forms.Control)picInvokeUsername).Cursor = System.Windows.Forms.Cursors.Hand;
             picInvokeUsername.DockingControl = null;
-            picInvokeUsername.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNoDocking;
+            picInvokeUsername.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             ((System.Windows.Forms.PictureBox)picInvokeUsername).Image = (System.Drawing.Image)resources.GetObject("picInvokeUsername.Image");
             picInvokeUsername.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eClipboard;
             ((System.Windows.Forms.Control)picInvokeUsername).Location = new System.Drawing.Point(190, 8);
@@ -1215,7 +1215,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)picInvokePassword).BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
             ((System.Windows.Forms.Control)picInvokePassword).Cursor = System.Windows.Forms.Cursors.Hand;
             picInvokePassword.DockingControl = null;
-            picInvokePassword.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNoDocking;
+            picInvokePassword.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             ((System.Windows.Forms.PictureBox)picInvokePassword).Image = (System.Drawing.Image)resources.GetObject("picInvokePassword.Image");
             picInvokePassword.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eClipboard;
             ((System.Windows.Forms.Control)picInvokePassword).Location = new System.Drawing.Point(629, 8);
@@ -1319,7 +1319,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlPicInvoke2).BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
             ((System.Windows.Forms.Control)ctlPicInvoke2).Cursor = System.Windows.Forms.Cursors.Hand;
             ctlPicInvoke2.DockingControl = null;
-            ctlPicInvoke2.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNoDocking;
+            ctlPicInvoke2.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             ((System.Windows.Forms.PictureBox)ctlPicInvoke2).Image = (System.Drawing.Image)resources.GetObject("ctlPicInvoke2.Image");
             ctlPicInvoke2.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eEmail;
             ((System.Windows.Forms.Control)ctlPicInvoke2).Location = new System.Drawing.Point(190, 8);
@@ -1342,9 +1342,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtMeldung_Email).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)txtMeldung_Email).TabIndex = 13;
             txtMeldung_Email.TooltipForEntry = null;
-            txtMeldung_Email.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            txtMeldung_Email.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             txtMeldung_Email.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            txtMeldung_Email.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            txtMeldung_Email.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtMeldung_Email.XmlTag = "meldung_email";
             // 
             // ctlPicInvoke1
@@ -1355,7 +1355,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlPicInvoke1).BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
             ((System.Windows.Forms.Control)ctlPicInvoke1).Cursor = System.Windows.Forms.Cursors.Hand;
             ctlPicInvoke1.DockingControl = null;
-            ctlPicInvoke1.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNoDocking;
+            ctlPicInvoke1.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             ((System.Windows.Forms.PictureBox)ctlPicInvoke1).Image = (System.Drawing.Image)resources.GetObject("ctlPicInvoke1.Image");
             ctlPicInvoke1.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eHomepage;
             ((System.Windows.Forms.Control)ctlPicInvoke1).Location = new System.Drawing.Point(190, 36);
@@ -1378,9 +1378,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtMeldung_Homepage).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)txtMeldung_Homepage).TabIndex = 14;
             txtMeldung_Homepage.TooltipForEntry = null;
-            txtMeldung_Homepage.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            txtMeldung_Homepage.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             txtMeldung_Homepage.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            txtMeldung_Homepage.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            txtMeldung_Homepage.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtMeldung_Homepage.XmlTag = "meldung_homepage";
             // 
             // label24
@@ -1403,9 +1403,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtMeldung_Telefax).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)txtMeldung_Telefax).TabIndex = 16;
             txtMeldung_Telefax.TooltipForEntry = null;
-            txtMeldung_Telefax.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            txtMeldung_Telefax.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             txtMeldung_Telefax.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            txtMeldung_Telefax.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            txtMeldung_Telefax.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtMeldung_Telefax.XmlTag = "meldung_telefax";
             // 
             // txtMeldung_Telefon
@@ -1418,9 +1418,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtMeldung_Telefon).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)txtMeldung_Telefon).TabIndex = 15;
             txtMeldung_Telefon.TooltipForEntry = null;
-            txtMeldung_Telefon.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            txtMeldung_Telefon.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             txtMeldung_Telefon.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            txtMeldung_Telefon.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            txtMeldung_Telefon.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtMeldung_Telefon.XmlTag = "meldung_telefon";
             // 
             // label30
@@ -1519,9 +1519,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtAnbieter).Size = new System.Drawing.Size(619, 22);
             ((System.Windows.Forms.Control)txtAnbieter).TabIndex = 4;
             txtAnbieter.TooltipForEntry = null;
-            txtAnbieter.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eCanBeClipboardAttribute;
+            txtAnbieter.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eVertragspartner;
             txtAnbieter.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            txtAnbieter.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eTarifAnbieter;
+            txtAnbieter.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance2;
             txtAnbieter.XmlTag = "anbieter";
             // 
             // picInvokeEmail
@@ -1532,7 +1532,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)picInvokeEmail).BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
             ((System.Windows.Forms.Control)picInvokeEmail).Cursor = System.Windows.Forms.Cursors.Hand;
             picInvokeEmail.DockingControl = null;
-            picInvokeEmail.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNoDocking;
+            picInvokeEmail.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             ((System.Windows.Forms.PictureBox)picInvokeEmail).Image = (System.Drawing.Image)resources.GetObject("picInvokeEmail.Image");
             picInvokeEmail.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eEmail;
             ((System.Windows.Forms.Control)picInvokeEmail).Location = new System.Drawing.Point(629, 36);
@@ -1555,9 +1555,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlTextBox10).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)ctlTextBox10).TabIndex = 9;
             ctlTextBox10.TooltipForEntry = null;
-            ctlTextBox10.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            ctlTextBox10.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             ctlTextBox10.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            ctlTextBox10.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            ctlTextBox10.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox10.XmlTag = "email";
             // 
             // picInvokeHp
@@ -1568,7 +1568,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)picInvokeHp).BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
             ((System.Windows.Forms.Control)picInvokeHp).Cursor = System.Windows.Forms.Cursors.Hand;
             picInvokeHp.DockingControl = null;
-            picInvokeHp.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNoDocking;
+            picInvokeHp.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
             ((System.Windows.Forms.PictureBox)picInvokeHp).Image = (System.Drawing.Image)resources.GetObject("picInvokeHp.Image");
             picInvokeHp.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eHomepage;
             ((System.Windows.Forms.Control)picInvokeHp).Location = new System.Drawing.Point(190, 120);
@@ -1591,9 +1591,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlTextBox9).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)ctlTextBox9).TabIndex = 8;
             ctlTextBox9.TooltipForEntry = null;
-            ctlTextBox9.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            ctlTextBox9.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             ctlTextBox9.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            ctlTextBox9.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            ctlTextBox9.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox9.XmlTag = "homepage";
             // 
             // label16
@@ -1616,9 +1616,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlTextBox6).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)ctlTextBox6).TabIndex = 5;
             ctlTextBox6.TooltipForEntry = null;
-            ctlTextBox6.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            ctlTextBox6.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             ctlTextBox6.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            ctlTextBox6.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            ctlTextBox6.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox6.XmlTag = "strasse";
             // 
             // label23
@@ -1641,9 +1641,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlTextBox12).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)ctlTextBox12).TabIndex = 11;
             ctlTextBox12.TooltipForEntry = null;
-            ctlTextBox12.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            ctlTextBox12.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             ctlTextBox12.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            ctlTextBox12.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            ctlTextBox12.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox12.XmlTag = "telefax";
             // 
             // label17
@@ -1676,9 +1676,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlTextBox7).Size = new System.Drawing.Size(77, 22);
             ((System.Windows.Forms.Control)ctlTextBox7).TabIndex = 6;
             ctlTextBox7.TooltipForEntry = null;
-            ctlTextBox7.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            ctlTextBox7.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             ctlTextBox7.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            ctlTextBox7.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            ctlTextBox7.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox7.XmlTag = "postleitzahl";
             // 
             // ctlTextBox11
@@ -1691,9 +1691,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlTextBox11).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)ctlTextBox11).TabIndex = 10;
             ctlTextBox11.TooltipForEntry = null;
-            ctlTextBox11.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            ctlTextBox11.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             ctlTextBox11.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            ctlTextBox11.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            ctlTextBox11.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox11.XmlTag = "telefon";
             // 
             // label18
@@ -1726,9 +1726,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlTextBox8).Size = new System.Drawing.Size(180, 22);
             ((System.Windows.Forms.Control)ctlTextBox8).TabIndex = 7;
             ctlTextBox8.TooltipForEntry = null;
-            ctlTextBox8.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            ctlTextBox8.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             ctlTextBox8.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            ctlTextBox8.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            ctlTextBox8.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox8.XmlTag = "ort";
             // 
             // label19
@@ -1806,7 +1806,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtOwnName).TabIndex = 107;
             txtOwnName.TooltipForEntry = null;
             ((System.Windows.Forms.Control)txtOwnName).Visible = false;
-            txtOwnName.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            txtOwnName.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             txtOwnName.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
             txtOwnName.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnName;
             txtOwnName.XmlTag = "own_name";
@@ -1821,9 +1821,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtArt).Size = new System.Drawing.Size(619, 22);
             ((System.Windows.Forms.Control)txtArt).TabIndex = 1;
             txtArt.TooltipForEntry = null;
-            txtArt.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            txtArt.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             txtArt.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            txtArt.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eArt;
+            txtArt.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance1;
             txtArt.XmlTag = "art";
             txtArt.Leave += new System.EventHandler(txtArt_Leave);
             // 
@@ -1837,9 +1837,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtBezeichnung).Size = new System.Drawing.Size(619, 22);
             ((System.Windows.Forms.Control)txtBezeichnung).TabIndex = 2;
             txtBezeichnung.TooltipForEntry = null;
-            txtBezeichnung.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            txtBezeichnung.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             txtBezeichnung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            txtBezeichnung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            txtBezeichnung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtBezeichnung.XmlTag = "bezeichnung";
             // 
             // label35
@@ -1929,7 +1929,7 @@ namespace Mibelix.Vvw.Panels
             lstAnsprechpartner.Size = new System.Drawing.Size(839, 426);
             lstAnsprechpartner.TabIndex = 3;
             lstAnsprechpartner.WatermarkText = null;
-            lstAnsprechpartner.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            lstAnsprechpartner.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lstAnsprechpartner.XmlTag = "liste";
             // 
             // pnlButtonsAnsprech
@@ -2011,7 +2011,7 @@ namespace Mibelix.Vvw.Panels
             lstKommunikation.Size = new System.Drawing.Size(839, 426);
             lstKommunikation.TabIndex = 3;
             lstKommunikation.WatermarkText = null;
-            lstKommunikation.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            lstKommunikation.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lstKommunikation.XmlTag = "liste";
             // 
             // pnlButtonsKommunikation
@@ -2090,7 +2090,7 @@ namespace Mibelix.Vvw.Panels
             chartVerbrauch.Padding = new System.Windows.Forms.Padding(10, 2, 10, 10);
             chartVerbrauch.Size = new System.Drawing.Size(839, 190);
             chartVerbrauch.TabIndex = 7;
-            chartVerbrauch.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            chartVerbrauch.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             chartVerbrauch.XmlTag = "chart";
             // 
             // lstZaehlerstaende
@@ -2109,7 +2109,7 @@ namespace Mibelix.Vvw.Panels
             lstZaehlerstaende.Size = new System.Drawing.Size(839, 229);
             lstZaehlerstaende.TabIndex = 4;
             lstZaehlerstaende.WatermarkText = null;
-            lstZaehlerstaende.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            lstZaehlerstaende.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lstZaehlerstaende.XmlTag = "liste";
             // 
             // pnlButtonsSchaden
@@ -2192,7 +2192,7 @@ namespace Mibelix.Vvw.Panels
             lstDokumente.TabIndex = 5;
             lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails" +
     " oder E-Mail Anhänge zuordnen>";
-            lstDokumente.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            lstDokumente.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lstDokumente.XmlTag = "liste";
             // 
             // panel1
@@ -2274,7 +2274,7 @@ namespace Mibelix.Vvw.Panels
             lstTermine.Size = new System.Drawing.Size(839, 426);
             lstTermine.TabIndex = 4;
             lstTermine.WatermarkText = null;
-            lstTermine.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            lstTermine.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lstTermine.XmlTag = "liste";
             // 
             // panel2
@@ -2362,7 +2362,7 @@ namespace Mibelix.Vvw.Panels
             ctlChart.Padding = new System.Windows.Forms.Padding(10, 2, 10, 10);
             ctlChart.Size = new System.Drawing.Size(839, 190);
             ctlChart.TabIndex = 5;
-            ctlChart.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            ctlChart.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             ctlChart.XmlTag = "chart";
             // 
             // lstPreisentwicklung
@@ -2381,7 +2381,7 @@ namespace Mibelix.Vvw.Panels
             lstPreisentwicklung.Size = new System.Drawing.Size(839, 229);
             lstPreisentwicklung.TabIndex = 4;
             lstPreisentwicklung.WatermarkText = null;
-            lstPreisentwicklung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            lstPreisentwicklung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lstPreisentwicklung.XmlTag = "liste";
             // 
             // panel3
@@ -2459,9 +2459,9 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtNotizen).Size = new System.Drawing.Size(844, 460);
             ((System.Windows.Forms.Control)txtNotizen).TabIndex = 1;
             txtNotizen.ToolTipText = "";
-            txtNotizen.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNoClipboardAttribute;
+            txtNotizen.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             txtNotizen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
-            txtNotizen.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNoIdentifierAttribute;
+            txtNotizen.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtNotizen.XmlTag = "notiz";
             // 
             // PanelSonstigerVersorgungsvertrag

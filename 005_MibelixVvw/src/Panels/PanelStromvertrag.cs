@@ -374,12 +374,12 @@ namespace Mibelix.Vvw.Panels
             switch (cmbBonus.SelectedIndex)
             {
                 case 0:
-                    numBonus.Type = CtlNumEntry.NumEntryType.CURRENCY;
+                    numBonus.Type = CtlNumEntry.NumEntryType.Type_Currency;
                     break;
                 // Per-kWh and percentage bonuses share the same fractional entry type; only the
                 // currency amount uses CURRENCY.
                 default:
-                    numBonus.Type = CtlNumEntry.NumEntryType.FLOAT4CENT;
+                    numBonus.Type = CtlNumEntry.NumEntryType.Type_ZweiVorkomma_VierNachkomma;
                     break;
             }
             // Same length check as in doCustomResizeTpVertragsstammdaten, so that a change of unit

@@ -379,10 +379,10 @@ namespace Mibelix.Vvw.Panels
             switch (cmbRabatt.SelectedIndex)
             {
                 case 0:
-                    numRabatt.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.DOUBLE;
+                    numRabatt.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
                     break;
                 default:
-                    numRabatt.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.DOUBLEP;
+                    numRabatt.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Percent;
                     break;
             }
         }

@@ -276,7 +276,7 @@ namespace Mibelix.Vvw.Panels
 			pnlBasisdaten.Padding = new System.Windows.Forms.Padding(16, 10, 16, 10);
 			pnlBasisdaten.Size = new System.Drawing.Size(875, 493);
 			pnlBasisdaten.TabIndex = 4;
-			pnlBasisdaten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			pnlBasisdaten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			pnlBasisdaten.XmlTag = "basisdaten";
 			// 
 			// pnlContainerBemerkung
@@ -289,7 +289,7 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerBemerkung.noResize = false;
 			pnlContainerBemerkung.Size = new System.Drawing.Size(843, 0);
 			pnlContainerBemerkung.TabIndex = 41;
-			pnlContainerBemerkung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			pnlContainerBemerkung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			pnlContainerBemerkung.XmlTag = null;
 			// 
 			// pnlBemerkung
@@ -302,7 +302,7 @@ namespace Mibelix.Vvw.Panels
 			pnlBemerkung.noResize = false;
 			pnlBemerkung.Size = new System.Drawing.Size(843, 0);
 			pnlBemerkung.TabIndex = 0;
-			pnlBemerkung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			pnlBemerkung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			pnlBemerkung.XmlTag = null;
 			// 
 			// txtBemerkungStammdaten
@@ -319,8 +319,8 @@ namespace Mibelix.Vvw.Panels
 			txtBemerkungStammdaten.Size = new System.Drawing.Size(843, 0);
 			txtBemerkungStammdaten.TabIndex = 42;
 			txtBemerkungStammdaten.ToolTipText = "";
-			txtBemerkungStammdaten.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			txtBemerkungStammdaten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			txtBemerkungStammdaten.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			txtBemerkungStammdaten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			txtBemerkungStammdaten.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			txtBemerkungStammdaten.XmlTag = "bemerkung";
 			// 
@@ -371,7 +371,7 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerKosten.noResize = false;
 			pnlContainerKosten.Size = new System.Drawing.Size(843, 70);
 			pnlContainerKosten.TabIndex = 35;
-			pnlContainerKosten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			pnlContainerKosten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			pnlContainerKosten.XmlTag = null;
 			// 
 			// ctlLabelUnited1
@@ -394,8 +394,8 @@ namespace Mibelix.Vvw.Panels
 			cmbTransaktionskosten.noResize = false;
 			cmbTransaktionskosten.Size = new System.Drawing.Size(55, 24);
 			cmbTransaktionskosten.TabIndex = 38;
-			cmbTransaktionskosten.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			cmbTransaktionskosten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			cmbTransaktionskosten.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			cmbTransaktionskosten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			cmbTransaktionskosten.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			cmbTransaktionskosten.XmlTag = "transaktions_kosten_art";
 			cmbTransaktionskosten.SelectedIndexChanged += cmbTransaktionskosten_SelectedIndexChanged;
@@ -403,7 +403,7 @@ namespace Mibelix.Vvw.Panels
 			// ctlNumEntry3
 			// 
 			ctlNumEntry3.AllowNegative = false;
-			ctlNumEntry3.CurrencyType = Misc.CtlMiscThings.Enums.EnumCurrencyType.eEuro;
+			ctlNumEntry3.CurrencyType = Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
 			ctlNumEntry3.InvalidCharsFromPaste = null;
 			ctlNumEntry3.Location = new System.Drawing.Point(663, 36);
 			ctlNumEntry3.MaxEntry = 999999999.99D;
@@ -416,12 +416,12 @@ namespace Mibelix.Vvw.Panels
 			ctlNumEntry3.TabIndex = 40;
 			ctlNumEntry3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			ctlNumEntry3.TooltipForEntry = null;
-			ctlNumEntry3.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.eMyDouble;
+			ctlNumEntry3.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
 			ctlNumEntry3.ValueAsDouble = 0D;
 			ctlNumEntry3.ValueAsInteger = 0;
 			ctlNumEntry3.ValueAsShort = 0;
-			ctlNumEntry3.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			ctlNumEntry3.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlNumEntry3.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			ctlNumEntry3.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlNumEntry3.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			ctlNumEntry3.XmlTag = "transaktionskosten_maximal";
 			// 
@@ -438,7 +438,7 @@ namespace Mibelix.Vvw.Panels
 			// numTransaktionskosten
 			// 
 			numTransaktionskosten.AllowNegative = false;
-			numTransaktionskosten.CurrencyType = Misc.CtlMiscThings.Enums.EnumCurrencyType.eEuro;
+			numTransaktionskosten.CurrencyType = Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
 			numTransaktionskosten.InvalidCharsFromPaste = null;
 			numTransaktionskosten.Location = new System.Drawing.Point(663, 8);
 			numTransaktionskosten.MaxEntry = 100D;
@@ -451,12 +451,12 @@ namespace Mibelix.Vvw.Panels
 			numTransaktionskosten.TabIndex = 39;
 			numTransaktionskosten.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			numTransaktionskosten.TooltipForEntry = null;
-			numTransaktionskosten.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.ePercent;
+			numTransaktionskosten.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Percent;
 			numTransaktionskosten.ValueAsDouble = 0D;
 			numTransaktionskosten.ValueAsInteger = 0;
 			numTransaktionskosten.ValueAsShort = 0;
-			numTransaktionskosten.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			numTransaktionskosten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			numTransaktionskosten.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			numTransaktionskosten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			numTransaktionskosten.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			numTransaktionskosten.XmlTag = "transaktions_kosten";
 			// 
@@ -489,8 +489,8 @@ namespace Mibelix.Vvw.Panels
 			ctlTextBox5.Size = new System.Drawing.Size(180, 22);
 			ctlTextBox5.TabIndex = 37;
 			ctlTextBox5.TooltipForEntry = null;
-			ctlTextBox5.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			ctlTextBox5.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlTextBox5.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			ctlTextBox5.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlTextBox5.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			ctlTextBox5.XmlTag = "freiposten";
 			// 
@@ -507,7 +507,7 @@ namespace Mibelix.Vvw.Panels
 			// numDepotkosten
 			// 
 			numDepotkosten.AllowNegative = false;
-			numDepotkosten.CurrencyType = Misc.CtlMiscThings.Enums.EnumCurrencyType.eEuro;
+			numDepotkosten.CurrencyType = Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
 			numDepotkosten.InvalidCharsFromPaste = null;
 			numDepotkosten.Location = new System.Drawing.Point(224, 8);
 			numDepotkosten.MaxEntry = 999999999.99D;
@@ -520,13 +520,13 @@ namespace Mibelix.Vvw.Panels
 			numDepotkosten.TabIndex = 36;
 			numDepotkosten.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			numDepotkosten.TooltipForEntry = null;
-			numDepotkosten.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.eMyDouble;
+			numDepotkosten.Type = Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
 			numDepotkosten.ValueAsDouble = 0D;
 			numDepotkosten.ValueAsInteger = 0;
 			numDepotkosten.ValueAsShort = 0;
-			numDepotkosten.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			numDepotkosten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
-			numDepotkosten.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eYesAndMandatory;
+			numDepotkosten.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			numDepotkosten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			numDepotkosten.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsbetrag;
 			numDepotkosten.XmlTag = "depot_kosten";
 			// 
 			// label6
@@ -606,7 +606,7 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerDepot.noResize = false;
 			pnlContainerDepot.Size = new System.Drawing.Size(843, 155);
 			pnlContainerDepot.TabIndex = 24;
-			pnlContainerDepot.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			pnlContainerDepot.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			pnlContainerDepot.XmlTag = null;
 			// 
 			// cmbAktuell
@@ -619,9 +619,9 @@ namespace Mibelix.Vvw.Panels
 			cmbAktuell.noResize = false;
 			cmbAktuell.Size = new System.Drawing.Size(180, 24);
 			cmbAktuell.TabIndex = 34;
-			cmbAktuell.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			cmbAktuell.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
-			cmbAktuell.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNameAttr;
+			cmbAktuell.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			cmbAktuell.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			cmbAktuell.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eLaufend;
 			cmbAktuell.XmlTag = "aktuell";
 			// 
 			// label31
@@ -643,9 +643,9 @@ namespace Mibelix.Vvw.Panels
 			ctlTextBox1.Size = new System.Drawing.Size(180, 22);
 			ctlTextBox1.TabIndex = 26;
 			ctlTextBox1.TooltipForEntry = null;
-			ctlTextBox1.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			ctlTextBox1.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
-			ctlTextBox1.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eCustomerNr;
+			ctlTextBox1.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			ctlTextBox1.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			ctlTextBox1.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKunden_nr;
 			ctlTextBox1.XmlTag = "kundennummer";
 			// 
 			// label30
@@ -666,7 +666,7 @@ namespace Mibelix.Vvw.Panels
 			ctlCalcDate2.DateInput = datEroeffnung;
 			ctlCalcDate2.DateOutput = datKuendigung;
 			ctlCalcDate2.DockingControl = picKuendTermin;
-			ctlCalcDate2.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eRight;
+			ctlCalcDate2.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eLeftFromControl;
 			ctlCalcDate2.Image = (System.Drawing.Image)resources.GetObject("ctlCalcDate2.Image");
 			ctlCalcDate2.Location = new System.Drawing.Point(165, 120);
 			ctlCalcDate2.Name = "ctlCalcDate2";
@@ -681,7 +681,7 @@ namespace Mibelix.Vvw.Panels
 			// 
 			// datEroeffnung
 			// 
-			datEroeffnung.BorderStyle = Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eSingle;
+			datEroeffnung.BorderStyle = Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datEroeffnung.CanBeEmpty = true;
 			datEroeffnung.Day = 0;
 			datEroeffnung.InitWithNow = false;
@@ -695,16 +695,16 @@ namespace Mibelix.Vvw.Panels
 			datEroeffnung.ShowUpDown = true;
 			datEroeffnung.Size = new System.Drawing.Size(180, 22);
 			datEroeffnung.TabIndex = 28;
-			datEroeffnung.Type = Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDateOrNow;
+			datEroeffnung.Type = Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
 			datEroeffnung.ValueAsInteger = 0;
-			datEroeffnung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			datEroeffnung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			datEroeffnung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			datEroeffnung.XmlTag = "beginn";
 			datEroeffnung.Year = 0;
 			// 
 			// datKuendigung
 			// 
-			datKuendigung.BorderStyle = Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.eSingle;
+			datKuendigung.BorderStyle = Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datKuendigung.CanBeEmpty = true;
 			datKuendigung.Day = 0;
 			datKuendigung.InitWithNow = false;
@@ -718,10 +718,10 @@ namespace Mibelix.Vvw.Panels
 			datKuendigung.ShowUpDown = true;
 			datKuendigung.Size = new System.Drawing.Size(180, 22);
 			datKuendigung.TabIndex = 29;
-			datKuendigung.Type = Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.eDateOrNow;
+			datKuendigung.Type = Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
 			datKuendigung.ValueAsInteger = 0;
-			datKuendigung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
-			datKuendigung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKuendigung;
+			datKuendigung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			datKuendigung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKuendigungstermin;
 			datKuendigung.XmlTag = "kuendigung";
 			datKuendigung.Year = 0;
 			// 
@@ -730,7 +730,7 @@ namespace Mibelix.Vvw.Panels
 			picKuendTermin.BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
 			picKuendTermin.Cursor = System.Windows.Forms.Cursors.Hand;
 			picKuendTermin.DockingControl = null;
-			picKuendTermin.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eOff;
+			picKuendTermin.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
 			picKuendTermin.Image = Properties.Resources.calendar;
 			picKuendTermin.Location = new System.Drawing.Point(190, 120);
 			picKuendTermin.Name = "picKuendTermin";
@@ -762,7 +762,7 @@ namespace Mibelix.Vvw.Panels
 			ctlCheckBox4.Size = new System.Drawing.Size(15, 14);
 			ctlCheckBox4.TabIndex = 33;
 			ctlCheckBox4.UseVisualStyleBackColor = true;
-			ctlCheckBox4.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlCheckBox4.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlCheckBox4.XmlTag = "online_depot";
 			// 
 			// ctlCheckBox3
@@ -774,7 +774,7 @@ namespace Mibelix.Vvw.Panels
 			ctlCheckBox3.Size = new System.Drawing.Size(15, 14);
 			ctlCheckBox3.TabIndex = 32;
 			ctlCheckBox3.UseVisualStyleBackColor = true;
-			ctlCheckBox3.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlCheckBox3.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlCheckBox3.XmlTag = "vl";
 			// 
 			// ctlCheckBox2
@@ -786,7 +786,7 @@ namespace Mibelix.Vvw.Panels
 			ctlCheckBox2.Size = new System.Drawing.Size(15, 14);
 			ctlCheckBox2.TabIndex = 31;
 			ctlCheckBox2.UseVisualStyleBackColor = true;
-			ctlCheckBox2.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlCheckBox2.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlCheckBox2.XmlTag = "entnahmeplan";
 			// 
 			// ctlCheckBox1
@@ -798,7 +798,7 @@ namespace Mibelix.Vvw.Panels
 			ctlCheckBox1.Size = new System.Drawing.Size(15, 14);
 			ctlCheckBox1.TabIndex = 30;
 			ctlCheckBox1.UseVisualStyleBackColor = true;
-			ctlCheckBox1.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlCheckBox1.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlCheckBox1.XmlTag = "sparplan";
 			// 
 			// ctlTextBox4
@@ -810,8 +810,8 @@ namespace Mibelix.Vvw.Panels
 			ctlTextBox4.Size = new System.Drawing.Size(180, 22);
 			ctlTextBox4.TabIndex = 27;
 			ctlTextBox4.TooltipForEntry = null;
-			ctlTextBox4.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			ctlTextBox4.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlTextBox4.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			ctlTextBox4.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlTextBox4.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			ctlTextBox4.XmlTag = "verrechnungskonto";
 			// 
@@ -874,9 +874,9 @@ namespace Mibelix.Vvw.Panels
 			txtDepotNummer.Size = new System.Drawing.Size(180, 22);
 			txtDepotNummer.TabIndex = 25;
 			txtDepotNummer.TooltipForEntry = null;
-			txtDepotNummer.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			txtDepotNummer.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
-			txtDepotNummer.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eContractNumber;
+			txtDepotNummer.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			txtDepotNummer.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			txtDepotNummer.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eVertrags_nr;
 			txtDepotNummer.XmlTag = "depotnummer";
 			txtDepotNummer.Leave += txtDepotNummer_Leave;
 			// 
@@ -941,7 +941,7 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerZugangsdatenDepotbank.noResize = false;
 			pnlContainerZugangsdatenDepotbank.Size = new System.Drawing.Size(843, 40);
 			pnlContainerZugangsdatenDepotbank.TabIndex = 21;
-			pnlContainerZugangsdatenDepotbank.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			pnlContainerZugangsdatenDepotbank.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			pnlContainerZugangsdatenDepotbank.XmlTag = null;
 			// 
 			// ctlUsernameDepotbank
@@ -952,8 +952,8 @@ namespace Mibelix.Vvw.Panels
 			ctlUsernameDepotbank.Name = "ctlUsernameDepotbank";
 			ctlUsernameDepotbank.Size = new System.Drawing.Size(180, 22);
 			ctlUsernameDepotbank.TabIndex = 22;
-			ctlUsernameDepotbank.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
-			ctlUsernameDepotbank.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eUserName;
+			ctlUsernameDepotbank.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			ctlUsernameDepotbank.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eUsername;
 			ctlUsernameDepotbank.XmlTag = "benutzername_depotbank";
 			// 
 			// ctlPicInvoke3
@@ -964,7 +964,7 @@ namespace Mibelix.Vvw.Panels
 			ctlPicInvoke3.BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
 			ctlPicInvoke3.Cursor = System.Windows.Forms.Cursors.Hand;
 			ctlPicInvoke3.DockingControl = null;
-			ctlPicInvoke3.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eOff;
+			ctlPicInvoke3.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
 			ctlPicInvoke3.Image = (System.Drawing.Image)resources.GetObject("ctlPicInvoke3.Image");
 			ctlPicInvoke3.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eClipboard;
 			ctlPicInvoke3.Location = new System.Drawing.Point(190, 8);
@@ -985,7 +985,7 @@ namespace Mibelix.Vvw.Panels
 			ctlPicInvoke4.BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
 			ctlPicInvoke4.Cursor = System.Windows.Forms.Cursors.Hand;
 			ctlPicInvoke4.DockingControl = null;
-			ctlPicInvoke4.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eOff;
+			ctlPicInvoke4.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
 			ctlPicInvoke4.Image = (System.Drawing.Image)resources.GetObject("ctlPicInvoke4.Image");
 			ctlPicInvoke4.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eClipboard;
 			ctlPicInvoke4.Location = new System.Drawing.Point(629, 8);
@@ -1009,7 +1009,7 @@ namespace Mibelix.Vvw.Panels
 			ctlPasswordDepotbank.PasswordChar = '*';
 			ctlPasswordDepotbank.Size = new System.Drawing.Size(180, 24);
 			ctlPasswordDepotbank.TabIndex = 23;
-			ctlPasswordDepotbank.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlPasswordDepotbank.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlPasswordDepotbank.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ePassword;
 			ctlPasswordDepotbank.XmlTag = "passwort_depotbank";
 			// 
@@ -1022,8 +1022,8 @@ namespace Mibelix.Vvw.Panels
 			ctlTextBox9.Size = new System.Drawing.Size(180, 22);
 			ctlTextBox9.TabIndex = 5;
 			ctlTextBox9.TooltipForEntry = null;
-			ctlTextBox9.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			ctlTextBox9.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlTextBox9.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			ctlTextBox9.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlTextBox9.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			ctlTextBox9.XmlTag = "homepage";
 			// 
@@ -1100,7 +1100,7 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerDepotbank.noResize = false;
 			pnlContainerDepotbank.Size = new System.Drawing.Size(843, 155);
 			pnlContainerDepotbank.TabIndex = 12;
-			pnlContainerDepotbank.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			pnlContainerDepotbank.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			pnlContainerDepotbank.XmlTag = null;
 			// 
 			// ctlPicInvoke2
@@ -1111,7 +1111,7 @@ namespace Mibelix.Vvw.Panels
 			ctlPicInvoke2.BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
 			ctlPicInvoke2.Cursor = System.Windows.Forms.Cursors.Hand;
 			ctlPicInvoke2.DockingControl = null;
-			ctlPicInvoke2.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eOff;
+			ctlPicInvoke2.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
 			ctlPicInvoke2.Image = (System.Drawing.Image)resources.GetObject("ctlPicInvoke2.Image");
 			ctlPicInvoke2.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eHomepage;
 			ctlPicInvoke2.Location = new System.Drawing.Point(190, 120);
@@ -1133,8 +1133,8 @@ namespace Mibelix.Vvw.Panels
 			ctlTextBox17.Size = new System.Drawing.Size(180, 22);
 			ctlTextBox17.TabIndex = 17;
 			ctlTextBox17.TooltipForEntry = null;
-			ctlTextBox17.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			ctlTextBox17.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlTextBox17.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			ctlTextBox17.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlTextBox17.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			ctlTextBox17.XmlTag = "homepage_depotbank";
 			// 
@@ -1146,7 +1146,7 @@ namespace Mibelix.Vvw.Panels
 			ctlPicInvoke1.BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
 			ctlPicInvoke1.Cursor = System.Windows.Forms.Cursors.Hand;
 			ctlPicInvoke1.DockingControl = null;
-			ctlPicInvoke1.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eOff;
+			ctlPicInvoke1.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
 			ctlPicInvoke1.Image = (System.Drawing.Image)resources.GetObject("ctlPicInvoke1.Image");
 			ctlPicInvoke1.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eEmail;
 			ctlPicInvoke1.Location = new System.Drawing.Point(629, 36);
@@ -1168,8 +1168,8 @@ namespace Mibelix.Vvw.Panels
 			ctlTextBox16.Size = new System.Drawing.Size(180, 22);
 			ctlTextBox16.TabIndex = 18;
 			ctlTextBox16.TooltipForEntry = null;
-			ctlTextBox16.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			ctlTextBox16.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlTextBox16.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			ctlTextBox16.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlTextBox16.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			ctlTextBox16.XmlTag = "email_depotbank";
 			// 
@@ -1182,8 +1182,8 @@ namespace Mibelix.Vvw.Panels
 			txtDepotBank.Size = new System.Drawing.Size(619, 22);
 			txtDepotBank.TabIndex = 13;
 			txtDepotBank.TooltipForEntry = null;
-			txtDepotBank.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNameAttr;
-			txtDepotBank.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			txtDepotBank.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eVertragspartner;
+			txtDepotBank.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			txtDepotBank.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			txtDepotBank.XmlTag = "depotbank";
 			// 
@@ -1206,8 +1206,8 @@ namespace Mibelix.Vvw.Panels
 			ctlTextBox7.Size = new System.Drawing.Size(180, 22);
 			ctlTextBox7.TabIndex = 14;
 			ctlTextBox7.TooltipForEntry = null;
-			ctlTextBox7.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			ctlTextBox7.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlTextBox7.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			ctlTextBox7.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlTextBox7.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			ctlTextBox7.XmlTag = "strasse_depotbank";
 			// 
@@ -1230,8 +1230,8 @@ namespace Mibelix.Vvw.Panels
 			ctlTextBox8.Size = new System.Drawing.Size(180, 22);
 			ctlTextBox8.TabIndex = 20;
 			ctlTextBox8.TooltipForEntry = null;
-			ctlTextBox8.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			ctlTextBox8.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlTextBox8.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			ctlTextBox8.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlTextBox8.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			ctlTextBox8.XmlTag = "telefax_depotbank";
 			// 
@@ -1264,8 +1264,8 @@ namespace Mibelix.Vvw.Panels
 			ctlTextBox13.Size = new System.Drawing.Size(77, 22);
 			ctlTextBox13.TabIndex = 15;
 			ctlTextBox13.TooltipForEntry = null;
-			ctlTextBox13.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			ctlTextBox13.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlTextBox13.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			ctlTextBox13.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlTextBox13.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			ctlTextBox13.XmlTag = "postleitzahl_depotbank";
 			// 
@@ -1278,8 +1278,8 @@ namespace Mibelix.Vvw.Panels
 			ctlTextBox14.Size = new System.Drawing.Size(180, 22);
 			ctlTextBox14.TabIndex = 19;
 			ctlTextBox14.TooltipForEntry = null;
-			ctlTextBox14.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			ctlTextBox14.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlTextBox14.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			ctlTextBox14.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlTextBox14.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			ctlTextBox14.XmlTag = "telefon_depotbank";
 			// 
@@ -1312,8 +1312,8 @@ namespace Mibelix.Vvw.Panels
 			ctlTextBox15.Size = new System.Drawing.Size(180, 22);
 			ctlTextBox15.TabIndex = 16;
 			ctlTextBox15.TooltipForEntry = null;
-			ctlTextBox15.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			ctlTextBox15.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlTextBox15.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			ctlTextBox15.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlTextBox15.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			ctlTextBox15.XmlTag = "ort_depotbank";
 			// 
@@ -1378,7 +1378,7 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerZugangsdatenDepotanbieter.noResize = false;
 			pnlContainerZugangsdatenDepotanbieter.Size = new System.Drawing.Size(843, 40);
 			pnlContainerZugangsdatenDepotanbieter.TabIndex = 9;
-			pnlContainerZugangsdatenDepotanbieter.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			pnlContainerZugangsdatenDepotanbieter.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			pnlContainerZugangsdatenDepotanbieter.XmlTag = null;
 			// 
 			// ctlUsernameDepotanbieter
@@ -1389,8 +1389,8 @@ namespace Mibelix.Vvw.Panels
 			ctlUsernameDepotanbieter.Name = "ctlUsernameDepotanbieter";
 			ctlUsernameDepotanbieter.Size = new System.Drawing.Size(180, 22);
 			ctlUsernameDepotanbieter.TabIndex = 10;
-			ctlUsernameDepotanbieter.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
-			ctlUsernameDepotanbieter.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eUserName;
+			ctlUsernameDepotanbieter.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			ctlUsernameDepotanbieter.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eUsername;
 			ctlUsernameDepotanbieter.XmlTag = "benutzername_depotanbieter";
 			// 
 			// picInvokeUsername
@@ -1401,7 +1401,7 @@ namespace Mibelix.Vvw.Panels
 			picInvokeUsername.BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
 			picInvokeUsername.Cursor = System.Windows.Forms.Cursors.Hand;
 			picInvokeUsername.DockingControl = null;
-			picInvokeUsername.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eOff;
+			picInvokeUsername.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
 			picInvokeUsername.Image = (System.Drawing.Image)resources.GetObject("picInvokeUsername.Image");
 			picInvokeUsername.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eClipboard;
 			picInvokeUsername.Location = new System.Drawing.Point(190, 8);
@@ -1422,7 +1422,7 @@ namespace Mibelix.Vvw.Panels
 			picInvokePassword.BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
 			picInvokePassword.Cursor = System.Windows.Forms.Cursors.Hand;
 			picInvokePassword.DockingControl = null;
-			picInvokePassword.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eOff;
+			picInvokePassword.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
 			picInvokePassword.Image = (System.Drawing.Image)resources.GetObject("picInvokePassword.Image");
 			picInvokePassword.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eClipboard;
 			picInvokePassword.Location = new System.Drawing.Point(629, 8);
@@ -1446,7 +1446,7 @@ namespace Mibelix.Vvw.Panels
 			ctlPasswordDepotanbieter.PasswordChar = '*';
 			ctlPasswordDepotanbieter.Size = new System.Drawing.Size(180, 24);
 			ctlPasswordDepotanbieter.TabIndex = 11;
-			ctlPasswordDepotanbieter.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlPasswordDepotanbieter.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlPasswordDepotanbieter.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ePassword;
 			ctlPasswordDepotanbieter.XmlTag = "passwort_depotanbieter";
 			// 
@@ -1524,7 +1524,7 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerDepotanbieter.noResize = false;
 			pnlContainerDepotanbieter.Size = new System.Drawing.Size(843, 155);
 			pnlContainerDepotanbieter.TabIndex = 0;
-			pnlContainerDepotanbieter.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			pnlContainerDepotanbieter.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			pnlContainerDepotanbieter.XmlTag = null;
 			// 
 			// txtOwnName
@@ -1538,9 +1538,9 @@ namespace Mibelix.Vvw.Panels
 			txtOwnName.TabIndex = 106;
 			txtOwnName.TooltipForEntry = null;
 			txtOwnName.Visible = false;
-			txtOwnName.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			txtOwnName.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
-			txtOwnName.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnname1;
+			txtOwnName.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			txtOwnName.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			txtOwnName.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnName;
 			txtOwnName.XmlTag = "own_name";
 			// 
 			// picInvokeEmail
@@ -1551,7 +1551,7 @@ namespace Mibelix.Vvw.Panels
 			picInvokeEmail.BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
 			picInvokeEmail.Cursor = System.Windows.Forms.Cursors.Hand;
 			picInvokeEmail.DockingControl = null;
-			picInvokeEmail.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eOff;
+			picInvokeEmail.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
 			picInvokeEmail.Image = (System.Drawing.Image)resources.GetObject("picInvokeEmail.Image");
 			picInvokeEmail.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eEmail;
 			picInvokeEmail.Location = new System.Drawing.Point(629, 36);
@@ -1573,8 +1573,8 @@ namespace Mibelix.Vvw.Panels
 			ctlTextBox10.Size = new System.Drawing.Size(180, 22);
 			ctlTextBox10.TabIndex = 6;
 			ctlTextBox10.TooltipForEntry = null;
-			ctlTextBox10.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			ctlTextBox10.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlTextBox10.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			ctlTextBox10.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlTextBox10.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			ctlTextBox10.XmlTag = "email";
 			// 
@@ -1586,7 +1586,7 @@ namespace Mibelix.Vvw.Panels
 			picInvokeHp.BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
 			picInvokeHp.Cursor = System.Windows.Forms.Cursors.Hand;
 			picInvokeHp.DockingControl = null;
-			picInvokeHp.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eOff;
+			picInvokeHp.DockingPosition = Misc.CtlMiscThings.Enums.EnumDockingPosition.eNone;
 			picInvokeHp.Image = (System.Drawing.Image)resources.GetObject("picInvokeHp.Image");
 			picInvokeHp.InvokeType = Mibelix.Vvw.Controls.CtlPicInvoke.EnumInvokeType.eHomepage;
 			picInvokeHp.Location = new System.Drawing.Point(190, 120);
@@ -1608,9 +1608,9 @@ namespace Mibelix.Vvw.Panels
 			cmbDepotanbieter.noResize = false;
 			cmbDepotanbieter.Size = new System.Drawing.Size(619, 24);
 			cmbDepotanbieter.TabIndex = 1;
-			cmbDepotanbieter.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNameAttr;
-			cmbDepotanbieter.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
-			cmbDepotanbieter.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eBankCode;
+			cmbDepotanbieter.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eVertragspartner;
+			cmbDepotanbieter.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+			cmbDepotanbieter.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance2;
 			cmbDepotanbieter.XmlTag = "depotanbieter";
 			cmbDepotanbieter.SelectedIndexChanged += cmbDepotanbieter_SelectedIndexChanged;
 			cmbDepotanbieter.Leave += cmbDepotanbieter_Leave;
@@ -1634,8 +1634,8 @@ namespace Mibelix.Vvw.Panels
 			txtStrasse.Size = new System.Drawing.Size(180, 22);
 			txtStrasse.TabIndex = 2;
 			txtStrasse.TooltipForEntry = null;
-			txtStrasse.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			txtStrasse.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			txtStrasse.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			txtStrasse.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			txtStrasse.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			txtStrasse.XmlTag = "strasse";
 			// 
@@ -1658,8 +1658,8 @@ namespace Mibelix.Vvw.Panels
 			ctlTextBox12.Size = new System.Drawing.Size(180, 22);
 			ctlTextBox12.TabIndex = 8;
 			ctlTextBox12.TooltipForEntry = null;
-			ctlTextBox12.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			ctlTextBox12.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlTextBox12.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			ctlTextBox12.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlTextBox12.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			ctlTextBox12.XmlTag = "telefax";
 			// 
@@ -1692,8 +1692,8 @@ namespace Mibelix.Vvw.Panels
 			txtPlz.Size = new System.Drawing.Size(77, 22);
 			txtPlz.TabIndex = 3;
 			txtPlz.TooltipForEntry = null;
-			txtPlz.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			txtPlz.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			txtPlz.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			txtPlz.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			txtPlz.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			txtPlz.XmlTag = "postleitzahl";
 			// 
@@ -1706,8 +1706,8 @@ namespace Mibelix.Vvw.Panels
 			ctlTextBox11.Size = new System.Drawing.Size(180, 22);
 			ctlTextBox11.TabIndex = 7;
 			ctlTextBox11.TooltipForEntry = null;
-			ctlTextBox11.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			ctlTextBox11.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			ctlTextBox11.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			ctlTextBox11.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			ctlTextBox11.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			ctlTextBox11.XmlTag = "telefon";
 			// 
@@ -1740,8 +1740,8 @@ namespace Mibelix.Vvw.Panels
 			txtOrt.Size = new System.Drawing.Size(180, 22);
 			txtOrt.TabIndex = 4;
 			txtOrt.TooltipForEntry = null;
-			txtOrt.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			txtOrt.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			txtOrt.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			txtOrt.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			txtOrt.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			txtOrt.XmlTag = "ort";
 			// 
@@ -1814,7 +1814,7 @@ namespace Mibelix.Vvw.Panels
 			pnlVollmachten.noResize = false;
 			pnlVollmachten.Size = new System.Drawing.Size(875, 493);
 			pnlVollmachten.TabIndex = 2;
-			pnlVollmachten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			pnlVollmachten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			pnlVollmachten.XmlTag = "vollmachten";
 			// 
 			// lstVollmachten
@@ -1833,7 +1833,7 @@ namespace Mibelix.Vvw.Panels
 			lstVollmachten.Size = new System.Drawing.Size(839, 426);
 			lstVollmachten.TabIndex = 3;
 			lstVollmachten.WatermarkText = null;
-			lstVollmachten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsList;
+			lstVollmachten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
 			lstVollmachten.XmlTag = "liste";
 			lstVollmachten.RowDoubleClicked += lstVollmachten_RowDoubleClicked;
 			// 
@@ -1901,7 +1901,7 @@ namespace Mibelix.Vvw.Panels
 			pnlAnsprechpartner.noResize = false;
 			pnlAnsprechpartner.Size = new System.Drawing.Size(875, 493);
 			pnlAnsprechpartner.TabIndex = 0;
-			pnlAnsprechpartner.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			pnlAnsprechpartner.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			pnlAnsprechpartner.XmlTag = "ansprechpartner";
 			// 
 			// lstAnsprechpartner
@@ -1920,7 +1920,7 @@ namespace Mibelix.Vvw.Panels
 			lstAnsprechpartner.Size = new System.Drawing.Size(839, 426);
 			lstAnsprechpartner.TabIndex = 3;
 			lstAnsprechpartner.WatermarkText = null;
-			lstAnsprechpartner.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsList;
+			lstAnsprechpartner.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
 			lstAnsprechpartner.XmlTag = "liste";
 			// 
 			// pnlButtonsAnsprech
@@ -1983,7 +1983,7 @@ namespace Mibelix.Vvw.Panels
 			pnlKommunikation.noResize = false;
 			pnlKommunikation.Size = new System.Drawing.Size(875, 493);
 			pnlKommunikation.TabIndex = 0;
-			pnlKommunikation.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			pnlKommunikation.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			pnlKommunikation.XmlTag = "kommunikation";
 			// 
 			// lstKommunikation
@@ -2002,7 +2002,7 @@ namespace Mibelix.Vvw.Panels
 			lstKommunikation.Size = new System.Drawing.Size(839, 426);
 			lstKommunikation.TabIndex = 3;
 			lstKommunikation.WatermarkText = null;
-			lstKommunikation.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsList;
+			lstKommunikation.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
 			lstKommunikation.XmlTag = "liste";
 			// 
 			// pnlButtonsKommunikation
@@ -2065,7 +2065,7 @@ namespace Mibelix.Vvw.Panels
 			pnlDokumente.noResize = false;
 			pnlDokumente.Size = new System.Drawing.Size(875, 493);
 			pnlDokumente.TabIndex = 0;
-			pnlDokumente.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			pnlDokumente.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			pnlDokumente.XmlTag = "dokumente";
 			// 
 			// lstDokumente
@@ -2084,7 +2084,7 @@ namespace Mibelix.Vvw.Panels
 			lstDokumente.Size = new System.Drawing.Size(839, 426);
 			lstDokumente.TabIndex = 5;
 			lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails oder E-Mail Anhänge zuordnen>";
-			lstDokumente.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsList;
+			lstDokumente.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
 			lstDokumente.XmlTag = "liste";
 			// 
 			// panel1
@@ -2147,7 +2147,7 @@ namespace Mibelix.Vvw.Panels
 			pnlTermine.noResize = false;
 			pnlTermine.Size = new System.Drawing.Size(875, 493);
 			pnlTermine.TabIndex = 1;
-			pnlTermine.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			pnlTermine.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			pnlTermine.XmlTag = "termine";
 			// 
 			// lstTermine
@@ -2166,7 +2166,7 @@ namespace Mibelix.Vvw.Panels
 			lstTermine.Size = new System.Drawing.Size(839, 426);
 			lstTermine.TabIndex = 4;
 			lstTermine.WatermarkText = null;
-			lstTermine.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsList;
+			lstTermine.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
 			lstTermine.XmlTag = "liste";
 			// 
 			// panel2
@@ -2240,7 +2240,7 @@ namespace Mibelix.Vvw.Panels
 			pnlPreisentwicklung.noResize = false;
 			pnlPreisentwicklung.Size = new System.Drawing.Size(875, 493);
 			pnlPreisentwicklung.TabIndex = 3;
-			pnlPreisentwicklung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			pnlPreisentwicklung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			pnlPreisentwicklung.XmlTag = "preisentwicklung";
 			// 
 			// ctlChart
@@ -2254,7 +2254,7 @@ namespace Mibelix.Vvw.Panels
 			ctlChart.Padding = new System.Windows.Forms.Padding(10, 2, 10, 10);
 			ctlChart.Size = new System.Drawing.Size(839, 190);
 			ctlChart.TabIndex = 5;
-			ctlChart.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsList;
+			ctlChart.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
 			ctlChart.XmlTag = "chart";
 			// 
 			// lstPreisentwicklung
@@ -2273,7 +2273,7 @@ namespace Mibelix.Vvw.Panels
 			lstPreisentwicklung.Size = new System.Drawing.Size(839, 229);
 			lstPreisentwicklung.TabIndex = 4;
 			lstPreisentwicklung.WatermarkText = null;
-			lstPreisentwicklung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsList;
+			lstPreisentwicklung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
 			lstPreisentwicklung.XmlTag = "liste";
 			// 
 			// panel4
@@ -2335,7 +2335,7 @@ namespace Mibelix.Vvw.Panels
 			pnlNotizen.noResize = false;
 			pnlNotizen.Size = new System.Drawing.Size(875, 493);
 			pnlNotizen.TabIndex = 0;
-			pnlNotizen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			pnlNotizen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			pnlNotizen.XmlTag = "notizen";
 			// 
 			// txtNotizen
@@ -2351,8 +2351,8 @@ namespace Mibelix.Vvw.Panels
 			txtNotizen.Size = new System.Drawing.Size(844, 460);
 			txtNotizen.TabIndex = 1;
 			txtNotizen.ToolTipText = "";
-			txtNotizen.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNonVisibleAttribute;
-			txtNotizen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eIsNetto;
+			txtNotizen.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+			txtNotizen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			txtNotizen.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			txtNotizen.XmlTag = "notiz";
 			// 

@@ -145,7 +145,7 @@ namespace Mibelix.Vvw.Panels
         private void cmbTransaktionskosten_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Index 0 (currency) gives a plain amount; any other index gives a percentage.
-            this.numTransaktionskosten.Type = ((this.cmbTransaktionskosten.SelectedIndex == 0 ? Misc.CtlNumentry.CtlNumEntry.NumEntryType.eMyDouble : Misc.CtlNumentry.CtlNumEntry.NumEntryType.ePercent));
+            this.numTransaktionskosten.Type = ((this.cmbTransaktionskosten.SelectedIndex == 0 ? Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency : Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Percent));
         }
 
         private void txtDepotNummer_Leave(object sender, EventArgs e)

@@ -120,7 +120,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             lstVertragsnehmer.TabIndex = 5;
             lstVertragsnehmer.Visible = false;
             lstVertragsnehmer.WatermarkText = null;
-            lstVertragsnehmer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XT_ARRAY;
+            lstVertragsnehmer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
             lstVertragsnehmer.XmlTag = "liste";
             lblText.BackColor = Color.White;
             lblText.Dock = DockStyle.Top;
@@ -150,7 +150,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             lblValues.TabIndex = 8;
             lblValues.Text = "ctlLabel1";
             lblValues.Visible = false;
-            lblValues.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XT_ARRAY;
+            lblValues.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             lblValues.XmlTag = "rows";
             AutoScaleMode = AutoScaleMode.None;
             Controls.Add(lblValues);

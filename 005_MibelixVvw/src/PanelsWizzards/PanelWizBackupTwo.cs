@@ -206,9 +206,9 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.txtFilename.Size = new System.Drawing.Size(614, 22);
             this.txtFilename.TabIndex = 4;
             this.txtFilename.TooltipForEntry = null;
-            this.txtFilename.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NORMAL;
-            this.txtFilename.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ELEMENT;
-            this.txtFilename.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NONE;
+            this.txtFilename.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtFilename.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtFilename.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtFilename.XmlTag = "filename";
             // 
             // cmdSearch
@@ -244,7 +244,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.chkZip.TabIndex = 7;
             this.chkZip.Text = "Datensicherung komprimieren";
             this.chkZip.UseVisualStyleBackColor = true;
-            this.chkZip.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ELEMENT;
+            this.chkZip.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.chkZip.XmlTag = "zip";
             // 
             // chkCrypt
@@ -259,7 +259,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.chkCrypt.TabIndex = 8;
             this.chkCrypt.Text = "Datensicherung verschlüsseln (empfohlen)";
             this.chkCrypt.UseVisualStyleBackColor = true;
-            this.chkCrypt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ELEMENT;
+            this.chkCrypt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.chkCrypt.XmlTag = "crypt";
             // 
             // PanelWizBackupTwo

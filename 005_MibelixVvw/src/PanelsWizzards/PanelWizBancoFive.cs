@@ -182,7 +182,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.pnlContainer.noResize = false;
             this.pnlContainer.Size = new System.Drawing.Size(938, 286);
             this.pnlContainer.TabIndex = 0;
-            this.pnlContainer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ELEMENT;
+            this.pnlContainer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainer.XmlTag = "umsaetze_selection";
             // 
             // lstUmsaetze
@@ -202,7 +202,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lstUmsaetze.TabIndex = 1;
             this.lstUmsaetze.Visible = false;
             this.lstUmsaetze.WatermarkText = null;
-            this.lstUmsaetze.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.CONTENT ;
+            this.lstUmsaetze.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent ;
             this.lstUmsaetze.XmlTag = "liste";
             // 
             // lblText

@@ -299,7 +299,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lstKonten.TabIndex = 1;
             this.lstKonten.Visible = false;
             this.lstKonten.WatermarkText = null;
-            this.lstKonten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.CONTENT;
+            this.lstKonten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstKonten.XmlTag = "liste";
             // 
             // pnlContainer
@@ -312,7 +312,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.pnlContainer.noResize = false;
             this.pnlContainer.Size = new System.Drawing.Size(938, 286);
             this.pnlContainer.TabIndex = 0;
-            this.pnlContainer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.ELEMENT;
+            this.pnlContainer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainer.XmlTag = "konten_selection";
             // 
             // PanelWizBancoFour

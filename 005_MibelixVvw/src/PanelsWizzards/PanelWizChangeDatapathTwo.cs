@@ -220,9 +220,9 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.txtPath.Size = new System.Drawing.Size(614, 22);
             this.txtPath.TabIndex = 0;
             this.txtPath.TooltipForEntry = null;
-            this.txtPath.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.noAttribute;
-            this.txtPath.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.noElement;
-            this.txtPath.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NoIdent__TakeNodeName;
+            this.txtPath.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtPath.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtPath.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtPath.XmlTag = "path";
             // 
             // lblText

@@ -194,7 +194,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             optKuendigung.TabStop = true;
             optKuendigung.Text = "Vertragskündigung";
             optKuendigung.UseVisualStyleBackColor = true;
-            optKuendigung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XT_CHECK;
+            optKuendigung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             optKuendigung.XmlTag = "kuendigung";
             optKuendigung.CheckedChanged += new EventHandler(this.optKuendigung_CheckedChanged);
             lblSpacer1.Dock = DockStyle.Top;
@@ -212,7 +212,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             optAuskunft.TabStop = true;
             optAuskunft.Text = "Vertragsauskunft";
             optAuskunft.UseVisualStyleBackColor = true;
-            optAuskunft.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XT_CHECK;
+            optAuskunft.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             optAuskunft.XmlTag = "vertragsauskunft";
             optAuskunft.CheckedChanged += new EventHandler(this.optAuskunft_CheckedChanged);
             lblSpacer2.Dock = DockStyle.Top;
@@ -230,7 +230,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             optEigeneVorlage.TabStop = true;
             optEigeneVorlage.Text = "Eigene Vorlage verwenden";
             optEigeneVorlage.UseVisualStyleBackColor = true;
-            optEigeneVorlage.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XT_CHECK;
+            optEigeneVorlage.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             optEigeneVorlage.XmlTag = "own_template";
             optEigeneVorlage.CheckedChanged += new EventHandler(this.optEigeneVorlage_CheckedChanged);
             lblVorlageDescription.Dock = DockStyle.Top;
@@ -278,7 +278,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             lblFilenameOwnTemplate.Padding = new System.Windows.Forms.Padding(30, 10, 0, 0);
             lblFilenameOwnTemplate.Size = new System.Drawing.Size(779, 45);
             lblFilenameOwnTemplate.TabIndex = 32;
-            lblFilenameOwnTemplate.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.XT_STRING;
+            lblFilenameOwnTemplate.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             lblFilenameOwnTemplate.XmlTag = "filename_own_template";
             AutoScaleMode = AutoScaleMode.None;
             Controls.Add(lblFilenameOwnTemplate);

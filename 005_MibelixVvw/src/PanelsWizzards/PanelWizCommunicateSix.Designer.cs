@@ -62,7 +62,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.optEmail.TabStop = true;
             this.optEmail.Text = "E-Mail";
             this.optEmail.UseVisualStyleBackColor = true;
-            this.optEmail.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eText;
+            this.optEmail.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.optEmail.XmlTag = "email";
             // 
             // optText
@@ -75,7 +75,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.optText.TabIndex = 3;
             this.optText.Text = "Textdokument";
             this.optText.UseVisualStyleBackColor = true;
-            this.optText.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eText;
+            this.optText.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.optText.XmlTag = "text";
             // 
             // optWord
@@ -88,7 +88,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.optWord.TabIndex = 1;
             this.optWord.Text = "Microsoft Word Dokument";
             this.optWord.UseVisualStyleBackColor = true;
-            this.optWord.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eText;
+            this.optWord.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.optWord.XmlTag = "word";
             // 
             // optOpenOffice
@@ -101,7 +101,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.optOpenOffice.TabIndex = 2;
             this.optOpenOffice.Text = "Open Office Dokument";
             this.optOpenOffice.UseVisualStyleBackColor = true;
-            this.optOpenOffice.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eText;
+            this.optOpenOffice.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.optOpenOffice.XmlTag = "openoffice";
             // 
             // optClipboard
@@ -114,7 +114,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.optClipboard.TabIndex = 4;
             this.optClipboard.Text = "Text in Zwischenablage übertragen";
             this.optClipboard.UseVisualStyleBackColor = true;
-            this.optClipboard.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eText;
+            this.optClipboard.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.optClipboard.XmlTag = "clipboard";
             // 
             // PanelWizCommunicateSix

@@ -34,7 +34,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lblSelectedVertrag.TabIndex = 18;
             this.lblSelectedVertrag.Text = "ctlLabel1";
             this.lblSelectedVertrag.Visible = false;
-            this.lblSelectedVertrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eXml;
+            this.lblSelectedVertrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.lblSelectedVertrag.XmlTag = "selected_vertrag";
             // 
             // lstVertraege
@@ -53,7 +53,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lstVertraege.TabIndex = 0;
             this.lstVertraege.Visible = false;
             this.lstVertraege.WatermarkText = null;
-            this.lstVertraege.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eText;
+            this.lstVertraege.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstVertraege.XmlTag = "vertraege";
             // 
             // lblText

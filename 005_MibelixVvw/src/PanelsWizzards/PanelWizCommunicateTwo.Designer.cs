@@ -34,7 +34,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lblSelectedPerson.TabIndex = 10;
             this.lblSelectedPerson.Text = "ctlLabel1";
             this.lblSelectedPerson.Visible = false;
-            this.lblSelectedPerson.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eXml;
+            this.lblSelectedPerson.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.lblSelectedPerson.XmlTag = "selected_person";
             // 
             // lblText
@@ -77,7 +77,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lstPersonen.TabIndex = 0;
             this.lstPersonen.Visible = false;
             this.lstPersonen.WatermarkText = null;
-            this.lstPersonen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eText;
+            this.lstPersonen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstPersonen.XmlTag = "personen";
             // 
             // PanelWizCommunicateTwo

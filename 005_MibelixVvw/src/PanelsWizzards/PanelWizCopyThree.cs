@@ -293,7 +293,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lblSelectedPerson.TabIndex = 12;
             this.lblSelectedPerson.Text = "ctlLabel1";
             this.lblSelectedPerson.Visible = false;
-            this.lblSelectedPerson.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.XmlSimple;
+            this.lblSelectedPerson.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.lblSelectedPerson.XmlTag = "selected_person";
             // 
             // lstPersonen
@@ -312,7 +312,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lstPersonen.Size = new System.Drawing.Size(794, 179);
             this.lstPersonen.TabIndex = 11;
             this.lstPersonen.WatermarkText = null;
-            this.lstPersonen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.XmlTag;
+            this.lstPersonen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstPersonen.XmlTag = "";
             // 
             // pnlTop

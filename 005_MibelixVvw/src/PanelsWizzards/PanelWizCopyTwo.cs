@@ -159,7 +159,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lblSelectedVertrag.TabIndex = 14;
             this.lblSelectedVertrag.Text = "ctlLabel1";
             this.lblSelectedVertrag.Visible = false;
-            this.lblSelectedVertrag.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.XmlSimple;
+            this.lblSelectedVertrag.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.lblSelectedVertrag.XmlTag = "selected_vertrag";
             // 
             // lstVertraege
@@ -178,7 +178,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lstVertraege.TabIndex = 13;
             this.lstVertraege.Visible = false;
             this.lstVertraege.WatermarkText = null;
-            this.lstVertraege.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.XmlTag;
+            this.lstVertraege.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstVertraege.XmlTag = "vertraege";
             // 
             // lblText

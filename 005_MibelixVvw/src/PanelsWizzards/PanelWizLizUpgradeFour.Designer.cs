@@ -84,7 +84,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lblReason.TabIndex = 13;
             this.lblReason.Text = "ctlLabel1";
             this.lblReason.Visible = false;
-            this.lblReason.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
+            this.lblReason.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.lblReason.XmlTag = "reason";
             // 
             // lblIsOk
@@ -98,7 +98,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lblIsOk.TabIndex = 12;
             this.lblIsOk.Text = "ctlLabel1";
             this.lblIsOk.Visible = false;
-            this.lblIsOk.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
+            this.lblIsOk.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.lblIsOk.XmlTag = "is_ok";
             // 
             // lblNewLizType
@@ -112,7 +112,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lblNewLizType.TabIndex = 15;
             this.lblNewLizType.Text = "ctlLabel1";
             this.lblNewLizType.Visible = false;
-            this.lblNewLizType.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
+            this.lblNewLizType.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.lblNewLizType.XmlTag = "new_liz_type";
             // 
             // lblContactSupport
@@ -126,7 +126,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lblContactSupport.TabIndex = 14;
             this.lblContactSupport.Text = "ctlLabel1";
             this.lblContactSupport.Visible = false;
-            this.lblContactSupport.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
+            this.lblContactSupport.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.lblContactSupport.XmlTag = "contact_support";
             // 
             // PanelWizLizUpgradeFour

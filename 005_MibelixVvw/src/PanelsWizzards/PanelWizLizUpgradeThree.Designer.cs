@@ -74,9 +74,9 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.txtUpgradeLizKey.Size = new System.Drawing.Size(435, 26);
             this.txtUpgradeLizKey.TabIndex = 5;
             this.txtUpgradeLizKey.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtUpgradeLizKey.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.none;
-            this.txtUpgradeLizKey.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.none;
-            this.txtUpgradeLizKey.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.none;
+            this.txtUpgradeLizKey.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.txtUpgradeLizKey.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtUpgradeLizKey.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtUpgradeLizKey.XmlTag = "upgrade_liz_key";
             // 
             // timClipboard

@@ -213,7 +213,7 @@ namespace Mibelix.Vvw.PanelsWizzards
       this.optNo.TabStop = true;
       this.optNo.Text = "Nein";
       this.optNo.UseVisualStyleBackColor = true;
-      this.optNo.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NoSave;
+      this.optNo.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.optNo.XmlTag = "no";
       this.optNo.CheckedChanged += new System.EventHandler(this.optNo_CheckedChanged);
       // 
@@ -229,7 +229,7 @@ namespace Mibelix.Vvw.PanelsWizzards
       this.optYes.TabIndex = 1;
       this.optYes.Text = "Ja";
       this.optYes.UseVisualStyleBackColor = true;
-      this.optYes.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NoSave;
+      this.optYes.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.optYes.XmlTag = "yes";
       this.optYes.CheckedChanged += new System.EventHandler(this.optYes_CheckedChanged);
       // 
@@ -247,7 +247,7 @@ namespace Mibelix.Vvw.PanelsWizzards
       this.pnlFill.Padding = new System.Windows.Forms.Padding(170, 0, 30, 30);
       this.pnlFill.Size = new System.Drawing.Size(779, 160);
       this.pnlFill.TabIndex = 2;
-      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NoSave;
+      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.pnlFill.XmlTag = null;
       // 
       // txtBemerkung
@@ -260,9 +260,9 @@ namespace Mibelix.Vvw.PanelsWizzards
       this.txtBemerkung.Size = new System.Drawing.Size(418, 74);
       this.txtBemerkung.TabIndex = 4;
       this.txtBemerkung.TooltipForEntry = null;
-      this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NoSave;
-      this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+      this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtBemerkung.XmlTag = "bemerkung";
       // 
       // txtName
@@ -274,9 +274,9 @@ namespace Mibelix.Vvw.PanelsWizzards
       this.txtName.Size = new System.Drawing.Size(418, 22);
       this.txtName.TabIndex = 3;
       this.txtName.TooltipForEntry = null;
-      this.txtName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.None;
-      this.txtName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NoSave;
-      this.txtName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.None;
+      this.txtName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+      this.txtName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+      this.txtName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtName.XmlTag = "name";
       // 
       // label2

@@ -512,7 +512,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.pnlRight.Padding = new System.Windows.Forms.Padding(20, 10, 20, 5);
             this.pnlRight.Size = new System.Drawing.Size(522, 441);
             this.pnlRight.TabIndex = 0;
-            this.pnlRight.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NONE;
+            this.pnlRight.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlRight.XmlTag = "new_reporting";
             // 
             // pnlFillRight
@@ -528,7 +528,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.pnlFillRight.Padding = new System.Windows.Forms.Padding(0, 15, 0, 0);
             this.pnlFillRight.Size = new System.Drawing.Size(482, 302);
             this.pnlFillRight.TabIndex = 19;
-            this.pnlFillRight.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NONE;
+            this.pnlFillRight.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFillRight.XmlTag = null;
             // 
             // groupBox2
@@ -546,7 +546,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.groupBox2.Size = new System.Drawing.Size(482, 113);
             this.groupBox2.TabIndex = 6;
             this.groupBox2.Title = "Layout";
-            this.groupBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NONE;
+            this.groupBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.groupBox2.XmlTag = "layout";
             // 
             // lblLandscape
@@ -580,7 +580,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.optLandscape.TabIndex = 8;
             this.optLandscape.TabStop = true;
             this.optLandscape.UseVisualStyleBackColor = true;
-            this.optLandscape.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NONE;
+            this.optLandscape.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.optLandscape.XmlTag = "landscape";
             // 
             // lblPortrait
@@ -615,7 +615,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.optPortrait.TabIndex = 7;
             this.optPortrait.TabStop = true;
             this.optPortrait.UseVisualStyleBackColor = true;
-            this.optPortrait.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NONE;
+            this.optPortrait.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.optPortrait.XmlTag = "portrait";
             // 
             // lblHSpacer
@@ -639,7 +639,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.groupBox1.Size = new System.Drawing.Size(482, 113);
             this.groupBox1.TabIndex = 2;
             this.groupBox1.Title = "Filter";
-            this.groupBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NONE;
+            this.groupBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.groupBox1.XmlTag = "filter";
             // 
             // cmbPriorität
@@ -652,9 +652,9 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.cmbPriorität.noResize = false;
             this.cmbPriorität.Size = new System.Drawing.Size(136, 24);
             this.cmbPriorität.TabIndex = 5;
-            this.cmbPriorität.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NONE;
-            this.cmbPriorität.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NONE;
-            this.cmbPriorität.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NONE;
+            this.cmbPriorität.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbPriorität.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbPriorität.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbPriorität.XmlTag = "prio";
             // 
             // chkLaufende
@@ -667,7 +667,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.chkLaufende.TabIndex = 3;
             this.chkLaufende.Text = "Nur laufende Verträge berücksichtigen";
             this.chkLaufende.UseVisualStyleBackColor = true;
-            this.chkLaufende.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NONE;
+            this.chkLaufende.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.chkLaufende.XmlTag = "only_laufende";
             // 
             // chkPrioritaet
@@ -680,7 +680,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.chkPrioritaet.TabIndex = 4;
             this.chkPrioritaet.Text = "Nur Termine mit der Priorität ";
             this.chkPrioritaet.UseVisualStyleBackColor = true;
-            this.chkPrioritaet.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NONE;
+            this.chkPrioritaet.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.chkPrioritaet.XmlTag = "with_prio";
             this.chkPrioritaet.CheckedChanged += new System.EventHandler(this.chkPrioritaet_CheckedChanged);
             // 
@@ -695,7 +695,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lblSelectedAuswertung.Size = new System.Drawing.Size(0, 16);
             this.lblSelectedAuswertung.TabIndex = 18;
             this.lblSelectedAuswertung.Visible = false;
-            this.lblSelectedAuswertung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.VALUE;
+            this.lblSelectedAuswertung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.lblSelectedAuswertung.XmlTag = "reporting_type";
             // 
             // cmbAuswertung
@@ -709,9 +709,9 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.cmbAuswertung.noResize = false;
             this.cmbAuswertung.Size = new System.Drawing.Size(482, 24);
             this.cmbAuswertung.TabIndex = 1;
-            this.cmbAuswertung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.NONE;
-            this.cmbAuswertung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NONE;
-            this.cmbAuswertung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.NONE;
+            this.cmbAuswertung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbAuswertung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbAuswertung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbAuswertung.XmlTag = "reporting";
             this.cmbAuswertung.SelectedIndexChanged += new System.EventHandler(this.cmbAuswertung_SelectedIndexChanged);
             // 
@@ -739,7 +739,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.pnlLeft.Padding = new System.Windows.Forms.Padding(16, 10, 16, 5);
             this.pnlLeft.Size = new System.Drawing.Size(468, 441);
             this.pnlLeft.TabIndex = 9;
-            this.pnlLeft.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.NONE;
+            this.pnlLeft.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlLeft.XmlTag = "load_reporting";
             // 
             // pnlFillLeft

@@ -188,7 +188,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             // other filters still read _doc in full.
             doc.LoadXml(_doc.OuterXml);
             List<XmlNode> toRemove = new List<XmlNode>();
-            foreach (XmlNode k in doc.DocumentElement.SelectNodes("./person/vertrag").SortByAttribute("pos",Misc.CtlMiscThings.Enums.eSortDirection.eAscending))
+            foreach (XmlNode k in doc.DocumentElement.SelectNodes("./person/vertrag").SortByAttribute("pos",Misc.CtlMiscThings.Enums.eSortDirection.eASC))
             {
                 if (!catType.Equals(_chlp.getCategory4Item((EnumItemType)int.Parse(k.Attributes["itemtype"].Value))))
                 {
@@ -355,7 +355,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lstVertraege.TabIndex = 0;
             this.lstVertraege.Visible = false;
             this.lstVertraege.WatermarkText = null;
-            this.lstVertraege.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.qNone;
+            this.lstVertraege.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstVertraege.XmlTag = "vertraege";
             // 
             // lblText
@@ -391,7 +391,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lblSelectedVertrag.Size = new System.Drawing.Size(40, 16);
             this.lblSelectedVertrag.TabIndex = 17;
             this.lblSelectedVertrag.Visible = false;
-            this.lblSelectedVertrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.qInnerText;
+            this.lblSelectedVertrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.lblSelectedVertrag.XmlTag = "selected_vertrag";
             // 
             // cmbCategories
@@ -405,9 +405,9 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.cmbCategories.noResize = false;
             this.cmbCategories.Size = new System.Drawing.Size(610, 24);
             this.cmbCategories.TabIndex = 18;
-            this.cmbCategories.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.cNone;
-            this.cmbCategories.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.qNone;
-            this.cmbCategories.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.iNone;
+            this.cmbCategories.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.cmbCategories.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.cmbCategories.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbCategories.XmlTag = "category";
             this.cmbCategories.SelectedIndexChanged += new System.EventHandler(this.cmbCategories_SelectedIndexChanged);
             // 
@@ -422,7 +422,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.panel1.noResize = false;
             this.panel1.Size = new System.Drawing.Size(779, 38);
             this.panel1.TabIndex = 19;
-            this.panel1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.qNone;
+            this.panel1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.panel1.XmlTag = null;
             // 
             // PanelWizReportingThree

@@ -29,7 +29,7 @@ namespace Mibelix.Vvw.Builders
             this.CtlList.SuspendLayout();
 
             // Notices are shown in ascending "pos" order, not by report date.
-            var nl = node.SelectNodes("./mangelanzeige").SortByAttribute("pos", Misc.CtlMiscThings.Enums.eSortDirection.eAscending);
+            var nl = node.SelectNodes("./mangelanzeige").SortByAttribute("pos", Misc.CtlMiscThings.Enums.eSortDirection.eASC);
             this.CtlList.Visible = false;
             foreach (var n in nl)
             {

@@ -32,7 +32,7 @@ namespace Mibelix.Vvw.Builders
         {
             this.CtlList.SuspendLayout();
 
-            var nl = node.SelectNodes("./nutzer").SortByAttribute("pos", Misc.CtlMiscThings.Enums.eSortDirection.eAscending);
+            var nl = node.SelectNodes("./nutzer").SortByAttribute("pos", Misc.CtlMiscThings.Enums.eSortDirection.eASC);
             this.CtlList.Visible = false;
             foreach (var n in nl)
             {

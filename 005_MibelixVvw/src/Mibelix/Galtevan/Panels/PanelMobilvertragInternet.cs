@@ -342,10 +342,10 @@ namespace Mibelix.Vvw.Panels {
       // switches the entry to percent.
       switch (cmbRabatt.SelectedIndex) {
         case 0:
-          numRabatt.Type = CtlNumEntry.NumEntryType.ManyDigits;
+          numRabatt.Type = CtlNumEntry.NumEntryType.Type_Currency;
           break;
         default:
-          numRabatt.Type = CtlNumEntry.NumEntryType.Percent;
+          numRabatt.Type = CtlNumEntry.NumEntryType.Type_Percent;
           break;
       }
     }

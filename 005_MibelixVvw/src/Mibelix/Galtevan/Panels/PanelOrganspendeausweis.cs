@@ -200,7 +200,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlDokumente.noResize = false;
             this.pnlDokumente.Size = new System.Drawing.Size(875, 493);
             this.pnlDokumente.TabIndex = 0;
-            this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+            this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlDokumente.XmlTag = "dokumente";
             // 
             // txtOwnName
@@ -215,8 +215,8 @@ namespace Mibelix.Vvw.Panels
             this.txtOwnName.TooltipForEntry = null;
             this.txtOwnName.Visible = false;
             this.txtOwnName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtOwnName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
-            this.txtOwnName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eClientOnly;
+            this.txtOwnName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.txtOwnName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnName;
             this.txtOwnName.XmlTag = "own_name";
             // 
             // lstDokumente
@@ -235,7 +235,7 @@ namespace Mibelix.Vvw.Panels
             this.lstDokumente.TabIndex = 5;
             this.lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails" +
     " oder E-Mail Anhänge zuordnen>";
-            this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstDokumente.XmlTag = "liste";
             // 
             // panel1
@@ -298,7 +298,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlAnsprechpartner.noResize = false;
             this.pnlAnsprechpartner.Size = new System.Drawing.Size(875, 493);
             this.pnlAnsprechpartner.TabIndex = 0;
-            this.pnlAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+            this.pnlAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlAnsprechpartner.XmlTag = "ansprechpartner";
             // 
             // pnlButtonsAnsprech
@@ -354,7 +354,7 @@ namespace Mibelix.Vvw.Panels
             this.lstAnsprechpartner.Size = new System.Drawing.Size(844, 426);
             this.lstAnsprechpartner.TabIndex = 3;
             this.lstAnsprechpartner.WatermarkText = null;
-            this.lstAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstAnsprechpartner.XmlTag = "liste";
             // 
             // tpKommunikation
@@ -379,7 +379,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlKommunikation.noResize = false;
             this.pnlKommunikation.Size = new System.Drawing.Size(875, 493);
             this.pnlKommunikation.TabIndex = 0;
-            this.pnlKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+            this.pnlKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlKommunikation.XmlTag = "kommunikation";
             // 
             // lstKommunikation
@@ -397,7 +397,7 @@ namespace Mibelix.Vvw.Panels
             this.lstKommunikation.Size = new System.Drawing.Size(844, 426);
             this.lstKommunikation.TabIndex = 3;
             this.lstKommunikation.WatermarkText = null;
-            this.lstKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstKommunikation.XmlTag = "liste";
             // 
             // pnlButtonsKommunikation
@@ -460,7 +460,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlTermine.noResize = false;
             this.pnlTermine.Size = new System.Drawing.Size(875, 493);
             this.pnlTermine.TabIndex = 1;
-            this.pnlTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+            this.pnlTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlTermine.XmlTag = "termine";
             // 
             // lstTermine
@@ -478,7 +478,7 @@ namespace Mibelix.Vvw.Panels
             this.lstTermine.Size = new System.Drawing.Size(839, 426);
             this.lstTermine.TabIndex = 4;
             this.lstTermine.WatermarkText = null;
-            this.lstTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eList;
+            this.lstTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lstTermine.XmlTag = "liste";
             // 
             // panel2
@@ -550,7 +550,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlNotizen.noResize = false;
             this.pnlNotizen.Size = new System.Drawing.Size(875, 493);
             this.pnlNotizen.TabIndex = 0;
-            this.pnlNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+            this.pnlNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlNotizen.XmlTag = "notizen";
             // 
             // txtNotizen
@@ -567,7 +567,7 @@ namespace Mibelix.Vvw.Panels
             this.txtNotizen.TabIndex = 1;
             this.txtNotizen.ToolTipText = "";
             this.txtNotizen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eElement;
+            this.txtNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtNotizen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtNotizen.XmlTag = "notiz";
             // 
