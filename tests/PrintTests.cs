@@ -249,6 +249,8 @@ namespace Mibelix.Vvw.Tests
         [Fact]
         public void VorschauZeigtDieErsteSeite()
         {
+            // the preview keeps size and splitter of the last run in the user settings
+            Mibelix.Vvw.Print.Properties.Settings.Default.Reset();
             PrintDirector pd = Dokument(60, null);
             using (var frm = new frmPrintPreview(pd))
             {
@@ -259,15 +261,13 @@ namespace Mibelix.Vvw.Tests
                 Assert.Equal("Aktuelle Seite 1 von " + pd.Pages.Count, Feld<RibbonLabel>(frm, "ribbonLabelSeiten").Text);
 
                 Control preview = Feld<Control>(frm, "preview");
-                Rectangle area = preview.RectangleToScreen(preview.ClientRectangle);
+                Rectangle area = preview.ClientRectangle;
                 int white = 0, dark = 0;
-                using (var shot = new Bitmap(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height))
+                using (var shot = new Bitmap(area.Width, area.Height))
                 {
-                    using (Graphics g = Graphics.FromImage(shot))
-                        g.CopyFromScreen(0, 0, 0, 0, shot.Size);
-                    shot.Save(Path.Combine(Path.GetTempPath(), "mibelix-vorschau.png"));
-                    for (int x = area.Left; x < area.Right; x += 2)
-                        for (int y = area.Top; y < area.Bottom; y += 2)
+                    preview.DrawToBitmap(shot, area);
+                    for (int x = 0; x < area.Width; x += 2)
+                        for (int y = 0; y < area.Height; y += 2)
                         {
                             Color c = shot.GetPixel(x, y);
                             if (c.R > 245 && c.G > 245 && c.B > 245) white++;
