@@ -66,8 +66,7 @@ namespace System.Data.OleDb
             if (Connection == null || Connection.Inner == null)
                 throw new InvalidOperationException("Die Verbindung ist nicht geöffnet.");
             SqliteCommand cmd = new SqliteCommand(JetSql.Translate(CommandText), Connection.Inner);
-            if (Transaction != null)
-                cmd.Transaction = Transaction.Inner;
+            cmd.Transaction = Connection.SharedConnection.Transaction;
             cmd.CommandTimeout = CommandTimeout;
             foreach (OleDbParameter p in _parameters.Items)
                 cmd.Parameters.Add(new SqliteParameter() { Value = JetSql.Value(p.Value) });

@@ -1,5 +1,6 @@
 // Stand-in for System.Data.OleDb.OleDbConnection (Jet is not available under Mono): opens the
 // .mdb file named in the Jet connection string as an SQLite database through Mono.Data.Sqlite.
+using System.Collections.Generic;
 using System.Data.Common;
 using Mono.Data.Sqlite;
 
@@ -7,8 +8,26 @@ namespace System.Data.OleDb
 {
     public sealed class OleDbConnection : DbConnection
     {
+        /// <summary>
+        /// Die SQLite-Verbindung zu einer Datei, geteilt von allen gleichzeitig offenen OleDbConnections
+        /// desselben Threads. Jet lässt eine zweite Verbindung schreiben, während die erste eine
+        /// Transaktion offen hat (das Datenbank-Update ruft so writeAllUsers auf); SQLite sperrte die
+        /// zweite Verbindung bis zum Timeout. Auf der geteilten Verbindung gehört ihr Schreiben zur
+        /// offenen Transaktion.
+        /// </summary>
+        internal sealed class Shared
+        {
+            public string Key;
+            public SqliteConnection Connection;
+            public int References;
+            public SqliteTransaction Transaction;
+        }
+
+        [ThreadStatic]
+        private static Dictionary<string, Shared> _shared;
+
         private string _connectionString;
-        internal SqliteConnection Inner { get; private set; }
+        private Shared _sc;
 
         public OleDbConnection()
         {
@@ -18,6 +37,9 @@ namespace System.Data.OleDb
         {
             _connectionString = connectionString;
         }
+
+        internal Shared SharedConnection { get { return _sc; } }
+        internal SqliteConnection Inner { get { return _sc != null ? _sc.Connection : null; } }
 
         public override string ConnectionString
         {
@@ -33,26 +55,48 @@ namespace System.Data.OleDb
 
         public override ConnectionState State
         {
-            get { return Inner != null ? Inner.State : ConnectionState.Closed; }
+            get { return _sc != null ? ConnectionState.Open : ConnectionState.Closed; }
         }
 
         public override void Open()
         {
-            if (Inner != null)
+            if (_sc != null)
                 throw new InvalidOperationException("Die Verbindung ist bereits geöffnet.");
-            SqliteConnection con = new SqliteConnection(JetSql.ConnectionString(_connectionString));
-            con.Open();
-            Inner = con;
+            string key = JetSql.ConnectionString(_connectionString);
+            if (_shared == null)
+                _shared = new Dictionary<string, Shared>();
+            Shared sc;
+            if (!_shared.TryGetValue(key, out sc))
+            {
+                SqliteConnection con = new SqliteConnection(key);
+                con.Open();
+                sc = new Shared() { Key = key, Connection = con };
+                _shared.Add(key, sc);
+            }
+            sc.References++;
+            _sc = sc;
         }
 
+        /// <summary>
+        /// Eine noch offene eigene Transaktion wird zurückgesetzt, wie beim Schließen einer Jet-Verbindung.
+        /// </summary>
         public override void Close()
         {
-            if (Inner != null)
+            if (_sc == null)
+                return;
+            if (_ownTransaction != null)
+                _ownTransaction.endOnClose();
+            _ownTransaction = null;
+            _sc.References--;
+            if (_sc.References == 0)
             {
-                Inner.Dispose();
-                Inner = null;
+                _shared.Remove(_sc.Key);
+                _sc.Connection.Dispose();
             }
+            _sc = null;
         }
+
+        private OleDbTransaction _ownTransaction;
 
         public override void ChangeDatabase(string databaseName)
         {
@@ -69,11 +113,20 @@ namespace System.Data.OleDb
             return (OleDbTransaction)BeginDbTransaction(isolationLevel);
         }
 
-        // Jet sperrt erst beim Schreiben; ReadCommitted gibt in SQLite ein verzögertes BEGIN
-        // (ein sofortiges BEGIN IMMEDIATE sperrte jede zweite Verbindung schon beim Öffnen der Transaktion).
+        /// <summary>
+        /// Jet sperrt erst beim Schreiben; ReadCommitted gibt in SQLite ein verzögertes BEGIN (ein
+        /// BEGIN IMMEDIATE sperrte schon beim Beginn). Ist auf der geteilten Verbindung bereits eine
+        /// Transaktion offen, gehört die neue zu ihr.
+        /// </summary>
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)
         {
-            return new OleDbTransaction(this, Inner.BeginTransaction(IsolationLevel.ReadCommitted));
+            if (_sc == null)
+                throw new InvalidOperationException("Die Verbindung ist nicht geöffnet.");
+            if (_sc.Transaction != null)
+                return new OleDbTransaction(this, null);
+            _sc.Transaction = _sc.Connection.BeginTransaction(IsolationLevel.ReadCommitted);
+            _ownTransaction = new OleDbTransaction(this, _sc.Transaction);
+            return _ownTransaction;
         }
 
         public new OleDbCommand CreateCommand()
