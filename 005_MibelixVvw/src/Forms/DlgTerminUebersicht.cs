@@ -693,7 +693,7 @@ namespace Mibelix.Vvw.Forms
 
                 if (cuo.GoogleCalendar && !string.IsNullOrEmpty(termin.GoogleId))
                 {
-                    CalendarHandlerGoogle cal = new CalendarHandlerGoogle(MyGlobal.actualUser, Sys.getDataPath(), cuo.GoogleCalendarName);
+                    CalendarHandlerGoogle cal = new CalendarHandlerGoogle(MyGlobal.actualUser, Sys.getDataPath(), cuo.GoogleKontoName);
                     cal.deleteTermin(termin, cuo.GoogleCalendarName);
                 }
                 if (cuo.OutlookCalendar && !string.IsNullOrEmpty(termin.OutlookId))

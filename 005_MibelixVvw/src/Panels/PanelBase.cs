@@ -183,7 +183,7 @@ namespace Mibelix.Vvw.Panels
             // entries never synced are skipped.
             if (cuo.GoogleCalendar && !string.IsNullOrEmpty(mt.GoogleId))
             {
-              CalendarHandlerGoogle chdl = new CalendarHandlerGoogle(MyGlobal.actualUser, Sys.getDataPath(), cuo.GoogleCalendarName);
+              CalendarHandlerGoogle chdl = new CalendarHandlerGoogle(MyGlobal.actualUser, Sys.getDataPath(), cuo.GoogleKontoName);
               chdl.deleteTermin(mt, cuo.GoogleCalendarName);
             }
             if (cuo.OutlookCalendar && !string.IsNullOrEmpty(mt.OutlookId))
