@@ -70,8 +70,40 @@ namespace System.Data.OleDb
             Match m = DataSource.Match(jet ?? "");
             if (!m.Success)
                 throw new ArgumentException("Die Verbindungszeichenfolge nennt keine Datenquelle: " + jet);
-            string file = m.Groups[1].Value.Trim().Replace('\\', '/');
+            string file = ExistingCase(m.Groups[1].Value.Trim().Replace('\\', '/'));
             return "Data Source=" + file + ";Version=3;Pooling=False;FailIfMissing=True";
+        }
+
+        /// <summary>
+        /// Der Pfad in der Schreibweise, in der er auf der Platte steht: Windows (und Jet) findet Dateien
+        /// ohne Rücksicht auf Groß-/Kleinschreibung, und das Programm schreibt den Programmpfad groß.
+        /// Ein Teil ohne Entsprechung bleibt, wie er ist.
+        /// </summary>
+        private static string ExistingCase(string path)
+        {
+            if (!path.StartsWith("/"))
+                return path;
+            string result = "/";
+            foreach (string part in path.Split(new char[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string found = null;
+                if (IO.Directory.Exists(result))
+                {
+                    foreach (string entry in IO.Directory.GetFileSystemEntries(result))
+                    {
+                        string name = IO.Path.GetFileName(entry);
+                        if (name == part)
+                        {
+                            found = name;
+                            break;
+                        }
+                        if (found == null && string.Equals(name, part, StringComparison.OrdinalIgnoreCase))
+                            found = name;
+                    }
+                }
+                result = IO.Path.Combine(result, found ?? part);
+            }
+            return result;
         }
     }
 }
