@@ -282,12 +282,12 @@ namespace Mibelix.Vvw.Forms
             // 
             this.ctlDateEntry3.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.ctlDateEntry3.CanBeEmpty = true;
-            this.ctlDateEntry3.Day = ((uint)(0u));
+            this.ctlDateEntry3.Day = 0;
             this.ctlDateEntry3.InitWithNow = false;
             this.ctlDateEntry3.KontoFuehrung360 = false;
             this.ctlDateEntry3.Location = new System.Drawing.Point(203, 25);
             this.ctlDateEntry3.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
-            this.ctlDateEntry3.Month = ((uint)(0u));
+            this.ctlDateEntry3.Month = 0;
             this.ctlDateEntry3.Name = "ctlDateEntry3";
             this.ctlDateEntry3.SelectionStart = 0;
             this.ctlDateEntry3.ShowCalendar = true;
@@ -299,7 +299,7 @@ namespace Mibelix.Vvw.Forms
             this.ctlDateEntry3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlDateEntry3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlDateEntry3.XmlTag = "abbuchung_datum";
-            this.ctlDateEntry3.Year = ((uint)(0u));
+            this.ctlDateEntry3.Year = 0;
             // 
             // label8
             // 
@@ -446,12 +446,12 @@ namespace Mibelix.Vvw.Forms
             // 
             this.ctlDateEntry2.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.ctlDateEntry2.CanBeEmpty = true;
-            this.ctlDateEntry2.Day = ((uint)(0u));
+            this.ctlDateEntry2.Day = 0;
             this.ctlDateEntry2.InitWithNow = false;
             this.ctlDateEntry2.KontoFuehrung360 = false;
             this.ctlDateEntry2.Location = new System.Drawing.Point(203, 53);
             this.ctlDateEntry2.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
-            this.ctlDateEntry2.Month = ((uint)(0u));
+            this.ctlDateEntry2.Month = 0;
             this.ctlDateEntry2.Name = "ctlDateEntry2";
             this.ctlDateEntry2.SelectionStart = 0;
             this.ctlDateEntry2.ShowCalendar = true;
@@ -463,7 +463,7 @@ namespace Mibelix.Vvw.Forms
             this.ctlDateEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlDateEntry2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlDateEntry2.XmlTag = "polizei_datum";
-            this.ctlDateEntry2.Year = ((uint)(0u));
+            this.ctlDateEntry2.Year = 0;
             // 
             // ctlTextBox3
             // 
@@ -652,12 +652,12 @@ namespace Mibelix.Vvw.Forms
             // 
             this.ctlDateEntry1.BorderStyle = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumBorderStyle.FlatStyle;
             this.ctlDateEntry1.CanBeEmpty = true;
-            this.ctlDateEntry1.Day = ((uint)(0u));
+            this.ctlDateEntry1.Day = 0;
             this.ctlDateEntry1.InitWithNow = false;
             this.ctlDateEntry1.KontoFuehrung360 = false;
             this.ctlDateEntry1.Location = new System.Drawing.Point(203, 25);
             this.ctlDateEntry1.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
-            this.ctlDateEntry1.Month = ((uint)(0u));
+            this.ctlDateEntry1.Month = 0;
             this.ctlDateEntry1.Name = "ctlDateEntry1";
             this.ctlDateEntry1.SelectionStart = 0;
             this.ctlDateEntry1.ShowCalendar = true;
@@ -669,7 +669,7 @@ namespace Mibelix.Vvw.Forms
             this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlDateEntry1.XmlTag = "meldung_datum";
-            this.ctlDateEntry1.Year = ((uint)(0u));
+            this.ctlDateEntry1.Year = 0;
             // 
             // txtGemeldetAn
             // 

@@ -367,7 +367,7 @@ namespace Mibelix.Vvw.Forms
             this.numPorto.TooltipForEntry = null;
             this.numPorto.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numPorto.ValueAsDouble = 0D;
-            this.numPorto.ValueAsInteger = ((uint)(0u));
+            this.numPorto.ValueAsInteger = 0;
             this.numPorto.ValueAsShort = ((short)(0));
             this.numPorto.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.numPorto.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;

@@ -50,7 +50,7 @@ namespace Mibelix.Vvw.PanelsWizzards
                 // Matched against each row's "id" attribute. If no row matches, or the value is
                 // empty, nothing is selected. The first row is selected only when the extra data
                 // is absent.
-                if (Convert.ToString(getExtraData("preselected_vertrag")).IsNullOrEmpty() == false)
+                if (string.IsNullOrEmpty(Convert.ToString(getExtraData("preselected_vertrag"))) == false)
                 {
                     string vName = Convert.ToString(getExtraData("preselected_vertrag"));
 

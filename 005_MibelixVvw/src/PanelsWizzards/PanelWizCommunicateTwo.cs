@@ -83,7 +83,7 @@ namespace Mibelix.Vvw.PanelsWizzards
                 // list is filled, because the rows don't exist before that.
                 if (getExtraData("preselected_person") != null)
                 {
-                    if (Convert.ToString(getExtraData("preselected_person")).IsNullOrEmpty() == false)
+                    if (string.IsNullOrEmpty(Convert.ToString(getExtraData("preselected_person"))) == false)
                     {
                         if (obj.DatabaseId.Equals(Convert.ToString(getExtraData("preselected_person"))) == true)
                         {
