@@ -227,7 +227,9 @@ namespace Mibelix.Vvw.Controls
 				foreach (Image current in lst)
 				{
 					// The bitmap is passed to iTextSharp as PNG, which is lossless.
-					iTextSharp.text.Image instance2 = iTextSharp.text.Image.GetInstance(current, ImageFormat.Png);
+					MemoryStream png = new MemoryStream();
+					current.Save(png, ImageFormat.Png);
+					iTextSharp.text.Image instance2 = iTextSharp.text.Image.GetInstance(png.ToArray());
 					instance2.SetAbsolutePosition(0f, 0f);
 					instance2.Alignment = 1;
 					instance2.ScaleToFit(PageSize.A4.Width, PageSize.A4.Height);

@@ -111,7 +111,9 @@ namespace Mibelix.Vvw.Misc.CtlMiscThings
             eNr,
             ePassword,
             eUsername,
-            eEinnahmebetrag
+            eEinnahmebetrag,
+            eBemerkungen,
+            Vindicate
         }
     }
 }
