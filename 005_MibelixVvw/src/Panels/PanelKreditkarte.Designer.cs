@@ -1,0 +1,1102 @@
+﻿using System.Drawing;
+using System.Windows.Forms;
+using Mibelix.Vvw.Controls;
+using Mibelix.Vvw.Misc.CtlBemerkung;
+using Mibelix.Vvw.Misc.CtlCheckBox;
+using Mibelix.Vvw.Misc.CtlComboBox;
+using Mibelix.Vvw.Misc.CtlDateEntry;
+using Mibelix.Vvw.Misc.CtlMonthYear;
+using Mibelix.Vvw.Misc.CtlNumentry;
+using Mibelix.Vvw.Misc.CtlPanel;
+using Mibelix.Vvw.Misc.CtlTextBox;
+using Mibelix.Vvw.Misc.CtlTitledPanel;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+
+namespace Mibelix.Vvw.Panels
+{
+	public partial class PanelKreditkarte
+	{
+		private System.ComponentModel.IContainer components = null;
+		private TabControl tab;
+		private TabPage tpBasisdaten;
+		private CtlPanel pnlBasisdaten;
+		private CtlPanel pnlContainerInstitut;
+		private CtlAccordion accInstitut;
+		private Label lblGesellschaft;
+		private CtlComboBox cmbGesellschaft;
+		private Label lblGesTelefon;
+		private CtlTextBox txtGesTelefon;
+		private Label lblGesHomepage;
+		private CtlTextBox txtGesHomepage;
+		private Label lblInstitut;
+		private CtlTextBox txtInstitut;
+		private Label lblStrasse;
+		private CtlTextBox txtStrasse;
+		private Label lblTelefon;
+		private CtlTextBox txtTelefon;
+		private Label lblPlz;
+		private CtlTextBox txtPlz;
+		private Label lblTelefax;
+		private CtlTextBox txtTelefax;
+		private Label lblOrt;
+		private CtlTextBox txtOrt;
+		private Label lblEmail;
+		private CtlTextBox txtEmail;
+		private Label lblHomepage;
+		private CtlTextBox txtHomepage;
+		private CtlTextBox txtOwnName;
+		private CtlTitledPanel tpGesellschaft;
+		private CtlTitledPanel tpInstitut;
+		private CtlPanel pnlContainerKarte;
+		private CtlAccordion accKarte;
+		private Label lblNummer;
+		private CtlTextBox txtNummer;
+		private Label lblInhaber;
+		private CtlTextBox txtInhaber;
+		private Label lblGueltigBis;
+		private CtlMonthYear mthGueltigBis;
+		private Label lblKreditrahmen;
+		private CtlNumEntry numKreditrahmen;
+		private CtlCurrencyLabel lblCurrencyKreditrahmen;
+		private CtlPanel pnlContainerZugangsdaten;
+		private CtlAccordion accZugangsdaten;
+		private Label lblUsername;
+		private CtlUsername ctlUsername;
+		private Label lblPassword;
+		private CtlPassword ctlPassword;
+		private CtlPanel pnlContainerTermine;
+		private CtlAccordion accTermine;
+		private Label lblBeginn;
+		private CtlDateEntry datBeginn;
+		private Label lblKuendigungZum;
+		private CtlDateEntry datKuendigungZum;
+		private Label lblAktuell;
+		private CtlComboBox cmbAktuell;
+		private Label lblIntervall;
+		private CtlComboBox cmbIntervall;
+		private Label lblBeitrag;
+		private CtlNumEntry numBeitrag;
+		private CtlCurrencyLabel lblCurrencyBeitrag;
+		private Label lblZahlungsart;
+		private CtlComboBox cmbZahlungsart;
+		private CtlPanel pnlContainerBemerkung;
+		private CtlPanel pnlBemerkung;
+		private CtlBemerkung txtBemerkungStammdaten;
+		private CtlAccordion accBemerkung;
+		private TabPage tpAnsprechpartner;
+		private CtlPanel pnlAnsprechpartner;
+		private CtlSpecialList lstAnsprechpartner;
+		private Panel pnlButtonsAnsprechpartner;
+		private Button cmdNewAnsprech;
+		private Button cmdEditAnsprech;
+		private Button cmdDeleteAnsprech;
+		private TabPage tpKommunikation;
+		private CtlPanel pnlKommunikation;
+		private CtlSpecialList lstKommunikation;
+		private Panel pnlButtonsKommunikation;
+		private Button cmdNewKommu;
+		private Button cmdEditKommu;
+		private Button cmdDeleteKommu;
+		private TabPage tpPartnerkarten;
+		private CtlPanel pnlPartnerkarten;
+		private CtlSpecialList lstPartnerkarten;
+		private Panel pnlButtonsPartnerkarten;
+		private Button CmdNewPartnerkarte;
+		private Button CmdEditPartnerkarte;
+		private Button CmdDeletePartnerkarte;
+		private TabPage tpAbbuchungen;
+		private CtlPanel pnlAbbuchungen;
+		private CtlSpecialList lstAbbuchungen;
+		private Panel pnlButtonsAbbuchungen;
+		private Button cmdNewAbbuchung;
+		private Button cmdEditAbbuchung;
+		private Button cmdDeleteAbbuchung;
+		private TabPage tpPreisentwicklung;
+		private CtlPanel pnlPreisentwicklung;
+		private CtlChart ctlChart;
+		private CtlSpecialList lstPreisentwicklung;
+		private Panel pnlButtonsPreisentwicklung;
+		private Button cmdNewPreis;
+		private Button cmdEditPreis;
+		private Button cmdDeletePreis;
+		private TabPage tpDokumente;
+		private CtlPanel pnlDokumente;
+		private CtlSpecialList lstDokumente;
+		private Panel pnlButtonsDokumente;
+		private Button cmdNewDokument;
+		private Button cmdEditDokument;
+		private Button cmdDeleteDokument;
+		private TabPage tpTermine;
+		private CtlPanel pnlTermine;
+		private CtlSpecialList lstTermine;
+		private Panel pnlButtonsTermine;
+		private Button cmdNewTermin;
+		private Button cmdEditTermin;
+		private Button cmdDeleteTermin;
+		private Button cmdTerminExecuted;
+		private TabPage tpNotizen;
+		private CtlPanel pnlNotizen;
+		private CtlBemerkung txtNotizen;
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region designer
+
+		/// <summary>
+		///     Erforderliche Methode für die Designerunterstützung.
+		///     Der Inhalt der Methode darf nicht mit dem Code-Editor geändert werden.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			components = new System.ComponentModel.Container();
+			Color lblColor = Color.FromArgb(232, 232, 232);
+			tab = new TabControl();
+			tpBasisdaten = new TabPage();
+			pnlBasisdaten = new CtlPanel(components);
+			pnlContainerInstitut = new CtlPanel(components);
+			accInstitut = new CtlAccordion();
+			lblGesellschaft = new Label();
+			cmbGesellschaft = new CtlComboBox(components);
+			lblGesTelefon = new Label();
+			txtGesTelefon = new CtlTextBox();
+			lblGesHomepage = new Label();
+			txtGesHomepage = new CtlTextBox();
+			lblInstitut = new Label();
+			txtInstitut = new CtlTextBox();
+			lblStrasse = new Label();
+			txtStrasse = new CtlTextBox();
+			lblTelefon = new Label();
+			txtTelefon = new CtlTextBox();
+			lblPlz = new Label();
+			txtPlz = new CtlTextBox();
+			lblTelefax = new Label();
+			txtTelefax = new CtlTextBox();
+			lblOrt = new Label();
+			txtOrt = new CtlTextBox();
+			lblEmail = new Label();
+			txtEmail = new CtlTextBox();
+			lblHomepage = new Label();
+			txtHomepage = new CtlTextBox();
+			txtOwnName = new CtlTextBox();
+			tpGesellschaft = new CtlTitledPanel();
+			tpInstitut = new CtlTitledPanel();
+			pnlContainerKarte = new CtlPanel(components);
+			accKarte = new CtlAccordion();
+			lblNummer = new Label();
+			txtNummer = new CtlTextBox();
+			lblInhaber = new Label();
+			txtInhaber = new CtlTextBox();
+			lblGueltigBis = new Label();
+			mthGueltigBis = new CtlMonthYear();
+			lblKreditrahmen = new Label();
+			numKreditrahmen = new CtlNumEntry(components);
+			lblCurrencyKreditrahmen = new CtlCurrencyLabel();
+			pnlContainerZugangsdaten = new CtlPanel(components);
+			accZugangsdaten = new CtlAccordion();
+			lblUsername = new Label();
+			ctlUsername = new CtlUsername();
+			lblPassword = new Label();
+			ctlPassword = new CtlPassword();
+			pnlContainerTermine = new CtlPanel(components);
+			accTermine = new CtlAccordion();
+			lblBeginn = new Label();
+			datBeginn = new CtlDateEntry();
+			lblKuendigungZum = new Label();
+			datKuendigungZum = new CtlDateEntry();
+			lblAktuell = new Label();
+			cmbAktuell = new CtlComboBox(components);
+			lblIntervall = new Label();
+			cmbIntervall = new CtlComboBox(components);
+			lblBeitrag = new Label();
+			numBeitrag = new CtlNumEntry(components);
+			lblCurrencyBeitrag = new CtlCurrencyLabel();
+			lblZahlungsart = new Label();
+			cmbZahlungsart = new CtlComboBox(components);
+			pnlContainerBemerkung = new CtlPanel(components);
+			pnlBemerkung = new CtlPanel(components);
+			txtBemerkungStammdaten = new CtlBemerkung();
+			accBemerkung = new CtlAccordion();
+			tpAnsprechpartner = new TabPage();
+			pnlAnsprechpartner = new CtlPanel(components);
+			lstAnsprechpartner = new CtlSpecialList();
+			pnlButtonsAnsprechpartner = new Panel();
+			cmdNewAnsprech = new Button();
+			cmdEditAnsprech = new Button();
+			cmdDeleteAnsprech = new Button();
+			tpKommunikation = new TabPage();
+			pnlKommunikation = new CtlPanel(components);
+			lstKommunikation = new CtlSpecialList();
+			pnlButtonsKommunikation = new Panel();
+			cmdNewKommu = new Button();
+			cmdEditKommu = new Button();
+			cmdDeleteKommu = new Button();
+			tpPartnerkarten = new TabPage();
+			pnlPartnerkarten = new CtlPanel(components);
+			lstPartnerkarten = new CtlSpecialList();
+			pnlButtonsPartnerkarten = new Panel();
+			CmdNewPartnerkarte = new Button();
+			CmdEditPartnerkarte = new Button();
+			CmdDeletePartnerkarte = new Button();
+			tpAbbuchungen = new TabPage();
+			pnlAbbuchungen = new CtlPanel(components);
+			lstAbbuchungen = new CtlSpecialList();
+			pnlButtonsAbbuchungen = new Panel();
+			cmdNewAbbuchung = new Button();
+			cmdEditAbbuchung = new Button();
+			cmdDeleteAbbuchung = new Button();
+			tpPreisentwicklung = new TabPage();
+			pnlPreisentwicklung = new CtlPanel(components);
+			ctlChart = new CtlChart();
+			lstPreisentwicklung = new CtlSpecialList();
+			pnlButtonsPreisentwicklung = new Panel();
+			cmdNewPreis = new Button();
+			cmdEditPreis = new Button();
+			cmdDeletePreis = new Button();
+			tpDokumente = new TabPage();
+			pnlDokumente = new CtlPanel(components);
+			lstDokumente = new CtlSpecialList();
+			pnlButtonsDokumente = new Panel();
+			cmdNewDokument = new Button();
+			cmdEditDokument = new Button();
+			cmdDeleteDokument = new Button();
+			tpTermine = new TabPage();
+			pnlTermine = new CtlPanel(components);
+			lstTermine = new CtlSpecialList();
+			pnlButtonsTermine = new Panel();
+			cmdNewTermin = new Button();
+			cmdEditTermin = new Button();
+			cmdDeleteTermin = new Button();
+			cmdTerminExecuted = new Button();
+			tpNotizen = new TabPage();
+			pnlNotizen = new CtlPanel(components);
+			txtNotizen = new CtlBemerkung();
+			tab.SuspendLayout();
+			pnlContainerInstitut.SuspendLayout();
+			tpGesellschaft.SuspendLayout();
+			tpInstitut.SuspendLayout();
+			pnlContainerKarte.SuspendLayout();
+			pnlContainerZugangsdaten.SuspendLayout();
+			pnlContainerTermine.SuspendLayout();
+			pnlContainerBemerkung.SuspendLayout();
+			pnlBemerkung.SuspendLayout();
+			pnlAnsprechpartner.SuspendLayout();
+			pnlKommunikation.SuspendLayout();
+			pnlPartnerkarten.SuspendLayout();
+			pnlAbbuchungen.SuspendLayout();
+			pnlPreisentwicklung.SuspendLayout();
+			pnlDokumente.SuspendLayout();
+			pnlTermine.SuspendLayout();
+			pnlNotizen.SuspendLayout();
+			SuspendLayout();
+			// tab
+			tab.Controls.AddRange(new Control[] { tpBasisdaten, tpAnsprechpartner, tpKommunikation, tpPartnerkarten, tpAbbuchungen, tpPreisentwicklung, tpDokumente, tpTermine, tpNotizen });
+			tab.Dock = DockStyle.Fill;
+			tab.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			tab.ItemSize = new Size(80, 30);
+			tab.Name = "tab";
+			tab.Size = new Size(889, 537);
+			// tpBasisdaten
+			tpBasisdaten.Controls.Add(pnlBasisdaten);
+			tpBasisdaten.Name = "tpBasisdaten";
+			tpBasisdaten.Padding = new Padding(3);
+			tpBasisdaten.TabIndex = 0;
+			tpBasisdaten.Text = "Basisdaten";
+			tpBasisdaten.UseVisualStyleBackColor = true;
+			// pnlBasisdaten
+			pnlBasisdaten.AutoScroll = true;
+			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerTermine, accTermine, pnlContainerZugangsdaten, accZugangsdaten, pnlContainerKarte, accKarte, pnlContainerInstitut, accInstitut });
+			pnlBasisdaten.Dock = DockStyle.Fill;
+			pnlBasisdaten.Name = "pnlBasisdaten";
+			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
+			pnlBasisdaten.XmlTag = "basisdaten";
+			pnlContainerInstitut.Controls.AddRange(new Control[] { tpInstitut, tpGesellschaft, txtOwnName });
+			pnlContainerInstitut.Dock = DockStyle.Top;
+			pnlContainerInstitut.Name = "pnlContainerInstitut";
+			pnlContainerInstitut.Size = new Size(843, 244);
+			pnlContainerInstitut.TabIndex = 12;
+			// tpGesellschaft
+			tpGesellschaft.Controls.AddRange(new Control[] { cmbGesellschaft, lblGesellschaft, txtGesTelefon, lblGesTelefon, txtGesHomepage, lblGesHomepage });
+			tpGesellschaft.Bounds = new Rectangle(0, 0, 843, 88);
+			tpGesellschaft.Name = "tpGesellschaft";
+			tpGesellschaft.Title = "Kreditkartengesellschaft";
+			// tpInstitut
+			tpInstitut.Controls.AddRange(new Control[] { txtInstitut, lblInstitut, txtStrasse, lblStrasse, txtTelefon, lblTelefon, txtPlz, lblPlz, txtTelefax, lblTelefax, txtOrt, lblOrt, txtEmail, lblEmail, txtHomepage, lblHomepage });
+			tpInstitut.Bounds = new Rectangle(0, 94, 843, 144);
+			tpInstitut.Name = "tpInstitut";
+			tpInstitut.Title = "Kartenausgebendes Institut";
+			lblGesellschaft.BackColor = lblColor;
+			lblGesellschaft.Bounds = new Rectangle(0, 30, 212, 22);
+			lblGesellschaft.Name = "lblGesellschaft";
+			lblGesellschaft.Text = "Kreditkartengesellschaft";
+			lblGesellschaft.TextAlign = ContentAlignment.MiddleLeft;
+			// cmbGesellschaft
+			cmbGesellschaft.DropDownStyle = ComboBoxStyle.DropDown;
+			cmbGesellschaft.Bounds = new Rectangle(224, 30, 180, 24);
+			cmbGesellschaft.Name = "cmbGesellschaft";
+			cmbGesellschaft.TabIndex = 1;
+			cmbGesellschaft.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
+			cmbGesellschaft.XmlTag = "gesellschaft";
+			cmbGesellschaft.Leave += new System.EventHandler(cmbGesellschaft_Leave);
+			lblGesTelefon.BackColor = lblColor;
+			lblGesTelefon.Bounds = new Rectangle(439, 30, 212, 22);
+			lblGesTelefon.Name = "lblGesTelefon";
+			lblGesTelefon.Text = "Telefon (Kartensperrung)";
+			lblGesTelefon.TextAlign = ContentAlignment.MiddleLeft;
+			// txtGesTelefon
+			txtGesTelefon.Bounds = new Rectangle(663, 30, 180, 22);
+			txtGesTelefon.Name = "txtGesTelefon";
+			txtGesTelefon.TabIndex = 2;
+			txtGesTelefon.XmlTag = "gesellschaft_telefon";
+			lblGesHomepage.BackColor = lblColor;
+			lblGesHomepage.Bounds = new Rectangle(0, 58, 212, 22);
+			lblGesHomepage.Name = "lblGesHomepage";
+			lblGesHomepage.Text = "Homepage";
+			lblGesHomepage.TextAlign = ContentAlignment.MiddleLeft;
+			// txtGesHomepage
+			txtGesHomepage.Bounds = new Rectangle(224, 58, 180, 22);
+			txtGesHomepage.Name = "txtGesHomepage";
+			txtGesHomepage.TabIndex = 3;
+			txtGesHomepage.XmlTag = "gesellschaft_homepage";
+			lblInstitut.BackColor = lblColor;
+			lblInstitut.Bounds = new Rectangle(0, 30, 212, 22);
+			lblInstitut.Name = "lblInstitut";
+			lblInstitut.Text = "Kreditinstitut";
+			lblInstitut.TextAlign = ContentAlignment.MiddleLeft;
+			// txtInstitut
+			txtInstitut.Bounds = new Rectangle(224, 30, 180, 22);
+			txtInstitut.Name = "txtInstitut";
+			txtInstitut.TabIndex = 4;
+			txtInstitut.XmlClipboardAttributeType = eXMLClipboardAttributeType.eVertragspartner;
+			txtInstitut.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
+			txtInstitut.XmlTag = "institut";
+			lblStrasse.BackColor = lblColor;
+			lblStrasse.Bounds = new Rectangle(0, 58, 212, 22);
+			lblStrasse.Name = "lblStrasse";
+			lblStrasse.Text = "Straße";
+			lblStrasse.TextAlign = ContentAlignment.MiddleLeft;
+			// txtStrasse
+			txtStrasse.Bounds = new Rectangle(224, 58, 180, 22);
+			txtStrasse.Name = "txtStrasse";
+			txtStrasse.TabIndex = 5;
+			txtStrasse.XmlTag = "strasse";
+			lblTelefon.BackColor = lblColor;
+			lblTelefon.Bounds = new Rectangle(439, 30, 212, 22);
+			lblTelefon.Name = "lblTelefon";
+			lblTelefon.Text = "Telefon";
+			lblTelefon.TextAlign = ContentAlignment.MiddleLeft;
+			// txtTelefon
+			txtTelefon.Bounds = new Rectangle(663, 30, 180, 22);
+			txtTelefon.Name = "txtTelefon";
+			txtTelefon.TabIndex = 6;
+			txtTelefon.XmlTag = "telefon";
+			lblPlz.BackColor = lblColor;
+			lblPlz.Bounds = new Rectangle(0, 86, 212, 22);
+			lblPlz.Name = "lblPlz";
+			lblPlz.Text = "Postleitzahl";
+			lblPlz.TextAlign = ContentAlignment.MiddleLeft;
+			// txtPlz
+			txtPlz.Bounds = new Rectangle(224, 86, 180, 22);
+			txtPlz.Name = "txtPlz";
+			txtPlz.TabIndex = 7;
+			txtPlz.XmlTag = "postleitzahl";
+			lblTelefax.BackColor = lblColor;
+			lblTelefax.Bounds = new Rectangle(439, 58, 212, 22);
+			lblTelefax.Name = "lblTelefax";
+			lblTelefax.Text = "Telefax";
+			lblTelefax.TextAlign = ContentAlignment.MiddleLeft;
+			// txtTelefax
+			txtTelefax.Bounds = new Rectangle(663, 58, 180, 22);
+			txtTelefax.Name = "txtTelefax";
+			txtTelefax.TabIndex = 8;
+			txtTelefax.XmlTag = "telefax";
+			lblOrt.BackColor = lblColor;
+			lblOrt.Bounds = new Rectangle(0, 114, 212, 22);
+			lblOrt.Name = "lblOrt";
+			lblOrt.Text = "Ort";
+			lblOrt.TextAlign = ContentAlignment.MiddleLeft;
+			// txtOrt
+			txtOrt.Bounds = new Rectangle(224, 114, 180, 22);
+			txtOrt.Name = "txtOrt";
+			txtOrt.TabIndex = 9;
+			txtOrt.XmlTag = "ort";
+			lblEmail.BackColor = lblColor;
+			lblEmail.Bounds = new Rectangle(439, 86, 212, 22);
+			lblEmail.Name = "lblEmail";
+			lblEmail.Text = "E-Mail";
+			lblEmail.TextAlign = ContentAlignment.MiddleLeft;
+			// txtEmail
+			txtEmail.Bounds = new Rectangle(663, 86, 180, 22);
+			txtEmail.Name = "txtEmail";
+			txtEmail.TabIndex = 10;
+			txtEmail.XmlTag = "email";
+			lblHomepage.BackColor = lblColor;
+			lblHomepage.Bounds = new Rectangle(439, 114, 212, 22);
+			lblHomepage.Name = "lblHomepage";
+			lblHomepage.Text = "Homepage";
+			lblHomepage.TextAlign = ContentAlignment.MiddleLeft;
+			// txtHomepage
+			txtHomepage.Bounds = new Rectangle(663, 114, 180, 22);
+			txtHomepage.Name = "txtHomepage";
+			txtHomepage.TabIndex = 11;
+			txtHomepage.XmlTag = "homepage";
+			// txtOwnName
+			txtOwnName.Bounds = new Rectangle(202, 45, 16, 22);
+			txtOwnName.Name = "txtOwnName";
+			txtOwnName.Visible = false;
+			txtOwnName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eOwnName;
+			txtOwnName.XmlTag = "own_name";
+			// accInstitut
+			accInstitut.AssociatedPanel = pnlContainerInstitut;
+			accInstitut.AssociatedPanelHeight = 244;
+			accInstitut.BackColor = Color.LightGray;
+			accInstitut.Dock = DockStyle.Top;
+			accInstitut.Name = "accInstitut";
+			accInstitut.Padding = new Padding(0, 0, 15, 0);
+			accInstitut.ShowDbCopyPaste = true;
+			accInstitut.Size = new Size(843, 24);
+			accInstitut.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accInstitut.TabStop = false;
+			accInstitut.Title = "Kreditkartengesellschaft und kartenausgebendes Institut";
+			// pnlContainerKarte
+			pnlContainerKarte.Controls.AddRange(new Control[] { txtNummer, lblNummer, txtInhaber, lblInhaber, mthGueltigBis, lblGueltigBis, numKreditrahmen, lblCurrencyKreditrahmen, lblKreditrahmen });
+			pnlContainerKarte.Dock = DockStyle.Top;
+			pnlContainerKarte.Name = "pnlContainerKarte";
+			pnlContainerKarte.Size = new Size(843, 66);
+			pnlContainerKarte.TabIndex = 17;
+			lblNummer.BackColor = lblColor;
+			lblNummer.Bounds = new Rectangle(0, 8, 212, 22);
+			lblNummer.Name = "lblNummer";
+			lblNummer.Text = "Kreditkartennummer";
+			lblNummer.TextAlign = ContentAlignment.MiddleLeft;
+			// txtNummer
+			txtNummer.Bounds = new Rectangle(224, 8, 180, 22);
+			txtNummer.Name = "txtNummer";
+			txtNummer.TabIndex = 13;
+			txtNummer.Caption4Output = "Kreditkartennummer";
+			txtNummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNr;
+			txtNummer.XmlTag = "nummer";
+			lblInhaber.BackColor = lblColor;
+			lblInhaber.Bounds = new Rectangle(439, 8, 212, 22);
+			lblInhaber.Name = "lblInhaber";
+			lblInhaber.Text = "Karteninhaber";
+			lblInhaber.TextAlign = ContentAlignment.MiddleLeft;
+			// txtInhaber
+			txtInhaber.Bounds = new Rectangle(663, 8, 180, 22);
+			txtInhaber.Name = "txtInhaber";
+			txtInhaber.TabIndex = 14;
+			txtInhaber.XmlTag = "inhaber";
+			lblGueltigBis.BackColor = lblColor;
+			lblGueltigBis.Bounds = new Rectangle(0, 36, 212, 22);
+			lblGueltigBis.Name = "lblGueltigBis";
+			lblGueltigBis.Text = "Kreditkarte gültig bis";
+			lblGueltigBis.TextAlign = ContentAlignment.MiddleLeft;
+			// mthGueltigBis
+			mthGueltigBis.Bounds = new Rectangle(224, 36, 180, 22);
+			mthGueltigBis.Name = "mthGueltigBis";
+			mthGueltigBis.TabIndex = 15;
+			mthGueltigBis.XmlTag = "gueltig_bis";
+			lblKreditrahmen.BackColor = lblColor;
+			lblKreditrahmen.Bounds = new Rectangle(439, 36, 212, 22);
+			lblKreditrahmen.Name = "lblKreditrahmen";
+			lblKreditrahmen.Text = "Kreditrahmen";
+			lblKreditrahmen.TextAlign = ContentAlignment.MiddleLeft;
+			// numKreditrahmen
+			numKreditrahmen.Type = CtlNumEntry.NumEntryType.Type_Currency;
+			numKreditrahmen.TextAlign = HorizontalAlignment.Right;
+			lblCurrencyKreditrahmen.BackColor = lblColor;
+			lblCurrencyKreditrahmen.Bounds = new Rectangle(595, 36, 56, 22);
+			lblCurrencyKreditrahmen.Name = "lblCurrencyKreditrahmen";
+			lblCurrencyKreditrahmen.Text = "EUR";
+			lblCurrencyKreditrahmen.TextAlign = ContentAlignment.MiddleRight;
+			numKreditrahmen.Bounds = new Rectangle(663, 36, 180, 22);
+			numKreditrahmen.Name = "numKreditrahmen";
+			numKreditrahmen.TabIndex = 16;
+			numKreditrahmen.XmlTag = "kreditrahmen";
+			// accKarte
+			accKarte.AssociatedPanel = pnlContainerKarte;
+			accKarte.AssociatedPanelHeight = 66;
+			accKarte.BackColor = Color.LightGray;
+			accKarte.Dock = DockStyle.Top;
+			accKarte.Name = "accKarte";
+			accKarte.Padding = new Padding(0, 0, 15, 0);
+			accKarte.Size = new Size(843, 24);
+			accKarte.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accKarte.TabStop = false;
+			accKarte.Title = "Kreditkarte";
+			// pnlContainerZugangsdaten
+			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { ctlUsername, lblUsername, ctlPassword, lblPassword });
+			pnlContainerZugangsdaten.Dock = DockStyle.Top;
+			pnlContainerZugangsdaten.Name = "pnlContainerZugangsdaten";
+			pnlContainerZugangsdaten.Size = new Size(843, 38);
+			pnlContainerZugangsdaten.TabIndex = 20;
+			lblUsername.BackColor = lblColor;
+			lblUsername.Bounds = new Rectangle(0, 8, 212, 22);
+			lblUsername.Name = "lblUsername";
+			lblUsername.Text = "Benutzername";
+			lblUsername.TextAlign = ContentAlignment.MiddleLeft;
+			// ctlUsername
+			ctlUsername.Bounds = new Rectangle(224, 8, 180, 22);
+			ctlUsername.Name = "ctlUsername";
+			ctlUsername.TabIndex = 18;
+			ctlUsername.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eUsername;
+			ctlUsername.XmlTag = "benutzername";
+			lblPassword.BackColor = lblColor;
+			lblPassword.Bounds = new Rectangle(439, 8, 212, 22);
+			lblPassword.Name = "lblPassword";
+			lblPassword.Text = "Passwort";
+			lblPassword.TextAlign = ContentAlignment.MiddleLeft;
+			// ctlPassword
+			ctlPassword.PasswordChar = '*';
+			ctlPassword.Bounds = new Rectangle(663, 8, 180, 22);
+			ctlPassword.Name = "ctlPassword";
+			ctlPassword.TabIndex = 19;
+			ctlPassword.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePassword;
+			ctlPassword.XmlTag = "passwort";
+			// accZugangsdaten
+			accZugangsdaten.AssociatedPanel = pnlContainerZugangsdaten;
+			accZugangsdaten.AssociatedPanelHeight = 38;
+			accZugangsdaten.BackColor = Color.LightGray;
+			accZugangsdaten.Dock = DockStyle.Top;
+			accZugangsdaten.Name = "accZugangsdaten";
+			accZugangsdaten.Padding = new Padding(0, 0, 15, 0);
+			accZugangsdaten.Size = new Size(843, 24);
+			accZugangsdaten.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accZugangsdaten.TabStop = false;
+			accZugangsdaten.Title = "Zugangsdaten";
+			// pnlContainerTermine
+			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, lblBeginn, datKuendigungZum, lblKuendigungZum, cmbAktuell, lblAktuell, cmbIntervall, lblIntervall, numBeitrag, lblCurrencyBeitrag, lblBeitrag, cmbZahlungsart, lblZahlungsart });
+			pnlContainerTermine.Dock = DockStyle.Top;
+			pnlContainerTermine.Name = "pnlContainerTermine";
+			pnlContainerTermine.Size = new Size(843, 122);
+			pnlContainerTermine.TabIndex = 27;
+			lblBeginn.BackColor = lblColor;
+			lblBeginn.Bounds = new Rectangle(0, 8, 212, 22);
+			lblBeginn.Name = "lblBeginn";
+			lblBeginn.Text = "Beginn";
+			lblBeginn.TextAlign = ContentAlignment.MiddleLeft;
+			// datBeginn
+			datBeginn.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
+			datBeginn.CanBeEmpty = true;
+			datBeginn.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
+			datBeginn.Bounds = new Rectangle(224, 8, 180, 22);
+			datBeginn.Name = "datBeginn";
+			datBeginn.TabIndex = 21;
+			datBeginn.XmlTag = "beginn";
+			lblKuendigungZum.BackColor = lblColor;
+			lblKuendigungZum.Bounds = new Rectangle(0, 36, 212, 22);
+			lblKuendigungZum.Name = "lblKuendigungZum";
+			lblKuendigungZum.Text = "Karte gekündigt zum";
+			lblKuendigungZum.TextAlign = ContentAlignment.MiddleLeft;
+			// datKuendigungZum
+			datKuendigungZum.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
+			datKuendigungZum.CanBeEmpty = true;
+			datKuendigungZum.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
+			datKuendigungZum.Bounds = new Rectangle(224, 36, 180, 22);
+			datKuendigungZum.Name = "datKuendigungZum";
+			datKuendigungZum.TabIndex = 22;
+			datKuendigungZum.XmlTag = "kuendigung_zum";
+			lblAktuell.BackColor = lblColor;
+			lblAktuell.Bounds = new Rectangle(439, 8, 212, 22);
+			lblAktuell.Name = "lblAktuell";
+			lblAktuell.Text = "Vertrag ist";
+			lblAktuell.TextAlign = ContentAlignment.MiddleLeft;
+			// cmbAktuell
+			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
+			cmbAktuell.Bounds = new Rectangle(663, 8, 180, 24);
+			cmbAktuell.Name = "cmbAktuell";
+			cmbAktuell.TabIndex = 23;
+			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
+			cmbAktuell.XmlTag = "aktuell";
+			lblIntervall.BackColor = lblColor;
+			lblIntervall.Bounds = new Rectangle(439, 36, 212, 22);
+			lblIntervall.Name = "lblIntervall";
+			lblIntervall.Text = "Zahlungsintervall";
+			lblIntervall.TextAlign = ContentAlignment.MiddleLeft;
+			// cmbIntervall
+			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
+			cmbIntervall.Bounds = new Rectangle(663, 36, 180, 24);
+			cmbIntervall.Name = "cmbIntervall";
+			cmbIntervall.TabIndex = 24;
+			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
+			cmbIntervall.XmlTag = "zahlungsintervall";
+			lblBeitrag.BackColor = lblColor;
+			lblBeitrag.Bounds = new Rectangle(439, 64, 212, 22);
+			lblBeitrag.Name = "lblBeitrag";
+			lblBeitrag.Text = "Gebühr";
+			lblBeitrag.TextAlign = ContentAlignment.MiddleLeft;
+			// numBeitrag
+			numBeitrag.Type = CtlNumEntry.NumEntryType.Type_Currency;
+			numBeitrag.TextAlign = HorizontalAlignment.Right;
+			lblCurrencyBeitrag.BackColor = lblColor;
+			lblCurrencyBeitrag.Bounds = new Rectangle(595, 64, 56, 22);
+			lblCurrencyBeitrag.Name = "lblCurrencyBeitrag";
+			lblCurrencyBeitrag.Text = "EUR";
+			lblCurrencyBeitrag.TextAlign = ContentAlignment.MiddleRight;
+			numBeitrag.Bounds = new Rectangle(663, 64, 180, 22);
+			numBeitrag.Name = "numBeitrag";
+			numBeitrag.TabIndex = 25;
+			numBeitrag.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
+			numBeitrag.XmlTag = "zahlbetrag";
+			lblZahlungsart.BackColor = lblColor;
+			lblZahlungsart.Bounds = new Rectangle(439, 92, 212, 22);
+			lblZahlungsart.Name = "lblZahlungsart";
+			lblZahlungsart.Text = "Zahlungsart";
+			lblZahlungsart.TextAlign = ContentAlignment.MiddleLeft;
+			// cmbZahlungsart
+			cmbZahlungsart.DropDownStyle = ComboBoxStyle.DropDownList;
+			cmbZahlungsart.Bounds = new Rectangle(663, 92, 180, 24);
+			cmbZahlungsart.Name = "cmbZahlungsart";
+			cmbZahlungsart.TabIndex = 26;
+			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
+			cmbZahlungsart.XmlTag = "zahlungsart";
+			// accTermine
+			accTermine.AssociatedPanel = pnlContainerTermine;
+			accTermine.AssociatedPanelHeight = 122;
+			accTermine.BackColor = Color.LightGray;
+			accTermine.Dock = DockStyle.Top;
+			accTermine.Name = "accTermine";
+			accTermine.Padding = new Padding(0, 0, 15, 0);
+			accTermine.Size = new Size(843, 24);
+			accTermine.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accTermine.TabStop = false;
+			accTermine.Title = "Termine und Kosten";
+			// pnlContainerBemerkung
+			pnlContainerBemerkung.Controls.Add(pnlBemerkung);
+			pnlContainerBemerkung.Dock = DockStyle.Fill;
+			pnlContainerBemerkung.Name = "pnlContainerBemerkung";
+			// pnlBemerkung
+			pnlBemerkung.Controls.Add(txtBemerkungStammdaten);
+			pnlBemerkung.Dock = DockStyle.Top;
+			pnlBemerkung.Name = "pnlBemerkung";
+			// txtBemerkungStammdaten
+			txtBemerkungStammdaten.Dock = DockStyle.Fill;
+			txtBemerkungStammdaten.DrawTopBorder = false;
+			txtBemerkungStammdaten.MaximumTextLength = 32767;
+			txtBemerkungStammdaten.Name = "txtBemerkungStammdaten";
+			txtBemerkungStammdaten.XmlTag = "bemerkung";
+			// accBemerkung
+			accBemerkung.AssociatedMasterFillPanel = pnlContainerBemerkung;
+			accBemerkung.AssociatedPanel = pnlBemerkung;
+			accBemerkung.BackColor = Color.LightGray;
+			accBemerkung.Dock = DockStyle.Top;
+			accBemerkung.Name = "accBemerkung";
+			accBemerkung.Padding = new Padding(0, 0, 15, 0);
+			accBemerkung.Size = new Size(843, 24);
+			accBemerkung.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accBemerkung.TabStop = false;
+			accBemerkung.Title = "Zusätzliche Informationen";
+			// tpAnsprechpartner
+			tpAnsprechpartner.Controls.Add(pnlAnsprechpartner);
+			tpAnsprechpartner.Name = "tpAnsprechpartner";
+			tpAnsprechpartner.Padding = new Padding(3);
+			tpAnsprechpartner.TabIndex = 1;
+			tpAnsprechpartner.Text = "Ansprechpartner";
+			tpAnsprechpartner.UseVisualStyleBackColor = true;
+			// pnlAnsprechpartner
+			pnlAnsprechpartner.Controls.Add(lstAnsprechpartner);
+			pnlAnsprechpartner.Controls.Add(pnlButtonsAnsprechpartner);
+			pnlAnsprechpartner.Dock = DockStyle.Fill;
+			pnlAnsprechpartner.MasterfillComponent = lstAnsprechpartner;
+			pnlAnsprechpartner.Name = "pnlAnsprechpartner";
+			pnlAnsprechpartner.Size = new Size(875, 493);
+			pnlAnsprechpartner.XmlTag = "ansprechpartner";
+			// lstAnsprechpartner
+			lstAnsprechpartner.AllowDrop = true;
+			lstAnsprechpartner.BackColor = Color.Transparent;
+			lstAnsprechpartner.CanDuplicate = true;
+			lstAnsprechpartner.ListType = CtlSpecialList.EnumListType.eAnsprechpartner;
+			lstAnsprechpartner.Location = new Point(16, 21);
+			lstAnsprechpartner.Name = "lstAnsprechpartner";
+			lstAnsprechpartner.Padding = new Padding(4, 2, 4, 2);
+			lstAnsprechpartner.Size = new Size(839, 426);
+			lstAnsprechpartner.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstAnsprechpartner.XmlTag = "liste";
+			// pnlButtonsAnsprechpartner
+			pnlButtonsAnsprechpartner.Controls.AddRange(new Control[] { cmdDeleteAnsprech, cmdEditAnsprech, cmdNewAnsprech });
+			pnlButtonsAnsprechpartner.Dock = DockStyle.Bottom;
+			pnlButtonsAnsprechpartner.Name = "pnlButtonsAnsprechpartner";
+			pnlButtonsAnsprechpartner.Size = new Size(875, 48);
+			// cmdNewAnsprech
+			cmdNewAnsprech.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewAnsprech.Name = "cmdNewAnsprech";
+			cmdNewAnsprech.TabIndex = 0;
+			cmdNewAnsprech.Text = "Neuer Ansprechpartner";
+			cmdNewAnsprech.UseVisualStyleBackColor = true;
+			// cmdEditAnsprech
+			cmdEditAnsprech.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditAnsprech.Name = "cmdEditAnsprech";
+			cmdEditAnsprech.TabIndex = 1;
+			cmdEditAnsprech.Text = "Ansprechpartner ändern/ansehen";
+			cmdEditAnsprech.UseVisualStyleBackColor = true;
+			// cmdDeleteAnsprech
+			cmdDeleteAnsprech.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteAnsprech.Name = "cmdDeleteAnsprech";
+			cmdDeleteAnsprech.TabIndex = 2;
+			cmdDeleteAnsprech.Text = "Ansprechpartner löschen";
+			cmdDeleteAnsprech.UseVisualStyleBackColor = true;
+			// tpKommunikation
+			tpKommunikation.Controls.Add(pnlKommunikation);
+			tpKommunikation.Name = "tpKommunikation";
+			tpKommunikation.Padding = new Padding(3);
+			tpKommunikation.TabIndex = 2;
+			tpKommunikation.Text = "Kommunikation";
+			tpKommunikation.UseVisualStyleBackColor = true;
+			// pnlKommunikation
+			pnlKommunikation.Controls.Add(lstKommunikation);
+			pnlKommunikation.Controls.Add(pnlButtonsKommunikation);
+			pnlKommunikation.Dock = DockStyle.Fill;
+			pnlKommunikation.MasterfillComponent = lstKommunikation;
+			pnlKommunikation.Name = "pnlKommunikation";
+			pnlKommunikation.Size = new Size(875, 493);
+			pnlKommunikation.XmlTag = "kommunikation";
+			// lstKommunikation
+			lstKommunikation.AllowDrop = true;
+			lstKommunikation.BackColor = Color.Transparent;
+			lstKommunikation.CanDuplicate = true;
+			lstKommunikation.ListType = CtlSpecialList.EnumListType.eKommunikation;
+			lstKommunikation.Location = new Point(16, 21);
+			lstKommunikation.Name = "lstKommunikation";
+			lstKommunikation.Padding = new Padding(4, 2, 4, 2);
+			lstKommunikation.Size = new Size(839, 426);
+			lstKommunikation.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstKommunikation.XmlTag = "liste";
+			// pnlButtonsKommunikation
+			pnlButtonsKommunikation.Controls.AddRange(new Control[] { cmdDeleteKommu, cmdEditKommu, cmdNewKommu });
+			pnlButtonsKommunikation.Dock = DockStyle.Bottom;
+			pnlButtonsKommunikation.Name = "pnlButtonsKommunikation";
+			pnlButtonsKommunikation.Size = new Size(875, 48);
+			// cmdNewKommu
+			cmdNewKommu.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewKommu.Name = "cmdNewKommu";
+			cmdNewKommu.TabIndex = 0;
+			cmdNewKommu.Text = "Neuer Vorgang";
+			cmdNewKommu.UseVisualStyleBackColor = true;
+			// cmdEditKommu
+			cmdEditKommu.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditKommu.Name = "cmdEditKommu";
+			cmdEditKommu.TabIndex = 1;
+			cmdEditKommu.Text = "Vorgang ändern/ansehen";
+			cmdEditKommu.UseVisualStyleBackColor = true;
+			// cmdDeleteKommu
+			cmdDeleteKommu.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteKommu.Name = "cmdDeleteKommu";
+			cmdDeleteKommu.TabIndex = 2;
+			cmdDeleteKommu.Text = "Vorgang löschen";
+			cmdDeleteKommu.UseVisualStyleBackColor = true;
+			// tpPartnerkarten
+			tpPartnerkarten.Controls.Add(pnlPartnerkarten);
+			tpPartnerkarten.Name = "tpPartnerkarten";
+			tpPartnerkarten.Padding = new Padding(3);
+			tpPartnerkarten.TabIndex = 3;
+			tpPartnerkarten.Text = "Partnerkarten";
+			tpPartnerkarten.UseVisualStyleBackColor = true;
+			// pnlPartnerkarten
+			pnlPartnerkarten.Controls.Add(lstPartnerkarten);
+			pnlPartnerkarten.Controls.Add(pnlButtonsPartnerkarten);
+			pnlPartnerkarten.Dock = DockStyle.Fill;
+			pnlPartnerkarten.MasterfillComponent = lstPartnerkarten;
+			pnlPartnerkarten.Name = "pnlPartnerkarten";
+			pnlPartnerkarten.Size = new Size(875, 493);
+			pnlPartnerkarten.XmlTag = "partnerkarten";
+			// lstPartnerkarten
+			lstPartnerkarten.AllowDrop = true;
+			lstPartnerkarten.BackColor = Color.Transparent;
+			lstPartnerkarten.CanDuplicate = true;
+			lstPartnerkarten.ListType = CtlSpecialList.EnumListType.ePartnerkarten;
+			lstPartnerkarten.Location = new Point(16, 21);
+			lstPartnerkarten.Name = "lstPartnerkarten";
+			lstPartnerkarten.Padding = new Padding(4, 2, 4, 2);
+			lstPartnerkarten.Size = new Size(839, 426);
+			lstPartnerkarten.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstPartnerkarten.XmlTag = "liste";
+			// pnlButtonsPartnerkarten
+			pnlButtonsPartnerkarten.Controls.AddRange(new Control[] { CmdDeletePartnerkarte, CmdEditPartnerkarte, CmdNewPartnerkarte });
+			pnlButtonsPartnerkarten.Dock = DockStyle.Bottom;
+			pnlButtonsPartnerkarten.Name = "pnlButtonsPartnerkarten";
+			pnlButtonsPartnerkarten.Size = new Size(875, 48);
+			// CmdNewPartnerkarte
+			CmdNewPartnerkarte.Bounds = new Rectangle(14, 11, 265, 26);
+			CmdNewPartnerkarte.Name = "CmdNewPartnerkarte";
+			CmdNewPartnerkarte.TabIndex = 0;
+			CmdNewPartnerkarte.Text = "Neue Partnerkarte";
+			CmdNewPartnerkarte.UseVisualStyleBackColor = true;
+			// CmdEditPartnerkarte
+			CmdEditPartnerkarte.Bounds = new Rectangle(301, 11, 265, 26);
+			CmdEditPartnerkarte.Name = "CmdEditPartnerkarte";
+			CmdEditPartnerkarte.TabIndex = 1;
+			CmdEditPartnerkarte.Text = "Partnerkarte ändern/ansehen";
+			CmdEditPartnerkarte.UseVisualStyleBackColor = true;
+			// CmdDeletePartnerkarte
+			CmdDeletePartnerkarte.Bounds = new Rectangle(588, 11, 265, 26);
+			CmdDeletePartnerkarte.Name = "CmdDeletePartnerkarte";
+			CmdDeletePartnerkarte.TabIndex = 2;
+			CmdDeletePartnerkarte.Text = "Partnerkarte löschen";
+			CmdDeletePartnerkarte.UseVisualStyleBackColor = true;
+			// tpAbbuchungen
+			tpAbbuchungen.Controls.Add(pnlAbbuchungen);
+			tpAbbuchungen.Name = "tpAbbuchungen";
+			tpAbbuchungen.Padding = new Padding(3);
+			tpAbbuchungen.TabIndex = 4;
+			tpAbbuchungen.Text = "Missbräuchliche Abbuchungen";
+			tpAbbuchungen.UseVisualStyleBackColor = true;
+			// pnlAbbuchungen
+			pnlAbbuchungen.Controls.Add(lstAbbuchungen);
+			pnlAbbuchungen.Controls.Add(pnlButtonsAbbuchungen);
+			pnlAbbuchungen.Dock = DockStyle.Fill;
+			pnlAbbuchungen.MasterfillComponent = lstAbbuchungen;
+			pnlAbbuchungen.Name = "pnlAbbuchungen";
+			pnlAbbuchungen.Size = new Size(875, 493);
+			pnlAbbuchungen.XmlTag = "abbuchungen";
+			// lstAbbuchungen
+			lstAbbuchungen.AllowDrop = true;
+			lstAbbuchungen.BackColor = Color.Transparent;
+			lstAbbuchungen.CanDuplicate = true;
+			lstAbbuchungen.ListType = CtlSpecialList.EnumListType.eAbbuchungen;
+			lstAbbuchungen.Location = new Point(16, 21);
+			lstAbbuchungen.Name = "lstAbbuchungen";
+			lstAbbuchungen.Padding = new Padding(4, 2, 4, 2);
+			lstAbbuchungen.Size = new Size(839, 426);
+			lstAbbuchungen.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstAbbuchungen.XmlTag = "liste";
+			lstAbbuchungen.RowDoubleClicked += new System.EventHandler<CtlSpecialList.CtlSpecialListEventArgs>(lstAbbuchungen_RowDoubleClicked);
+			// pnlButtonsAbbuchungen
+			pnlButtonsAbbuchungen.Controls.AddRange(new Control[] { cmdDeleteAbbuchung, cmdEditAbbuchung, cmdNewAbbuchung });
+			pnlButtonsAbbuchungen.Dock = DockStyle.Bottom;
+			pnlButtonsAbbuchungen.Name = "pnlButtonsAbbuchungen";
+			pnlButtonsAbbuchungen.Size = new Size(875, 48);
+			// cmdNewAbbuchung
+			cmdNewAbbuchung.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewAbbuchung.Name = "cmdNewAbbuchung";
+			cmdNewAbbuchung.TabIndex = 0;
+			cmdNewAbbuchung.Text = "Neue Abbuchung";
+			cmdNewAbbuchung.UseVisualStyleBackColor = true;
+			cmdNewAbbuchung.Click += new System.EventHandler(cmdNewAbbuchung_Click);
+			// cmdEditAbbuchung
+			cmdEditAbbuchung.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditAbbuchung.Name = "cmdEditAbbuchung";
+			cmdEditAbbuchung.TabIndex = 1;
+			cmdEditAbbuchung.Text = "Abbuchung ändern/ansehen";
+			cmdEditAbbuchung.UseVisualStyleBackColor = true;
+			cmdEditAbbuchung.Click += new System.EventHandler(cmdEditAbbuchung_Click);
+			// cmdDeleteAbbuchung
+			cmdDeleteAbbuchung.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteAbbuchung.Name = "cmdDeleteAbbuchung";
+			cmdDeleteAbbuchung.TabIndex = 2;
+			cmdDeleteAbbuchung.Text = "Abbuchung löschen";
+			cmdDeleteAbbuchung.UseVisualStyleBackColor = true;
+			cmdDeleteAbbuchung.Click += new System.EventHandler(cmdDeleteAbbuchung_Click);
+			// tpPreisentwicklung
+			tpPreisentwicklung.Controls.Add(pnlPreisentwicklung);
+			tpPreisentwicklung.Name = "tpPreisentwicklung";
+			tpPreisentwicklung.Padding = new Padding(3);
+			tpPreisentwicklung.TabIndex = 5;
+			tpPreisentwicklung.Text = "Gebührenentwicklung";
+			tpPreisentwicklung.UseVisualStyleBackColor = true;
+			// pnlPreisentwicklung
+			pnlPreisentwicklung.Controls.AddRange(new Control[] { ctlChart, lstPreisentwicklung, pnlButtonsPreisentwicklung });
+			pnlPreisentwicklung.Dock = DockStyle.Fill;
+			pnlPreisentwicklung.MasterfillComponent = lstPreisentwicklung;
+			pnlPreisentwicklung.Name = "pnlPreisentwicklung";
+			pnlPreisentwicklung.Size = new Size(875, 493);
+			pnlPreisentwicklung.XmlTag = "preisentwicklung";
+			// ctlChart
+			ctlChart.BackColor = Color.White;
+			ctlChart.BorderStyle = BorderStyle.FixedSingle;
+			ctlChart.DataType = CtlChart.EnumDataType.ePreis;
+			ctlChart.Location = new Point(16, 257);
+			ctlChart.Name = "ctlChart";
+			ctlChart.Padding = new Padding(10, 2, 10, 10);
+			ctlChart.Size = new Size(839, 190);
+			ctlChart.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			ctlChart.XmlTag = "chart";
+			// lstPreisentwicklung
+			lstPreisentwicklung.AllowDrop = true;
+			lstPreisentwicklung.AssosiatedChartControl = ctlChart;
+			lstPreisentwicklung.BackColor = Color.Transparent;
+			lstPreisentwicklung.CanDuplicate = true;
+			lstPreisentwicklung.ListType = CtlSpecialList.EnumListType.ePreisentwicklung;
+			lstPreisentwicklung.Location = new Point(16, 21);
+			lstPreisentwicklung.Name = "lstPreisentwicklung";
+			lstPreisentwicklung.Padding = new Padding(4, 2, 4, 2);
+			lstPreisentwicklung.Size = new Size(839, 229);
+			lstPreisentwicklung.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstPreisentwicklung.XmlTag = "liste";
+			// pnlButtonsPreisentwicklung
+			pnlButtonsPreisentwicklung.Controls.AddRange(new Control[] { cmdDeletePreis, cmdEditPreis, cmdNewPreis });
+			pnlButtonsPreisentwicklung.Dock = DockStyle.Bottom;
+			pnlButtonsPreisentwicklung.Name = "pnlButtonsPreisentwicklung";
+			pnlButtonsPreisentwicklung.Size = new Size(875, 48);
+			// cmdNewPreis
+			cmdNewPreis.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewPreis.Name = "cmdNewPreis";
+			cmdNewPreis.TabIndex = 0;
+			cmdNewPreis.Text = "Neuen Preis eintragen";
+			cmdNewPreis.UseVisualStyleBackColor = true;
+			// cmdEditPreis
+			cmdEditPreis.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditPreis.Name = "cmdEditPreis";
+			cmdEditPreis.TabIndex = 1;
+			cmdEditPreis.Text = "Preis ändern";
+			cmdEditPreis.UseVisualStyleBackColor = true;
+			// cmdDeletePreis
+			cmdDeletePreis.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeletePreis.Name = "cmdDeletePreis";
+			cmdDeletePreis.TabIndex = 2;
+			cmdDeletePreis.Text = "Preis löschen";
+			cmdDeletePreis.UseVisualStyleBackColor = true;
+			// tpDokumente
+			tpDokumente.Controls.Add(pnlDokumente);
+			tpDokumente.Name = "tpDokumente";
+			tpDokumente.Padding = new Padding(3);
+			tpDokumente.TabIndex = 6;
+			tpDokumente.Text = "Dokumente";
+			tpDokumente.UseVisualStyleBackColor = true;
+			// pnlDokumente
+			pnlDokumente.Controls.Add(lstDokumente);
+			pnlDokumente.Controls.Add(pnlButtonsDokumente);
+			pnlDokumente.Dock = DockStyle.Fill;
+			pnlDokumente.MasterfillComponent = lstDokumente;
+			pnlDokumente.Name = "pnlDokumente";
+			pnlDokumente.Size = new Size(875, 493);
+			pnlDokumente.XmlTag = "dokumente";
+			// lstDokumente
+			lstDokumente.AllowDrop = true;
+			lstDokumente.BackColor = Color.Transparent;
+			lstDokumente.CanDuplicate = true;
+			lstDokumente.ListType = CtlSpecialList.EnumListType.eDokumente;
+			lstDokumente.Location = new Point(16, 21);
+			lstDokumente.Name = "lstDokumente";
+			lstDokumente.Padding = new Padding(4, 2, 4, 2);
+			lstDokumente.Size = new Size(839, 426);
+			lstDokumente.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstDokumente.XmlTag = "liste";
+			// pnlButtonsDokumente
+			pnlButtonsDokumente.Controls.AddRange(new Control[] { cmdDeleteDokument, cmdEditDokument, cmdNewDokument });
+			pnlButtonsDokumente.Dock = DockStyle.Bottom;
+			pnlButtonsDokumente.Name = "pnlButtonsDokumente";
+			pnlButtonsDokumente.Size = new Size(875, 48);
+			// cmdNewDokument
+			cmdNewDokument.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewDokument.Name = "cmdNewDokument";
+			cmdNewDokument.TabIndex = 0;
+			cmdNewDokument.Text = "Neues Dokument zuordnen";
+			cmdNewDokument.UseVisualStyleBackColor = true;
+			// cmdEditDokument
+			cmdEditDokument.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditDokument.Name = "cmdEditDokument";
+			cmdEditDokument.TabIndex = 1;
+			cmdEditDokument.Text = "Zuordnung ändern/ansehen";
+			cmdEditDokument.UseVisualStyleBackColor = true;
+			// cmdDeleteDokument
+			cmdDeleteDokument.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteDokument.Name = "cmdDeleteDokument";
+			cmdDeleteDokument.TabIndex = 2;
+			cmdDeleteDokument.Text = "Zuordnung löschen";
+			cmdDeleteDokument.UseVisualStyleBackColor = true;
+			// tpTermine
+			tpTermine.Controls.Add(pnlTermine);
+			tpTermine.Name = "tpTermine";
+			tpTermine.Padding = new Padding(3);
+			tpTermine.TabIndex = 7;
+			tpTermine.Text = "Termine";
+			tpTermine.UseVisualStyleBackColor = true;
+			// pnlTermine
+			pnlTermine.Controls.Add(lstTermine);
+			pnlTermine.Controls.Add(pnlButtonsTermine);
+			pnlTermine.Dock = DockStyle.Fill;
+			pnlTermine.MasterfillComponent = lstTermine;
+			pnlTermine.Name = "pnlTermine";
+			pnlTermine.Size = new Size(875, 493);
+			pnlTermine.XmlTag = "termine";
+			// lstTermine
+			lstTermine.AllowDrop = true;
+			lstTermine.BackColor = Color.Transparent;
+			lstTermine.CanDuplicate = true;
+			lstTermine.ListType = CtlSpecialList.EnumListType.eTermine;
+			lstTermine.Location = new Point(16, 21);
+			lstTermine.Name = "lstTermine";
+			lstTermine.Padding = new Padding(4, 2, 4, 2);
+			lstTermine.Size = new Size(839, 426);
+			lstTermine.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstTermine.XmlTag = "liste";
+			// pnlButtonsTermine
+			pnlButtonsTermine.Controls.AddRange(new Control[] { cmdTerminExecuted, cmdDeleteTermin, cmdEditTermin, cmdNewTermin });
+			pnlButtonsTermine.Dock = DockStyle.Bottom;
+			pnlButtonsTermine.Name = "pnlButtonsTermine";
+			pnlButtonsTermine.Size = new Size(875, 48);
+			// cmdNewTermin
+			cmdNewTermin.Bounds = new Rectangle(14, 11, 200, 26);
+			cmdNewTermin.Name = "cmdNewTermin";
+			cmdNewTermin.TabIndex = 0;
+			cmdNewTermin.Text = "Neuer Termin";
+			cmdNewTermin.UseVisualStyleBackColor = true;
+			// cmdEditTermin
+			cmdEditTermin.Bounds = new Rectangle(236, 11, 200, 26);
+			cmdEditTermin.Name = "cmdEditTermin";
+			cmdEditTermin.TabIndex = 1;
+			cmdEditTermin.Text = "Termin ändern/ansehen";
+			cmdEditTermin.UseVisualStyleBackColor = true;
+			// cmdDeleteTermin
+			cmdDeleteTermin.Bounds = new Rectangle(458, 11, 200, 26);
+			cmdDeleteTermin.Name = "cmdDeleteTermin";
+			cmdDeleteTermin.TabIndex = 2;
+			cmdDeleteTermin.Text = "Termin löschen";
+			cmdDeleteTermin.UseVisualStyleBackColor = true;
+			// cmdTerminExecuted
+			cmdTerminExecuted.Bounds = new Rectangle(680, 11, 200, 26);
+			cmdTerminExecuted.Name = "cmdTerminExecuted";
+			cmdTerminExecuted.TabIndex = 3;
+			cmdTerminExecuted.Text = "Termin erledigt";
+			cmdTerminExecuted.UseVisualStyleBackColor = true;
+			// tpNotizen
+			tpNotizen.Controls.Add(pnlNotizen);
+			tpNotizen.Name = "tpNotizen";
+			tpNotizen.Padding = new Padding(3);
+			tpNotizen.TabIndex = 8;
+			tpNotizen.Text = "Notizen";
+			tpNotizen.UseVisualStyleBackColor = true;
+			// pnlNotizen
+			pnlNotizen.Controls.Add(txtNotizen);
+			pnlNotizen.Dock = DockStyle.Fill;
+			pnlNotizen.Name = "pnlNotizen";
+			pnlNotizen.Padding = new Padding(16, 10, 16, 10);
+			pnlNotizen.XmlTag = "notizen";
+			// txtNotizen
+			txtNotizen.Dock = DockStyle.Fill;
+			txtNotizen.MaximumTextLength = 32767;
+			txtNotizen.Name = "txtNotizen";
+			txtNotizen.XmlTag = "notiz";
+			// PanelKreditkarte
+			Controls.Add(tab);
+			Name = "PanelKreditkarte";
+			Size = new Size(889, 537);
+			tab.ResumeLayout(false);
+			pnlContainerInstitut.ResumeLayout(false);
+			tpGesellschaft.ResumeLayout(false);
+			tpInstitut.ResumeLayout(false);
+			pnlContainerKarte.ResumeLayout(false);
+			pnlContainerZugangsdaten.ResumeLayout(false);
+			pnlContainerTermine.ResumeLayout(false);
+			pnlContainerBemerkung.ResumeLayout(false);
+			pnlBemerkung.ResumeLayout(false);
+			pnlAnsprechpartner.ResumeLayout(false);
+			pnlKommunikation.ResumeLayout(false);
+			pnlPartnerkarten.ResumeLayout(false);
+			pnlAbbuchungen.ResumeLayout(false);
+			pnlPreisentwicklung.ResumeLayout(false);
+			pnlDokumente.ResumeLayout(false);
+			pnlTermine.ResumeLayout(false);
+			pnlNotizen.ResumeLayout(false);
+			ResumeLayout(false);
+		}
+
+		#endregion
+	}
+}
