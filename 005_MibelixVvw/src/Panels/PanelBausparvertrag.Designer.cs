@@ -48,21 +48,6 @@ namespace Mibelix.Vvw.Panels
 		private Label lblBausparsumme;
 		private CtlNumEntry numBausparsumme;
 		private CtlCurrencyLabel lblCurrencyBausparsumme;
-		private Label lblGuthaben;
-		private CtlNumEntry numGuthaben;
-		private CtlCurrencyLabel lblCurrencyGuthaben;
-		private Label lblZuteilung;
-		private CtlDateEntry datZuteilung;
-		private Label lblSparzins;
-		private CtlNumEntry numSparzins;
-		private Label lblDarlehenszins;
-		private CtlNumEntry numDarlehenszins;
-		private CtlPanel pnlContainerZugangsdaten;
-		private CtlAccordion accZugangsdaten;
-		private Label lblUsername;
-		private CtlUsername ctlUsername;
-		private Label lblPassword;
-		private CtlPassword ctlPassword;
 		private CtlPanel pnlContainerTermine;
 		private CtlAccordion accTermine;
 		private Label lblBeginn;
@@ -74,8 +59,6 @@ namespace Mibelix.Vvw.Panels
 		private Label lblBeitrag;
 		private CtlNumEntry numBeitrag;
 		private CtlCurrencyLabel lblCurrencyBeitrag;
-		private Label lblZahlungsart;
-		private CtlComboBox cmbZahlungsart;
 		private CtlPanel pnlContainerBemerkung;
 		private CtlPanel pnlBemerkung;
 		private CtlBemerkung txtBemerkungStammdaten;
@@ -171,21 +154,6 @@ namespace Mibelix.Vvw.Panels
 			lblBausparsumme = new Label();
 			numBausparsumme = new CtlNumEntry(components);
 			lblCurrencyBausparsumme = new CtlCurrencyLabel();
-			lblGuthaben = new Label();
-			numGuthaben = new CtlNumEntry(components);
-			lblCurrencyGuthaben = new CtlCurrencyLabel();
-			lblZuteilung = new Label();
-			datZuteilung = new CtlDateEntry();
-			lblSparzins = new Label();
-			numSparzins = new CtlNumEntry(components);
-			lblDarlehenszins = new Label();
-			numDarlehenszins = new CtlNumEntry(components);
-			pnlContainerZugangsdaten = new CtlPanel(components);
-			accZugangsdaten = new CtlAccordion();
-			lblUsername = new Label();
-			ctlUsername = new CtlUsername();
-			lblPassword = new Label();
-			ctlPassword = new CtlPassword();
 			pnlContainerTermine = new CtlPanel(components);
 			accTermine = new CtlAccordion();
 			lblBeginn = new Label();
@@ -197,8 +165,6 @@ namespace Mibelix.Vvw.Panels
 			lblBeitrag = new Label();
 			numBeitrag = new CtlNumEntry(components);
 			lblCurrencyBeitrag = new CtlCurrencyLabel();
-			lblZahlungsart = new Label();
-			cmbZahlungsart = new CtlComboBox(components);
 			pnlContainerBemerkung = new CtlPanel(components);
 			pnlBemerkung = new CtlPanel(components);
 			txtBemerkungStammdaten = new CtlBemerkung();
@@ -246,7 +212,6 @@ namespace Mibelix.Vvw.Panels
 			tab.SuspendLayout();
 			pnlContainerInstitut.SuspendLayout();
 			pnlContainerVertrag.SuspendLayout();
-			pnlContainerZugangsdaten.SuspendLayout();
 			pnlContainerTermine.SuspendLayout();
 			pnlContainerBemerkung.SuspendLayout();
 			pnlBemerkung.SuspendLayout();
@@ -273,7 +238,7 @@ namespace Mibelix.Vvw.Panels
 			tpBasisdaten.UseVisualStyleBackColor = true;
 			// pnlBasisdaten
 			pnlBasisdaten.AutoScroll = true;
-			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerTermine, accTermine, pnlContainerZugangsdaten, accZugangsdaten, pnlContainerVertrag, accVertrag, pnlContainerInstitut, accInstitut });
+			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerTermine, accTermine, pnlContainerVertrag, accVertrag, pnlContainerInstitut, accInstitut });
 			pnlBasisdaten.Dock = DockStyle.Fill;
 			pnlBasisdaten.Name = "pnlBasisdaten";
 			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
@@ -387,11 +352,11 @@ namespace Mibelix.Vvw.Panels
 			accInstitut.TabStop = false;
 			accInstitut.Title = "Bausparkasse";
 			// pnlContainerVertrag
-			pnlContainerVertrag.Controls.AddRange(new Control[] { txtVertragsnummer, lblVertragsnummer, txtTarif, lblTarif, numBausparsumme, lblCurrencyBausparsumme, lblBausparsumme, numGuthaben, lblCurrencyGuthaben, lblGuthaben, datZuteilung, lblZuteilung, numSparzins, lblSparzins, numDarlehenszins, lblDarlehenszins });
+			pnlContainerVertrag.Controls.AddRange(new Control[] { txtVertragsnummer, lblVertragsnummer, txtTarif, lblTarif, numBausparsumme, lblCurrencyBausparsumme, lblBausparsumme });
 			pnlContainerVertrag.Dock = DockStyle.Top;
 			pnlContainerVertrag.Name = "pnlContainerVertrag";
-			pnlContainerVertrag.Size = new Size(843, 122);
-			pnlContainerVertrag.TabIndex = 17;
+			pnlContainerVertrag.Size = new Size(843, 66);
+			pnlContainerVertrag.TabIndex = 13;
 			lblVertragsnummer.BackColor = lblColor;
 			lblVertragsnummer.Bounds = new Rectangle(0, 8, 212, 22);
 			lblVertragsnummer.Name = "lblVertragsnummer";
@@ -431,63 +396,9 @@ namespace Mibelix.Vvw.Panels
 			numBausparsumme.TabIndex = 12;
 			numBausparsumme.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
 			numBausparsumme.XmlTag = "bausparsumme";
-			lblGuthaben.BackColor = lblColor;
-			lblGuthaben.Bounds = new Rectangle(439, 36, 212, 22);
-			lblGuthaben.Name = "lblGuthaben";
-			lblGuthaben.Text = "Guthaben";
-			lblGuthaben.TextAlign = ContentAlignment.MiddleLeft;
-			// numGuthaben
-			numGuthaben.Type = CtlNumEntry.NumEntryType.Type_Currency;
-			numGuthaben.TextAlign = HorizontalAlignment.Right;
-			lblCurrencyGuthaben.BackColor = lblColor;
-			lblCurrencyGuthaben.Bounds = new Rectangle(595, 36, 56, 22);
-			lblCurrencyGuthaben.Name = "lblCurrencyGuthaben";
-			lblCurrencyGuthaben.Text = "EUR";
-			lblCurrencyGuthaben.TextAlign = ContentAlignment.MiddleRight;
-			numGuthaben.Bounds = new Rectangle(663, 36, 180, 22);
-			numGuthaben.Name = "numGuthaben";
-			numGuthaben.TabIndex = 13;
-			numGuthaben.XmlTag = "guthaben";
-			lblZuteilung.BackColor = lblColor;
-			lblZuteilung.Bounds = new Rectangle(0, 64, 212, 22);
-			lblZuteilung.Name = "lblZuteilung";
-			lblZuteilung.Text = "Voraussichtliche Zuteilung";
-			lblZuteilung.TextAlign = ContentAlignment.MiddleLeft;
-			// datZuteilung
-			datZuteilung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
-			datZuteilung.CanBeEmpty = true;
-			datZuteilung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
-			datZuteilung.Bounds = new Rectangle(224, 64, 180, 22);
-			datZuteilung.Name = "datZuteilung";
-			datZuteilung.TabIndex = 14;
-			datZuteilung.XmlTag = "zuteilung";
-			lblSparzins.BackColor = lblColor;
-			lblSparzins.Bounds = new Rectangle(439, 64, 212, 22);
-			lblSparzins.Name = "lblSparzins";
-			lblSparzins.Text = "Sparzins";
-			lblSparzins.TextAlign = ContentAlignment.MiddleLeft;
-			// numSparzins
-			numSparzins.Type = CtlNumEntry.NumEntryType.Type_Percent;
-			numSparzins.TextAlign = HorizontalAlignment.Right;
-			numSparzins.Bounds = new Rectangle(663, 64, 180, 22);
-			numSparzins.Name = "numSparzins";
-			numSparzins.TabIndex = 15;
-			numSparzins.XmlTag = "sparzins";
-			lblDarlehenszins.BackColor = lblColor;
-			lblDarlehenszins.Bounds = new Rectangle(439, 92, 212, 22);
-			lblDarlehenszins.Name = "lblDarlehenszins";
-			lblDarlehenszins.Text = "Darlehenszins";
-			lblDarlehenszins.TextAlign = ContentAlignment.MiddleLeft;
-			// numDarlehenszins
-			numDarlehenszins.Type = CtlNumEntry.NumEntryType.Type_Percent;
-			numDarlehenszins.TextAlign = HorizontalAlignment.Right;
-			numDarlehenszins.Bounds = new Rectangle(663, 92, 180, 22);
-			numDarlehenszins.Name = "numDarlehenszins";
-			numDarlehenszins.TabIndex = 16;
-			numDarlehenszins.XmlTag = "darlehenszins";
 			// accVertrag
 			accVertrag.AssociatedPanel = pnlContainerVertrag;
-			accVertrag.AssociatedPanelHeight = 122;
+			accVertrag.AssociatedPanelHeight = 66;
 			accVertrag.BackColor = Color.LightGray;
 			accVertrag.Dock = DockStyle.Top;
 			accVertrag.Name = "accVertrag";
@@ -496,52 +407,12 @@ namespace Mibelix.Vvw.Panels
 			accVertrag.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accVertrag.TabStop = false;
 			accVertrag.Title = "Bausparvertrag";
-			// pnlContainerZugangsdaten
-			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { ctlUsername, lblUsername, ctlPassword, lblPassword });
-			pnlContainerZugangsdaten.Dock = DockStyle.Top;
-			pnlContainerZugangsdaten.Name = "pnlContainerZugangsdaten";
-			pnlContainerZugangsdaten.Size = new Size(843, 38);
-			pnlContainerZugangsdaten.TabIndex = 20;
-			lblUsername.BackColor = lblColor;
-			lblUsername.Bounds = new Rectangle(0, 8, 212, 22);
-			lblUsername.Name = "lblUsername";
-			lblUsername.Text = "Benutzername";
-			lblUsername.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlUsername
-			ctlUsername.Bounds = new Rectangle(224, 8, 180, 22);
-			ctlUsername.Name = "ctlUsername";
-			ctlUsername.TabIndex = 18;
-			ctlUsername.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eUsername;
-			ctlUsername.XmlTag = "benutzername";
-			lblPassword.BackColor = lblColor;
-			lblPassword.Bounds = new Rectangle(439, 8, 212, 22);
-			lblPassword.Name = "lblPassword";
-			lblPassword.Text = "Passwort";
-			lblPassword.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlPassword
-			ctlPassword.PasswordChar = '*';
-			ctlPassword.Bounds = new Rectangle(663, 8, 180, 22);
-			ctlPassword.Name = "ctlPassword";
-			ctlPassword.TabIndex = 19;
-			ctlPassword.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePassword;
-			ctlPassword.XmlTag = "passwort";
-			// accZugangsdaten
-			accZugangsdaten.AssociatedPanel = pnlContainerZugangsdaten;
-			accZugangsdaten.AssociatedPanelHeight = 38;
-			accZugangsdaten.BackColor = Color.LightGray;
-			accZugangsdaten.Dock = DockStyle.Top;
-			accZugangsdaten.Name = "accZugangsdaten";
-			accZugangsdaten.Padding = new Padding(0, 0, 15, 0);
-			accZugangsdaten.Size = new Size(843, 24);
-			accZugangsdaten.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
-			accZugangsdaten.TabStop = false;
-			accZugangsdaten.Title = "Zugangsdaten";
 			// pnlContainerTermine
-			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, lblBeginn, cmbAktuell, lblAktuell, cmbIntervall, lblIntervall, numBeitrag, lblCurrencyBeitrag, lblBeitrag, cmbZahlungsart, lblZahlungsart });
+			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, lblBeginn, cmbAktuell, lblAktuell, cmbIntervall, lblIntervall, numBeitrag, lblCurrencyBeitrag, lblBeitrag });
 			pnlContainerTermine.Dock = DockStyle.Top;
 			pnlContainerTermine.Name = "pnlContainerTermine";
-			pnlContainerTermine.Size = new Size(843, 122);
-			pnlContainerTermine.TabIndex = 26;
+			pnlContainerTermine.Size = new Size(843, 94);
+			pnlContainerTermine.TabIndex = 18;
 			lblBeginn.BackColor = lblColor;
 			lblBeginn.Bounds = new Rectangle(0, 8, 212, 22);
 			lblBeginn.Name = "lblBeginn";
@@ -553,7 +424,7 @@ namespace Mibelix.Vvw.Panels
 			datBeginn.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datBeginn.Bounds = new Rectangle(224, 8, 180, 22);
 			datBeginn.Name = "datBeginn";
-			datBeginn.TabIndex = 21;
+			datBeginn.TabIndex = 14;
 			datBeginn.XmlTag = "beginn";
 			lblAktuell.BackColor = lblColor;
 			lblAktuell.Bounds = new Rectangle(439, 8, 212, 22);
@@ -564,7 +435,7 @@ namespace Mibelix.Vvw.Panels
 			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbAktuell.Bounds = new Rectangle(663, 8, 180, 24);
 			cmbAktuell.Name = "cmbAktuell";
-			cmbAktuell.TabIndex = 22;
+			cmbAktuell.TabIndex = 15;
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
 			cmbAktuell.XmlTag = "aktuell";
 			lblIntervall.BackColor = lblColor;
@@ -576,7 +447,7 @@ namespace Mibelix.Vvw.Panels
 			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbIntervall.Bounds = new Rectangle(663, 36, 180, 24);
 			cmbIntervall.Name = "cmbIntervall";
-			cmbIntervall.TabIndex = 23;
+			cmbIntervall.TabIndex = 16;
 			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
 			cmbIntervall.XmlTag = "zahlungsintervall";
 			lblBeitrag.BackColor = lblColor;
@@ -594,24 +465,12 @@ namespace Mibelix.Vvw.Panels
 			lblCurrencyBeitrag.TextAlign = ContentAlignment.MiddleRight;
 			numBeitrag.Bounds = new Rectangle(663, 64, 180, 22);
 			numBeitrag.Name = "numBeitrag";
-			numBeitrag.TabIndex = 24;
+			numBeitrag.TabIndex = 17;
 			numBeitrag.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
 			numBeitrag.XmlTag = "zahlbetrag";
-			lblZahlungsart.BackColor = lblColor;
-			lblZahlungsart.Bounds = new Rectangle(439, 92, 212, 22);
-			lblZahlungsart.Name = "lblZahlungsart";
-			lblZahlungsart.Text = "Zahlungsart";
-			lblZahlungsart.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbZahlungsart
-			cmbZahlungsart.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbZahlungsart.Bounds = new Rectangle(663, 92, 180, 24);
-			cmbZahlungsart.Name = "cmbZahlungsart";
-			cmbZahlungsart.TabIndex = 25;
-			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
-			cmbZahlungsart.XmlTag = "zahlungsart";
 			// accTermine
 			accTermine.AssociatedPanel = pnlContainerTermine;
-			accTermine.AssociatedPanelHeight = 122;
+			accTermine.AssociatedPanelHeight = 94;
 			accTermine.BackColor = Color.LightGray;
 			accTermine.Dock = DockStyle.Top;
 			accTermine.Name = "accTermine";
@@ -931,7 +790,6 @@ namespace Mibelix.Vvw.Panels
 			tab.ResumeLayout(false);
 			pnlContainerInstitut.ResumeLayout(false);
 			pnlContainerVertrag.ResumeLayout(false);
-			pnlContainerZugangsdaten.ResumeLayout(false);
 			pnlContainerTermine.ResumeLayout(false);
 			pnlContainerBemerkung.ResumeLayout(false);
 			pnlBemerkung.ResumeLayout(false);

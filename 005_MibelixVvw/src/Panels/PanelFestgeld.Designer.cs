@@ -48,20 +48,12 @@ namespace Mibelix.Vvw.Panels
 		private CtlCurrencyLabel lblCurrencyBetrag;
 		private Label lblBeginn;
 		private CtlDateEntry datBeginn;
-		private Label lblZinssatz;
-		private CtlNumEntry numZinssatz;
 		private Label lblLaufzeitJahre;
 		private CtlComboBox cmbLaufzeitJahre;
-		private Label lblLaufzeitMonate;
-		private CtlComboBox cmbLaufzeitMonate;
 		private Label lblKuendigung;
 		private CtlDateEntry datKuendigung;
-		private CtlPanel pnlContainerZugangsdaten;
-		private CtlAccordion accZugangsdaten;
-		private Label lblUsername;
-		private CtlUsername ctlUsername;
-		private Label lblPassword;
-		private CtlPassword ctlPassword;
+		private Label lblLaufzeitMonate;
+		private CtlComboBox cmbLaufzeitMonate;
 		private CtlPanel pnlContainerBemerkung;
 		private CtlPanel pnlBemerkung;
 		private CtlBemerkung txtBemerkungStammdaten;
@@ -149,20 +141,12 @@ namespace Mibelix.Vvw.Panels
 			lblCurrencyBetrag = new CtlCurrencyLabel();
 			lblBeginn = new Label();
 			datBeginn = new CtlDateEntry();
-			lblZinssatz = new Label();
-			numZinssatz = new CtlNumEntry(components);
 			lblLaufzeitJahre = new Label();
 			cmbLaufzeitJahre = new CtlComboBox(components);
-			lblLaufzeitMonate = new Label();
-			cmbLaufzeitMonate = new CtlComboBox(components);
 			lblKuendigung = new Label();
 			datKuendigung = new CtlDateEntry();
-			pnlContainerZugangsdaten = new CtlPanel(components);
-			accZugangsdaten = new CtlAccordion();
-			lblUsername = new Label();
-			ctlUsername = new CtlUsername();
-			lblPassword = new Label();
-			ctlPassword = new CtlPassword();
+			lblLaufzeitMonate = new Label();
+			cmbLaufzeitMonate = new CtlComboBox(components);
 			pnlContainerBemerkung = new CtlPanel(components);
 			pnlBemerkung = new CtlPanel(components);
 			txtBemerkungStammdaten = new CtlBemerkung();
@@ -202,7 +186,6 @@ namespace Mibelix.Vvw.Panels
 			tab.SuspendLayout();
 			pnlContainerInstitut.SuspendLayout();
 			pnlContainerAnlage.SuspendLayout();
-			pnlContainerZugangsdaten.SuspendLayout();
 			pnlContainerBemerkung.SuspendLayout();
 			pnlBemerkung.SuspendLayout();
 			pnlAnsprechpartner.SuspendLayout();
@@ -227,7 +210,7 @@ namespace Mibelix.Vvw.Panels
 			tpBasisdaten.UseVisualStyleBackColor = true;
 			// pnlBasisdaten
 			pnlBasisdaten.AutoScroll = true;
-			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerZugangsdaten, accZugangsdaten, pnlContainerAnlage, accAnlage, pnlContainerInstitut, accInstitut });
+			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerAnlage, accAnlage, pnlContainerInstitut, accInstitut });
 			pnlBasisdaten.Dock = DockStyle.Fill;
 			pnlBasisdaten.Name = "pnlBasisdaten";
 			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
@@ -340,11 +323,11 @@ namespace Mibelix.Vvw.Panels
 			accInstitut.TabStop = false;
 			accInstitut.Title = "Kreditinstitut";
 			// pnlContainerAnlage
-			pnlContainerAnlage.Controls.AddRange(new Control[] { txtIban, lblIban, numBetrag, lblCurrencyBetrag, lblBetrag, datBeginn, lblBeginn, numZinssatz, lblZinssatz, cmbLaufzeitJahre, lblLaufzeitJahre, cmbLaufzeitMonate, lblLaufzeitMonate, datKuendigung, lblKuendigung });
+			pnlContainerAnlage.Controls.AddRange(new Control[] { txtIban, lblIban, numBetrag, lblCurrencyBetrag, lblBetrag, datBeginn, lblBeginn, cmbLaufzeitJahre, lblLaufzeitJahre, datKuendigung, lblKuendigung, cmbLaufzeitMonate, lblLaufzeitMonate });
 			pnlContainerAnlage.Dock = DockStyle.Top;
 			pnlContainerAnlage.Name = "pnlContainerAnlage";
-			pnlContainerAnlage.Size = new Size(843, 122);
-			pnlContainerAnlage.TabIndex = 17;
+			pnlContainerAnlage.Size = new Size(843, 94);
+			pnlContainerAnlage.TabIndex = 16;
 			lblIban.BackColor = lblColor;
 			lblIban.Bounds = new Rectangle(0, 8, 212, 22);
 			lblIban.Name = "lblIban";
@@ -387,42 +370,19 @@ namespace Mibelix.Vvw.Panels
 			datBeginn.Name = "datBeginn";
 			datBeginn.TabIndex = 12;
 			datBeginn.XmlTag = "beginn";
-			lblZinssatz.BackColor = lblColor;
-			lblZinssatz.Bounds = new Rectangle(439, 36, 212, 22);
-			lblZinssatz.Name = "lblZinssatz";
-			lblZinssatz.Text = "Zinssatz";
-			lblZinssatz.TextAlign = ContentAlignment.MiddleLeft;
-			// numZinssatz
-			numZinssatz.Type = CtlNumEntry.NumEntryType.Type_Percent;
-			numZinssatz.TextAlign = HorizontalAlignment.Right;
-			numZinssatz.Bounds = new Rectangle(663, 36, 180, 22);
-			numZinssatz.Name = "numZinssatz";
-			numZinssatz.TabIndex = 13;
-			numZinssatz.XmlTag = "zinssatz";
 			lblLaufzeitJahre.BackColor = lblColor;
-			lblLaufzeitJahre.Bounds = new Rectangle(0, 64, 212, 22);
+			lblLaufzeitJahre.Bounds = new Rectangle(439, 36, 212, 22);
 			lblLaufzeitJahre.Name = "lblLaufzeitJahre";
 			lblLaufzeitJahre.Text = "Laufzeit Jahre";
 			lblLaufzeitJahre.TextAlign = ContentAlignment.MiddleLeft;
 			// cmbLaufzeitJahre
 			cmbLaufzeitJahre.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbLaufzeitJahre.Bounds = new Rectangle(224, 64, 180, 24);
+			cmbLaufzeitJahre.Bounds = new Rectangle(663, 36, 180, 24);
 			cmbLaufzeitJahre.Name = "cmbLaufzeitJahre";
-			cmbLaufzeitJahre.TabIndex = 14;
+			cmbLaufzeitJahre.TabIndex = 13;
 			cmbLaufzeitJahre.XmlTag = "laufzeit_jahre";
-			lblLaufzeitMonate.BackColor = lblColor;
-			lblLaufzeitMonate.Bounds = new Rectangle(0, 92, 212, 22);
-			lblLaufzeitMonate.Name = "lblLaufzeitMonate";
-			lblLaufzeitMonate.Text = "Laufzeit Monate";
-			lblLaufzeitMonate.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbLaufzeitMonate
-			cmbLaufzeitMonate.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbLaufzeitMonate.Bounds = new Rectangle(224, 92, 180, 24);
-			cmbLaufzeitMonate.Name = "cmbLaufzeitMonate";
-			cmbLaufzeitMonate.TabIndex = 15;
-			cmbLaufzeitMonate.XmlTag = "laufzeit_monate";
 			lblKuendigung.BackColor = lblColor;
-			lblKuendigung.Bounds = new Rectangle(439, 64, 212, 22);
+			lblKuendigung.Bounds = new Rectangle(0, 64, 212, 22);
 			lblKuendigung.Name = "lblKuendigung";
 			lblKuendigung.Text = "Spätestes Kündigungsdatum";
 			lblKuendigung.TextAlign = ContentAlignment.MiddleLeft;
@@ -430,14 +390,25 @@ namespace Mibelix.Vvw.Panels
 			datKuendigung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datKuendigung.CanBeEmpty = true;
 			datKuendigung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
-			datKuendigung.Bounds = new Rectangle(663, 64, 180, 22);
+			datKuendigung.Bounds = new Rectangle(224, 64, 180, 22);
 			datKuendigung.Name = "datKuendigung";
-			datKuendigung.TabIndex = 16;
+			datKuendigung.TabIndex = 14;
 			datKuendigung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKuendigungstermin;
 			datKuendigung.XmlTag = "kuendigung";
+			lblLaufzeitMonate.BackColor = lblColor;
+			lblLaufzeitMonate.Bounds = new Rectangle(439, 64, 212, 22);
+			lblLaufzeitMonate.Name = "lblLaufzeitMonate";
+			lblLaufzeitMonate.Text = "Laufzeit Monate";
+			lblLaufzeitMonate.TextAlign = ContentAlignment.MiddleLeft;
+			// cmbLaufzeitMonate
+			cmbLaufzeitMonate.DropDownStyle = ComboBoxStyle.DropDownList;
+			cmbLaufzeitMonate.Bounds = new Rectangle(663, 64, 180, 24);
+			cmbLaufzeitMonate.Name = "cmbLaufzeitMonate";
+			cmbLaufzeitMonate.TabIndex = 15;
+			cmbLaufzeitMonate.XmlTag = "laufzeit_monate";
 			// accAnlage
 			accAnlage.AssociatedPanel = pnlContainerAnlage;
-			accAnlage.AssociatedPanelHeight = 122;
+			accAnlage.AssociatedPanelHeight = 94;
 			accAnlage.BackColor = Color.LightGray;
 			accAnlage.Dock = DockStyle.Top;
 			accAnlage.Name = "accAnlage";
@@ -446,46 +417,6 @@ namespace Mibelix.Vvw.Panels
 			accAnlage.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accAnlage.TabStop = false;
 			accAnlage.Title = "Festgeldanlage";
-			// pnlContainerZugangsdaten
-			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { ctlUsername, lblUsername, ctlPassword, lblPassword });
-			pnlContainerZugangsdaten.Dock = DockStyle.Top;
-			pnlContainerZugangsdaten.Name = "pnlContainerZugangsdaten";
-			pnlContainerZugangsdaten.Size = new Size(843, 38);
-			pnlContainerZugangsdaten.TabIndex = 20;
-			lblUsername.BackColor = lblColor;
-			lblUsername.Bounds = new Rectangle(0, 8, 212, 22);
-			lblUsername.Name = "lblUsername";
-			lblUsername.Text = "Benutzername";
-			lblUsername.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlUsername
-			ctlUsername.Bounds = new Rectangle(224, 8, 180, 22);
-			ctlUsername.Name = "ctlUsername";
-			ctlUsername.TabIndex = 18;
-			ctlUsername.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eUsername;
-			ctlUsername.XmlTag = "benutzername";
-			lblPassword.BackColor = lblColor;
-			lblPassword.Bounds = new Rectangle(439, 8, 212, 22);
-			lblPassword.Name = "lblPassword";
-			lblPassword.Text = "Passwort";
-			lblPassword.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlPassword
-			ctlPassword.PasswordChar = '*';
-			ctlPassword.Bounds = new Rectangle(663, 8, 180, 22);
-			ctlPassword.Name = "ctlPassword";
-			ctlPassword.TabIndex = 19;
-			ctlPassword.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePassword;
-			ctlPassword.XmlTag = "passwort";
-			// accZugangsdaten
-			accZugangsdaten.AssociatedPanel = pnlContainerZugangsdaten;
-			accZugangsdaten.AssociatedPanelHeight = 38;
-			accZugangsdaten.BackColor = Color.LightGray;
-			accZugangsdaten.Dock = DockStyle.Top;
-			accZugangsdaten.Name = "accZugangsdaten";
-			accZugangsdaten.Padding = new Padding(0, 0, 15, 0);
-			accZugangsdaten.Size = new Size(843, 24);
-			accZugangsdaten.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
-			accZugangsdaten.TabStop = false;
-			accZugangsdaten.Title = "Zugangsdaten";
 			// pnlContainerBemerkung
 			pnlContainerBemerkung.Controls.Add(pnlBemerkung);
 			pnlContainerBemerkung.Dock = DockStyle.Fill;
@@ -738,7 +669,6 @@ namespace Mibelix.Vvw.Panels
 			tab.ResumeLayout(false);
 			pnlContainerInstitut.ResumeLayout(false);
 			pnlContainerAnlage.ResumeLayout(false);
-			pnlContainerZugangsdaten.ResumeLayout(false);
 			pnlContainerBemerkung.ResumeLayout(false);
 			pnlBemerkung.ResumeLayout(false);
 			pnlAnsprechpartner.ResumeLayout(false);

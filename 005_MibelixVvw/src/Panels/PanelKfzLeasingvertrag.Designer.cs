@@ -24,12 +24,6 @@ namespace Mibelix.Vvw.Panels
 		private CtlAccordion accFahrzeug;
 		private Label lblHersteller;
 		private CtlComboBox cmbHersteller;
-		private Label lblModell;
-		private CtlTextBox txtModell;
-		private Label lblKennzeichen;
-		private CtlTextBox txtKennzeichen;
-		private Label lblFahrgestellnummer;
-		private CtlTextBox txtFahrgestellnummer;
 		private CtlTextBox txtOwnName;
 		private CtlPanel pnlContainerInstitut;
 		private CtlAccordion accInstitut;
@@ -53,22 +47,10 @@ namespace Mibelix.Vvw.Panels
 		private CtlAccordion accVertrag;
 		private Label lblVertragsnummer;
 		private CtlTextBox txtVertragsnummer;
-		private Label lblLaufzeitMonate;
-		private CtlNumEntry numLaufzeitMonate;
-		private Label lblKilometer;
-		private CtlNumEntry numKilometer;
-		private Label lblSonderzahlung;
-		private CtlNumEntry numSonderzahlung;
-		private CtlCurrencyLabel lblCurrencySonderzahlung;
-		private Label lblRestwert;
-		private CtlNumEntry numRestwert;
-		private CtlCurrencyLabel lblCurrencyRestwert;
 		private CtlPanel pnlContainerTermine;
 		private CtlAccordion accTermine;
 		private Label lblBeginn;
 		private CtlDateEntry datBeginn;
-		private Label lblEnde;
-		private CtlDateEntry datEnde;
 		private Label lblAktuell;
 		private CtlComboBox cmbAktuell;
 		private Label lblIntervall;
@@ -76,8 +58,6 @@ namespace Mibelix.Vvw.Panels
 		private Label lblBeitrag;
 		private CtlNumEntry numBeitrag;
 		private CtlCurrencyLabel lblCurrencyBeitrag;
-		private Label lblZahlungsart;
-		private CtlComboBox cmbZahlungsart;
 		private CtlPanel pnlContainerBemerkung;
 		private CtlPanel pnlBemerkung;
 		private CtlBemerkung txtBemerkungStammdaten;
@@ -149,12 +129,6 @@ namespace Mibelix.Vvw.Panels
 			accFahrzeug = new CtlAccordion();
 			lblHersteller = new Label();
 			cmbHersteller = new CtlComboBox(components);
-			lblModell = new Label();
-			txtModell = new CtlTextBox();
-			lblKennzeichen = new Label();
-			txtKennzeichen = new CtlTextBox();
-			lblFahrgestellnummer = new Label();
-			txtFahrgestellnummer = new CtlTextBox();
 			txtOwnName = new CtlTextBox();
 			pnlContainerInstitut = new CtlPanel(components);
 			accInstitut = new CtlAccordion();
@@ -178,22 +152,10 @@ namespace Mibelix.Vvw.Panels
 			accVertrag = new CtlAccordion();
 			lblVertragsnummer = new Label();
 			txtVertragsnummer = new CtlTextBox();
-			lblLaufzeitMonate = new Label();
-			numLaufzeitMonate = new CtlNumEntry(components);
-			lblKilometer = new Label();
-			numKilometer = new CtlNumEntry(components);
-			lblSonderzahlung = new Label();
-			numSonderzahlung = new CtlNumEntry(components);
-			lblCurrencySonderzahlung = new CtlCurrencyLabel();
-			lblRestwert = new Label();
-			numRestwert = new CtlNumEntry(components);
-			lblCurrencyRestwert = new CtlCurrencyLabel();
 			pnlContainerTermine = new CtlPanel(components);
 			accTermine = new CtlAccordion();
 			lblBeginn = new Label();
 			datBeginn = new CtlDateEntry();
-			lblEnde = new Label();
-			datEnde = new CtlDateEntry();
 			lblAktuell = new Label();
 			cmbAktuell = new CtlComboBox(components);
 			lblIntervall = new Label();
@@ -201,8 +163,6 @@ namespace Mibelix.Vvw.Panels
 			lblBeitrag = new Label();
 			numBeitrag = new CtlNumEntry(components);
 			lblCurrencyBeitrag = new CtlCurrencyLabel();
-			lblZahlungsart = new Label();
-			cmbZahlungsart = new CtlComboBox(components);
 			pnlContainerBemerkung = new CtlPanel(components);
 			pnlBemerkung = new CtlPanel(components);
 			txtBemerkungStammdaten = new CtlBemerkung();
@@ -283,11 +243,11 @@ namespace Mibelix.Vvw.Panels
 			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
 			pnlBasisdaten.XmlTag = "basisdaten";
 			// pnlContainerFahrzeug
-			pnlContainerFahrzeug.Controls.AddRange(new Control[] { cmbHersteller, lblHersteller, txtModell, lblModell, txtKennzeichen, lblKennzeichen, txtFahrgestellnummer, lblFahrgestellnummer, txtOwnName });
+			pnlContainerFahrzeug.Controls.AddRange(new Control[] { cmbHersteller, lblHersteller, txtOwnName });
 			pnlContainerFahrzeug.Dock = DockStyle.Top;
 			pnlContainerFahrzeug.Name = "pnlContainerFahrzeug";
-			pnlContainerFahrzeug.Size = new Size(843, 66);
-			pnlContainerFahrzeug.TabIndex = 5;
+			pnlContainerFahrzeug.Size = new Size(843, 38);
+			pnlContainerFahrzeug.TabIndex = 2;
 			lblHersteller.BackColor = lblColor;
 			lblHersteller.Bounds = new Rectangle(0, 8, 212, 22);
 			lblHersteller.Name = "lblHersteller";
@@ -301,36 +261,6 @@ namespace Mibelix.Vvw.Panels
 			cmbHersteller.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
 			cmbHersteller.XmlTag = "hersteller";
 			cmbHersteller.Leave += new System.EventHandler(cmbHersteller_Leave);
-			lblModell.BackColor = lblColor;
-			lblModell.Bounds = new Rectangle(439, 8, 212, 22);
-			lblModell.Name = "lblModell";
-			lblModell.Text = "Modell";
-			lblModell.TextAlign = ContentAlignment.MiddleLeft;
-			// txtModell
-			txtModell.Bounds = new Rectangle(663, 8, 180, 22);
-			txtModell.Name = "txtModell";
-			txtModell.TabIndex = 2;
-			txtModell.XmlTag = "modell";
-			lblKennzeichen.BackColor = lblColor;
-			lblKennzeichen.Bounds = new Rectangle(0, 36, 212, 22);
-			lblKennzeichen.Name = "lblKennzeichen";
-			lblKennzeichen.Text = "Kennzeichen";
-			lblKennzeichen.TextAlign = ContentAlignment.MiddleLeft;
-			// txtKennzeichen
-			txtKennzeichen.Bounds = new Rectangle(224, 36, 180, 22);
-			txtKennzeichen.Name = "txtKennzeichen";
-			txtKennzeichen.TabIndex = 3;
-			txtKennzeichen.XmlTag = "kennzeichen";
-			lblFahrgestellnummer.BackColor = lblColor;
-			lblFahrgestellnummer.Bounds = new Rectangle(439, 36, 212, 22);
-			lblFahrgestellnummer.Name = "lblFahrgestellnummer";
-			lblFahrgestellnummer.Text = "Fahrgestellnummer";
-			lblFahrgestellnummer.TextAlign = ContentAlignment.MiddleLeft;
-			// txtFahrgestellnummer
-			txtFahrgestellnummer.Bounds = new Rectangle(663, 36, 180, 22);
-			txtFahrgestellnummer.Name = "txtFahrgestellnummer";
-			txtFahrgestellnummer.TabIndex = 4;
-			txtFahrgestellnummer.XmlTag = "fahrgestellnummer";
 			// txtOwnName
 			txtOwnName.Bounds = new Rectangle(202, 45, 16, 22);
 			txtOwnName.Name = "txtOwnName";
@@ -339,7 +269,7 @@ namespace Mibelix.Vvw.Panels
 			txtOwnName.XmlTag = "own_name";
 			// accFahrzeug
 			accFahrzeug.AssociatedPanel = pnlContainerFahrzeug;
-			accFahrzeug.AssociatedPanelHeight = 66;
+			accFahrzeug.AssociatedPanelHeight = 38;
 			accFahrzeug.BackColor = Color.LightGray;
 			accFahrzeug.Dock = DockStyle.Top;
 			accFahrzeug.Name = "accFahrzeug";
@@ -353,7 +283,7 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerInstitut.Dock = DockStyle.Top;
 			pnlContainerInstitut.Name = "pnlContainerInstitut";
 			pnlContainerInstitut.Size = new Size(843, 122);
-			pnlContainerInstitut.TabIndex = 14;
+			pnlContainerInstitut.TabIndex = 11;
 			lblLeasinggesellschaft.BackColor = lblColor;
 			lblLeasinggesellschaft.Bounds = new Rectangle(0, 8, 212, 22);
 			lblLeasinggesellschaft.Name = "lblLeasinggesellschaft";
@@ -363,7 +293,7 @@ namespace Mibelix.Vvw.Panels
 			cmbLeasinggesellschaft.DropDownStyle = ComboBoxStyle.DropDown;
 			cmbLeasinggesellschaft.Bounds = new Rectangle(224, 8, 180, 24);
 			cmbLeasinggesellschaft.Name = "cmbLeasinggesellschaft";
-			cmbLeasinggesellschaft.TabIndex = 6;
+			cmbLeasinggesellschaft.TabIndex = 3;
 			cmbLeasinggesellschaft.XmlClipboardAttributeType = eXMLClipboardAttributeType.eVertragspartner;
 			cmbLeasinggesellschaft.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
 			cmbLeasinggesellschaft.XmlTag = "leasinggesellschaft";
@@ -375,7 +305,7 @@ namespace Mibelix.Vvw.Panels
 			// txtStrasse
 			txtStrasse.Bounds = new Rectangle(224, 36, 180, 22);
 			txtStrasse.Name = "txtStrasse";
-			txtStrasse.TabIndex = 7;
+			txtStrasse.TabIndex = 4;
 			txtStrasse.XmlTag = "strasse";
 			lblTelefon.BackColor = lblColor;
 			lblTelefon.Bounds = new Rectangle(439, 8, 212, 22);
@@ -385,7 +315,7 @@ namespace Mibelix.Vvw.Panels
 			// txtTelefon
 			txtTelefon.Bounds = new Rectangle(663, 8, 180, 22);
 			txtTelefon.Name = "txtTelefon";
-			txtTelefon.TabIndex = 8;
+			txtTelefon.TabIndex = 5;
 			txtTelefon.XmlTag = "telefon";
 			lblPlz.BackColor = lblColor;
 			lblPlz.Bounds = new Rectangle(0, 64, 212, 22);
@@ -395,7 +325,7 @@ namespace Mibelix.Vvw.Panels
 			// txtPlz
 			txtPlz.Bounds = new Rectangle(224, 64, 180, 22);
 			txtPlz.Name = "txtPlz";
-			txtPlz.TabIndex = 9;
+			txtPlz.TabIndex = 6;
 			txtPlz.XmlTag = "postleitzahl";
 			lblTelefax.BackColor = lblColor;
 			lblTelefax.Bounds = new Rectangle(439, 36, 212, 22);
@@ -405,7 +335,7 @@ namespace Mibelix.Vvw.Panels
 			// txtTelefax
 			txtTelefax.Bounds = new Rectangle(663, 36, 180, 22);
 			txtTelefax.Name = "txtTelefax";
-			txtTelefax.TabIndex = 10;
+			txtTelefax.TabIndex = 7;
 			txtTelefax.XmlTag = "telefax";
 			lblOrt.BackColor = lblColor;
 			lblOrt.Bounds = new Rectangle(0, 92, 212, 22);
@@ -415,7 +345,7 @@ namespace Mibelix.Vvw.Panels
 			// txtOrt
 			txtOrt.Bounds = new Rectangle(224, 92, 180, 22);
 			txtOrt.Name = "txtOrt";
-			txtOrt.TabIndex = 11;
+			txtOrt.TabIndex = 8;
 			txtOrt.XmlTag = "ort";
 			lblEmail.BackColor = lblColor;
 			lblEmail.Bounds = new Rectangle(439, 64, 212, 22);
@@ -425,7 +355,7 @@ namespace Mibelix.Vvw.Panels
 			// txtEmail
 			txtEmail.Bounds = new Rectangle(663, 64, 180, 22);
 			txtEmail.Name = "txtEmail";
-			txtEmail.TabIndex = 12;
+			txtEmail.TabIndex = 9;
 			txtEmail.XmlTag = "email";
 			lblHomepage.BackColor = lblColor;
 			lblHomepage.Bounds = new Rectangle(439, 92, 212, 22);
@@ -435,7 +365,7 @@ namespace Mibelix.Vvw.Panels
 			// txtHomepage
 			txtHomepage.Bounds = new Rectangle(663, 92, 180, 22);
 			txtHomepage.Name = "txtHomepage";
-			txtHomepage.TabIndex = 13;
+			txtHomepage.TabIndex = 10;
 			txtHomepage.XmlTag = "homepage";
 			// accInstitut
 			accInstitut.AssociatedPanel = pnlContainerInstitut;
@@ -450,11 +380,12 @@ namespace Mibelix.Vvw.Panels
 			accInstitut.TabStop = false;
 			accInstitut.Title = "Leasinggesellschaft";
 			// pnlContainerVertrag
-			pnlContainerVertrag.Controls.AddRange(new Control[] { txtVertragsnummer, lblVertragsnummer, numLaufzeitMonate, lblLaufzeitMonate, numKilometer, lblKilometer, numSonderzahlung, lblCurrencySonderzahlung, lblSonderzahlung, numRestwert, lblCurrencyRestwert, lblRestwert });
+			pnlContainerVertrag.Controls.Add(txtVertragsnummer);
+			pnlContainerVertrag.Controls.Add(lblVertragsnummer);
 			pnlContainerVertrag.Dock = DockStyle.Top;
 			pnlContainerVertrag.Name = "pnlContainerVertrag";
-			pnlContainerVertrag.Size = new Size(843, 94);
-			pnlContainerVertrag.TabIndex = 20;
+			pnlContainerVertrag.Size = new Size(843, 38);
+			pnlContainerVertrag.TabIndex = 13;
 			lblVertragsnummer.BackColor = lblColor;
 			lblVertragsnummer.Bounds = new Rectangle(0, 8, 212, 22);
 			lblVertragsnummer.Name = "lblVertragsnummer";
@@ -463,70 +394,12 @@ namespace Mibelix.Vvw.Panels
 			// txtVertragsnummer
 			txtVertragsnummer.Bounds = new Rectangle(224, 8, 180, 22);
 			txtVertragsnummer.Name = "txtVertragsnummer";
-			txtVertragsnummer.TabIndex = 15;
+			txtVertragsnummer.TabIndex = 12;
 			txtVertragsnummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eVertrags_nr;
 			txtVertragsnummer.XmlTag = "vertragsnummer";
-			lblLaufzeitMonate.BackColor = lblColor;
-			lblLaufzeitMonate.Bounds = new Rectangle(439, 8, 212, 22);
-			lblLaufzeitMonate.Name = "lblLaufzeitMonate";
-			lblLaufzeitMonate.Text = "Laufzeit Monate";
-			lblLaufzeitMonate.TextAlign = ContentAlignment.MiddleLeft;
-			// numLaufzeitMonate
-			numLaufzeitMonate.Type = CtlNumEntry.NumEntryType.Type_Integer;
-			numLaufzeitMonate.TextAlign = HorizontalAlignment.Right;
-			numLaufzeitMonate.Bounds = new Rectangle(663, 8, 180, 22);
-			numLaufzeitMonate.Name = "numLaufzeitMonate";
-			numLaufzeitMonate.TabIndex = 16;
-			numLaufzeitMonate.XmlTag = "laufzeit_monate";
-			lblKilometer.BackColor = lblColor;
-			lblKilometer.Bounds = new Rectangle(0, 36, 212, 22);
-			lblKilometer.Name = "lblKilometer";
-			lblKilometer.Text = "Kilometer pro Jahr";
-			lblKilometer.TextAlign = ContentAlignment.MiddleLeft;
-			// numKilometer
-			numKilometer.Type = CtlNumEntry.NumEntryType.Type_Integer;
-			numKilometer.TextAlign = HorizontalAlignment.Right;
-			numKilometer.Bounds = new Rectangle(224, 36, 180, 22);
-			numKilometer.Name = "numKilometer";
-			numKilometer.TabIndex = 17;
-			numKilometer.XmlTag = "kilometer_jahr";
-			lblSonderzahlung.BackColor = lblColor;
-			lblSonderzahlung.Bounds = new Rectangle(439, 36, 212, 22);
-			lblSonderzahlung.Name = "lblSonderzahlung";
-			lblSonderzahlung.Text = "Sonderzahlung";
-			lblSonderzahlung.TextAlign = ContentAlignment.MiddleLeft;
-			// numSonderzahlung
-			numSonderzahlung.Type = CtlNumEntry.NumEntryType.Type_Currency;
-			numSonderzahlung.TextAlign = HorizontalAlignment.Right;
-			lblCurrencySonderzahlung.BackColor = lblColor;
-			lblCurrencySonderzahlung.Bounds = new Rectangle(595, 36, 56, 22);
-			lblCurrencySonderzahlung.Name = "lblCurrencySonderzahlung";
-			lblCurrencySonderzahlung.Text = "EUR";
-			lblCurrencySonderzahlung.TextAlign = ContentAlignment.MiddleRight;
-			numSonderzahlung.Bounds = new Rectangle(663, 36, 180, 22);
-			numSonderzahlung.Name = "numSonderzahlung";
-			numSonderzahlung.TabIndex = 18;
-			numSonderzahlung.XmlTag = "sonderzahlung";
-			lblRestwert.BackColor = lblColor;
-			lblRestwert.Bounds = new Rectangle(439, 64, 212, 22);
-			lblRestwert.Name = "lblRestwert";
-			lblRestwert.Text = "Restwert";
-			lblRestwert.TextAlign = ContentAlignment.MiddleLeft;
-			// numRestwert
-			numRestwert.Type = CtlNumEntry.NumEntryType.Type_Currency;
-			numRestwert.TextAlign = HorizontalAlignment.Right;
-			lblCurrencyRestwert.BackColor = lblColor;
-			lblCurrencyRestwert.Bounds = new Rectangle(595, 64, 56, 22);
-			lblCurrencyRestwert.Name = "lblCurrencyRestwert";
-			lblCurrencyRestwert.Text = "EUR";
-			lblCurrencyRestwert.TextAlign = ContentAlignment.MiddleRight;
-			numRestwert.Bounds = new Rectangle(663, 64, 180, 22);
-			numRestwert.Name = "numRestwert";
-			numRestwert.TabIndex = 19;
-			numRestwert.XmlTag = "restwert";
 			// accVertrag
 			accVertrag.AssociatedPanel = pnlContainerVertrag;
-			accVertrag.AssociatedPanelHeight = 94;
+			accVertrag.AssociatedPanelHeight = 38;
 			accVertrag.BackColor = Color.LightGray;
 			accVertrag.Dock = DockStyle.Top;
 			accVertrag.Name = "accVertrag";
@@ -536,11 +409,11 @@ namespace Mibelix.Vvw.Panels
 			accVertrag.TabStop = false;
 			accVertrag.Title = "Leasingvertrag";
 			// pnlContainerTermine
-			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, lblBeginn, datEnde, lblEnde, cmbAktuell, lblAktuell, cmbIntervall, lblIntervall, numBeitrag, lblCurrencyBeitrag, lblBeitrag, cmbZahlungsart, lblZahlungsart });
+			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, lblBeginn, cmbAktuell, lblAktuell, cmbIntervall, lblIntervall, numBeitrag, lblCurrencyBeitrag, lblBeitrag });
 			pnlContainerTermine.Dock = DockStyle.Top;
 			pnlContainerTermine.Name = "pnlContainerTermine";
-			pnlContainerTermine.Size = new Size(843, 122);
-			pnlContainerTermine.TabIndex = 27;
+			pnlContainerTermine.Size = new Size(843, 94);
+			pnlContainerTermine.TabIndex = 18;
 			lblBeginn.BackColor = lblColor;
 			lblBeginn.Bounds = new Rectangle(0, 8, 212, 22);
 			lblBeginn.Name = "lblBeginn";
@@ -552,21 +425,8 @@ namespace Mibelix.Vvw.Panels
 			datBeginn.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datBeginn.Bounds = new Rectangle(224, 8, 180, 22);
 			datBeginn.Name = "datBeginn";
-			datBeginn.TabIndex = 21;
+			datBeginn.TabIndex = 14;
 			datBeginn.XmlTag = "beginn";
-			lblEnde.BackColor = lblColor;
-			lblEnde.Bounds = new Rectangle(0, 36, 212, 22);
-			lblEnde.Name = "lblEnde";
-			lblEnde.Text = "Vertragsende";
-			lblEnde.TextAlign = ContentAlignment.MiddleLeft;
-			// datEnde
-			datEnde.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
-			datEnde.CanBeEmpty = true;
-			datEnde.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
-			datEnde.Bounds = new Rectangle(224, 36, 180, 22);
-			datEnde.Name = "datEnde";
-			datEnde.TabIndex = 22;
-			datEnde.XmlTag = "ende";
 			lblAktuell.BackColor = lblColor;
 			lblAktuell.Bounds = new Rectangle(439, 8, 212, 22);
 			lblAktuell.Name = "lblAktuell";
@@ -576,7 +436,7 @@ namespace Mibelix.Vvw.Panels
 			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbAktuell.Bounds = new Rectangle(663, 8, 180, 24);
 			cmbAktuell.Name = "cmbAktuell";
-			cmbAktuell.TabIndex = 23;
+			cmbAktuell.TabIndex = 15;
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
 			cmbAktuell.XmlTag = "aktuell";
 			lblIntervall.BackColor = lblColor;
@@ -588,7 +448,7 @@ namespace Mibelix.Vvw.Panels
 			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbIntervall.Bounds = new Rectangle(663, 36, 180, 24);
 			cmbIntervall.Name = "cmbIntervall";
-			cmbIntervall.TabIndex = 24;
+			cmbIntervall.TabIndex = 16;
 			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
 			cmbIntervall.XmlTag = "zahlungsintervall";
 			lblBeitrag.BackColor = lblColor;
@@ -606,24 +466,12 @@ namespace Mibelix.Vvw.Panels
 			lblCurrencyBeitrag.TextAlign = ContentAlignment.MiddleRight;
 			numBeitrag.Bounds = new Rectangle(663, 64, 180, 22);
 			numBeitrag.Name = "numBeitrag";
-			numBeitrag.TabIndex = 25;
+			numBeitrag.TabIndex = 17;
 			numBeitrag.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
 			numBeitrag.XmlTag = "zahlbetrag";
-			lblZahlungsart.BackColor = lblColor;
-			lblZahlungsart.Bounds = new Rectangle(439, 92, 212, 22);
-			lblZahlungsart.Name = "lblZahlungsart";
-			lblZahlungsart.Text = "Zahlungsart";
-			lblZahlungsart.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbZahlungsart
-			cmbZahlungsart.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbZahlungsart.Bounds = new Rectangle(663, 92, 180, 24);
-			cmbZahlungsart.Name = "cmbZahlungsart";
-			cmbZahlungsart.TabIndex = 26;
-			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
-			cmbZahlungsart.XmlTag = "zahlungsart";
 			// accTermine
 			accTermine.AssociatedPanel = pnlContainerTermine;
-			accTermine.AssociatedPanelHeight = 122;
+			accTermine.AssociatedPanelHeight = 94;
 			accTermine.BackColor = Color.LightGray;
 			accTermine.Dock = DockStyle.Top;
 			accTermine.Name = "accTermine";

@@ -90,7 +90,6 @@ namespace Mibelix.Vvw.Panels
 			_chlp.fillAsLeasinggesellschaft(cmbLeasinggesellschaft);
 			_chlp.fillAsAktuellLaufend(cmbAktuell);
 			_chlp.fillAsIntervall(cmbIntervall, false, false, false);
-			_chlp.fillAsZahlungsart(cmbZahlungsart);
 			registerStdButtons();
 			registerAccordions(tab.TabPages[0], ColorHelper.getInstance().getCircleColor(ItemType), null);
 			registerForInputCheck(tab);

@@ -24,10 +24,6 @@ namespace Mibelix.Vvw.Panels
 		private CtlAccordion accInstitut;
 		private Label lblGesellschaft;
 		private CtlComboBox cmbGesellschaft;
-		private Label lblGesTelefon;
-		private CtlTextBox txtGesTelefon;
-		private Label lblGesHomepage;
-		private CtlTextBox txtGesHomepage;
 		private Label lblInstitut;
 		private CtlTextBox txtInstitut;
 		private Label lblStrasse;
@@ -51,25 +47,12 @@ namespace Mibelix.Vvw.Panels
 		private CtlAccordion accKarte;
 		private Label lblNummer;
 		private CtlTextBox txtNummer;
-		private Label lblInhaber;
-		private CtlTextBox txtInhaber;
 		private Label lblGueltigBis;
 		private CtlMonthYear mthGueltigBis;
-		private Label lblKreditrahmen;
-		private CtlNumEntry numKreditrahmen;
-		private CtlCurrencyLabel lblCurrencyKreditrahmen;
-		private CtlPanel pnlContainerZugangsdaten;
-		private CtlAccordion accZugangsdaten;
-		private Label lblUsername;
-		private CtlUsername ctlUsername;
-		private Label lblPassword;
-		private CtlPassword ctlPassword;
 		private CtlPanel pnlContainerTermine;
 		private CtlAccordion accTermine;
 		private Label lblBeginn;
 		private CtlDateEntry datBeginn;
-		private Label lblKuendigungZum;
-		private CtlDateEntry datKuendigungZum;
 		private Label lblAktuell;
 		private CtlComboBox cmbAktuell;
 		private Label lblIntervall;
@@ -77,8 +60,6 @@ namespace Mibelix.Vvw.Panels
 		private Label lblBeitrag;
 		private CtlNumEntry numBeitrag;
 		private CtlCurrencyLabel lblCurrencyBeitrag;
-		private Label lblZahlungsart;
-		private CtlComboBox cmbZahlungsart;
 		private CtlPanel pnlContainerBemerkung;
 		private CtlPanel pnlBemerkung;
 		private CtlBemerkung txtBemerkungStammdaten;
@@ -164,10 +145,6 @@ namespace Mibelix.Vvw.Panels
 			accInstitut = new CtlAccordion();
 			lblGesellschaft = new Label();
 			cmbGesellschaft = new CtlComboBox(components);
-			lblGesTelefon = new Label();
-			txtGesTelefon = new CtlTextBox();
-			lblGesHomepage = new Label();
-			txtGesHomepage = new CtlTextBox();
 			lblInstitut = new Label();
 			txtInstitut = new CtlTextBox();
 			lblStrasse = new Label();
@@ -191,25 +168,12 @@ namespace Mibelix.Vvw.Panels
 			accKarte = new CtlAccordion();
 			lblNummer = new Label();
 			txtNummer = new CtlTextBox();
-			lblInhaber = new Label();
-			txtInhaber = new CtlTextBox();
 			lblGueltigBis = new Label();
 			mthGueltigBis = new CtlMonthYear();
-			lblKreditrahmen = new Label();
-			numKreditrahmen = new CtlNumEntry(components);
-			lblCurrencyKreditrahmen = new CtlCurrencyLabel();
-			pnlContainerZugangsdaten = new CtlPanel(components);
-			accZugangsdaten = new CtlAccordion();
-			lblUsername = new Label();
-			ctlUsername = new CtlUsername();
-			lblPassword = new Label();
-			ctlPassword = new CtlPassword();
 			pnlContainerTermine = new CtlPanel(components);
 			accTermine = new CtlAccordion();
 			lblBeginn = new Label();
 			datBeginn = new CtlDateEntry();
-			lblKuendigungZum = new Label();
-			datKuendigungZum = new CtlDateEntry();
 			lblAktuell = new Label();
 			cmbAktuell = new CtlComboBox(components);
 			lblIntervall = new Label();
@@ -217,8 +181,6 @@ namespace Mibelix.Vvw.Panels
 			lblBeitrag = new Label();
 			numBeitrag = new CtlNumEntry(components);
 			lblCurrencyBeitrag = new CtlCurrencyLabel();
-			lblZahlungsart = new Label();
-			cmbZahlungsart = new CtlComboBox(components);
 			pnlContainerBemerkung = new CtlPanel(components);
 			pnlBemerkung = new CtlPanel(components);
 			txtBemerkungStammdaten = new CtlBemerkung();
@@ -282,7 +244,6 @@ namespace Mibelix.Vvw.Panels
 			tpGesellschaft.SuspendLayout();
 			tpInstitut.SuspendLayout();
 			pnlContainerKarte.SuspendLayout();
-			pnlContainerZugangsdaten.SuspendLayout();
 			pnlContainerTermine.SuspendLayout();
 			pnlContainerBemerkung.SuspendLayout();
 			pnlBemerkung.SuspendLayout();
@@ -311,7 +272,7 @@ namespace Mibelix.Vvw.Panels
 			tpBasisdaten.UseVisualStyleBackColor = true;
 			// pnlBasisdaten
 			pnlBasisdaten.AutoScroll = true;
-			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerTermine, accTermine, pnlContainerZugangsdaten, accZugangsdaten, pnlContainerKarte, accKarte, pnlContainerInstitut, accInstitut });
+			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerTermine, accTermine, pnlContainerKarte, accKarte, pnlContainerInstitut, accInstitut });
 			pnlBasisdaten.Dock = DockStyle.Fill;
 			pnlBasisdaten.Name = "pnlBasisdaten";
 			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
@@ -319,16 +280,17 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerInstitut.Controls.AddRange(new Control[] { tpInstitut, tpGesellschaft, txtOwnName });
 			pnlContainerInstitut.Dock = DockStyle.Top;
 			pnlContainerInstitut.Name = "pnlContainerInstitut";
-			pnlContainerInstitut.Size = new Size(843, 244);
-			pnlContainerInstitut.TabIndex = 12;
+			pnlContainerInstitut.Size = new Size(843, 216);
+			pnlContainerInstitut.TabIndex = 10;
 			// tpGesellschaft
-			tpGesellschaft.Controls.AddRange(new Control[] { cmbGesellschaft, lblGesellschaft, txtGesTelefon, lblGesTelefon, txtGesHomepage, lblGesHomepage });
-			tpGesellschaft.Bounds = new Rectangle(0, 0, 843, 88);
+			tpGesellschaft.Controls.Add(cmbGesellschaft);
+			tpGesellschaft.Controls.Add(lblGesellschaft);
+			tpGesellschaft.Bounds = new Rectangle(0, 0, 843, 60);
 			tpGesellschaft.Name = "tpGesellschaft";
 			tpGesellschaft.Title = "Kreditkartengesellschaft";
 			// tpInstitut
 			tpInstitut.Controls.AddRange(new Control[] { txtInstitut, lblInstitut, txtStrasse, lblStrasse, txtTelefon, lblTelefon, txtPlz, lblPlz, txtTelefax, lblTelefax, txtOrt, lblOrt, txtEmail, lblEmail, txtHomepage, lblHomepage });
-			tpInstitut.Bounds = new Rectangle(0, 94, 843, 144);
+			tpInstitut.Bounds = new Rectangle(0, 66, 843, 144);
 			tpInstitut.Name = "tpInstitut";
 			tpInstitut.Title = "Kartenausgebendes Institut";
 			lblGesellschaft.BackColor = lblColor;
@@ -344,26 +306,6 @@ namespace Mibelix.Vvw.Panels
 			cmbGesellschaft.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
 			cmbGesellschaft.XmlTag = "gesellschaft";
 			cmbGesellschaft.Leave += new System.EventHandler(cmbGesellschaft_Leave);
-			lblGesTelefon.BackColor = lblColor;
-			lblGesTelefon.Bounds = new Rectangle(439, 30, 212, 22);
-			lblGesTelefon.Name = "lblGesTelefon";
-			lblGesTelefon.Text = "Telefon (Kartensperrung)";
-			lblGesTelefon.TextAlign = ContentAlignment.MiddleLeft;
-			// txtGesTelefon
-			txtGesTelefon.Bounds = new Rectangle(663, 30, 180, 22);
-			txtGesTelefon.Name = "txtGesTelefon";
-			txtGesTelefon.TabIndex = 2;
-			txtGesTelefon.XmlTag = "gesellschaft_telefon";
-			lblGesHomepage.BackColor = lblColor;
-			lblGesHomepage.Bounds = new Rectangle(0, 58, 212, 22);
-			lblGesHomepage.Name = "lblGesHomepage";
-			lblGesHomepage.Text = "Homepage";
-			lblGesHomepage.TextAlign = ContentAlignment.MiddleLeft;
-			// txtGesHomepage
-			txtGesHomepage.Bounds = new Rectangle(224, 58, 180, 22);
-			txtGesHomepage.Name = "txtGesHomepage";
-			txtGesHomepage.TabIndex = 3;
-			txtGesHomepage.XmlTag = "gesellschaft_homepage";
 			lblInstitut.BackColor = lblColor;
 			lblInstitut.Bounds = new Rectangle(0, 30, 212, 22);
 			lblInstitut.Name = "lblInstitut";
@@ -372,7 +314,7 @@ namespace Mibelix.Vvw.Panels
 			// txtInstitut
 			txtInstitut.Bounds = new Rectangle(224, 30, 180, 22);
 			txtInstitut.Name = "txtInstitut";
-			txtInstitut.TabIndex = 4;
+			txtInstitut.TabIndex = 2;
 			txtInstitut.XmlClipboardAttributeType = eXMLClipboardAttributeType.eVertragspartner;
 			txtInstitut.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
 			txtInstitut.XmlTag = "institut";
@@ -384,7 +326,7 @@ namespace Mibelix.Vvw.Panels
 			// txtStrasse
 			txtStrasse.Bounds = new Rectangle(224, 58, 180, 22);
 			txtStrasse.Name = "txtStrasse";
-			txtStrasse.TabIndex = 5;
+			txtStrasse.TabIndex = 3;
 			txtStrasse.XmlTag = "strasse";
 			lblTelefon.BackColor = lblColor;
 			lblTelefon.Bounds = new Rectangle(439, 30, 212, 22);
@@ -394,7 +336,7 @@ namespace Mibelix.Vvw.Panels
 			// txtTelefon
 			txtTelefon.Bounds = new Rectangle(663, 30, 180, 22);
 			txtTelefon.Name = "txtTelefon";
-			txtTelefon.TabIndex = 6;
+			txtTelefon.TabIndex = 4;
 			txtTelefon.XmlTag = "telefon";
 			lblPlz.BackColor = lblColor;
 			lblPlz.Bounds = new Rectangle(0, 86, 212, 22);
@@ -404,7 +346,7 @@ namespace Mibelix.Vvw.Panels
 			// txtPlz
 			txtPlz.Bounds = new Rectangle(224, 86, 180, 22);
 			txtPlz.Name = "txtPlz";
-			txtPlz.TabIndex = 7;
+			txtPlz.TabIndex = 5;
 			txtPlz.XmlTag = "postleitzahl";
 			lblTelefax.BackColor = lblColor;
 			lblTelefax.Bounds = new Rectangle(439, 58, 212, 22);
@@ -414,7 +356,7 @@ namespace Mibelix.Vvw.Panels
 			// txtTelefax
 			txtTelefax.Bounds = new Rectangle(663, 58, 180, 22);
 			txtTelefax.Name = "txtTelefax";
-			txtTelefax.TabIndex = 8;
+			txtTelefax.TabIndex = 6;
 			txtTelefax.XmlTag = "telefax";
 			lblOrt.BackColor = lblColor;
 			lblOrt.Bounds = new Rectangle(0, 114, 212, 22);
@@ -424,7 +366,7 @@ namespace Mibelix.Vvw.Panels
 			// txtOrt
 			txtOrt.Bounds = new Rectangle(224, 114, 180, 22);
 			txtOrt.Name = "txtOrt";
-			txtOrt.TabIndex = 9;
+			txtOrt.TabIndex = 7;
 			txtOrt.XmlTag = "ort";
 			lblEmail.BackColor = lblColor;
 			lblEmail.Bounds = new Rectangle(439, 86, 212, 22);
@@ -434,7 +376,7 @@ namespace Mibelix.Vvw.Panels
 			// txtEmail
 			txtEmail.Bounds = new Rectangle(663, 86, 180, 22);
 			txtEmail.Name = "txtEmail";
-			txtEmail.TabIndex = 10;
+			txtEmail.TabIndex = 8;
 			txtEmail.XmlTag = "email";
 			lblHomepage.BackColor = lblColor;
 			lblHomepage.Bounds = new Rectangle(439, 114, 212, 22);
@@ -444,7 +386,7 @@ namespace Mibelix.Vvw.Panels
 			// txtHomepage
 			txtHomepage.Bounds = new Rectangle(663, 114, 180, 22);
 			txtHomepage.Name = "txtHomepage";
-			txtHomepage.TabIndex = 11;
+			txtHomepage.TabIndex = 9;
 			txtHomepage.XmlTag = "homepage";
 			// txtOwnName
 			txtOwnName.Bounds = new Rectangle(202, 45, 16, 22);
@@ -454,7 +396,7 @@ namespace Mibelix.Vvw.Panels
 			txtOwnName.XmlTag = "own_name";
 			// accInstitut
 			accInstitut.AssociatedPanel = pnlContainerInstitut;
-			accInstitut.AssociatedPanelHeight = 244;
+			accInstitut.AssociatedPanelHeight = 216;
 			accInstitut.BackColor = Color.LightGray;
 			accInstitut.Dock = DockStyle.Top;
 			accInstitut.Name = "accInstitut";
@@ -465,11 +407,11 @@ namespace Mibelix.Vvw.Panels
 			accInstitut.TabStop = false;
 			accInstitut.Title = "Kreditkartengesellschaft und kartenausgebendes Institut";
 			// pnlContainerKarte
-			pnlContainerKarte.Controls.AddRange(new Control[] { txtNummer, lblNummer, txtInhaber, lblInhaber, mthGueltigBis, lblGueltigBis, numKreditrahmen, lblCurrencyKreditrahmen, lblKreditrahmen });
+			pnlContainerKarte.Controls.AddRange(new Control[] { txtNummer, lblNummer, mthGueltigBis, lblGueltigBis });
 			pnlContainerKarte.Dock = DockStyle.Top;
 			pnlContainerKarte.Name = "pnlContainerKarte";
-			pnlContainerKarte.Size = new Size(843, 66);
-			pnlContainerKarte.TabIndex = 17;
+			pnlContainerKarte.Size = new Size(843, 38);
+			pnlContainerKarte.TabIndex = 13;
 			lblNummer.BackColor = lblColor;
 			lblNummer.Bounds = new Rectangle(0, 8, 212, 22);
 			lblNummer.Name = "lblNummer";
@@ -478,50 +420,23 @@ namespace Mibelix.Vvw.Panels
 			// txtNummer
 			txtNummer.Bounds = new Rectangle(224, 8, 180, 22);
 			txtNummer.Name = "txtNummer";
-			txtNummer.TabIndex = 13;
+			txtNummer.TabIndex = 11;
 			txtNummer.Caption4Output = "Kreditkartennummer";
 			txtNummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNr;
 			txtNummer.XmlTag = "nummer";
-			lblInhaber.BackColor = lblColor;
-			lblInhaber.Bounds = new Rectangle(439, 8, 212, 22);
-			lblInhaber.Name = "lblInhaber";
-			lblInhaber.Text = "Karteninhaber";
-			lblInhaber.TextAlign = ContentAlignment.MiddleLeft;
-			// txtInhaber
-			txtInhaber.Bounds = new Rectangle(663, 8, 180, 22);
-			txtInhaber.Name = "txtInhaber";
-			txtInhaber.TabIndex = 14;
-			txtInhaber.XmlTag = "inhaber";
 			lblGueltigBis.BackColor = lblColor;
-			lblGueltigBis.Bounds = new Rectangle(0, 36, 212, 22);
+			lblGueltigBis.Bounds = new Rectangle(439, 8, 212, 22);
 			lblGueltigBis.Name = "lblGueltigBis";
 			lblGueltigBis.Text = "Kreditkarte gültig bis";
 			lblGueltigBis.TextAlign = ContentAlignment.MiddleLeft;
 			// mthGueltigBis
-			mthGueltigBis.Bounds = new Rectangle(224, 36, 180, 22);
+			mthGueltigBis.Bounds = new Rectangle(663, 8, 180, 22);
 			mthGueltigBis.Name = "mthGueltigBis";
-			mthGueltigBis.TabIndex = 15;
+			mthGueltigBis.TabIndex = 12;
 			mthGueltigBis.XmlTag = "gueltig_bis";
-			lblKreditrahmen.BackColor = lblColor;
-			lblKreditrahmen.Bounds = new Rectangle(439, 36, 212, 22);
-			lblKreditrahmen.Name = "lblKreditrahmen";
-			lblKreditrahmen.Text = "Kreditrahmen";
-			lblKreditrahmen.TextAlign = ContentAlignment.MiddleLeft;
-			// numKreditrahmen
-			numKreditrahmen.Type = CtlNumEntry.NumEntryType.Type_Currency;
-			numKreditrahmen.TextAlign = HorizontalAlignment.Right;
-			lblCurrencyKreditrahmen.BackColor = lblColor;
-			lblCurrencyKreditrahmen.Bounds = new Rectangle(595, 36, 56, 22);
-			lblCurrencyKreditrahmen.Name = "lblCurrencyKreditrahmen";
-			lblCurrencyKreditrahmen.Text = "EUR";
-			lblCurrencyKreditrahmen.TextAlign = ContentAlignment.MiddleRight;
-			numKreditrahmen.Bounds = new Rectangle(663, 36, 180, 22);
-			numKreditrahmen.Name = "numKreditrahmen";
-			numKreditrahmen.TabIndex = 16;
-			numKreditrahmen.XmlTag = "kreditrahmen";
 			// accKarte
 			accKarte.AssociatedPanel = pnlContainerKarte;
-			accKarte.AssociatedPanelHeight = 66;
+			accKarte.AssociatedPanelHeight = 38;
 			accKarte.BackColor = Color.LightGray;
 			accKarte.Dock = DockStyle.Top;
 			accKarte.Name = "accKarte";
@@ -530,52 +445,12 @@ namespace Mibelix.Vvw.Panels
 			accKarte.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accKarte.TabStop = false;
 			accKarte.Title = "Kreditkarte";
-			// pnlContainerZugangsdaten
-			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { ctlUsername, lblUsername, ctlPassword, lblPassword });
-			pnlContainerZugangsdaten.Dock = DockStyle.Top;
-			pnlContainerZugangsdaten.Name = "pnlContainerZugangsdaten";
-			pnlContainerZugangsdaten.Size = new Size(843, 38);
-			pnlContainerZugangsdaten.TabIndex = 20;
-			lblUsername.BackColor = lblColor;
-			lblUsername.Bounds = new Rectangle(0, 8, 212, 22);
-			lblUsername.Name = "lblUsername";
-			lblUsername.Text = "Benutzername";
-			lblUsername.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlUsername
-			ctlUsername.Bounds = new Rectangle(224, 8, 180, 22);
-			ctlUsername.Name = "ctlUsername";
-			ctlUsername.TabIndex = 18;
-			ctlUsername.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eUsername;
-			ctlUsername.XmlTag = "benutzername";
-			lblPassword.BackColor = lblColor;
-			lblPassword.Bounds = new Rectangle(439, 8, 212, 22);
-			lblPassword.Name = "lblPassword";
-			lblPassword.Text = "Passwort";
-			lblPassword.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlPassword
-			ctlPassword.PasswordChar = '*';
-			ctlPassword.Bounds = new Rectangle(663, 8, 180, 22);
-			ctlPassword.Name = "ctlPassword";
-			ctlPassword.TabIndex = 19;
-			ctlPassword.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePassword;
-			ctlPassword.XmlTag = "passwort";
-			// accZugangsdaten
-			accZugangsdaten.AssociatedPanel = pnlContainerZugangsdaten;
-			accZugangsdaten.AssociatedPanelHeight = 38;
-			accZugangsdaten.BackColor = Color.LightGray;
-			accZugangsdaten.Dock = DockStyle.Top;
-			accZugangsdaten.Name = "accZugangsdaten";
-			accZugangsdaten.Padding = new Padding(0, 0, 15, 0);
-			accZugangsdaten.Size = new Size(843, 24);
-			accZugangsdaten.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
-			accZugangsdaten.TabStop = false;
-			accZugangsdaten.Title = "Zugangsdaten";
 			// pnlContainerTermine
-			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, lblBeginn, datKuendigungZum, lblKuendigungZum, cmbAktuell, lblAktuell, cmbIntervall, lblIntervall, numBeitrag, lblCurrencyBeitrag, lblBeitrag, cmbZahlungsart, lblZahlungsart });
+			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, lblBeginn, cmbAktuell, lblAktuell, cmbIntervall, lblIntervall, numBeitrag, lblCurrencyBeitrag, lblBeitrag });
 			pnlContainerTermine.Dock = DockStyle.Top;
 			pnlContainerTermine.Name = "pnlContainerTermine";
-			pnlContainerTermine.Size = new Size(843, 122);
-			pnlContainerTermine.TabIndex = 27;
+			pnlContainerTermine.Size = new Size(843, 94);
+			pnlContainerTermine.TabIndex = 18;
 			lblBeginn.BackColor = lblColor;
 			lblBeginn.Bounds = new Rectangle(0, 8, 212, 22);
 			lblBeginn.Name = "lblBeginn";
@@ -587,21 +462,8 @@ namespace Mibelix.Vvw.Panels
 			datBeginn.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datBeginn.Bounds = new Rectangle(224, 8, 180, 22);
 			datBeginn.Name = "datBeginn";
-			datBeginn.TabIndex = 21;
+			datBeginn.TabIndex = 14;
 			datBeginn.XmlTag = "beginn";
-			lblKuendigungZum.BackColor = lblColor;
-			lblKuendigungZum.Bounds = new Rectangle(0, 36, 212, 22);
-			lblKuendigungZum.Name = "lblKuendigungZum";
-			lblKuendigungZum.Text = "Karte gekündigt zum";
-			lblKuendigungZum.TextAlign = ContentAlignment.MiddleLeft;
-			// datKuendigungZum
-			datKuendigungZum.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
-			datKuendigungZum.CanBeEmpty = true;
-			datKuendigungZum.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
-			datKuendigungZum.Bounds = new Rectangle(224, 36, 180, 22);
-			datKuendigungZum.Name = "datKuendigungZum";
-			datKuendigungZum.TabIndex = 22;
-			datKuendigungZum.XmlTag = "kuendigung_zum";
 			lblAktuell.BackColor = lblColor;
 			lblAktuell.Bounds = new Rectangle(439, 8, 212, 22);
 			lblAktuell.Name = "lblAktuell";
@@ -611,7 +473,7 @@ namespace Mibelix.Vvw.Panels
 			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbAktuell.Bounds = new Rectangle(663, 8, 180, 24);
 			cmbAktuell.Name = "cmbAktuell";
-			cmbAktuell.TabIndex = 23;
+			cmbAktuell.TabIndex = 15;
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
 			cmbAktuell.XmlTag = "aktuell";
 			lblIntervall.BackColor = lblColor;
@@ -623,7 +485,7 @@ namespace Mibelix.Vvw.Panels
 			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbIntervall.Bounds = new Rectangle(663, 36, 180, 24);
 			cmbIntervall.Name = "cmbIntervall";
-			cmbIntervall.TabIndex = 24;
+			cmbIntervall.TabIndex = 16;
 			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
 			cmbIntervall.XmlTag = "zahlungsintervall";
 			lblBeitrag.BackColor = lblColor;
@@ -641,24 +503,12 @@ namespace Mibelix.Vvw.Panels
 			lblCurrencyBeitrag.TextAlign = ContentAlignment.MiddleRight;
 			numBeitrag.Bounds = new Rectangle(663, 64, 180, 22);
 			numBeitrag.Name = "numBeitrag";
-			numBeitrag.TabIndex = 25;
+			numBeitrag.TabIndex = 17;
 			numBeitrag.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
 			numBeitrag.XmlTag = "zahlbetrag";
-			lblZahlungsart.BackColor = lblColor;
-			lblZahlungsart.Bounds = new Rectangle(439, 92, 212, 22);
-			lblZahlungsart.Name = "lblZahlungsart";
-			lblZahlungsart.Text = "Zahlungsart";
-			lblZahlungsart.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbZahlungsart
-			cmbZahlungsart.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbZahlungsart.Bounds = new Rectangle(663, 92, 180, 24);
-			cmbZahlungsart.Name = "cmbZahlungsart";
-			cmbZahlungsart.TabIndex = 26;
-			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
-			cmbZahlungsart.XmlTag = "zahlungsart";
 			// accTermine
 			accTermine.AssociatedPanel = pnlContainerTermine;
-			accTermine.AssociatedPanelHeight = 122;
+			accTermine.AssociatedPanelHeight = 94;
 			accTermine.BackColor = Color.LightGray;
 			accTermine.Dock = DockStyle.Top;
 			accTermine.Name = "accTermine";
@@ -1082,7 +932,6 @@ namespace Mibelix.Vvw.Panels
 			tpGesellschaft.ResumeLayout(false);
 			tpInstitut.ResumeLayout(false);
 			pnlContainerKarte.ResumeLayout(false);
-			pnlContainerZugangsdaten.ResumeLayout(false);
 			pnlContainerTermine.ResumeLayout(false);
 			pnlContainerBemerkung.ResumeLayout(false);
 			pnlBemerkung.ResumeLayout(false);

@@ -103,7 +103,6 @@ namespace Mibelix.Vvw.Panels
 			cmbIntervall.Items.Add("jährlich");
 			cmbIntervall.Items.Add("monatlich");
 			cmbIntervall.SelectedIndex = 0;
-			_chlp.fillAsZahlungsart(cmbZahlungsart);
 			registerStdButtons();
 			registerAccordions(tab.TabPages[0], ColorHelper.getInstance().getCircleColor(ItemType), null);
 			registerForInputCheck(tab);

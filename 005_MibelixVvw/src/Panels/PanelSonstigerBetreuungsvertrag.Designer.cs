@@ -47,8 +47,6 @@ namespace Mibelix.Vvw.Panels
 		private CtlAccordion accVertrag;
 		private Label lblVertragsnummer;
 		private CtlTextBox txtVertragsnummer;
-		private Label lblKundennummer;
-		private CtlTextBox txtKundennummer;
 		private CtlPanel pnlContainerTermine;
 		private CtlAccordion accTermine;
 		private Label lblBeginn;
@@ -64,8 +62,6 @@ namespace Mibelix.Vvw.Panels
 		private Label lblBeitrag;
 		private CtlNumEntry numBeitrag;
 		private CtlCurrencyLabel lblCurrencyBeitrag;
-		private Label lblZahlungsart;
-		private CtlComboBox cmbZahlungsart;
 		private CtlPanel pnlContainerBemerkung;
 		private CtlPanel pnlBemerkung;
 		private CtlBemerkung txtBemerkungStammdaten;
@@ -160,8 +156,6 @@ namespace Mibelix.Vvw.Panels
 			accVertrag = new CtlAccordion();
 			lblVertragsnummer = new Label();
 			txtVertragsnummer = new CtlTextBox();
-			lblKundennummer = new Label();
-			txtKundennummer = new CtlTextBox();
 			pnlContainerTermine = new CtlPanel(components);
 			accTermine = new CtlAccordion();
 			lblBeginn = new Label();
@@ -177,8 +171,6 @@ namespace Mibelix.Vvw.Panels
 			lblBeitrag = new Label();
 			numBeitrag = new CtlNumEntry(components);
 			lblCurrencyBeitrag = new CtlCurrencyLabel();
-			lblZahlungsart = new Label();
-			cmbZahlungsart = new CtlComboBox(components);
 			pnlContainerBemerkung = new CtlPanel(components);
 			pnlBemerkung = new CtlPanel(components);
 			txtBemerkungStammdaten = new CtlBemerkung();
@@ -394,11 +386,12 @@ namespace Mibelix.Vvw.Panels
 			accInstitut.TabStop = false;
 			accInstitut.Title = "Vertragspartner";
 			// pnlContainerVertrag
-			pnlContainerVertrag.Controls.AddRange(new Control[] { txtVertragsnummer, lblVertragsnummer, txtKundennummer, lblKundennummer });
+			pnlContainerVertrag.Controls.Add(txtVertragsnummer);
+			pnlContainerVertrag.Controls.Add(lblVertragsnummer);
 			pnlContainerVertrag.Dock = DockStyle.Top;
 			pnlContainerVertrag.Name = "pnlContainerVertrag";
 			pnlContainerVertrag.Size = new Size(843, 38);
-			pnlContainerVertrag.TabIndex = 14;
+			pnlContainerVertrag.TabIndex = 13;
 			lblVertragsnummer.BackColor = lblColor;
 			lblVertragsnummer.Bounds = new Rectangle(0, 8, 212, 22);
 			lblVertragsnummer.Name = "lblVertragsnummer";
@@ -410,17 +403,6 @@ namespace Mibelix.Vvw.Panels
 			txtVertragsnummer.TabIndex = 12;
 			txtVertragsnummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eVertrags_nr;
 			txtVertragsnummer.XmlTag = "vertragsnummer";
-			lblKundennummer.BackColor = lblColor;
-			lblKundennummer.Bounds = new Rectangle(439, 8, 212, 22);
-			lblKundennummer.Name = "lblKundennummer";
-			lblKundennummer.Text = "Kundennummer";
-			lblKundennummer.TextAlign = ContentAlignment.MiddleLeft;
-			// txtKundennummer
-			txtKundennummer.Bounds = new Rectangle(663, 8, 180, 22);
-			txtKundennummer.Name = "txtKundennummer";
-			txtKundennummer.TabIndex = 13;
-			txtKundennummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKunden_nr;
-			txtKundennummer.XmlTag = "kundennummer";
 			// accVertrag
 			accVertrag.AssociatedPanel = pnlContainerVertrag;
 			accVertrag.AssociatedPanelHeight = 38;
@@ -433,11 +415,11 @@ namespace Mibelix.Vvw.Panels
 			accVertrag.TabStop = false;
 			accVertrag.Title = "Vertrag";
 			// pnlContainerTermine
-			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, lblBeginn, datBindung, lblBindung, datKuendigung, lblKuendigung, cmbAktuell, lblAktuell, cmbIntervall, lblIntervall, numBeitrag, lblCurrencyBeitrag, lblBeitrag, cmbZahlungsart, lblZahlungsart });
+			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, lblBeginn, datBindung, lblBindung, datKuendigung, lblKuendigung, cmbAktuell, lblAktuell, cmbIntervall, lblIntervall, numBeitrag, lblCurrencyBeitrag, lblBeitrag });
 			pnlContainerTermine.Dock = DockStyle.Top;
 			pnlContainerTermine.Name = "pnlContainerTermine";
-			pnlContainerTermine.Size = new Size(843, 122);
-			pnlContainerTermine.TabIndex = 22;
+			pnlContainerTermine.Size = new Size(843, 94);
+			pnlContainerTermine.TabIndex = 20;
 			lblBeginn.BackColor = lblColor;
 			lblBeginn.Bounds = new Rectangle(0, 8, 212, 22);
 			lblBeginn.Name = "lblBeginn";
@@ -449,7 +431,7 @@ namespace Mibelix.Vvw.Panels
 			datBeginn.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datBeginn.Bounds = new Rectangle(224, 8, 180, 22);
 			datBeginn.Name = "datBeginn";
-			datBeginn.TabIndex = 15;
+			datBeginn.TabIndex = 14;
 			datBeginn.XmlTag = "beginn";
 			lblBindung.BackColor = lblColor;
 			lblBindung.Bounds = new Rectangle(0, 36, 212, 22);
@@ -462,7 +444,7 @@ namespace Mibelix.Vvw.Panels
 			datBindung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datBindung.Bounds = new Rectangle(224, 36, 180, 22);
 			datBindung.Name = "datBindung";
-			datBindung.TabIndex = 16;
+			datBindung.TabIndex = 15;
 			datBindung.XmlTag = "bindung";
 			lblKuendigung.BackColor = lblColor;
 			lblKuendigung.Bounds = new Rectangle(0, 64, 212, 22);
@@ -475,7 +457,7 @@ namespace Mibelix.Vvw.Panels
 			datKuendigung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datKuendigung.Bounds = new Rectangle(224, 64, 180, 22);
 			datKuendigung.Name = "datKuendigung";
-			datKuendigung.TabIndex = 17;
+			datKuendigung.TabIndex = 16;
 			datKuendigung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKuendigungstermin;
 			datKuendigung.XmlTag = "kuendigung";
 			lblAktuell.BackColor = lblColor;
@@ -487,7 +469,7 @@ namespace Mibelix.Vvw.Panels
 			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbAktuell.Bounds = new Rectangle(663, 8, 180, 24);
 			cmbAktuell.Name = "cmbAktuell";
-			cmbAktuell.TabIndex = 18;
+			cmbAktuell.TabIndex = 17;
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
 			cmbAktuell.XmlTag = "aktuell";
 			lblIntervall.BackColor = lblColor;
@@ -499,7 +481,7 @@ namespace Mibelix.Vvw.Panels
 			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbIntervall.Bounds = new Rectangle(663, 36, 180, 24);
 			cmbIntervall.Name = "cmbIntervall";
-			cmbIntervall.TabIndex = 19;
+			cmbIntervall.TabIndex = 18;
 			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
 			cmbIntervall.XmlTag = "zahlungsintervall";
 			lblBeitrag.BackColor = lblColor;
@@ -517,24 +499,12 @@ namespace Mibelix.Vvw.Panels
 			lblCurrencyBeitrag.TextAlign = ContentAlignment.MiddleRight;
 			numBeitrag.Bounds = new Rectangle(663, 64, 180, 22);
 			numBeitrag.Name = "numBeitrag";
-			numBeitrag.TabIndex = 20;
+			numBeitrag.TabIndex = 19;
 			numBeitrag.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
 			numBeitrag.XmlTag = "zahlbetrag";
-			lblZahlungsart.BackColor = lblColor;
-			lblZahlungsart.Bounds = new Rectangle(439, 92, 212, 22);
-			lblZahlungsart.Name = "lblZahlungsart";
-			lblZahlungsart.Text = "Zahlungsart";
-			lblZahlungsart.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbZahlungsart
-			cmbZahlungsart.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbZahlungsart.Bounds = new Rectangle(663, 92, 180, 24);
-			cmbZahlungsart.Name = "cmbZahlungsart";
-			cmbZahlungsart.TabIndex = 21;
-			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
-			cmbZahlungsart.XmlTag = "zahlungsart";
 			// accTermine
 			accTermine.AssociatedPanel = pnlContainerTermine;
-			accTermine.AssociatedPanelHeight = 122;
+			accTermine.AssociatedPanelHeight = 94;
 			accTermine.BackColor = Color.LightGray;
 			accTermine.Dock = DockStyle.Top;
 			accTermine.Name = "accTermine";

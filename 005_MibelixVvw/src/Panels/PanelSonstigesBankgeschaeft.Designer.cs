@@ -49,22 +49,10 @@ namespace Mibelix.Vvw.Panels
 		private CtlAccordion accVertrag;
 		private Label lblVertragsnummer;
 		private CtlTextBox txtVertragsnummer;
-		private Label lblKundennummer;
-		private CtlTextBox txtKundennummer;
-		private CtlPanel pnlContainerZugangsdaten;
-		private CtlAccordion accZugangsdaten;
-		private Label lblUsername;
-		private CtlUsername ctlUsername;
-		private Label lblPassword;
-		private CtlPassword ctlPassword;
 		private CtlPanel pnlContainerTermine;
 		private CtlAccordion accTermine;
 		private Label lblBeginn;
 		private CtlDateEntry datBeginn;
-		private Label lblBindung;
-		private CtlDateEntry datBindung;
-		private Label lblKuendigung;
-		private CtlDateEntry datKuendigung;
 		private Label lblAktuell;
 		private CtlComboBox cmbAktuell;
 		private Label lblIntervall;
@@ -72,8 +60,6 @@ namespace Mibelix.Vvw.Panels
 		private Label lblBeitrag;
 		private CtlNumEntry numBeitrag;
 		private CtlCurrencyLabel lblCurrencyBeitrag;
-		private Label lblZahlungsart;
-		private CtlComboBox cmbZahlungsart;
 		private CtlPanel pnlContainerBemerkung;
 		private CtlPanel pnlBemerkung;
 		private CtlBemerkung txtBemerkungStammdaten;
@@ -170,22 +156,10 @@ namespace Mibelix.Vvw.Panels
 			accVertrag = new CtlAccordion();
 			lblVertragsnummer = new Label();
 			txtVertragsnummer = new CtlTextBox();
-			lblKundennummer = new Label();
-			txtKundennummer = new CtlTextBox();
-			pnlContainerZugangsdaten = new CtlPanel(components);
-			accZugangsdaten = new CtlAccordion();
-			lblUsername = new Label();
-			ctlUsername = new CtlUsername();
-			lblPassword = new Label();
-			ctlPassword = new CtlPassword();
 			pnlContainerTermine = new CtlPanel(components);
 			accTermine = new CtlAccordion();
 			lblBeginn = new Label();
 			datBeginn = new CtlDateEntry();
-			lblBindung = new Label();
-			datBindung = new CtlDateEntry();
-			lblKuendigung = new Label();
-			datKuendigung = new CtlDateEntry();
 			lblAktuell = new Label();
 			cmbAktuell = new CtlComboBox(components);
 			lblIntervall = new Label();
@@ -193,8 +167,6 @@ namespace Mibelix.Vvw.Panels
 			lblBeitrag = new Label();
 			numBeitrag = new CtlNumEntry(components);
 			lblCurrencyBeitrag = new CtlCurrencyLabel();
-			lblZahlungsart = new Label();
-			cmbZahlungsart = new CtlComboBox(components);
 			pnlContainerBemerkung = new CtlPanel(components);
 			pnlBemerkung = new CtlPanel(components);
 			txtBemerkungStammdaten = new CtlBemerkung();
@@ -243,7 +215,6 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerArt.SuspendLayout();
 			pnlContainerInstitut.SuspendLayout();
 			pnlContainerVertrag.SuspendLayout();
-			pnlContainerZugangsdaten.SuspendLayout();
 			pnlContainerTermine.SuspendLayout();
 			pnlContainerBemerkung.SuspendLayout();
 			pnlBemerkung.SuspendLayout();
@@ -270,7 +241,7 @@ namespace Mibelix.Vvw.Panels
 			tpBasisdaten.UseVisualStyleBackColor = true;
 			// pnlBasisdaten
 			pnlBasisdaten.AutoScroll = true;
-			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerTermine, accTermine, pnlContainerZugangsdaten, accZugangsdaten, pnlContainerVertrag, accVertrag, pnlContainerInstitut, accInstitut, pnlContainerArt, accArt });
+			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerTermine, accTermine, pnlContainerVertrag, accVertrag, pnlContainerInstitut, accInstitut, pnlContainerArt, accArt });
 			pnlBasisdaten.Dock = DockStyle.Fill;
 			pnlBasisdaten.Name = "pnlBasisdaten";
 			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
@@ -422,11 +393,12 @@ namespace Mibelix.Vvw.Panels
 			accInstitut.TabStop = false;
 			accInstitut.Title = "Kreditinstitut / Vertragspartner";
 			// pnlContainerVertrag
-			pnlContainerVertrag.Controls.AddRange(new Control[] { txtVertragsnummer, lblVertragsnummer, txtKundennummer, lblKundennummer });
+			pnlContainerVertrag.Controls.Add(txtVertragsnummer);
+			pnlContainerVertrag.Controls.Add(lblVertragsnummer);
 			pnlContainerVertrag.Dock = DockStyle.Top;
 			pnlContainerVertrag.Name = "pnlContainerVertrag";
 			pnlContainerVertrag.Size = new Size(843, 38);
-			pnlContainerVertrag.TabIndex = 15;
+			pnlContainerVertrag.TabIndex = 14;
 			lblVertragsnummer.BackColor = lblColor;
 			lblVertragsnummer.Bounds = new Rectangle(0, 8, 212, 22);
 			lblVertragsnummer.Name = "lblVertragsnummer";
@@ -438,17 +410,6 @@ namespace Mibelix.Vvw.Panels
 			txtVertragsnummer.TabIndex = 13;
 			txtVertragsnummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eVertrags_nr;
 			txtVertragsnummer.XmlTag = "vertragsnummer";
-			lblKundennummer.BackColor = lblColor;
-			lblKundennummer.Bounds = new Rectangle(439, 8, 212, 22);
-			lblKundennummer.Name = "lblKundennummer";
-			lblKundennummer.Text = "Kundennummer";
-			lblKundennummer.TextAlign = ContentAlignment.MiddleLeft;
-			// txtKundennummer
-			txtKundennummer.Bounds = new Rectangle(663, 8, 180, 22);
-			txtKundennummer.Name = "txtKundennummer";
-			txtKundennummer.TabIndex = 14;
-			txtKundennummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKunden_nr;
-			txtKundennummer.XmlTag = "kundennummer";
 			// accVertrag
 			accVertrag.AssociatedPanel = pnlContainerVertrag;
 			accVertrag.AssociatedPanelHeight = 38;
@@ -460,52 +421,12 @@ namespace Mibelix.Vvw.Panels
 			accVertrag.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accVertrag.TabStop = false;
 			accVertrag.Title = "Vertrag";
-			// pnlContainerZugangsdaten
-			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { ctlUsername, lblUsername, ctlPassword, lblPassword });
-			pnlContainerZugangsdaten.Dock = DockStyle.Top;
-			pnlContainerZugangsdaten.Name = "pnlContainerZugangsdaten";
-			pnlContainerZugangsdaten.Size = new Size(843, 38);
-			pnlContainerZugangsdaten.TabIndex = 18;
-			lblUsername.BackColor = lblColor;
-			lblUsername.Bounds = new Rectangle(0, 8, 212, 22);
-			lblUsername.Name = "lblUsername";
-			lblUsername.Text = "Benutzername";
-			lblUsername.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlUsername
-			ctlUsername.Bounds = new Rectangle(224, 8, 180, 22);
-			ctlUsername.Name = "ctlUsername";
-			ctlUsername.TabIndex = 16;
-			ctlUsername.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eUsername;
-			ctlUsername.XmlTag = "benutzername";
-			lblPassword.BackColor = lblColor;
-			lblPassword.Bounds = new Rectangle(439, 8, 212, 22);
-			lblPassword.Name = "lblPassword";
-			lblPassword.Text = "Passwort";
-			lblPassword.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlPassword
-			ctlPassword.PasswordChar = '*';
-			ctlPassword.Bounds = new Rectangle(663, 8, 180, 22);
-			ctlPassword.Name = "ctlPassword";
-			ctlPassword.TabIndex = 17;
-			ctlPassword.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePassword;
-			ctlPassword.XmlTag = "passwort";
-			// accZugangsdaten
-			accZugangsdaten.AssociatedPanel = pnlContainerZugangsdaten;
-			accZugangsdaten.AssociatedPanelHeight = 38;
-			accZugangsdaten.BackColor = Color.LightGray;
-			accZugangsdaten.Dock = DockStyle.Top;
-			accZugangsdaten.Name = "accZugangsdaten";
-			accZugangsdaten.Padding = new Padding(0, 0, 15, 0);
-			accZugangsdaten.Size = new Size(843, 24);
-			accZugangsdaten.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
-			accZugangsdaten.TabStop = false;
-			accZugangsdaten.Title = "Zugangsdaten";
 			// pnlContainerTermine
-			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, lblBeginn, datBindung, lblBindung, datKuendigung, lblKuendigung, cmbAktuell, lblAktuell, cmbIntervall, lblIntervall, numBeitrag, lblCurrencyBeitrag, lblBeitrag, cmbZahlungsart, lblZahlungsart });
+			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, lblBeginn, cmbAktuell, lblAktuell, cmbIntervall, lblIntervall, numBeitrag, lblCurrencyBeitrag, lblBeitrag });
 			pnlContainerTermine.Dock = DockStyle.Top;
 			pnlContainerTermine.Name = "pnlContainerTermine";
-			pnlContainerTermine.Size = new Size(843, 122);
-			pnlContainerTermine.TabIndex = 26;
+			pnlContainerTermine.Size = new Size(843, 94);
+			pnlContainerTermine.TabIndex = 19;
 			lblBeginn.BackColor = lblColor;
 			lblBeginn.Bounds = new Rectangle(0, 8, 212, 22);
 			lblBeginn.Name = "lblBeginn";
@@ -517,35 +438,8 @@ namespace Mibelix.Vvw.Panels
 			datBeginn.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datBeginn.Bounds = new Rectangle(224, 8, 180, 22);
 			datBeginn.Name = "datBeginn";
-			datBeginn.TabIndex = 19;
+			datBeginn.TabIndex = 15;
 			datBeginn.XmlTag = "beginn";
-			lblBindung.BackColor = lblColor;
-			lblBindung.Bounds = new Rectangle(0, 36, 212, 22);
-			lblBindung.Name = "lblBindung";
-			lblBindung.Text = "Vertragsbindung bis";
-			lblBindung.TextAlign = ContentAlignment.MiddleLeft;
-			// datBindung
-			datBindung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
-			datBindung.CanBeEmpty = true;
-			datBindung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
-			datBindung.Bounds = new Rectangle(224, 36, 180, 22);
-			datBindung.Name = "datBindung";
-			datBindung.TabIndex = 20;
-			datBindung.XmlTag = "bindung";
-			lblKuendigung.BackColor = lblColor;
-			lblKuendigung.Bounds = new Rectangle(0, 64, 212, 22);
-			lblKuendigung.Name = "lblKuendigung";
-			lblKuendigung.Text = "Spätestes Kündigungsdatum";
-			lblKuendigung.TextAlign = ContentAlignment.MiddleLeft;
-			// datKuendigung
-			datKuendigung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
-			datKuendigung.CanBeEmpty = true;
-			datKuendigung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
-			datKuendigung.Bounds = new Rectangle(224, 64, 180, 22);
-			datKuendigung.Name = "datKuendigung";
-			datKuendigung.TabIndex = 21;
-			datKuendigung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKuendigungstermin;
-			datKuendigung.XmlTag = "kuendigung";
 			lblAktuell.BackColor = lblColor;
 			lblAktuell.Bounds = new Rectangle(439, 8, 212, 22);
 			lblAktuell.Name = "lblAktuell";
@@ -555,7 +449,7 @@ namespace Mibelix.Vvw.Panels
 			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbAktuell.Bounds = new Rectangle(663, 8, 180, 24);
 			cmbAktuell.Name = "cmbAktuell";
-			cmbAktuell.TabIndex = 22;
+			cmbAktuell.TabIndex = 16;
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
 			cmbAktuell.XmlTag = "aktuell";
 			lblIntervall.BackColor = lblColor;
@@ -567,7 +461,7 @@ namespace Mibelix.Vvw.Panels
 			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbIntervall.Bounds = new Rectangle(663, 36, 180, 24);
 			cmbIntervall.Name = "cmbIntervall";
-			cmbIntervall.TabIndex = 23;
+			cmbIntervall.TabIndex = 17;
 			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
 			cmbIntervall.XmlTag = "zahlungsintervall";
 			lblBeitrag.BackColor = lblColor;
@@ -585,24 +479,12 @@ namespace Mibelix.Vvw.Panels
 			lblCurrencyBeitrag.TextAlign = ContentAlignment.MiddleRight;
 			numBeitrag.Bounds = new Rectangle(663, 64, 180, 22);
 			numBeitrag.Name = "numBeitrag";
-			numBeitrag.TabIndex = 24;
+			numBeitrag.TabIndex = 18;
 			numBeitrag.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
 			numBeitrag.XmlTag = "zahlbetrag";
-			lblZahlungsart.BackColor = lblColor;
-			lblZahlungsart.Bounds = new Rectangle(439, 92, 212, 22);
-			lblZahlungsart.Name = "lblZahlungsart";
-			lblZahlungsart.Text = "Zahlungsart";
-			lblZahlungsart.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbZahlungsart
-			cmbZahlungsart.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbZahlungsart.Bounds = new Rectangle(663, 92, 180, 24);
-			cmbZahlungsart.Name = "cmbZahlungsart";
-			cmbZahlungsart.TabIndex = 25;
-			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
-			cmbZahlungsart.XmlTag = "zahlungsart";
 			// accTermine
 			accTermine.AssociatedPanel = pnlContainerTermine;
-			accTermine.AssociatedPanelHeight = 122;
+			accTermine.AssociatedPanelHeight = 94;
 			accTermine.BackColor = Color.LightGray;
 			accTermine.Dock = DockStyle.Top;
 			accTermine.Name = "accTermine";
@@ -923,7 +805,6 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerArt.ResumeLayout(false);
 			pnlContainerInstitut.ResumeLayout(false);
 			pnlContainerVertrag.ResumeLayout(false);
-			pnlContainerZugangsdaten.ResumeLayout(false);
 			pnlContainerTermine.ResumeLayout(false);
 			pnlContainerBemerkung.ResumeLayout(false);
 			pnlBemerkung.ResumeLayout(false);

@@ -48,10 +48,6 @@ namespace Mibelix.Vvw.Panels
 		private Label lblGuthaben;
 		private CtlNumEntry numGuthaben;
 		private CtlCurrencyLabel lblCurrencyGuthaben;
-		private Label lblZinssatz;
-		private CtlNumEntry numZinssatz;
-		private Label lblKuendigungsfrist;
-		private CtlTextBox txtKuendigungsfrist;
 		private Label lblKuendigung;
 		private CtlDateEntry datKuendigung;
 		private CtlPanel pnlContainerLaufzeit;
@@ -66,12 +62,6 @@ namespace Mibelix.Vvw.Panels
 		private CtlComboBox cmbLaufzeitJahre;
 		private Label lblLaufzeitMonate;
 		private CtlComboBox cmbLaufzeitMonate;
-		private CtlPanel pnlContainerZugangsdaten;
-		private CtlAccordion accZugangsdaten;
-		private Label lblUsername;
-		private CtlUsername ctlUsername;
-		private Label lblPassword;
-		private CtlPassword ctlPassword;
 		private CtlPanel pnlContainerBemerkung;
 		private CtlPanel pnlBemerkung;
 		private CtlBemerkung txtBemerkungStammdaten;
@@ -166,10 +156,6 @@ namespace Mibelix.Vvw.Panels
 			lblGuthaben = new Label();
 			numGuthaben = new CtlNumEntry(components);
 			lblCurrencyGuthaben = new CtlCurrencyLabel();
-			lblZinssatz = new Label();
-			numZinssatz = new CtlNumEntry(components);
-			lblKuendigungsfrist = new Label();
-			txtKuendigungsfrist = new CtlTextBox();
 			lblKuendigung = new Label();
 			datKuendigung = new CtlDateEntry();
 			pnlContainerLaufzeit = new CtlPanel(components);
@@ -184,12 +170,6 @@ namespace Mibelix.Vvw.Panels
 			cmbLaufzeitJahre = new CtlComboBox(components);
 			lblLaufzeitMonate = new Label();
 			cmbLaufzeitMonate = new CtlComboBox(components);
-			pnlContainerZugangsdaten = new CtlPanel(components);
-			accZugangsdaten = new CtlAccordion();
-			lblUsername = new Label();
-			ctlUsername = new CtlUsername();
-			lblPassword = new Label();
-			ctlPassword = new CtlPassword();
 			pnlContainerBemerkung = new CtlPanel(components);
 			pnlBemerkung = new CtlPanel(components);
 			txtBemerkungStammdaten = new CtlBemerkung();
@@ -237,7 +217,6 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerInstitut.SuspendLayout();
 			pnlContainerKonto.SuspendLayout();
 			pnlContainerLaufzeit.SuspendLayout();
-			pnlContainerZugangsdaten.SuspendLayout();
 			pnlContainerBemerkung.SuspendLayout();
 			pnlBemerkung.SuspendLayout();
 			pnlAnsprechpartner.SuspendLayout();
@@ -263,7 +242,7 @@ namespace Mibelix.Vvw.Panels
 			tpBasisdaten.UseVisualStyleBackColor = true;
 			// pnlBasisdaten
 			pnlBasisdaten.AutoScroll = true;
-			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerZugangsdaten, accZugangsdaten, pnlContainerLaufzeit, accLaufzeit, pnlContainerKonto, accKonto, pnlContainerInstitut, accInstitut });
+			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerLaufzeit, accLaufzeit, pnlContainerKonto, accKonto, pnlContainerInstitut, accInstitut });
 			pnlBasisdaten.Dock = DockStyle.Fill;
 			pnlBasisdaten.Name = "pnlBasisdaten";
 			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
@@ -376,11 +355,11 @@ namespace Mibelix.Vvw.Panels
 			accInstitut.TabStop = false;
 			accInstitut.Title = "Kreditinstitut";
 			// pnlContainerKonto
-			pnlContainerKonto.Controls.AddRange(new Control[] { cmbArt, lblArt, txtIban, lblIban, numGuthaben, lblCurrencyGuthaben, lblGuthaben, numZinssatz, lblZinssatz, txtKuendigungsfrist, lblKuendigungsfrist, datKuendigung, lblKuendigung });
+			pnlContainerKonto.Controls.AddRange(new Control[] { cmbArt, lblArt, txtIban, lblIban, numGuthaben, lblCurrencyGuthaben, lblGuthaben, datKuendigung, lblKuendigung });
 			pnlContainerKonto.Dock = DockStyle.Top;
 			pnlContainerKonto.Name = "pnlContainerKonto";
-			pnlContainerKonto.Size = new Size(843, 94);
-			pnlContainerKonto.TabIndex = 16;
+			pnlContainerKonto.Size = new Size(843, 66);
+			pnlContainerKonto.TabIndex = 14;
 			lblArt.BackColor = lblColor;
 			lblArt.Bounds = new Rectangle(0, 8, 212, 22);
 			lblArt.Name = "lblArt";
@@ -423,30 +402,8 @@ namespace Mibelix.Vvw.Panels
 			numGuthaben.TabIndex = 12;
 			numGuthaben.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance4;
 			numGuthaben.XmlTag = "guthaben";
-			lblZinssatz.BackColor = lblColor;
-			lblZinssatz.Bounds = new Rectangle(439, 36, 212, 22);
-			lblZinssatz.Name = "lblZinssatz";
-			lblZinssatz.Text = "Zinssatz";
-			lblZinssatz.TextAlign = ContentAlignment.MiddleLeft;
-			// numZinssatz
-			numZinssatz.Type = CtlNumEntry.NumEntryType.Type_Percent;
-			numZinssatz.TextAlign = HorizontalAlignment.Right;
-			numZinssatz.Bounds = new Rectangle(663, 36, 180, 22);
-			numZinssatz.Name = "numZinssatz";
-			numZinssatz.TabIndex = 13;
-			numZinssatz.XmlTag = "zinssatz";
-			lblKuendigungsfrist.BackColor = lblColor;
-			lblKuendigungsfrist.Bounds = new Rectangle(0, 64, 212, 22);
-			lblKuendigungsfrist.Name = "lblKuendigungsfrist";
-			lblKuendigungsfrist.Text = "Kündigungsfrist";
-			lblKuendigungsfrist.TextAlign = ContentAlignment.MiddleLeft;
-			// txtKuendigungsfrist
-			txtKuendigungsfrist.Bounds = new Rectangle(224, 64, 180, 22);
-			txtKuendigungsfrist.Name = "txtKuendigungsfrist";
-			txtKuendigungsfrist.TabIndex = 14;
-			txtKuendigungsfrist.XmlTag = "kuendigungsfrist";
 			lblKuendigung.BackColor = lblColor;
-			lblKuendigung.Bounds = new Rectangle(439, 64, 212, 22);
+			lblKuendigung.Bounds = new Rectangle(439, 36, 212, 22);
 			lblKuendigung.Name = "lblKuendigung";
 			lblKuendigung.Text = "Spätestes Kündigungsdatum";
 			lblKuendigung.TextAlign = ContentAlignment.MiddleLeft;
@@ -454,14 +411,14 @@ namespace Mibelix.Vvw.Panels
 			datKuendigung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datKuendigung.CanBeEmpty = true;
 			datKuendigung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
-			datKuendigung.Bounds = new Rectangle(663, 64, 180, 22);
+			datKuendigung.Bounds = new Rectangle(663, 36, 180, 22);
 			datKuendigung.Name = "datKuendigung";
-			datKuendigung.TabIndex = 15;
+			datKuendigung.TabIndex = 13;
 			datKuendigung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKuendigungstermin;
 			datKuendigung.XmlTag = "kuendigung";
 			// accKonto
 			accKonto.AssociatedPanel = pnlContainerKonto;
-			accKonto.AssociatedPanelHeight = 94;
+			accKonto.AssociatedPanelHeight = 66;
 			accKonto.BackColor = Color.LightGray;
 			accKonto.Dock = DockStyle.Top;
 			accKonto.Name = "accKonto";
@@ -475,7 +432,7 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerLaufzeit.Dock = DockStyle.Top;
 			pnlContainerLaufzeit.Name = "pnlContainerLaufzeit";
 			pnlContainerLaufzeit.Size = new Size(843, 122);
-			pnlContainerLaufzeit.TabIndex = 22;
+			pnlContainerLaufzeit.TabIndex = 20;
 			lblBeginn.BackColor = lblColor;
 			lblBeginn.Bounds = new Rectangle(0, 8, 212, 22);
 			lblBeginn.Name = "lblBeginn";
@@ -487,7 +444,7 @@ namespace Mibelix.Vvw.Panels
 			datBeginn.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datBeginn.Bounds = new Rectangle(224, 8, 180, 22);
 			datBeginn.Name = "datBeginn";
-			datBeginn.TabIndex = 17;
+			datBeginn.TabIndex = 15;
 			datBeginn.XmlTag = "beginn";
 			lblLaufzeit.BackColor = lblColor;
 			lblLaufzeit.Bounds = new Rectangle(439, 8, 212, 22);
@@ -498,7 +455,7 @@ namespace Mibelix.Vvw.Panels
 			cmbLaufzeit.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbLaufzeit.Bounds = new Rectangle(663, 8, 180, 24);
 			cmbLaufzeit.Name = "cmbLaufzeit";
-			cmbLaufzeit.TabIndex = 18;
+			cmbLaufzeit.TabIndex = 16;
 			cmbLaufzeit.XmlTag = "laufzeit";
 			lblLaufzeitDatum.BackColor = lblColor;
 			lblLaufzeitDatum.Bounds = new Rectangle(439, 36, 212, 22);
@@ -511,7 +468,7 @@ namespace Mibelix.Vvw.Panels
 			datLaufzeitDatum.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datLaufzeitDatum.Bounds = new Rectangle(663, 36, 180, 22);
 			datLaufzeitDatum.Name = "datLaufzeitDatum";
-			datLaufzeitDatum.TabIndex = 19;
+			datLaufzeitDatum.TabIndex = 17;
 			datLaufzeitDatum.XmlTag = "laufzeit_datum";
 			lblLaufzeitJahre.BackColor = lblColor;
 			lblLaufzeitJahre.Bounds = new Rectangle(439, 64, 212, 22);
@@ -522,7 +479,7 @@ namespace Mibelix.Vvw.Panels
 			cmbLaufzeitJahre.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbLaufzeitJahre.Bounds = new Rectangle(663, 64, 180, 24);
 			cmbLaufzeitJahre.Name = "cmbLaufzeitJahre";
-			cmbLaufzeitJahre.TabIndex = 20;
+			cmbLaufzeitJahre.TabIndex = 18;
 			cmbLaufzeitJahre.XmlTag = "laufzeit_jahre";
 			lblLaufzeitMonate.BackColor = lblColor;
 			lblLaufzeitMonate.Bounds = new Rectangle(439, 92, 212, 22);
@@ -533,7 +490,7 @@ namespace Mibelix.Vvw.Panels
 			cmbLaufzeitMonate.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbLaufzeitMonate.Bounds = new Rectangle(663, 92, 180, 24);
 			cmbLaufzeitMonate.Name = "cmbLaufzeitMonate";
-			cmbLaufzeitMonate.TabIndex = 21;
+			cmbLaufzeitMonate.TabIndex = 19;
 			cmbLaufzeitMonate.XmlTag = "laufzeit_monate";
 			// accLaufzeit
 			accLaufzeit.AssociatedPanel = pnlContainerLaufzeit;
@@ -546,46 +503,6 @@ namespace Mibelix.Vvw.Panels
 			accLaufzeit.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accLaufzeit.TabStop = false;
 			accLaufzeit.Title = "Laufzeit";
-			// pnlContainerZugangsdaten
-			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { ctlUsername, lblUsername, ctlPassword, lblPassword });
-			pnlContainerZugangsdaten.Dock = DockStyle.Top;
-			pnlContainerZugangsdaten.Name = "pnlContainerZugangsdaten";
-			pnlContainerZugangsdaten.Size = new Size(843, 38);
-			pnlContainerZugangsdaten.TabIndex = 25;
-			lblUsername.BackColor = lblColor;
-			lblUsername.Bounds = new Rectangle(0, 8, 212, 22);
-			lblUsername.Name = "lblUsername";
-			lblUsername.Text = "Benutzername";
-			lblUsername.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlUsername
-			ctlUsername.Bounds = new Rectangle(224, 8, 180, 22);
-			ctlUsername.Name = "ctlUsername";
-			ctlUsername.TabIndex = 23;
-			ctlUsername.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eUsername;
-			ctlUsername.XmlTag = "benutzername";
-			lblPassword.BackColor = lblColor;
-			lblPassword.Bounds = new Rectangle(439, 8, 212, 22);
-			lblPassword.Name = "lblPassword";
-			lblPassword.Text = "Passwort";
-			lblPassword.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlPassword
-			ctlPassword.PasswordChar = '*';
-			ctlPassword.Bounds = new Rectangle(663, 8, 180, 22);
-			ctlPassword.Name = "ctlPassword";
-			ctlPassword.TabIndex = 24;
-			ctlPassword.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePassword;
-			ctlPassword.XmlTag = "passwort";
-			// accZugangsdaten
-			accZugangsdaten.AssociatedPanel = pnlContainerZugangsdaten;
-			accZugangsdaten.AssociatedPanelHeight = 38;
-			accZugangsdaten.BackColor = Color.LightGray;
-			accZugangsdaten.Dock = DockStyle.Top;
-			accZugangsdaten.Name = "accZugangsdaten";
-			accZugangsdaten.Padding = new Padding(0, 0, 15, 0);
-			accZugangsdaten.Size = new Size(843, 24);
-			accZugangsdaten.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
-			accZugangsdaten.TabStop = false;
-			accZugangsdaten.Title = "Zugangsdaten";
 			// pnlContainerBemerkung
 			pnlContainerBemerkung.Controls.Add(pnlBemerkung);
 			pnlContainerBemerkung.Dock = DockStyle.Fill;
@@ -888,7 +805,6 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerInstitut.ResumeLayout(false);
 			pnlContainerKonto.ResumeLayout(false);
 			pnlContainerLaufzeit.ResumeLayout(false);
-			pnlContainerZugangsdaten.ResumeLayout(false);
 			pnlContainerBemerkung.ResumeLayout(false);
 			pnlBemerkung.ResumeLayout(false);
 			pnlAnsprechpartner.ResumeLayout(false);

@@ -72,7 +72,6 @@ namespace Mibelix.Vvw.Panels
 			cmbArt.Items.Add("Sparbuch");
 			cmbArt.Items.Add("SparCard");
 			cmbArt.Items.Add("Sparbrief");
-			cmbArt.Items.Add("Sparplan");
 			cmbArt.SelectedIndex = 0;
 			// The list index is the number of years or months; it is stored as such and read back by DocumentHelper.
 			for (int i = 0; i <= 30; i++)

@@ -46,20 +46,6 @@ namespace Mibelix.Vvw.Panels
 		private Label lblGuthaben;
 		private CtlNumEntry numGuthaben;
 		private CtlCurrencyLabel lblCurrencyGuthaben;
-		private Label lblBeginn;
-		private CtlDateEntry datBeginn;
-		private Label lblZinssatz;
-		private CtlNumEntry numZinssatz;
-		private Label lblAktuell;
-		private CtlComboBox cmbAktuell;
-		private Label lblZinsgarantie;
-		private CtlDateEntry datZinsgarantie;
-		private CtlPanel pnlContainerZugangsdaten;
-		private CtlAccordion accZugangsdaten;
-		private Label lblUsername;
-		private CtlUsername ctlUsername;
-		private Label lblPassword;
-		private CtlPassword ctlPassword;
 		private CtlPanel pnlContainerBemerkung;
 		private CtlPanel pnlBemerkung;
 		private CtlBemerkung txtBemerkungStammdaten;
@@ -78,13 +64,6 @@ namespace Mibelix.Vvw.Panels
 		private Button cmdNewKommu;
 		private Button cmdEditKommu;
 		private Button cmdDeleteKommu;
-		private TabPage tpKontovollmachten;
-		private CtlPanel pnlKontovollmachten;
-		private CtlSpecialList lstKontovollmachten;
-		private Panel pnlButtonsKontovollmachten;
-		private Button cmdNewKontovollmacht;
-		private Button cmdEditKontovollmacht;
-		private Button cmdDeleteKontovollmacht;
 		private TabPage tpDokumente;
 		private CtlPanel pnlDokumente;
 		private CtlSpecialList lstDokumente;
@@ -152,20 +131,6 @@ namespace Mibelix.Vvw.Panels
 			lblGuthaben = new Label();
 			numGuthaben = new CtlNumEntry(components);
 			lblCurrencyGuthaben = new CtlCurrencyLabel();
-			lblBeginn = new Label();
-			datBeginn = new CtlDateEntry();
-			lblZinssatz = new Label();
-			numZinssatz = new CtlNumEntry(components);
-			lblAktuell = new Label();
-			cmbAktuell = new CtlComboBox(components);
-			lblZinsgarantie = new Label();
-			datZinsgarantie = new CtlDateEntry();
-			pnlContainerZugangsdaten = new CtlPanel(components);
-			accZugangsdaten = new CtlAccordion();
-			lblUsername = new Label();
-			ctlUsername = new CtlUsername();
-			lblPassword = new Label();
-			ctlPassword = new CtlPassword();
 			pnlContainerBemerkung = new CtlPanel(components);
 			pnlBemerkung = new CtlPanel(components);
 			txtBemerkungStammdaten = new CtlBemerkung();
@@ -184,13 +149,6 @@ namespace Mibelix.Vvw.Panels
 			cmdNewKommu = new Button();
 			cmdEditKommu = new Button();
 			cmdDeleteKommu = new Button();
-			tpKontovollmachten = new TabPage();
-			pnlKontovollmachten = new CtlPanel(components);
-			lstKontovollmachten = new CtlSpecialList();
-			pnlButtonsKontovollmachten = new Panel();
-			cmdNewKontovollmacht = new Button();
-			cmdEditKontovollmacht = new Button();
-			cmdDeleteKontovollmacht = new Button();
 			tpDokumente = new TabPage();
 			pnlDokumente = new CtlPanel(components);
 			lstDokumente = new CtlSpecialList();
@@ -212,18 +170,16 @@ namespace Mibelix.Vvw.Panels
 			tab.SuspendLayout();
 			pnlContainerInstitut.SuspendLayout();
 			pnlContainerKonto.SuspendLayout();
-			pnlContainerZugangsdaten.SuspendLayout();
 			pnlContainerBemerkung.SuspendLayout();
 			pnlBemerkung.SuspendLayout();
 			pnlAnsprechpartner.SuspendLayout();
 			pnlKommunikation.SuspendLayout();
-			pnlKontovollmachten.SuspendLayout();
 			pnlDokumente.SuspendLayout();
 			pnlTermine.SuspendLayout();
 			pnlNotizen.SuspendLayout();
 			SuspendLayout();
 			// tab
-			tab.Controls.AddRange(new Control[] { tpBasisdaten, tpAnsprechpartner, tpKommunikation, tpKontovollmachten, tpDokumente, tpTermine, tpNotizen });
+			tab.Controls.AddRange(new Control[] { tpBasisdaten, tpAnsprechpartner, tpKommunikation, tpDokumente, tpTermine, tpNotizen });
 			tab.Dock = DockStyle.Fill;
 			tab.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
 			tab.ItemSize = new Size(80, 30);
@@ -238,7 +194,7 @@ namespace Mibelix.Vvw.Panels
 			tpBasisdaten.UseVisualStyleBackColor = true;
 			// pnlBasisdaten
 			pnlBasisdaten.AutoScroll = true;
-			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerZugangsdaten, accZugangsdaten, pnlContainerKonto, accKonto, pnlContainerInstitut, accInstitut });
+			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerKonto, accKonto, pnlContainerInstitut, accInstitut });
 			pnlBasisdaten.Dock = DockStyle.Fill;
 			pnlBasisdaten.Name = "pnlBasisdaten";
 			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
@@ -351,11 +307,11 @@ namespace Mibelix.Vvw.Panels
 			accInstitut.TabStop = false;
 			accInstitut.Title = "Kreditinstitut";
 			// pnlContainerKonto
-			pnlContainerKonto.Controls.AddRange(new Control[] { txtIban, lblIban, numGuthaben, lblCurrencyGuthaben, lblGuthaben, datBeginn, lblBeginn, numZinssatz, lblZinssatz, cmbAktuell, lblAktuell, datZinsgarantie, lblZinsgarantie });
+			pnlContainerKonto.Controls.AddRange(new Control[] { txtIban, lblIban, numGuthaben, lblCurrencyGuthaben, lblGuthaben });
 			pnlContainerKonto.Dock = DockStyle.Top;
 			pnlContainerKonto.Name = "pnlContainerKonto";
-			pnlContainerKonto.Size = new Size(843, 94);
-			pnlContainerKonto.TabIndex = 16;
+			pnlContainerKonto.Size = new Size(843, 38);
+			pnlContainerKonto.TabIndex = 12;
 			lblIban.BackColor = lblColor;
 			lblIban.Bounds = new Rectangle(0, 8, 212, 22);
 			lblIban.Name = "lblIban";
@@ -385,59 +341,9 @@ namespace Mibelix.Vvw.Panels
 			numGuthaben.TabIndex = 11;
 			numGuthaben.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
 			numGuthaben.XmlTag = "guthaben";
-			lblBeginn.BackColor = lblColor;
-			lblBeginn.Bounds = new Rectangle(0, 36, 212, 22);
-			lblBeginn.Name = "lblBeginn";
-			lblBeginn.Text = "Beginn";
-			lblBeginn.TextAlign = ContentAlignment.MiddleLeft;
-			// datBeginn
-			datBeginn.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
-			datBeginn.CanBeEmpty = true;
-			datBeginn.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
-			datBeginn.Bounds = new Rectangle(224, 36, 180, 22);
-			datBeginn.Name = "datBeginn";
-			datBeginn.TabIndex = 12;
-			datBeginn.XmlTag = "beginn";
-			lblZinssatz.BackColor = lblColor;
-			lblZinssatz.Bounds = new Rectangle(439, 36, 212, 22);
-			lblZinssatz.Name = "lblZinssatz";
-			lblZinssatz.Text = "Zinssatz";
-			lblZinssatz.TextAlign = ContentAlignment.MiddleLeft;
-			// numZinssatz
-			numZinssatz.Type = CtlNumEntry.NumEntryType.Type_Percent;
-			numZinssatz.TextAlign = HorizontalAlignment.Right;
-			numZinssatz.Bounds = new Rectangle(663, 36, 180, 22);
-			numZinssatz.Name = "numZinssatz";
-			numZinssatz.TabIndex = 13;
-			numZinssatz.XmlTag = "zinssatz";
-			lblAktuell.BackColor = lblColor;
-			lblAktuell.Bounds = new Rectangle(0, 64, 212, 22);
-			lblAktuell.Name = "lblAktuell";
-			lblAktuell.Text = "Konto ist";
-			lblAktuell.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbAktuell
-			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbAktuell.Bounds = new Rectangle(224, 64, 180, 24);
-			cmbAktuell.Name = "cmbAktuell";
-			cmbAktuell.TabIndex = 14;
-			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
-			cmbAktuell.XmlTag = "aktuell";
-			lblZinsgarantie.BackColor = lblColor;
-			lblZinsgarantie.Bounds = new Rectangle(439, 64, 212, 22);
-			lblZinsgarantie.Name = "lblZinsgarantie";
-			lblZinsgarantie.Text = "Zinsgarantie bis";
-			lblZinsgarantie.TextAlign = ContentAlignment.MiddleLeft;
-			// datZinsgarantie
-			datZinsgarantie.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
-			datZinsgarantie.CanBeEmpty = true;
-			datZinsgarantie.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
-			datZinsgarantie.Bounds = new Rectangle(663, 64, 180, 22);
-			datZinsgarantie.Name = "datZinsgarantie";
-			datZinsgarantie.TabIndex = 15;
-			datZinsgarantie.XmlTag = "zinsgarantie";
 			// accKonto
 			accKonto.AssociatedPanel = pnlContainerKonto;
-			accKonto.AssociatedPanelHeight = 94;
+			accKonto.AssociatedPanelHeight = 38;
 			accKonto.BackColor = Color.LightGray;
 			accKonto.Dock = DockStyle.Top;
 			accKonto.Name = "accKonto";
@@ -446,46 +352,6 @@ namespace Mibelix.Vvw.Panels
 			accKonto.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accKonto.TabStop = false;
 			accKonto.Title = "Tagesgeldkonto";
-			// pnlContainerZugangsdaten
-			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { ctlUsername, lblUsername, ctlPassword, lblPassword });
-			pnlContainerZugangsdaten.Dock = DockStyle.Top;
-			pnlContainerZugangsdaten.Name = "pnlContainerZugangsdaten";
-			pnlContainerZugangsdaten.Size = new Size(843, 38);
-			pnlContainerZugangsdaten.TabIndex = 19;
-			lblUsername.BackColor = lblColor;
-			lblUsername.Bounds = new Rectangle(0, 8, 212, 22);
-			lblUsername.Name = "lblUsername";
-			lblUsername.Text = "Benutzername";
-			lblUsername.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlUsername
-			ctlUsername.Bounds = new Rectangle(224, 8, 180, 22);
-			ctlUsername.Name = "ctlUsername";
-			ctlUsername.TabIndex = 17;
-			ctlUsername.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eUsername;
-			ctlUsername.XmlTag = "benutzername";
-			lblPassword.BackColor = lblColor;
-			lblPassword.Bounds = new Rectangle(439, 8, 212, 22);
-			lblPassword.Name = "lblPassword";
-			lblPassword.Text = "Passwort";
-			lblPassword.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlPassword
-			ctlPassword.PasswordChar = '*';
-			ctlPassword.Bounds = new Rectangle(663, 8, 180, 22);
-			ctlPassword.Name = "ctlPassword";
-			ctlPassword.TabIndex = 18;
-			ctlPassword.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePassword;
-			ctlPassword.XmlTag = "passwort";
-			// accZugangsdaten
-			accZugangsdaten.AssociatedPanel = pnlContainerZugangsdaten;
-			accZugangsdaten.AssociatedPanelHeight = 38;
-			accZugangsdaten.BackColor = Color.LightGray;
-			accZugangsdaten.Dock = DockStyle.Top;
-			accZugangsdaten.Name = "accZugangsdaten";
-			accZugangsdaten.Padding = new Padding(0, 0, 15, 0);
-			accZugangsdaten.Size = new Size(843, 24);
-			accZugangsdaten.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
-			accZugangsdaten.TabStop = false;
-			accZugangsdaten.Title = "Zugangsdaten";
 			// pnlContainerBemerkung
 			pnlContainerBemerkung.Controls.Add(pnlBemerkung);
 			pnlContainerBemerkung.Dock = DockStyle.Fill;
@@ -609,60 +475,11 @@ namespace Mibelix.Vvw.Panels
 			cmdDeleteKommu.TabIndex = 2;
 			cmdDeleteKommu.Text = "Vorgang löschen";
 			cmdDeleteKommu.UseVisualStyleBackColor = true;
-			// tpKontovollmachten
-			tpKontovollmachten.Controls.Add(pnlKontovollmachten);
-			tpKontovollmachten.Name = "tpKontovollmachten";
-			tpKontovollmachten.Padding = new Padding(3);
-			tpKontovollmachten.TabIndex = 3;
-			tpKontovollmachten.Text = "Kontovollmachten";
-			tpKontovollmachten.UseVisualStyleBackColor = true;
-			// pnlKontovollmachten
-			pnlKontovollmachten.Controls.Add(lstKontovollmachten);
-			pnlKontovollmachten.Controls.Add(pnlButtonsKontovollmachten);
-			pnlKontovollmachten.Dock = DockStyle.Fill;
-			pnlKontovollmachten.MasterfillComponent = lstKontovollmachten;
-			pnlKontovollmachten.Name = "pnlKontovollmachten";
-			pnlKontovollmachten.Size = new Size(875, 493);
-			pnlKontovollmachten.XmlTag = "kontovollmachten";
-			// lstKontovollmachten
-			lstKontovollmachten.AllowDrop = true;
-			lstKontovollmachten.BackColor = Color.Transparent;
-			lstKontovollmachten.CanDuplicate = true;
-			lstKontovollmachten.ListType = CtlSpecialList.EnumListType.eKontovollmachten;
-			lstKontovollmachten.Location = new Point(16, 21);
-			lstKontovollmachten.Name = "lstKontovollmachten";
-			lstKontovollmachten.Padding = new Padding(4, 2, 4, 2);
-			lstKontovollmachten.Size = new Size(839, 426);
-			lstKontovollmachten.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
-			lstKontovollmachten.XmlTag = "liste";
-			// pnlButtonsKontovollmachten
-			pnlButtonsKontovollmachten.Controls.AddRange(new Control[] { cmdDeleteKontovollmacht, cmdEditKontovollmacht, cmdNewKontovollmacht });
-			pnlButtonsKontovollmachten.Dock = DockStyle.Bottom;
-			pnlButtonsKontovollmachten.Name = "pnlButtonsKontovollmachten";
-			pnlButtonsKontovollmachten.Size = new Size(875, 48);
-			// cmdNewKontovollmacht
-			cmdNewKontovollmacht.Bounds = new Rectangle(14, 11, 265, 26);
-			cmdNewKontovollmacht.Name = "cmdNewKontovollmacht";
-			cmdNewKontovollmacht.TabIndex = 0;
-			cmdNewKontovollmacht.Text = "Neue Kontovollmacht";
-			cmdNewKontovollmacht.UseVisualStyleBackColor = true;
-			// cmdEditKontovollmacht
-			cmdEditKontovollmacht.Bounds = new Rectangle(301, 11, 265, 26);
-			cmdEditKontovollmacht.Name = "cmdEditKontovollmacht";
-			cmdEditKontovollmacht.TabIndex = 1;
-			cmdEditKontovollmacht.Text = "Kontovollmacht ändern/ansehen";
-			cmdEditKontovollmacht.UseVisualStyleBackColor = true;
-			// cmdDeleteKontovollmacht
-			cmdDeleteKontovollmacht.Bounds = new Rectangle(588, 11, 265, 26);
-			cmdDeleteKontovollmacht.Name = "cmdDeleteKontovollmacht";
-			cmdDeleteKontovollmacht.TabIndex = 2;
-			cmdDeleteKontovollmacht.Text = "Kontovollmacht löschen";
-			cmdDeleteKontovollmacht.UseVisualStyleBackColor = true;
 			// tpDokumente
 			tpDokumente.Controls.Add(pnlDokumente);
 			tpDokumente.Name = "tpDokumente";
 			tpDokumente.Padding = new Padding(3);
-			tpDokumente.TabIndex = 4;
+			tpDokumente.TabIndex = 3;
 			tpDokumente.Text = "Dokumente";
 			tpDokumente.UseVisualStyleBackColor = true;
 			// pnlDokumente
@@ -711,7 +528,7 @@ namespace Mibelix.Vvw.Panels
 			tpTermine.Controls.Add(pnlTermine);
 			tpTermine.Name = "tpTermine";
 			tpTermine.Padding = new Padding(3);
-			tpTermine.TabIndex = 5;
+			tpTermine.TabIndex = 4;
 			tpTermine.Text = "Termine";
 			tpTermine.UseVisualStyleBackColor = true;
 			// pnlTermine
@@ -766,7 +583,7 @@ namespace Mibelix.Vvw.Panels
 			tpNotizen.Controls.Add(pnlNotizen);
 			tpNotizen.Name = "tpNotizen";
 			tpNotizen.Padding = new Padding(3);
-			tpNotizen.TabIndex = 6;
+			tpNotizen.TabIndex = 5;
 			tpNotizen.Text = "Notizen";
 			tpNotizen.UseVisualStyleBackColor = true;
 			// pnlNotizen
@@ -787,12 +604,10 @@ namespace Mibelix.Vvw.Panels
 			tab.ResumeLayout(false);
 			pnlContainerInstitut.ResumeLayout(false);
 			pnlContainerKonto.ResumeLayout(false);
-			pnlContainerZugangsdaten.ResumeLayout(false);
 			pnlContainerBemerkung.ResumeLayout(false);
 			pnlBemerkung.ResumeLayout(false);
 			pnlAnsprechpartner.ResumeLayout(false);
 			pnlKommunikation.ResumeLayout(false);
-			pnlKontovollmachten.ResumeLayout(false);
 			pnlDokumente.ResumeLayout(false);
 			pnlTermine.ResumeLayout(false);
 			pnlNotizen.ResumeLayout(false);

@@ -62,7 +62,6 @@ namespace Mibelix.Vvw.Panels
 		{
 			// Set before registerAccordions, which takes its circle colour from ItemType.
 			ItemType = EnumItemType.eTagesgeld;
-			_chlp.fillAsAktuellLaufend(cmbAktuell);
 			registerStdButtons();
 			registerAccordions(tab.TabPages[0], ColorHelper.getInstance().getCircleColor(ItemType), null);
 			registerForInputCheck(tab);
