@@ -1,0 +1,652 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Mibelix.Vvw.Controls;
+using Mibelix.Vvw.Misc.CtlBemerkung;
+using Mibelix.Vvw.Misc.CtlComboBox;
+using Mibelix.Vvw.Misc.CtlDateEntry;
+using Mibelix.Vvw.Misc.CtlPanel;
+using Mibelix.Vvw.Misc.CtlPictureBox;
+using Mibelix.Vvw.Misc.CtlTextBox;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+
+namespace Mibelix.Vvw.Panels
+{
+    partial class PanelFuehrerschein
+    {
+        /// <summary>
+        /// Erforderliche Designervariable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+        private TabControl tab;
+        private TabPage tpBasisdaten;
+        private CtlPanel pnlBasisdaten;
+        private CtlPanel pnlContainerFuehrerschein;
+        private Label lblArt;
+        private CtlComboBox cmbArt;
+        private Label lblBehoerde;
+        private CtlTextBox txtBehoerde;
+        private Label lblFuehrerscheinnummer;
+        private CtlTextBox txtFuehrerscheinnummer;
+        private Label lblAusgestellt;
+        private CtlDateEntry datAusgestellt;
+        private CtlTextBox txtOwnName;
+        private CtlAccordion accFuehrerschein;
+        private CtlPanel pnlContainerTermine;
+        private Label lblGueltigBis;
+        private CtlDateEntry datGueltigBis;
+        private CtlPictureBox picAutoTermin;
+        private CtlAccordion accTermine;
+        private CtlPanel pnlContainerBemerkung;
+        private CtlPanel pnlBemerkung;
+        private CtlBemerkung txtBemerkungStammdaten;
+        private CtlAccordion accBemerkung;
+        private TabPage tpFahrerlaubnisklassen;
+        private CtlPanel pnlFahrerlaubnisklassen;
+        private CtlSpecialList lstFahrerlaubnisklassen;
+        private Panel pnlButtonsFahrerlaubnisklassen;
+        private Button cmdNewKlasse;
+        private Button cmdEditKlasse;
+        private Button cmdDeleteKlasse;
+        private TabPage tpAnsprechpartner;
+        private CtlPanel pnlAnsprechpartner;
+        private CtlSpecialList lstAnsprechpartner;
+        private Panel pnlButtonsAnsprechpartner;
+        private Button cmdNewAnsprech;
+        private Button cmdEditAnsprech;
+        private Button cmdDeleteAnsprech;
+        private TabPage tpKommunikation;
+        private CtlPanel pnlKommunikation;
+        private CtlSpecialList lstKommunikation;
+        private Panel pnlButtonsKommunikation;
+        private Button cmdNewKommu;
+        private Button cmdEditKommu;
+        private Button cmdDeleteKommu;
+        private TabPage tpDokumente;
+        private CtlPanel pnlDokumente;
+        private CtlSpecialList lstDokumente;
+        private Panel pnlButtonsDokumente;
+        private Button cmdNewDokument;
+        private Button cmdEditDokument;
+        private Button cmdDeleteDokument;
+        private TabPage tpTermine;
+        private CtlPanel pnlTermine;
+        private CtlSpecialList lstTermine;
+        private Panel pnlButtonsTermine;
+        private Button cmdNewTermin;
+        private Button cmdEditTermin;
+        private Button cmdDeleteTermin;
+        private Button cmdTerminExecuted;
+        private TabPage tpNotizen;
+        private CtlPanel pnlNotizen;
+        private CtlBemerkung txtNotizen;
+
+        /// <summary>
+        /// Verwendete Ressourcen bereinigen.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Vom Komponenten-Designer generierter Code
+
+        /// <summary>
+        /// Erforderliche Methode für die Designerunterstützung.
+        /// Der Inhalt der Methode darf nicht mit dem Code-Editor geändert werden.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            Color lblColor = Color.FromArgb(232, 232, 232);
+            tab = new TabControl();
+            tpBasisdaten = new TabPage();
+            pnlBasisdaten = new CtlPanel(components);
+            pnlContainerFuehrerschein = new CtlPanel(components);
+            lblArt = new Label();
+            cmbArt = new CtlComboBox();
+            lblBehoerde = new Label();
+            txtBehoerde = new CtlTextBox();
+            lblFuehrerscheinnummer = new Label();
+            txtFuehrerscheinnummer = new CtlTextBox();
+            lblAusgestellt = new Label();
+            datAusgestellt = new CtlDateEntry();
+            txtOwnName = new CtlTextBox();
+            accFuehrerschein = new CtlAccordion();
+            pnlContainerTermine = new CtlPanel(components);
+            lblGueltigBis = new Label();
+            datGueltigBis = new CtlDateEntry();
+            picAutoTermin = new CtlPictureBox();
+            accTermine = new CtlAccordion();
+            pnlContainerBemerkung = new CtlPanel(components);
+            pnlBemerkung = new CtlPanel(components);
+            txtBemerkungStammdaten = new CtlBemerkung();
+            accBemerkung = new CtlAccordion();
+            tpFahrerlaubnisklassen = new TabPage();
+            pnlFahrerlaubnisklassen = new CtlPanel(components);
+            lstFahrerlaubnisklassen = new CtlSpecialList();
+            pnlButtonsFahrerlaubnisklassen = new Panel();
+            cmdNewKlasse = new Button();
+            cmdEditKlasse = new Button();
+            cmdDeleteKlasse = new Button();
+            tpAnsprechpartner = new TabPage();
+            pnlAnsprechpartner = new CtlPanel(components);
+            lstAnsprechpartner = new CtlSpecialList();
+            pnlButtonsAnsprechpartner = new Panel();
+            cmdNewAnsprech = new Button();
+            cmdEditAnsprech = new Button();
+            cmdDeleteAnsprech = new Button();
+            tpKommunikation = new TabPage();
+            pnlKommunikation = new CtlPanel(components);
+            lstKommunikation = new CtlSpecialList();
+            pnlButtonsKommunikation = new Panel();
+            cmdNewKommu = new Button();
+            cmdEditKommu = new Button();
+            cmdDeleteKommu = new Button();
+            tpDokumente = new TabPage();
+            pnlDokumente = new CtlPanel(components);
+            lstDokumente = new CtlSpecialList();
+            pnlButtonsDokumente = new Panel();
+            cmdNewDokument = new Button();
+            cmdEditDokument = new Button();
+            cmdDeleteDokument = new Button();
+            tpTermine = new TabPage();
+            pnlTermine = new CtlPanel(components);
+            lstTermine = new CtlSpecialList();
+            pnlButtonsTermine = new Panel();
+            cmdNewTermin = new Button();
+            cmdEditTermin = new Button();
+            cmdDeleteTermin = new Button();
+            cmdTerminExecuted = new Button();
+            tpNotizen = new TabPage();
+            pnlNotizen = new CtlPanel(components);
+            txtNotizen = new CtlBemerkung();
+            tab.SuspendLayout();
+            pnlBasisdaten.SuspendLayout();
+            pnlContainerFuehrerschein.SuspendLayout();
+            pnlContainerTermine.SuspendLayout();
+            pnlContainerBemerkung.SuspendLayout();
+            pnlBemerkung.SuspendLayout();
+            pnlFahrerlaubnisklassen.SuspendLayout();
+            pnlButtonsFahrerlaubnisklassen.SuspendLayout();
+            pnlAnsprechpartner.SuspendLayout();
+            pnlButtonsAnsprechpartner.SuspendLayout();
+            pnlKommunikation.SuspendLayout();
+            pnlButtonsKommunikation.SuspendLayout();
+            pnlDokumente.SuspendLayout();
+            pnlButtonsDokumente.SuspendLayout();
+            pnlTermine.SuspendLayout();
+            pnlButtonsTermine.SuspendLayout();
+            pnlNotizen.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)picAutoTermin).BeginInit();
+            SuspendLayout();
+            // tab
+            tab.Controls.AddRange(new Control[] { tpBasisdaten, tpFahrerlaubnisklassen, tpAnsprechpartner, tpKommunikation, tpDokumente, tpTermine, tpNotizen });
+            tab.Dock = DockStyle.Fill;
+            tab.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            tab.ItemSize = new Size(80, 30);
+            tab.Name = "tab";
+            tab.Size = new Size(889, 537);
+            // tpBasisdaten
+            tpBasisdaten.Controls.Add(pnlBasisdaten);
+            tpBasisdaten.Name = "tpBasisdaten";
+            tpBasisdaten.Padding = new Padding(3);
+            tpBasisdaten.TabIndex = 0;
+            tpBasisdaten.Text = "Basisdaten";
+            tpBasisdaten.UseVisualStyleBackColor = true;
+            // pnlBasisdaten
+            pnlBasisdaten.AutoScroll = true;
+            pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerTermine, accTermine, pnlContainerFuehrerschein, accFuehrerschein });
+            pnlBasisdaten.Dock = DockStyle.Fill;
+            pnlBasisdaten.Name = "pnlBasisdaten";
+            pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
+            pnlBasisdaten.XmlTag = "basisdaten";
+            // pnlContainerFuehrerschein
+            pnlContainerFuehrerschein.Controls.AddRange(new Control[] { cmbArt, lblArt, txtBehoerde, lblBehoerde, txtFuehrerscheinnummer, lblFuehrerscheinnummer, datAusgestellt, lblAusgestellt, txtOwnName });
+            pnlContainerFuehrerschein.Dock = DockStyle.Top;
+            pnlContainerFuehrerschein.Name = "pnlContainerFuehrerschein";
+            pnlContainerFuehrerschein.Size = new Size(843, 96);
+            pnlContainerFuehrerschein.TabIndex = 1;
+            lblArt.BackColor = lblColor;
+            lblArt.Bounds = new Rectangle(0, 8, 212, 22);
+            lblArt.Name = "lblArt";
+            lblArt.Text = "Art des Führerscheins";
+            lblArt.TextAlign = ContentAlignment.MiddleLeft;
+            // cmbArt
+            cmbArt.DropDownStyle = ComboBoxStyle.DropDownList;
+            cmbArt.FormattingEnabled = true;
+            cmbArt.Bounds = new Rectangle(224, 8, 180, 24);
+            cmbArt.Name = "cmbArt";
+            cmbArt.TabIndex = 1;
+            cmbArt.XmlTag = "art";
+            lblBehoerde.BackColor = lblColor;
+            lblBehoerde.Bounds = new Rectangle(0, 36, 212, 22);
+            lblBehoerde.Name = "lblBehoerde";
+            lblBehoerde.Text = "Ausstellende Behörde";
+            lblBehoerde.TextAlign = ContentAlignment.MiddleLeft;
+            // txtBehoerde
+            txtBehoerde.Bounds = new Rectangle(224, 36, 619, 22);
+            txtBehoerde.Name = "txtBehoerde";
+            txtBehoerde.TabIndex = 2;
+            txtBehoerde.XmlTag = "behoerde";
+            txtBehoerde.Leave += new System.EventHandler(txtBehoerde_Leave);
+            lblFuehrerscheinnummer.BackColor = lblColor;
+            lblFuehrerscheinnummer.Bounds = new Rectangle(0, 64, 212, 22);
+            lblFuehrerscheinnummer.Name = "lblFuehrerscheinnummer";
+            lblFuehrerscheinnummer.Text = "Führerscheinnummer";
+            lblFuehrerscheinnummer.TextAlign = ContentAlignment.MiddleLeft;
+            // txtFuehrerscheinnummer
+            txtFuehrerscheinnummer.Bounds = new Rectangle(224, 64, 180, 22);
+            txtFuehrerscheinnummer.Name = "txtFuehrerscheinnummer";
+            txtFuehrerscheinnummer.TabIndex = 3;
+            txtFuehrerscheinnummer.Caption4Output = "Führerscheinnummer";
+            txtFuehrerscheinnummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
+            txtFuehrerscheinnummer.XmlTag = "fuehrerscheinnummer";
+            txtFuehrerscheinnummer.Leave += new System.EventHandler(txtFuehrerscheinnummer_Leave);
+            lblAusgestellt.BackColor = lblColor;
+            lblAusgestellt.Bounds = new Rectangle(439, 64, 212, 22);
+            lblAusgestellt.Name = "lblAusgestellt";
+            lblAusgestellt.Text = "Ausgestellt am";
+            lblAusgestellt.TextAlign = ContentAlignment.MiddleLeft;
+            // datAusgestellt
+            datAusgestellt.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
+            datAusgestellt.CanBeEmpty = true;
+            datAusgestellt.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
+            datAusgestellt.Bounds = new Rectangle(663, 64, 180, 22);
+            datAusgestellt.Name = "datAusgestellt";
+            datAusgestellt.TabIndex = 4;
+            datAusgestellt.XmlTag = "ausgestellt_am";
+            // txtOwnName
+            txtOwnName.Bounds = new Rectangle(427, 71, 16, 22);
+            txtOwnName.Name = "txtOwnName";
+            txtOwnName.Visible = false;
+            txtOwnName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eOwnName;
+            txtOwnName.XmlTag = "own_name";
+            // accFuehrerschein
+            accFuehrerschein.AssociatedPanel = pnlContainerFuehrerschein;
+            accFuehrerschein.AssociatedPanelHeight = 96;
+            accFuehrerschein.BackColor = Color.LightGray;
+            accFuehrerschein.DescriptionControlOne = txtBehoerde;
+            accFuehrerschein.DescriptionControlTwo = txtFuehrerscheinnummer;
+            accFuehrerschein.Dock = DockStyle.Top;
+            accFuehrerschein.Name = "accFuehrerschein";
+            accFuehrerschein.Padding = new Padding(0, 0, 15, 0);
+            accFuehrerschein.Size = new Size(843, 24);
+            accFuehrerschein.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+            accFuehrerschein.TabStop = false;
+            accFuehrerschein.Title = "Führerschein";
+            // pnlContainerTermine
+            pnlContainerTermine.Controls.AddRange(new Control[] { datGueltigBis, lblGueltigBis, picAutoTermin });
+            pnlContainerTermine.Dock = DockStyle.Top;
+            pnlContainerTermine.Name = "pnlContainerTermine";
+            pnlContainerTermine.Size = new Size(843, 40);
+            pnlContainerTermine.TabIndex = 3;
+            lblGueltigBis.BackColor = lblColor;
+            lblGueltigBis.Bounds = new Rectangle(0, 8, 178, 22);
+            lblGueltigBis.Name = "lblGueltigBis";
+            lblGueltigBis.Text = "Gültig bis";
+            lblGueltigBis.TextAlign = ContentAlignment.MiddleLeft;
+            // datGueltigBis
+            datGueltigBis.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
+            datGueltigBis.CanBeEmpty = true;
+            datGueltigBis.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
+            datGueltigBis.Bounds = new Rectangle(224, 8, 180, 22);
+            datGueltigBis.Name = "datGueltigBis";
+            datGueltigBis.TabIndex = 5;
+            datGueltigBis.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
+            datGueltigBis.XmlTag = "gueltig_bis";
+            datGueltigBis.Leave += new System.EventHandler(datGueltigBis_Leave);
+            // picAutoTermin
+            picAutoTermin.BackColor = lblColor;
+            picAutoTermin.Bounds = new Rectangle(190, 8, 22, 22);
+            picAutoTermin.Cursor = Cursors.Hand;
+            picAutoTermin.Image = Properties.Resources.calendar;
+            picAutoTermin.Name = "picAutoTermin";
+            picAutoTermin.noResize = true;
+            picAutoTermin.SizeMode = PictureBoxSizeMode.CenterImage;
+            picAutoTermin.TabStop = false;
+            toolie.SetToolTip(picAutoTermin, "Erstellt einen Termin zum Ablauf der Gültigkeit des Führerscheins");
+            picAutoTermin.Click += new System.EventHandler(picAutoTermin_Click);
+            // accTermine
+            accTermine.AssociatedPanel = pnlContainerTermine;
+            accTermine.AssociatedPanelHeight = 40;
+            accTermine.BackColor = Color.LightGray;
+            accTermine.Dock = DockStyle.Top;
+            accTermine.Name = "accTermine";
+            accTermine.Padding = new Padding(0, 0, 15, 0);
+            accTermine.Size = new Size(843, 24);
+            accTermine.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+            accTermine.TabStop = false;
+            accTermine.Title = "Termine";
+            // pnlContainerBemerkung
+            pnlContainerBemerkung.Controls.Add(pnlBemerkung);
+            pnlContainerBemerkung.Dock = DockStyle.Fill;
+            pnlContainerBemerkung.Name = "pnlContainerBemerkung";
+            // pnlBemerkung
+            pnlBemerkung.Controls.Add(txtBemerkungStammdaten);
+            pnlBemerkung.Dock = DockStyle.Top;
+            pnlBemerkung.Name = "pnlBemerkung";
+            pnlBemerkung.Size = new Size(843, 200);
+            // txtBemerkungStammdaten
+            txtBemerkungStammdaten.BackColor = Color.Transparent;
+            txtBemerkungStammdaten.Dock = DockStyle.Fill;
+            txtBemerkungStammdaten.DrawTopBorder = false;
+            txtBemerkungStammdaten.MaximumTextLength = 32767;
+            txtBemerkungStammdaten.Name = "txtBemerkungStammdaten";
+            txtBemerkungStammdaten.showEditorMenuIfPossible = true;
+            txtBemerkungStammdaten.TabIndex = 6;
+            txtBemerkungStammdaten.XmlTag = "bemerkung";
+            // accBemerkung
+            accBemerkung.AssociatedMasterFillPanel = pnlContainerBemerkung;
+            accBemerkung.AssociatedPanel = pnlBemerkung;
+            accBemerkung.BackColor = Color.LightGray;
+            accBemerkung.Dock = DockStyle.Top;
+            accBemerkung.Name = "accBemerkung";
+            accBemerkung.Padding = new Padding(0, 0, 15, 0);
+            accBemerkung.Size = new Size(843, 24);
+            accBemerkung.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+            accBemerkung.TabStop = false;
+            accBemerkung.Title = "Zusätzliche Informationen";
+            // tpFahrerlaubnisklassen
+            tpFahrerlaubnisklassen.Controls.Add(pnlFahrerlaubnisklassen);
+            tpFahrerlaubnisklassen.Name = "tpFahrerlaubnisklassen";
+            tpFahrerlaubnisklassen.Padding = new Padding(3);
+            tpFahrerlaubnisklassen.TabIndex = 1;
+            tpFahrerlaubnisklassen.Text = "Fahrerlaubnisklassen";
+            tpFahrerlaubnisklassen.UseVisualStyleBackColor = true;
+            // pnlFahrerlaubnisklassen
+            pnlFahrerlaubnisklassen.Controls.AddRange(new Control[] { lstFahrerlaubnisklassen, pnlButtonsFahrerlaubnisklassen });
+            pnlFahrerlaubnisklassen.Dock = DockStyle.Fill;
+            pnlFahrerlaubnisklassen.MasterfillComponent = lstFahrerlaubnisklassen;
+            pnlFahrerlaubnisklassen.Name = "pnlFahrerlaubnisklassen";
+            pnlFahrerlaubnisklassen.Size = new Size(875, 493);
+            pnlFahrerlaubnisklassen.XmlTag = "fahrerlaubnisklassen";
+            // lstFahrerlaubnisklassen
+            lstFahrerlaubnisklassen.AllowDrop = true;
+            lstFahrerlaubnisklassen.BackColor = Color.Transparent;
+            lstFahrerlaubnisklassen.CanDuplicate = true;
+            lstFahrerlaubnisklassen.ListType = CtlSpecialList.EnumListType.eFahrerlaubnisklasse;
+            lstFahrerlaubnisklassen.Bounds = new Rectangle(16, 21, 839, 426);
+            lstFahrerlaubnisklassen.Name = "lstFahrerlaubnisklassen";
+            lstFahrerlaubnisklassen.Padding = new Padding(4, 2, 4, 2);
+            lstFahrerlaubnisklassen.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+            lstFahrerlaubnisklassen.XmlTag = "liste";
+            lstFahrerlaubnisklassen.RowDoubleClicked += new System.EventHandler<CtlSpecialList.CtlSpecialListEventArgs>(lstFahrerlaubnisklassen_RowDoubleClicked);
+            // pnlButtonsFahrerlaubnisklassen
+            pnlButtonsFahrerlaubnisklassen.Controls.AddRange(new Control[] { cmdDeleteKlasse, cmdEditKlasse, cmdNewKlasse });
+            pnlButtonsFahrerlaubnisklassen.Dock = DockStyle.Bottom;
+            pnlButtonsFahrerlaubnisklassen.Name = "pnlButtonsFahrerlaubnisklassen";
+            pnlButtonsFahrerlaubnisklassen.Size = new Size(875, 48);
+            // cmdNewKlasse
+            cmdNewKlasse.Bounds = new Rectangle(14, 11, 265, 26);
+            cmdNewKlasse.Name = "cmdNewKlasse";
+            cmdNewKlasse.TabIndex = 0;
+            cmdNewKlasse.Text = "Neue Fahrerlaubnisklasse";
+            cmdNewKlasse.UseVisualStyleBackColor = true;
+            cmdNewKlasse.Click += new System.EventHandler(cmdNewKlasse_Click);
+            // cmdEditKlasse
+            cmdEditKlasse.Bounds = new Rectangle(301, 11, 265, 26);
+            cmdEditKlasse.Name = "cmdEditKlasse";
+            cmdEditKlasse.TabIndex = 1;
+            cmdEditKlasse.Text = "Fahrerlaubnisklasse ändern/ansehen";
+            cmdEditKlasse.UseVisualStyleBackColor = true;
+            cmdEditKlasse.Click += new System.EventHandler(cmdEditKlasse_Click);
+            // cmdDeleteKlasse
+            cmdDeleteKlasse.Bounds = new Rectangle(588, 11, 265, 26);
+            cmdDeleteKlasse.Name = "cmdDeleteKlasse";
+            cmdDeleteKlasse.TabIndex = 2;
+            cmdDeleteKlasse.Text = "Fahrerlaubnisklasse löschen";
+            cmdDeleteKlasse.UseVisualStyleBackColor = true;
+            cmdDeleteKlasse.Click += new System.EventHandler(cmdDeleteKlasse_Click);
+            // tpAnsprechpartner
+            tpAnsprechpartner.Controls.Add(pnlAnsprechpartner);
+            tpAnsprechpartner.Name = "tpAnsprechpartner";
+            tpAnsprechpartner.Padding = new Padding(3);
+            tpAnsprechpartner.TabIndex = 2;
+            tpAnsprechpartner.Text = "Ansprechpartner";
+            tpAnsprechpartner.UseVisualStyleBackColor = true;
+            // pnlAnsprechpartner
+            pnlAnsprechpartner.Controls.AddRange(new Control[] { lstAnsprechpartner, pnlButtonsAnsprechpartner });
+            pnlAnsprechpartner.Dock = DockStyle.Fill;
+            pnlAnsprechpartner.MasterfillComponent = lstAnsprechpartner;
+            pnlAnsprechpartner.Name = "pnlAnsprechpartner";
+            pnlAnsprechpartner.Size = new Size(875, 493);
+            pnlAnsprechpartner.XmlTag = "ansprechpartner";
+            // lstAnsprechpartner
+            lstAnsprechpartner.AllowDrop = true;
+            lstAnsprechpartner.BackColor = Color.Transparent;
+            lstAnsprechpartner.CanDuplicate = true;
+            lstAnsprechpartner.ListType = CtlSpecialList.EnumListType.eAnsprechpartner;
+            lstAnsprechpartner.Bounds = new Rectangle(16, 21, 839, 426);
+            lstAnsprechpartner.Name = "lstAnsprechpartner";
+            lstAnsprechpartner.Padding = new Padding(4, 2, 4, 2);
+            lstAnsprechpartner.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+            lstAnsprechpartner.XmlTag = "liste";
+            // pnlButtonsAnsprechpartner
+            pnlButtonsAnsprechpartner.Controls.AddRange(new Control[] { cmdDeleteAnsprech, cmdEditAnsprech, cmdNewAnsprech });
+            pnlButtonsAnsprechpartner.Dock = DockStyle.Bottom;
+            pnlButtonsAnsprechpartner.Name = "pnlButtonsAnsprechpartner";
+            pnlButtonsAnsprechpartner.Size = new Size(875, 48);
+            // cmdNewAnsprech
+            cmdNewAnsprech.Bounds = new Rectangle(14, 11, 265, 26);
+            cmdNewAnsprech.Name = "cmdNewAnsprech";
+            cmdNewAnsprech.TabIndex = 0;
+            cmdNewAnsprech.Text = "Neuer Ansprechpartner";
+            cmdNewAnsprech.UseVisualStyleBackColor = true;
+            // cmdEditAnsprech
+            cmdEditAnsprech.Bounds = new Rectangle(301, 11, 265, 26);
+            cmdEditAnsprech.Name = "cmdEditAnsprech";
+            cmdEditAnsprech.TabIndex = 1;
+            cmdEditAnsprech.Text = "Ansprechpartner ändern/ansehen";
+            cmdEditAnsprech.UseVisualStyleBackColor = true;
+            // cmdDeleteAnsprech
+            cmdDeleteAnsprech.Bounds = new Rectangle(588, 11, 265, 26);
+            cmdDeleteAnsprech.Name = "cmdDeleteAnsprech";
+            cmdDeleteAnsprech.TabIndex = 2;
+            cmdDeleteAnsprech.Text = "Ansprechpartner löschen";
+            cmdDeleteAnsprech.UseVisualStyleBackColor = true;
+            // tpKommunikation
+            tpKommunikation.Controls.Add(pnlKommunikation);
+            tpKommunikation.Name = "tpKommunikation";
+            tpKommunikation.Padding = new Padding(3);
+            tpKommunikation.TabIndex = 3;
+            tpKommunikation.Text = "Kommunikation";
+            tpKommunikation.UseVisualStyleBackColor = true;
+            // pnlKommunikation
+            pnlKommunikation.Controls.AddRange(new Control[] { lstKommunikation, pnlButtonsKommunikation });
+            pnlKommunikation.Dock = DockStyle.Fill;
+            pnlKommunikation.MasterfillComponent = lstKommunikation;
+            pnlKommunikation.Name = "pnlKommunikation";
+            pnlKommunikation.Size = new Size(875, 493);
+            pnlKommunikation.XmlTag = "kommunikation";
+            // lstKommunikation
+            lstKommunikation.AllowDrop = true;
+            lstKommunikation.BackColor = Color.Transparent;
+            lstKommunikation.CanDuplicate = true;
+            lstKommunikation.ExplicitNoManuallySorting = true;
+            lstKommunikation.ListType = CtlSpecialList.EnumListType.eKommunikation;
+            lstKommunikation.Bounds = new Rectangle(16, 21, 839, 426);
+            lstKommunikation.Name = "lstKommunikation";
+            lstKommunikation.Padding = new Padding(4, 2, 4, 2);
+            lstKommunikation.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+            lstKommunikation.XmlTag = "liste";
+            // pnlButtonsKommunikation
+            pnlButtonsKommunikation.Controls.AddRange(new Control[] { cmdDeleteKommu, cmdEditKommu, cmdNewKommu });
+            pnlButtonsKommunikation.Dock = DockStyle.Bottom;
+            pnlButtonsKommunikation.Name = "pnlButtonsKommunikation";
+            pnlButtonsKommunikation.Size = new Size(875, 48);
+            // cmdNewKommu
+            cmdNewKommu.Bounds = new Rectangle(14, 11, 265, 26);
+            cmdNewKommu.Name = "cmdNewKommu";
+            cmdNewKommu.TabIndex = 0;
+            cmdNewKommu.Text = "Neuer Vorgang";
+            cmdNewKommu.UseVisualStyleBackColor = true;
+            // cmdEditKommu
+            cmdEditKommu.Bounds = new Rectangle(301, 11, 265, 26);
+            cmdEditKommu.Name = "cmdEditKommu";
+            cmdEditKommu.TabIndex = 1;
+            cmdEditKommu.Text = "Vorgang ändern/ansehen";
+            cmdEditKommu.UseVisualStyleBackColor = true;
+            // cmdDeleteKommu
+            cmdDeleteKommu.Bounds = new Rectangle(588, 11, 265, 26);
+            cmdDeleteKommu.Name = "cmdDeleteKommu";
+            cmdDeleteKommu.TabIndex = 2;
+            cmdDeleteKommu.Text = "Vorgang löschen";
+            cmdDeleteKommu.UseVisualStyleBackColor = true;
+            // tpDokumente
+            tpDokumente.Controls.Add(pnlDokumente);
+            tpDokumente.Name = "tpDokumente";
+            tpDokumente.Padding = new Padding(3);
+            tpDokumente.TabIndex = 4;
+            tpDokumente.Text = "Dokumente";
+            tpDokumente.UseVisualStyleBackColor = true;
+            // pnlDokumente
+            pnlDokumente.Controls.AddRange(new Control[] { lstDokumente, pnlButtonsDokumente });
+            pnlDokumente.Dock = DockStyle.Fill;
+            pnlDokumente.MasterfillComponent = lstDokumente;
+            pnlDokumente.Name = "pnlDokumente";
+            pnlDokumente.Size = new Size(875, 493);
+            pnlDokumente.XmlTag = "dokumente";
+            // lstDokumente
+            lstDokumente.AllowDrop = true;
+            lstDokumente.BackColor = Color.Transparent;
+            lstDokumente.CanDuplicate = true;
+            lstDokumente.ListType = CtlSpecialList.EnumListType.eDokumente;
+            lstDokumente.Bounds = new Rectangle(16, 21, 839, 426);
+            lstDokumente.Name = "lstDokumente";
+            lstDokumente.Padding = new Padding(4, 2, 4, 2);
+            lstDokumente.WatermarkText = "<Sie können hier per Drag & Drop auch direkt mehrere beliebigen Dateien, E-Mails oder E-Mail Anhänge zuordnen>";
+            lstDokumente.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+            lstDokumente.XmlTag = "liste";
+            // pnlButtonsDokumente
+            pnlButtonsDokumente.Controls.AddRange(new Control[] { cmdDeleteDokument, cmdEditDokument, cmdNewDokument });
+            pnlButtonsDokumente.Dock = DockStyle.Bottom;
+            pnlButtonsDokumente.Name = "pnlButtonsDokumente";
+            pnlButtonsDokumente.Size = new Size(875, 48);
+            // cmdNewDokument
+            cmdNewDokument.Bounds = new Rectangle(14, 11, 265, 26);
+            cmdNewDokument.Name = "cmdNewDokument";
+            cmdNewDokument.TabIndex = 0;
+            cmdNewDokument.Text = "Neues Dokument zuordnen";
+            cmdNewDokument.UseVisualStyleBackColor = true;
+            // cmdEditDokument
+            cmdEditDokument.Bounds = new Rectangle(301, 11, 265, 26);
+            cmdEditDokument.Name = "cmdEditDokument";
+            cmdEditDokument.TabIndex = 1;
+            cmdEditDokument.Text = "Dokument ändern/ansehen";
+            cmdEditDokument.UseVisualStyleBackColor = true;
+            // cmdDeleteDokument
+            cmdDeleteDokument.Bounds = new Rectangle(588, 11, 265, 26);
+            cmdDeleteDokument.Name = "cmdDeleteDokument";
+            cmdDeleteDokument.TabIndex = 2;
+            cmdDeleteDokument.Text = "Dokument löschen";
+            cmdDeleteDokument.UseVisualStyleBackColor = true;
+            // tpTermine
+            tpTermine.Controls.Add(pnlTermine);
+            tpTermine.Name = "tpTermine";
+            tpTermine.Padding = new Padding(3);
+            tpTermine.TabIndex = 5;
+            tpTermine.Text = "Termine";
+            tpTermine.UseVisualStyleBackColor = true;
+            // pnlTermine
+            pnlTermine.Controls.AddRange(new Control[] { lstTermine, pnlButtonsTermine });
+            pnlTermine.Dock = DockStyle.Fill;
+            pnlTermine.MasterfillComponent = lstTermine;
+            pnlTermine.Name = "pnlTermine";
+            pnlTermine.Size = new Size(875, 493);
+            pnlTermine.XmlTag = "termine";
+            // lstTermine
+            lstTermine.AllowDrop = true;
+            lstTermine.BackColor = Color.Transparent;
+            lstTermine.CanDuplicate = true;
+            lstTermine.ExplicitNoManuallySorting = true;
+            lstTermine.ListType = CtlSpecialList.EnumListType.eTermine;
+            lstTermine.Bounds = new Rectangle(16, 21, 839, 426);
+            lstTermine.Name = "lstTermine";
+            lstTermine.Padding = new Padding(4, 2, 4, 2);
+            lstTermine.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+            lstTermine.XmlTag = "liste";
+            // pnlButtonsTermine
+            pnlButtonsTermine.Controls.AddRange(new Control[] { cmdTerminExecuted, cmdDeleteTermin, cmdEditTermin, cmdNewTermin });
+            pnlButtonsTermine.Dock = DockStyle.Bottom;
+            pnlButtonsTermine.Name = "pnlButtonsTermine";
+            pnlButtonsTermine.Size = new Size(875, 48);
+            // cmdNewTermin
+            cmdNewTermin.Bounds = new Rectangle(16, 11, 193, 26);
+            cmdNewTermin.Name = "cmdNewTermin";
+            cmdNewTermin.TabIndex = 0;
+            cmdNewTermin.Text = "Neuer Termin";
+            cmdNewTermin.UseVisualStyleBackColor = true;
+            // cmdEditTermin
+            cmdEditTermin.Bounds = new Rectangle(233, 11, 193, 26);
+            cmdEditTermin.Name = "cmdEditTermin";
+            cmdEditTermin.TabIndex = 1;
+            cmdEditTermin.Text = "Termin ändern/ansehen";
+            cmdEditTermin.UseVisualStyleBackColor = true;
+            // cmdDeleteTermin
+            cmdDeleteTermin.Bounds = new Rectangle(450, 11, 193, 26);
+            cmdDeleteTermin.Name = "cmdDeleteTermin";
+            cmdDeleteTermin.TabIndex = 2;
+            cmdDeleteTermin.Text = "Termin löschen";
+            cmdDeleteTermin.UseVisualStyleBackColor = true;
+            // cmdTerminExecuted
+            cmdTerminExecuted.Bounds = new Rectangle(667, 11, 193, 26);
+            cmdTerminExecuted.Name = "cmdTerminExecuted";
+            cmdTerminExecuted.TabIndex = 3;
+            cmdTerminExecuted.Text = "Termin erledigt";
+            cmdTerminExecuted.UseVisualStyleBackColor = true;
+            // tpNotizen
+            tpNotizen.Controls.Add(pnlNotizen);
+            tpNotizen.Name = "tpNotizen";
+            tpNotizen.Padding = new Padding(3);
+            tpNotizen.TabIndex = 6;
+            tpNotizen.Text = "Notizen";
+            tpNotizen.UseVisualStyleBackColor = true;
+            // pnlNotizen
+            pnlNotizen.Controls.Add(txtNotizen);
+            pnlNotizen.Dock = DockStyle.Fill;
+            pnlNotizen.MasterfillComponent = txtNotizen;
+            pnlNotizen.Name = "pnlNotizen";
+            pnlNotizen.Size = new Size(875, 493);
+            pnlNotizen.XmlTag = "notizen";
+            // txtNotizen
+            txtNotizen.BackColor = Color.Transparent;
+            txtNotizen.DrawTopBorder = false;
+            txtNotizen.Bounds = new Rectangle(16, 21, 844, 460);
+            txtNotizen.MaximumTextLength = 32767;
+            txtNotizen.Name = "txtNotizen";
+            txtNotizen.showEditorMenuIfPossible = true;
+            txtNotizen.TabIndex = 1;
+            txtNotizen.XmlTag = "notiz";
+            // PanelFuehrerschein
+            Controls.Add(tab);
+            ItemType = Classes.MyEnums.EnumItemType.eFuehrerschein;
+            Name = "PanelFuehrerschein";
+            Size = new Size(889, 537);
+            tab.ResumeLayout(false);
+            pnlBasisdaten.ResumeLayout(false);
+            pnlContainerFuehrerschein.ResumeLayout(false);
+            pnlContainerTermine.ResumeLayout(false);
+            pnlContainerBemerkung.ResumeLayout(false);
+            pnlBemerkung.ResumeLayout(false);
+            pnlFahrerlaubnisklassen.ResumeLayout(false);
+            pnlButtonsFahrerlaubnisklassen.ResumeLayout(false);
+            pnlAnsprechpartner.ResumeLayout(false);
+            pnlButtonsAnsprechpartner.ResumeLayout(false);
+            pnlKommunikation.ResumeLayout(false);
+            pnlButtonsKommunikation.ResumeLayout(false);
+            pnlDokumente.ResumeLayout(false);
+            pnlButtonsDokumente.ResumeLayout(false);
+            pnlTermine.ResumeLayout(false);
+            pnlButtonsTermine.ResumeLayout(false);
+            pnlNotizen.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)picAutoTermin).EndInit();
+            ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}
