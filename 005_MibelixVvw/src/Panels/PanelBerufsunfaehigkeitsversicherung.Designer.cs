@@ -78,10 +78,6 @@ namespace Mibelix.Vvw.Panels
 			lblRente = new Label();
 			numRente = new CtlNumEntry(components);
 			lblCurRente = new CtlCurrencyLabel();
-			lblLeistungsende = new Label();
-			datLeistungsende = new CtlDateEntry();
-			lblBeruf = new Label();
-			txtBeruf = new CtlTextBox();
 			lblBeginn = new Label();
 			datBeginn = new CtlDateEntry();
 			lblAktuell = new Label();
@@ -174,7 +170,6 @@ namespace Mibelix.Vvw.Panels
 			lblGesellschaft.Bounds = new Rectangle(0, 8, 212, 22);
 			lblGesellschaft.Text = "Versicherungsgesellschaft";
 			lblGesellschaft.TextAlign = ContentAlignment.MiddleLeft;
-			cmbVersicherungsgesellschaft.FormattingEnabled = true;
 			cmbVersicherungsgesellschaft.Bounds = new Rectangle(224, 7, 619, 24);
 			cmbVersicherungsgesellschaft.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
 			cmbVersicherungsgesellschaft.XmlTag = "versicherungsgesellschaft";
@@ -305,21 +300,6 @@ namespace Mibelix.Vvw.Panels
 			lblCurRente.Bounds = new Rectangle(609, 36, 42, 22);
 			lblCurRente.Text = "EUR";
 			lblCurRente.TextAlign = ContentAlignment.MiddleRight;
-			lblLeistungsende.BackColor = lblColor;
-			lblLeistungsende.Bounds = new Rectangle(0, 64, 212, 22);
-			lblLeistungsende.Text = "Leistungsdauer bis";
-			lblLeistungsende.TextAlign = ContentAlignment.MiddleLeft;
-			datLeistungsende.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
-			datLeistungsende.CanBeEmpty = true;
-			datLeistungsende.Bounds = new Rectangle(224, 64, 180, 22);
-			datLeistungsende.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
-			datLeistungsende.XmlTag = "leistungsende";
-			lblBeruf.BackColor = lblColor;
-			lblBeruf.Bounds = new Rectangle(439, 64, 212, 22);
-			lblBeruf.Text = "Versicherter Beruf";
-			lblBeruf.TextAlign = ContentAlignment.MiddleLeft;
-			txtBeruf.Bounds = new Rectangle(663, 64, 180, 22);
-			txtBeruf.XmlTag = "beruf";
 			lblBeginn.BackColor = lblColor;
 			lblBeginn.Bounds = new Rectangle(0, 8, 212, 22);
 			lblBeginn.Text = "Versicherungsbeginn";
@@ -334,7 +314,6 @@ namespace Mibelix.Vvw.Panels
 			lblAktuell.Text = "Versicherung ist";
 			lblAktuell.TextAlign = ContentAlignment.MiddleLeft;
 			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbAktuell.FormattingEnabled = true;
 			cmbAktuell.Bounds = new Rectangle(663, 7, 180, 24);
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
 			cmbAktuell.XmlTag = "aktuell";
@@ -353,7 +332,6 @@ namespace Mibelix.Vvw.Panels
 			lblIntervall.Text = "Zahlungsintervall";
 			lblIntervall.TextAlign = ContentAlignment.MiddleLeft;
 			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbIntervall.FormattingEnabled = true;
 			cmbIntervall.Bounds = new Rectangle(663, 35, 180, 24);
 			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
 			cmbIntervall.XmlTag = "zahlungsintervall";
@@ -383,13 +361,14 @@ namespace Mibelix.Vvw.Panels
 			lblZahlungsart.Bounds = new Rectangle(439, 92, 212, 22);
 			lblZahlungsart.Text = "Zahlungsart";
 			lblZahlungsart.TextAlign = ContentAlignment.MiddleLeft;
-			cmbZahlungsart.FormattingEnabled = true;
 			cmbZahlungsart.Bounds = new Rectangle(663, 91, 180, 24);
 			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
 			cmbZahlungsart.XmlTag = "zahlungsart";
 			ctlCalcDate.CalcDateType = EnumCalcDateType.eKuendigung;
 			ctlCalcDate.Cursor = Cursors.Hand;
 			ctlCalcDate.DateOutput = datKuendigung;
+			ctlCalcDate.DockingControl = picAutoTermin;
+			ctlCalcDate.DockingPosition = EnumDockingPosition.eLeftFromControl;
 			ctlCalcDate.Bounds = new Rectangle(165, 36, 22, 22);
 			ctlCalcDate.noResize = true;
 			ctlCalcDate.TabStop = false;
@@ -438,7 +417,7 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerZugangsdaten.Dock = DockStyle.Top;
 			pnlContainerZugangsdaten.Bounds = new Rectangle(16, 211, 843, 40);
 			accTarif.AssociatedPanel = pnlContainerTarif;
-			accTarif.AssociatedPanelHeight = 95;
+			accTarif.AssociatedPanelHeight = 67;
 			accTarif.BackColor = Color.LightGray;
 			accTarif.Dock = DockStyle.Top;
 			accTarif.Bounds = new Rectangle(16, 251, 843, 24);
@@ -447,15 +426,15 @@ namespace Mibelix.Vvw.Panels
 			accTarif.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accTarif.TabStop = false;
 			accTarif.Title = "Tarif";
-			pnlContainerTarif.Controls.AddRange(new Control[] { lblVersSchein, txtVersSchein, lblKundennummer, txtKundennummer, lblTarif, txtTarif, lblRente, numRente, lblCurRente, lblLeistungsende, datLeistungsende, lblBeruf, txtBeruf });
+			pnlContainerTarif.Controls.AddRange(new Control[] { lblVersSchein, txtVersSchein, lblKundennummer, txtKundennummer, lblTarif, txtTarif, lblRente, numRente, lblCurRente });
 			pnlContainerTarif.Dock = DockStyle.Top;
-			pnlContainerTarif.Bounds = new Rectangle(16, 275, 843, 95);
+			pnlContainerTarif.Bounds = new Rectangle(16, 275, 843, 67);
 			accTermine.AssociatedPanel = pnlContainerTermine;
 			accTermine.AssociatedPanelHeight = 125;
 			accTermine.BackColor = Color.LightGray;
 			accTermine.DescriptionControlOne = numBeitrag;
 			accTermine.Dock = DockStyle.Top;
-			accTermine.Bounds = new Rectangle(16, 370, 843, 24);
+			accTermine.Bounds = new Rectangle(16, 342, 843, 24);
 			accTermine.Margin = new Padding(0);
 			accTermine.Padding = new Padding(0, 0, 15, 0);
 			accTermine.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
@@ -463,13 +442,13 @@ namespace Mibelix.Vvw.Panels
 			accTermine.Title = "Termine und Kosten";
 			pnlContainerTermine.Controls.AddRange(new Control[] { lblBeginn, datBeginn, lblAktuell, cmbAktuell, lblKuendigung, datKuendigung, lblIntervall, cmbIntervall, lblGekuendigt, datGekuendigt, lblBeitrag, numBeitrag, lblCurBeitrag, lblZahlungsart, cmbZahlungsart, ctlCalcDate, picAutoTermin });
 			pnlContainerTermine.Dock = DockStyle.Top;
-			pnlContainerTermine.Bounds = new Rectangle(16, 394, 843, 125);
+			pnlContainerTermine.Bounds = new Rectangle(16, 366, 843, 125);
 			accBemerkung.AssociatedMasterFillPanel = pnlContainerBemerkung;
 			accBemerkung.AssociatedPanel = pnlBemerkung;
 			accBemerkung.AssociatedPanelHeight = 0;
 			accBemerkung.BackColor = Color.LightGray;
 			accBemerkung.Dock = DockStyle.Top;
-			accBemerkung.Bounds = new Rectangle(16, 519, 843, 24);
+			accBemerkung.Bounds = new Rectangle(16, 491, 843, 24);
 			accBemerkung.Margin = new Padding(0);
 			accBemerkung.Padding = new Padding(0, 0, 15, 0);
 			accBemerkung.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
@@ -477,7 +456,7 @@ namespace Mibelix.Vvw.Panels
 			accBemerkung.Title = "Zusätzliche Informationen";
 			pnlContainerBemerkung.Controls.Add(pnlBemerkung);
 			pnlContainerBemerkung.Dock = DockStyle.Fill;
-			pnlContainerBemerkung.Bounds = new Rectangle(16, 543, 843, 0);
+			pnlContainerBemerkung.Bounds = new Rectangle(16, 515, 843, 0);
 			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerTermine, accTermine, pnlContainerTarif, accTarif, pnlContainerZugangsdaten, accZugangsdaten, pnlContainerGesellschaft, accGesellschaft });
 			pnlBasisdaten.Dock = DockStyle.Fill;
 			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
@@ -706,17 +685,17 @@ namespace Mibelix.Vvw.Panels
 		#endregion
 
 		private Label lblGesellschaft, lblStrasse, lblEmail, lblPostleitzahl, lblTelefon, lblOrt, lblTelefax, lblHomepage,
-			lblBenutzername, lblPasswort, lblVersSchein, lblKundennummer, lblTarif, lblRente, lblLeistungsende, lblBeruf, lblBeginn,
-			lblAktuell, lblKuendigung, lblIntervall, lblGekuendigt, lblBeitrag, lblZahlungsart;
+			lblBenutzername, lblPasswort, lblVersSchein, lblKundennummer, lblTarif, lblRente, lblBeginn, lblAktuell, lblKuendigung,
+			lblIntervall, lblGekuendigt, lblBeitrag, lblZahlungsart;
 		private CtlComboBox cmbVersicherungsgesellschaft, cmbAktuell, cmbIntervall, cmbZahlungsart;
 		private CtlTextBox txtStrasse, txtEmail, txtPostleitzahl, txtTelefon, txtOrt, txtTelefax, txtHomepage, txtOwnName,
-			txtVersSchein, txtKundennummer, txtTarif, txtBeruf;
+			txtVersSchein, txtKundennummer, txtTarif;
 		private CtlPicInvoke picInvokeEmail, picInvokeHp, picInvokeUsername, picInvokePassword;
 		private CtlUsername ctlUsername;
 		private CtlPassword ctlPassword;
 		private CtlNumEntry numRente, numBeitrag;
 		private CtlCurrencyLabel lblCurRente, lblCurBeitrag;
-		private CtlDateEntry datLeistungsende, datBeginn, datKuendigung, datGekuendigt;
+		private CtlDateEntry datBeginn, datKuendigung, datGekuendigt;
 		private CtlCalcDate ctlCalcDate;
 		private CtlPictureBox picAutoTermin;
 		private CtlBemerkung txtBemerkungStammdaten, txtNotizen;

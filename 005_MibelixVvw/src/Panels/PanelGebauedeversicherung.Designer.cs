@@ -75,15 +75,6 @@ namespace Mibelix.Vvw.Panels
 			txtKundennummer = new CtlTextBox();
 			lblTarif = new Label();
 			txtTarif = new CtlTextBox();
-			lblVersicherungssumme = new Label();
-			numVersicherungssumme = new CtlNumEntry(components);
-			lblCurVersicherungssumme = new CtlCurrencyLabel();
-			lblWert1914 = new Label();
-			numWert1914 = new CtlNumEntry(components);
-			lblCurWert1914 = new CtlCurrencyLabel();
-			lblSelbstbeteiligung = new Label();
-			numSelbstbeteiligung = new CtlNumEntry(components);
-			lblCurSelbstbeteiligung = new CtlCurrencyLabel();
 			lblBeginn = new Label();
 			datBeginn = new CtlDateEntry();
 			lblAktuell = new Label();
@@ -192,7 +183,6 @@ namespace Mibelix.Vvw.Panels
 			lblGesellschaft.Bounds = new Rectangle(0, 8, 212, 22);
 			lblGesellschaft.Text = "Versicherungsgesellschaft";
 			lblGesellschaft.TextAlign = ContentAlignment.MiddleLeft;
-			cmbVersicherungsgesellschaft.FormattingEnabled = true;
 			cmbVersicherungsgesellschaft.Bounds = new Rectangle(224, 7, 619, 24);
 			cmbVersicherungsgesellschaft.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
 			cmbVersicherungsgesellschaft.XmlTag = "versicherungsgesellschaft";
@@ -312,42 +302,6 @@ namespace Mibelix.Vvw.Panels
 			txtTarif.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
 			txtTarif.XmlTag = "tarif";
 			txtTarif.Leave += new System.EventHandler(txtTarif_Leave);
-			lblVersicherungssumme.BackColor = lblColor;
-			lblVersicherungssumme.Bounds = new Rectangle(439, 36, 212, 22);
-			lblVersicherungssumme.Text = "Versicherungssumme";
-			lblVersicherungssumme.TextAlign = ContentAlignment.MiddleLeft;
-			numVersicherungssumme.Bounds = new Rectangle(663, 36, 180, 22);
-			numVersicherungssumme.TextAlign = HorizontalAlignment.Right;
-			numVersicherungssumme.Type = CtlNumEntry.NumEntryType.Type_Currency;
-			numVersicherungssumme.CurrencyType = EnumCurrencyType.EUR;
-			numVersicherungssumme.XmlTag = "versicherungssumme";
-			lblCurVersicherungssumme.Bounds = new Rectangle(609, 36, 42, 22);
-			lblCurVersicherungssumme.Text = "EUR";
-			lblCurVersicherungssumme.TextAlign = ContentAlignment.MiddleRight;
-			lblWert1914.BackColor = lblColor;
-			lblWert1914.Bounds = new Rectangle(0, 64, 212, 22);
-			lblWert1914.Text = "Versicherungswert 1914";
-			lblWert1914.TextAlign = ContentAlignment.MiddleLeft;
-			numWert1914.Bounds = new Rectangle(224, 64, 180, 22);
-			numWert1914.TextAlign = HorizontalAlignment.Right;
-			numWert1914.Type = CtlNumEntry.NumEntryType.Type_Currency;
-			numWert1914.CurrencyType = EnumCurrencyType.EUR;
-			numWert1914.XmlTag = "wert_1914";
-			lblCurWert1914.Bounds = new Rectangle(170, 64, 42, 22);
-			lblCurWert1914.Text = "EUR";
-			lblCurWert1914.TextAlign = ContentAlignment.MiddleRight;
-			lblSelbstbeteiligung.BackColor = lblColor;
-			lblSelbstbeteiligung.Bounds = new Rectangle(439, 64, 212, 22);
-			lblSelbstbeteiligung.Text = "Selbstbeteiligung";
-			lblSelbstbeteiligung.TextAlign = ContentAlignment.MiddleLeft;
-			numSelbstbeteiligung.Bounds = new Rectangle(663, 64, 180, 22);
-			numSelbstbeteiligung.TextAlign = HorizontalAlignment.Right;
-			numSelbstbeteiligung.Type = CtlNumEntry.NumEntryType.Type_Currency;
-			numSelbstbeteiligung.CurrencyType = EnumCurrencyType.EUR;
-			numSelbstbeteiligung.XmlTag = "selbstbeteiligung";
-			lblCurSelbstbeteiligung.Bounds = new Rectangle(609, 64, 42, 22);
-			lblCurSelbstbeteiligung.Text = "EUR";
-			lblCurSelbstbeteiligung.TextAlign = ContentAlignment.MiddleRight;
 			lblBeginn.BackColor = lblColor;
 			lblBeginn.Bounds = new Rectangle(0, 8, 212, 22);
 			lblBeginn.Text = "Versicherungsbeginn";
@@ -362,7 +316,6 @@ namespace Mibelix.Vvw.Panels
 			lblAktuell.Text = "Versicherung ist";
 			lblAktuell.TextAlign = ContentAlignment.MiddleLeft;
 			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbAktuell.FormattingEnabled = true;
 			cmbAktuell.Bounds = new Rectangle(663, 7, 180, 24);
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
 			cmbAktuell.XmlTag = "aktuell";
@@ -381,7 +334,6 @@ namespace Mibelix.Vvw.Panels
 			lblIntervall.Text = "Zahlungsintervall";
 			lblIntervall.TextAlign = ContentAlignment.MiddleLeft;
 			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbIntervall.FormattingEnabled = true;
 			cmbIntervall.Bounds = new Rectangle(663, 35, 180, 24);
 			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
 			cmbIntervall.XmlTag = "zahlungsintervall";
@@ -420,13 +372,14 @@ namespace Mibelix.Vvw.Panels
 			lblZahlungsart.Bounds = new Rectangle(439, 92, 212, 22);
 			lblZahlungsart.Text = "Zahlungsart";
 			lblZahlungsart.TextAlign = ContentAlignment.MiddleLeft;
-			cmbZahlungsart.FormattingEnabled = true;
 			cmbZahlungsart.Bounds = new Rectangle(663, 91, 180, 24);
 			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
 			cmbZahlungsart.XmlTag = "zahlungsart";
 			ctlCalcDate.CalcDateType = EnumCalcDateType.eKuendigung;
 			ctlCalcDate.Cursor = Cursors.Hand;
 			ctlCalcDate.DateOutput = datKuendigung;
+			ctlCalcDate.DockingControl = picAutoTermin;
+			ctlCalcDate.DockingPosition = EnumDockingPosition.eLeftFromControl;
 			ctlCalcDate.Bounds = new Rectangle(165, 36, 22, 22);
 			ctlCalcDate.noResize = true;
 			ctlCalcDate.TabStop = false;
@@ -475,7 +428,7 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerZugangsdaten.Dock = DockStyle.Top;
 			pnlContainerZugangsdaten.Bounds = new Rectangle(16, 211, 843, 40);
 			accTarif.AssociatedPanel = pnlContainerTarif;
-			accTarif.AssociatedPanelHeight = 95;
+			accTarif.AssociatedPanelHeight = 67;
 			accTarif.BackColor = Color.LightGray;
 			accTarif.Dock = DockStyle.Top;
 			accTarif.Bounds = new Rectangle(16, 251, 843, 24);
@@ -484,15 +437,15 @@ namespace Mibelix.Vvw.Panels
 			accTarif.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accTarif.TabStop = false;
 			accTarif.Title = "Tarif";
-			pnlContainerTarif.Controls.AddRange(new Control[] { lblVersSchein, txtVersSchein, lblKundennummer, txtKundennummer, lblTarif, txtTarif, lblVersicherungssumme, numVersicherungssumme, lblCurVersicherungssumme, lblWert1914, numWert1914, lblCurWert1914, lblSelbstbeteiligung, numSelbstbeteiligung, lblCurSelbstbeteiligung });
+			pnlContainerTarif.Controls.AddRange(new Control[] { lblVersSchein, txtVersSchein, lblKundennummer, txtKundennummer, lblTarif, txtTarif });
 			pnlContainerTarif.Dock = DockStyle.Top;
-			pnlContainerTarif.Bounds = new Rectangle(16, 275, 843, 95);
+			pnlContainerTarif.Bounds = new Rectangle(16, 275, 843, 67);
 			accTermine.AssociatedPanel = pnlContainerTermine;
 			accTermine.AssociatedPanelHeight = 125;
 			accTermine.BackColor = Color.LightGray;
 			accTermine.DescriptionControlOne = numBeitrag;
 			accTermine.Dock = DockStyle.Top;
-			accTermine.Bounds = new Rectangle(16, 370, 843, 24);
+			accTermine.Bounds = new Rectangle(16, 342, 843, 24);
 			accTermine.Margin = new Padding(0);
 			accTermine.Padding = new Padding(0, 0, 15, 0);
 			accTermine.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
@@ -500,13 +453,13 @@ namespace Mibelix.Vvw.Panels
 			accTermine.Title = "Termine und Kosten";
 			pnlContainerTermine.Controls.AddRange(new Control[] { lblBeginn, datBeginn, lblAktuell, cmbAktuell, lblKuendigung, datKuendigung, lblIntervall, cmbIntervall, lblGekuendigt, datGekuendigt, lblBeitrag, numBeitrag, lblCurBeitrag, lblGueltigBis, datGueltigBis, lblZahlungsart, cmbZahlungsart, ctlCalcDate, picAutoTermin });
 			pnlContainerTermine.Dock = DockStyle.Top;
-			pnlContainerTermine.Bounds = new Rectangle(16, 394, 843, 125);
+			pnlContainerTermine.Bounds = new Rectangle(16, 366, 843, 125);
 			accBemerkung.AssociatedMasterFillPanel = pnlContainerBemerkung;
 			accBemerkung.AssociatedPanel = pnlBemerkung;
 			accBemerkung.AssociatedPanelHeight = 0;
 			accBemerkung.BackColor = Color.LightGray;
 			accBemerkung.Dock = DockStyle.Top;
-			accBemerkung.Bounds = new Rectangle(16, 519, 843, 24);
+			accBemerkung.Bounds = new Rectangle(16, 491, 843, 24);
 			accBemerkung.Margin = new Padding(0);
 			accBemerkung.Padding = new Padding(0, 0, 15, 0);
 			accBemerkung.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
@@ -514,7 +467,7 @@ namespace Mibelix.Vvw.Panels
 			accBemerkung.Title = "Zusätzliche Informationen";
 			pnlContainerBemerkung.Controls.Add(pnlBemerkung);
 			pnlContainerBemerkung.Dock = DockStyle.Fill;
-			pnlContainerBemerkung.Bounds = new Rectangle(16, 543, 843, 0);
+			pnlContainerBemerkung.Bounds = new Rectangle(16, 515, 843, 0);
 			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerTermine, accTermine, pnlContainerTarif, accTarif, pnlContainerZugangsdaten, accZugangsdaten, pnlContainerGesellschaft, accGesellschaft });
 			pnlBasisdaten.Dock = DockStyle.Fill;
 			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
@@ -803,18 +756,17 @@ namespace Mibelix.Vvw.Panels
 		#endregion
 
 		private Label lblGesellschaft, lblStrasse, lblEmail, lblPostleitzahl, lblTelefon, lblOrt, lblTelefax, lblHomepage,
-			lblBenutzername, lblPasswort, lblVersSchein, lblKundennummer, lblTarif, lblVersicherungssumme, lblWert1914,
-			lblSelbstbeteiligung, lblBeginn, lblAktuell, lblKuendigung, lblIntervall, lblGekuendigt, lblBeitrag, lblGueltigBis,
-			lblZahlungsart;
+			lblBenutzername, lblPasswort, lblVersSchein, lblKundennummer, lblTarif, lblBeginn, lblAktuell, lblKuendigung, lblIntervall,
+			lblGekuendigt, lblBeitrag, lblGueltigBis, lblZahlungsart;
 		private CtlComboBox cmbVersicherungsgesellschaft, cmbAktuell, cmbIntervall, cmbZahlungsart;
 		private CtlTextBox txtStrasse, txtEmail, txtPostleitzahl, txtTelefon, txtOrt, txtTelefax, txtHomepage, txtOwnName,
 			txtVersSchein, txtKundennummer, txtTarif;
 		private CtlPicInvoke picInvokeEmail, picInvokeHp, picInvokeUsername, picInvokePassword;
 		private CtlUsername ctlUsername;
 		private CtlPassword ctlPassword;
-		private CtlNumEntry numVersicherungssumme, numWert1914, numSelbstbeteiligung, numBeitrag;
-		private CtlCurrencyLabel lblCurVersicherungssumme, lblCurWert1914, lblCurSelbstbeteiligung, lblCurBeitrag;
 		private CtlDateEntry datBeginn, datKuendigung, datGekuendigt, datGueltigBis;
+		private CtlNumEntry numBeitrag;
+		private CtlCurrencyLabel lblCurBeitrag;
 		private CtlCalcDate ctlCalcDate;
 		private CtlPictureBox picAutoTermin;
 		private CtlBemerkung txtBemerkungStammdaten, txtNotizen;

@@ -14,17 +14,8 @@ namespace Mibelix.Vvw.Panels
     /// <summary>
     /// Berufshaftpflichtversicherung
     /// </summary>
-    public partial class PanelHaftpflichtversicherungBeruf : PanelBase, IBancoImport, IQuickVertrag, IXmlNotifyReadDataFromXml, ICustomResize
+    public partial class PanelHaftpflichtversicherungBeruf : PanelBase, IBancoImport, IQuickVertrag, IXmlNotifyReadDataFromXml
     {
-        /// <summary>
-        /// Jede Gruppe läuft vom kürzesten zum längsten Text; der Designer setzt den kurzen Text.
-        /// </summary>
-        private const string DECKUNG_PERSON_SHORT = "Deckungssumme Personen";
-        private const string DECKUNG_PERSON_MIDDLE = "Deckungssumme Personen-/Sachschäden";
-        private const string DECKUNG_PERSON_LONG = "Deckungssumme Personen- und Sachschäden";
-        private const string DECKUNG_VERMOEGEN_SHORT = "Deckungssumme Vermög.";
-        private const string DECKUNG_VERMOEGEN_LONG = "Deckungssumme Vermögensschäden";
-
         public PanelHaftpflichtversicherungBeruf()
             : base()
         {
@@ -43,11 +34,6 @@ namespace Mibelix.Vvw.Panels
             base.afterReadDataFromXml();
             XmlDocument x = new XmlDocument();
             ctlChart.setPreisDataFromExtern(x.CreateXmlNodeEx("liste", lstPreisentwicklung.getXmlValue(), true));
-        }
-
-        public void CustomResize()
-        {
-            doCustomResizeTpVertragsstammdaten();
         }
 
         public void fillWithBancoData(XmlNode xNode)
@@ -114,17 +100,6 @@ namespace Mibelix.Vvw.Panels
 
             //Help Provider
             registerForInputCheck(tab);
-        }
-
-        private void doCustomResizeTpVertragsstammdaten()
-        {
-            //Deckungssumme in Basis
-            handleTextLength(lblDeckungPerson,
-              new string[] { DECKUNG_PERSON_SHORT, DECKUNG_PERSON_MIDDLE, DECKUNG_PERSON_LONG },
-              new Control[] { lblCurDeckungPerson });
-            handleTextLength(lblDeckungVermoegen,
-              new string[] { DECKUNG_VERMOEGEN_SHORT, DECKUNG_VERMOEGEN_LONG },
-              new Control[] { lblCurDeckungVermoegen });
         }
         #endregion
 

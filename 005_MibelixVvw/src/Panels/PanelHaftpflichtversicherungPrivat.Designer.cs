@@ -75,15 +75,6 @@ namespace Mibelix.Vvw.Panels
 			txtKundennummer = new CtlTextBox();
 			lblTarif = new Label();
 			txtTarif = new CtlTextBox();
-			lblSelbstbeteiligung = new Label();
-			numSelbstbeteiligung = new CtlNumEntry(components);
-			lblCurSelbstbeteiligung = new CtlCurrencyLabel();
-			lblDeckungPerson = new Label();
-			numDeckungPerson = new CtlNumEntry(components);
-			lblCurDeckungPerson = new CtlCurrencyLabel();
-			lblDeckungVermoegen = new Label();
-			numDeckungVermoegen = new CtlNumEntry(components);
-			lblCurDeckungVermoegen = new CtlCurrencyLabel();
 			lblBeginn = new Label();
 			datBeginn = new CtlDateEntry();
 			lblAktuell = new Label();
@@ -190,7 +181,6 @@ namespace Mibelix.Vvw.Panels
 			lblGesellschaft.Bounds = new Rectangle(0, 8, 212, 22);
 			lblGesellschaft.Text = "Versicherungsgesellschaft";
 			lblGesellschaft.TextAlign = ContentAlignment.MiddleLeft;
-			cmbVersicherungsgesellschaft.FormattingEnabled = true;
 			cmbVersicherungsgesellschaft.Bounds = new Rectangle(224, 7, 619, 24);
 			cmbVersicherungsgesellschaft.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
 			cmbVersicherungsgesellschaft.XmlTag = "versicherungsgesellschaft";
@@ -310,42 +300,6 @@ namespace Mibelix.Vvw.Panels
 			txtTarif.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
 			txtTarif.XmlTag = "tarif";
 			txtTarif.Leave += new System.EventHandler(txtTarif_Leave);
-			lblSelbstbeteiligung.BackColor = lblColor;
-			lblSelbstbeteiligung.Bounds = new Rectangle(439, 36, 212, 22);
-			lblSelbstbeteiligung.Text = "Selbstbeteiligung";
-			lblSelbstbeteiligung.TextAlign = ContentAlignment.MiddleLeft;
-			numSelbstbeteiligung.Bounds = new Rectangle(663, 36, 180, 22);
-			numSelbstbeteiligung.TextAlign = HorizontalAlignment.Right;
-			numSelbstbeteiligung.Type = CtlNumEntry.NumEntryType.Type_Currency;
-			numSelbstbeteiligung.CurrencyType = EnumCurrencyType.EUR;
-			numSelbstbeteiligung.XmlTag = "selbstbeteiligung";
-			lblCurSelbstbeteiligung.Bounds = new Rectangle(609, 36, 42, 22);
-			lblCurSelbstbeteiligung.Text = "EUR";
-			lblCurSelbstbeteiligung.TextAlign = ContentAlignment.MiddleRight;
-			lblDeckungPerson.BackColor = lblColor;
-			lblDeckungPerson.Bounds = new Rectangle(0, 64, 212, 22);
-			lblDeckungPerson.Text = "Deckungssumme Personen";
-			lblDeckungPerson.TextAlign = ContentAlignment.MiddleLeft;
-			numDeckungPerson.Bounds = new Rectangle(224, 64, 180, 22);
-			numDeckungPerson.TextAlign = HorizontalAlignment.Right;
-			numDeckungPerson.Type = CtlNumEntry.NumEntryType.Type_Currency;
-			numDeckungPerson.CurrencyType = EnumCurrencyType.EUR;
-			numDeckungPerson.XmlTag = "deckungssumme_person";
-			lblCurDeckungPerson.Bounds = new Rectangle(170, 64, 42, 22);
-			lblCurDeckungPerson.Text = "EUR";
-			lblCurDeckungPerson.TextAlign = ContentAlignment.MiddleRight;
-			lblDeckungVermoegen.BackColor = lblColor;
-			lblDeckungVermoegen.Bounds = new Rectangle(439, 64, 212, 22);
-			lblDeckungVermoegen.Text = "Deckungssumme Vermög.";
-			lblDeckungVermoegen.TextAlign = ContentAlignment.MiddleLeft;
-			numDeckungVermoegen.Bounds = new Rectangle(663, 64, 180, 22);
-			numDeckungVermoegen.TextAlign = HorizontalAlignment.Right;
-			numDeckungVermoegen.Type = CtlNumEntry.NumEntryType.Type_Currency;
-			numDeckungVermoegen.CurrencyType = EnumCurrencyType.EUR;
-			numDeckungVermoegen.XmlTag = "deckungssumme_vermoegen";
-			lblCurDeckungVermoegen.Bounds = new Rectangle(609, 64, 42, 22);
-			lblCurDeckungVermoegen.Text = "EUR";
-			lblCurDeckungVermoegen.TextAlign = ContentAlignment.MiddleRight;
 			lblBeginn.BackColor = lblColor;
 			lblBeginn.Bounds = new Rectangle(0, 8, 212, 22);
 			lblBeginn.Text = "Versicherungsbeginn";
@@ -360,7 +314,6 @@ namespace Mibelix.Vvw.Panels
 			lblAktuell.Text = "Versicherung ist";
 			lblAktuell.TextAlign = ContentAlignment.MiddleLeft;
 			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbAktuell.FormattingEnabled = true;
 			cmbAktuell.Bounds = new Rectangle(663, 7, 180, 24);
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
 			cmbAktuell.XmlTag = "aktuell";
@@ -379,7 +332,6 @@ namespace Mibelix.Vvw.Panels
 			lblIntervall.Text = "Zahlungsintervall";
 			lblIntervall.TextAlign = ContentAlignment.MiddleLeft;
 			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbIntervall.FormattingEnabled = true;
 			cmbIntervall.Bounds = new Rectangle(663, 35, 180, 24);
 			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
 			cmbIntervall.XmlTag = "zahlungsintervall";
@@ -409,13 +361,14 @@ namespace Mibelix.Vvw.Panels
 			lblZahlungsart.Bounds = new Rectangle(439, 92, 212, 22);
 			lblZahlungsart.Text = "Zahlungsart";
 			lblZahlungsart.TextAlign = ContentAlignment.MiddleLeft;
-			cmbZahlungsart.FormattingEnabled = true;
 			cmbZahlungsart.Bounds = new Rectangle(663, 91, 180, 24);
 			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
 			cmbZahlungsart.XmlTag = "zahlungsart";
 			ctlCalcDate.CalcDateType = EnumCalcDateType.eKuendigung;
 			ctlCalcDate.Cursor = Cursors.Hand;
 			ctlCalcDate.DateOutput = datKuendigung;
+			ctlCalcDate.DockingControl = picAutoTermin;
+			ctlCalcDate.DockingPosition = EnumDockingPosition.eLeftFromControl;
 			ctlCalcDate.Bounds = new Rectangle(165, 36, 22, 22);
 			ctlCalcDate.noResize = true;
 			ctlCalcDate.TabStop = false;
@@ -464,7 +417,7 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerZugangsdaten.Dock = DockStyle.Top;
 			pnlContainerZugangsdaten.Bounds = new Rectangle(16, 211, 843, 40);
 			accTarif.AssociatedPanel = pnlContainerTarif;
-			accTarif.AssociatedPanelHeight = 95;
+			accTarif.AssociatedPanelHeight = 67;
 			accTarif.BackColor = Color.LightGray;
 			accTarif.Dock = DockStyle.Top;
 			accTarif.Bounds = new Rectangle(16, 251, 843, 24);
@@ -473,15 +426,15 @@ namespace Mibelix.Vvw.Panels
 			accTarif.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accTarif.TabStop = false;
 			accTarif.Title = "Tarif";
-			pnlContainerTarif.Controls.AddRange(new Control[] { lblVersSchein, txtVersSchein, lblKundennummer, txtKundennummer, lblTarif, txtTarif, lblSelbstbeteiligung, numSelbstbeteiligung, lblCurSelbstbeteiligung, lblDeckungPerson, numDeckungPerson, lblCurDeckungPerson, lblDeckungVermoegen, numDeckungVermoegen, lblCurDeckungVermoegen });
+			pnlContainerTarif.Controls.AddRange(new Control[] { lblVersSchein, txtVersSchein, lblKundennummer, txtKundennummer, lblTarif, txtTarif });
 			pnlContainerTarif.Dock = DockStyle.Top;
-			pnlContainerTarif.Bounds = new Rectangle(16, 275, 843, 95);
+			pnlContainerTarif.Bounds = new Rectangle(16, 275, 843, 67);
 			accTermine.AssociatedPanel = pnlContainerTermine;
 			accTermine.AssociatedPanelHeight = 125;
 			accTermine.BackColor = Color.LightGray;
 			accTermine.DescriptionControlOne = numBeitrag;
 			accTermine.Dock = DockStyle.Top;
-			accTermine.Bounds = new Rectangle(16, 370, 843, 24);
+			accTermine.Bounds = new Rectangle(16, 342, 843, 24);
 			accTermine.Margin = new Padding(0);
 			accTermine.Padding = new Padding(0, 0, 15, 0);
 			accTermine.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
@@ -489,13 +442,13 @@ namespace Mibelix.Vvw.Panels
 			accTermine.Title = "Termine und Kosten";
 			pnlContainerTermine.Controls.AddRange(new Control[] { lblBeginn, datBeginn, lblAktuell, cmbAktuell, lblKuendigung, datKuendigung, lblIntervall, cmbIntervall, lblGekuendigt, datGekuendigt, lblBeitrag, numBeitrag, lblCurBeitrag, lblZahlungsart, cmbZahlungsart, ctlCalcDate, picAutoTermin });
 			pnlContainerTermine.Dock = DockStyle.Top;
-			pnlContainerTermine.Bounds = new Rectangle(16, 394, 843, 125);
+			pnlContainerTermine.Bounds = new Rectangle(16, 366, 843, 125);
 			accBemerkung.AssociatedMasterFillPanel = pnlContainerBemerkung;
 			accBemerkung.AssociatedPanel = pnlBemerkung;
 			accBemerkung.AssociatedPanelHeight = 0;
 			accBemerkung.BackColor = Color.LightGray;
 			accBemerkung.Dock = DockStyle.Top;
-			accBemerkung.Bounds = new Rectangle(16, 519, 843, 24);
+			accBemerkung.Bounds = new Rectangle(16, 491, 843, 24);
 			accBemerkung.Margin = new Padding(0);
 			accBemerkung.Padding = new Padding(0, 0, 15, 0);
 			accBemerkung.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
@@ -503,7 +456,7 @@ namespace Mibelix.Vvw.Panels
 			accBemerkung.Title = "Zusätzliche Informationen";
 			pnlContainerBemerkung.Controls.Add(pnlBemerkung);
 			pnlContainerBemerkung.Dock = DockStyle.Fill;
-			pnlContainerBemerkung.Bounds = new Rectangle(16, 543, 843, 0);
+			pnlContainerBemerkung.Bounds = new Rectangle(16, 515, 843, 0);
 			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerTermine, accTermine, pnlContainerTarif, accTarif, pnlContainerZugangsdaten, accZugangsdaten, pnlContainerGesellschaft, accGesellschaft });
 			pnlBasisdaten.Dock = DockStyle.Fill;
 			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
@@ -792,17 +745,17 @@ namespace Mibelix.Vvw.Panels
 		#endregion
 
 		private Label lblGesellschaft, lblStrasse, lblEmail, lblPostleitzahl, lblTelefon, lblOrt, lblTelefax, lblHomepage,
-			lblBenutzername, lblPasswort, lblVersSchein, lblKundennummer, lblTarif, lblSelbstbeteiligung, lblDeckungPerson,
-			lblDeckungVermoegen, lblBeginn, lblAktuell, lblKuendigung, lblIntervall, lblGekuendigt, lblBeitrag, lblZahlungsart;
+			lblBenutzername, lblPasswort, lblVersSchein, lblKundennummer, lblTarif, lblBeginn, lblAktuell, lblKuendigung, lblIntervall,
+			lblGekuendigt, lblBeitrag, lblZahlungsart;
 		private CtlComboBox cmbVersicherungsgesellschaft, cmbAktuell, cmbIntervall, cmbZahlungsart;
 		private CtlTextBox txtStrasse, txtEmail, txtPostleitzahl, txtTelefon, txtOrt, txtTelefax, txtHomepage, txtOwnName,
 			txtVersSchein, txtKundennummer, txtTarif;
 		private CtlPicInvoke picInvokeEmail, picInvokeHp, picInvokeUsername, picInvokePassword;
 		private CtlUsername ctlUsername;
 		private CtlPassword ctlPassword;
-		private CtlNumEntry numSelbstbeteiligung, numDeckungPerson, numDeckungVermoegen, numBeitrag;
-		private CtlCurrencyLabel lblCurSelbstbeteiligung, lblCurDeckungPerson, lblCurDeckungVermoegen, lblCurBeitrag;
 		private CtlDateEntry datBeginn, datKuendigung, datGekuendigt;
+		private CtlNumEntry numBeitrag;
+		private CtlCurrencyLabel lblCurBeitrag;
 		private CtlCalcDate ctlCalcDate;
 		private CtlPictureBox picAutoTermin;
 		private CtlBemerkung txtBemerkungStammdaten, txtNotizen;

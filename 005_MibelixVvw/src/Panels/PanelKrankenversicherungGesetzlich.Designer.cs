@@ -71,8 +71,6 @@ namespace Mibelix.Vvw.Panels
 			picInvokePassword = new CtlPicInvoke();
 			lblVersichertennummer = new Label();
 			txtVersichertennummer = new CtlTextBox();
-			lblKartennummer = new Label();
-			txtKartennummer = new CtlTextBox();
 			lblAblaufKarte = new Label();
 			datAblaufKarte = new CtlDateEntry();
 			lblBeginn = new Label();
@@ -167,7 +165,6 @@ namespace Mibelix.Vvw.Panels
 			lblGesellschaft.Bounds = new Rectangle(0, 8, 212, 22);
 			lblGesellschaft.Text = "Krankenkasse";
 			lblGesellschaft.TextAlign = ContentAlignment.MiddleLeft;
-			cmbKrankenkasse.FormattingEnabled = true;
 			cmbKrankenkasse.Bounds = new Rectangle(224, 7, 619, 24);
 			cmbKrankenkasse.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
 			cmbKrankenkasse.XmlTag = "krankenkasse";
@@ -273,19 +270,13 @@ namespace Mibelix.Vvw.Panels
 			txtVersichertennummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eVersicherten_nr;
 			txtVersichertennummer.XmlTag = "versichertennummer";
 			txtVersichertennummer.Leave += new System.EventHandler(txtVersichertennummer_Leave);
-			lblKartennummer.BackColor = lblColor;
-			lblKartennummer.Bounds = new Rectangle(439, 8, 212, 22);
-			lblKartennummer.Text = "Kartennummer";
-			lblKartennummer.TextAlign = ContentAlignment.MiddleLeft;
-			txtKartennummer.Bounds = new Rectangle(663, 8, 180, 22);
-			txtKartennummer.XmlTag = "card_nummer";
 			lblAblaufKarte.BackColor = lblColor;
-			lblAblaufKarte.Bounds = new Rectangle(0, 36, 212, 22);
+			lblAblaufKarte.Bounds = new Rectangle(439, 8, 212, 22);
 			lblAblaufKarte.Text = "Ablaufdatum der Karte";
 			lblAblaufKarte.TextAlign = ContentAlignment.MiddleLeft;
 			datAblaufKarte.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datAblaufKarte.CanBeEmpty = true;
-			datAblaufKarte.Bounds = new Rectangle(224, 36, 180, 22);
+			datAblaufKarte.Bounds = new Rectangle(663, 8, 180, 22);
 			datAblaufKarte.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datAblaufKarte.XmlTag = "card_ablauf";
 			lblBeginn.BackColor = lblColor;
@@ -302,7 +293,6 @@ namespace Mibelix.Vvw.Panels
 			lblAktuell.Text = "Versicherung ist";
 			lblAktuell.TextAlign = ContentAlignment.MiddleLeft;
 			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbAktuell.FormattingEnabled = true;
 			cmbAktuell.Bounds = new Rectangle(663, 7, 180, 24);
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
 			cmbAktuell.XmlTag = "aktuell";
@@ -321,7 +311,6 @@ namespace Mibelix.Vvw.Panels
 			lblIntervall.Text = "Zahlungsintervall";
 			lblIntervall.TextAlign = ContentAlignment.MiddleLeft;
 			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbIntervall.FormattingEnabled = true;
 			cmbIntervall.Bounds = new Rectangle(663, 35, 180, 24);
 			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
 			cmbIntervall.XmlTag = "zahlungsintervall";
@@ -351,13 +340,14 @@ namespace Mibelix.Vvw.Panels
 			lblZahlungsart.Bounds = new Rectangle(439, 92, 212, 22);
 			lblZahlungsart.Text = "Zahlungsart";
 			lblZahlungsart.TextAlign = ContentAlignment.MiddleLeft;
-			cmbZahlungsart.FormattingEnabled = true;
 			cmbZahlungsart.Bounds = new Rectangle(663, 91, 180, 24);
 			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
 			cmbZahlungsart.XmlTag = "zahlungsart";
 			ctlCalcDate.CalcDateType = EnumCalcDateType.eKuendigung;
 			ctlCalcDate.Cursor = Cursors.Hand;
 			ctlCalcDate.DateOutput = datKuendigung;
+			ctlCalcDate.DockingControl = picAutoTermin;
+			ctlCalcDate.DockingPosition = EnumDockingPosition.eLeftFromControl;
 			ctlCalcDate.Bounds = new Rectangle(165, 36, 22, 22);
 			ctlCalcDate.noResize = true;
 			ctlCalcDate.TabStop = false;
@@ -406,7 +396,7 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerZugangsdaten.Dock = DockStyle.Top;
 			pnlContainerZugangsdaten.Bounds = new Rectangle(16, 211, 843, 40);
 			accTarif.AssociatedPanel = pnlContainerTarif;
-			accTarif.AssociatedPanelHeight = 67;
+			accTarif.AssociatedPanelHeight = 39;
 			accTarif.BackColor = Color.LightGray;
 			accTarif.Dock = DockStyle.Top;
 			accTarif.Bounds = new Rectangle(16, 251, 843, 24);
@@ -415,15 +405,15 @@ namespace Mibelix.Vvw.Panels
 			accTarif.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accTarif.TabStop = false;
 			accTarif.Title = "Versichertendaten";
-			pnlContainerTarif.Controls.AddRange(new Control[] { lblVersichertennummer, txtVersichertennummer, lblKartennummer, txtKartennummer, lblAblaufKarte, datAblaufKarte });
+			pnlContainerTarif.Controls.AddRange(new Control[] { lblVersichertennummer, txtVersichertennummer, lblAblaufKarte, datAblaufKarte });
 			pnlContainerTarif.Dock = DockStyle.Top;
-			pnlContainerTarif.Bounds = new Rectangle(16, 275, 843, 67);
+			pnlContainerTarif.Bounds = new Rectangle(16, 275, 843, 39);
 			accTermine.AssociatedPanel = pnlContainerTermine;
 			accTermine.AssociatedPanelHeight = 125;
 			accTermine.BackColor = Color.LightGray;
 			accTermine.DescriptionControlOne = numBeitrag;
 			accTermine.Dock = DockStyle.Top;
-			accTermine.Bounds = new Rectangle(16, 342, 843, 24);
+			accTermine.Bounds = new Rectangle(16, 314, 843, 24);
 			accTermine.Margin = new Padding(0);
 			accTermine.Padding = new Padding(0, 0, 15, 0);
 			accTermine.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
@@ -431,13 +421,13 @@ namespace Mibelix.Vvw.Panels
 			accTermine.Title = "Termine und Kosten";
 			pnlContainerTermine.Controls.AddRange(new Control[] { lblBeginn, datBeginn, lblAktuell, cmbAktuell, lblKuendigung, datKuendigung, lblIntervall, cmbIntervall, lblGekuendigt, datGekuendigt, lblBeitrag, numBeitrag, lblCurBeitrag, lblZahlungsart, cmbZahlungsart, ctlCalcDate, picAutoTermin });
 			pnlContainerTermine.Dock = DockStyle.Top;
-			pnlContainerTermine.Bounds = new Rectangle(16, 366, 843, 125);
+			pnlContainerTermine.Bounds = new Rectangle(16, 338, 843, 125);
 			accBemerkung.AssociatedMasterFillPanel = pnlContainerBemerkung;
 			accBemerkung.AssociatedPanel = pnlBemerkung;
 			accBemerkung.AssociatedPanelHeight = 0;
 			accBemerkung.BackColor = Color.LightGray;
 			accBemerkung.Dock = DockStyle.Top;
-			accBemerkung.Bounds = new Rectangle(16, 491, 843, 24);
+			accBemerkung.Bounds = new Rectangle(16, 463, 843, 24);
 			accBemerkung.Margin = new Padding(0);
 			accBemerkung.Padding = new Padding(0, 0, 15, 0);
 			accBemerkung.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
@@ -445,7 +435,7 @@ namespace Mibelix.Vvw.Panels
 			accBemerkung.Title = "Zusätzliche Informationen";
 			pnlContainerBemerkung.Controls.Add(pnlBemerkung);
 			pnlContainerBemerkung.Dock = DockStyle.Fill;
-			pnlContainerBemerkung.Bounds = new Rectangle(16, 515, 843, 0);
+			pnlContainerBemerkung.Bounds = new Rectangle(16, 487, 843, 0);
 			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerTermine, accTermine, pnlContainerTarif, accTarif, pnlContainerZugangsdaten, accZugangsdaten, pnlContainerGesellschaft, accGesellschaft });
 			pnlBasisdaten.Dock = DockStyle.Fill;
 			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
@@ -674,11 +664,11 @@ namespace Mibelix.Vvw.Panels
 		#endregion
 
 		private Label lblGesellschaft, lblStrasse, lblEmail, lblPostleitzahl, lblTelefon, lblOrt, lblTelefax, lblHomepage,
-			lblBenutzername, lblPasswort, lblVersichertennummer, lblKartennummer, lblAblaufKarte, lblBeginn, lblAktuell, lblKuendigung,
-			lblIntervall, lblGekuendigt, lblBeitrag, lblZahlungsart;
+			lblBenutzername, lblPasswort, lblVersichertennummer, lblAblaufKarte, lblBeginn, lblAktuell, lblKuendigung, lblIntervall,
+			lblGekuendigt, lblBeitrag, lblZahlungsart;
 		private CtlComboBox cmbKrankenkasse, cmbAktuell, cmbIntervall, cmbZahlungsart;
 		private CtlTextBox txtStrasse, txtEmail, txtPostleitzahl, txtTelefon, txtOrt, txtTelefax, txtHomepage, txtOwnName,
-			txtVersichertennummer, txtKartennummer;
+			txtVersichertennummer;
 		private CtlPicInvoke picInvokeEmail, picInvokeHp, picInvokeUsername, picInvokePassword;
 		private CtlUsername ctlUsername;
 		private CtlPassword ctlPassword;

@@ -75,9 +75,6 @@ namespace Mibelix.Vvw.Panels
 			txtKundennummer = new CtlTextBox();
 			lblTarif = new Label();
 			txtTarif = new CtlTextBox();
-			lblSelbstbeteiligung = new Label();
-			numSelbstbeteiligung = new CtlNumEntry(components);
-			lblCurSelbstbeteiligung = new CtlCurrencyLabel();
 			lblBeginn = new Label();
 			datBeginn = new CtlDateEntry();
 			lblAktuell = new Label();
@@ -170,7 +167,6 @@ namespace Mibelix.Vvw.Panels
 			lblGesellschaft.Bounds = new Rectangle(0, 8, 212, 22);
 			lblGesellschaft.Text = "Versicherungsgesellschaft";
 			lblGesellschaft.TextAlign = ContentAlignment.MiddleLeft;
-			cmbVersicherungsgesellschaft.FormattingEnabled = true;
 			cmbVersicherungsgesellschaft.Bounds = new Rectangle(224, 7, 619, 24);
 			cmbVersicherungsgesellschaft.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
 			cmbVersicherungsgesellschaft.XmlTag = "versicherungsgesellschaft";
@@ -290,18 +286,6 @@ namespace Mibelix.Vvw.Panels
 			txtTarif.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
 			txtTarif.XmlTag = "tarif";
 			txtTarif.Leave += new System.EventHandler(txtTarif_Leave);
-			lblSelbstbeteiligung.BackColor = lblColor;
-			lblSelbstbeteiligung.Bounds = new Rectangle(439, 36, 212, 22);
-			lblSelbstbeteiligung.Text = "Selbstbeteiligung";
-			lblSelbstbeteiligung.TextAlign = ContentAlignment.MiddleLeft;
-			numSelbstbeteiligung.Bounds = new Rectangle(663, 36, 180, 22);
-			numSelbstbeteiligung.TextAlign = HorizontalAlignment.Right;
-			numSelbstbeteiligung.Type = CtlNumEntry.NumEntryType.Type_Currency;
-			numSelbstbeteiligung.CurrencyType = EnumCurrencyType.EUR;
-			numSelbstbeteiligung.XmlTag = "selbstbeteiligung";
-			lblCurSelbstbeteiligung.Bounds = new Rectangle(609, 36, 42, 22);
-			lblCurSelbstbeteiligung.Text = "EUR";
-			lblCurSelbstbeteiligung.TextAlign = ContentAlignment.MiddleRight;
 			lblBeginn.BackColor = lblColor;
 			lblBeginn.Bounds = new Rectangle(0, 8, 212, 22);
 			lblBeginn.Text = "Versicherungsbeginn";
@@ -316,7 +300,6 @@ namespace Mibelix.Vvw.Panels
 			lblAktuell.Text = "Versicherung ist";
 			lblAktuell.TextAlign = ContentAlignment.MiddleLeft;
 			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbAktuell.FormattingEnabled = true;
 			cmbAktuell.Bounds = new Rectangle(663, 7, 180, 24);
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
 			cmbAktuell.XmlTag = "aktuell";
@@ -335,7 +318,6 @@ namespace Mibelix.Vvw.Panels
 			lblIntervall.Text = "Zahlungsintervall";
 			lblIntervall.TextAlign = ContentAlignment.MiddleLeft;
 			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbIntervall.FormattingEnabled = true;
 			cmbIntervall.Bounds = new Rectangle(663, 35, 180, 24);
 			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
 			cmbIntervall.XmlTag = "zahlungsintervall";
@@ -365,13 +347,14 @@ namespace Mibelix.Vvw.Panels
 			lblZahlungsart.Bounds = new Rectangle(439, 92, 212, 22);
 			lblZahlungsart.Text = "Zahlungsart";
 			lblZahlungsart.TextAlign = ContentAlignment.MiddleLeft;
-			cmbZahlungsart.FormattingEnabled = true;
 			cmbZahlungsart.Bounds = new Rectangle(663, 91, 180, 24);
 			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
 			cmbZahlungsart.XmlTag = "zahlungsart";
 			ctlCalcDate.CalcDateType = EnumCalcDateType.eKuendigung;
 			ctlCalcDate.Cursor = Cursors.Hand;
 			ctlCalcDate.DateOutput = datKuendigung;
+			ctlCalcDate.DockingControl = picAutoTermin;
+			ctlCalcDate.DockingPosition = EnumDockingPosition.eLeftFromControl;
 			ctlCalcDate.Bounds = new Rectangle(165, 36, 22, 22);
 			ctlCalcDate.noResize = true;
 			ctlCalcDate.TabStop = false;
@@ -429,7 +412,7 @@ namespace Mibelix.Vvw.Panels
 			accTarif.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accTarif.TabStop = false;
 			accTarif.Title = "Tarif";
-			pnlContainerTarif.Controls.AddRange(new Control[] { lblVersSchein, txtVersSchein, lblKundennummer, txtKundennummer, lblTarif, txtTarif, lblSelbstbeteiligung, numSelbstbeteiligung, lblCurSelbstbeteiligung });
+			pnlContainerTarif.Controls.AddRange(new Control[] { lblVersSchein, txtVersSchein, lblKundennummer, txtKundennummer, lblTarif, txtTarif });
 			pnlContainerTarif.Dock = DockStyle.Top;
 			pnlContainerTarif.Bounds = new Rectangle(16, 275, 843, 67);
 			accTermine.AssociatedPanel = pnlContainerTermine;
@@ -684,17 +667,17 @@ namespace Mibelix.Vvw.Panels
 		#endregion
 
 		private Label lblGesellschaft, lblStrasse, lblEmail, lblPostleitzahl, lblTelefon, lblOrt, lblTelefax, lblHomepage,
-			lblBenutzername, lblPasswort, lblVersSchein, lblKundennummer, lblTarif, lblSelbstbeteiligung, lblBeginn, lblAktuell,
-			lblKuendigung, lblIntervall, lblGekuendigt, lblBeitrag, lblZahlungsart;
+			lblBenutzername, lblPasswort, lblVersSchein, lblKundennummer, lblTarif, lblBeginn, lblAktuell, lblKuendigung, lblIntervall,
+			lblGekuendigt, lblBeitrag, lblZahlungsart;
 		private CtlComboBox cmbVersicherungsgesellschaft, cmbAktuell, cmbIntervall, cmbZahlungsart;
 		private CtlTextBox txtStrasse, txtEmail, txtPostleitzahl, txtTelefon, txtOrt, txtTelefax, txtHomepage, txtOwnName,
 			txtVersSchein, txtKundennummer, txtTarif;
 		private CtlPicInvoke picInvokeEmail, picInvokeHp, picInvokeUsername, picInvokePassword;
 		private CtlUsername ctlUsername;
 		private CtlPassword ctlPassword;
-		private CtlNumEntry numSelbstbeteiligung, numBeitrag;
-		private CtlCurrencyLabel lblCurSelbstbeteiligung, lblCurBeitrag;
 		private CtlDateEntry datBeginn, datKuendigung, datGekuendigt;
+		private CtlNumEntry numBeitrag;
+		private CtlCurrencyLabel lblCurBeitrag;
 		private CtlCalcDate ctlCalcDate;
 		private CtlPictureBox picAutoTermin;
 		private CtlBemerkung txtBemerkungStammdaten, txtNotizen;

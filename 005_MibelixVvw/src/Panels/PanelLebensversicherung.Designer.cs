@@ -78,11 +78,6 @@ namespace Mibelix.Vvw.Panels
 			lblVersicherungssumme = new Label();
 			numVersicherungssumme = new CtlNumEntry(components);
 			lblCurVersicherungssumme = new CtlCurrencyLabel();
-			lblTodesfallleistung = new Label();
-			numTodesfallleistung = new CtlNumEntry(components);
-			lblCurTodesfallleistung = new CtlCurrencyLabel();
-			lblAblauf = new Label();
-			datAblauf = new CtlDateEntry();
 			chkKapitalLv = new CtlCheckBox();
 			lblKapitalLv = new Label();
 			chkRisikoZusatz = new CtlCheckBox();
@@ -197,7 +192,6 @@ namespace Mibelix.Vvw.Panels
 			lblGesellschaft.Bounds = new Rectangle(0, 8, 212, 22);
 			lblGesellschaft.Text = "Versicherungsgesellschaft";
 			lblGesellschaft.TextAlign = ContentAlignment.MiddleLeft;
-			cmbVersicherungsgesellschaft.FormattingEnabled = true;
 			cmbVersicherungsgesellschaft.Bounds = new Rectangle(224, 7, 619, 24);
 			cmbVersicherungsgesellschaft.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
 			cmbVersicherungsgesellschaft.XmlTag = "versicherungsgesellschaft";
@@ -328,46 +322,25 @@ namespace Mibelix.Vvw.Panels
 			lblCurVersicherungssumme.Bounds = new Rectangle(609, 36, 42, 22);
 			lblCurVersicherungssumme.Text = "EUR";
 			lblCurVersicherungssumme.TextAlign = ContentAlignment.MiddleRight;
-			lblTodesfallleistung.BackColor = lblColor;
-			lblTodesfallleistung.Bounds = new Rectangle(0, 64, 212, 22);
-			lblTodesfallleistung.Text = "Todesfallleistung";
-			lblTodesfallleistung.TextAlign = ContentAlignment.MiddleLeft;
-			numTodesfallleistung.Bounds = new Rectangle(224, 64, 180, 22);
-			numTodesfallleistung.TextAlign = HorizontalAlignment.Right;
-			numTodesfallleistung.Type = CtlNumEntry.NumEntryType.Type_Currency;
-			numTodesfallleistung.CurrencyType = EnumCurrencyType.EUR;
-			numTodesfallleistung.XmlTag = "todesfallleistung";
-			lblCurTodesfallleistung.Bounds = new Rectangle(170, 64, 42, 22);
-			lblCurTodesfallleistung.Text = "EUR";
-			lblCurTodesfallleistung.TextAlign = ContentAlignment.MiddleRight;
-			lblAblauf.BackColor = lblColor;
-			lblAblauf.Bounds = new Rectangle(439, 64, 212, 22);
-			lblAblauf.Text = "Ablauf der Versicherung";
-			lblAblauf.TextAlign = ContentAlignment.MiddleLeft;
-			datAblauf.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
-			datAblauf.CanBeEmpty = true;
-			datAblauf.Bounds = new Rectangle(663, 64, 180, 22);
-			datAblauf.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
-			datAblauf.XmlTag = "ablauf";
-			chkKapitalLv.Bounds = new Rectangle(224, 92, 180, 22);
+			chkKapitalLv.Bounds = new Rectangle(224, 64, 180, 22);
 			chkKapitalLv.UseVisualStyleBackColor = true;
 			chkKapitalLv.XmlTag = "kapital_lv";
 			lblKapitalLv.BackColor = lblColor;
-			lblKapitalLv.Bounds = new Rectangle(0, 92, 212, 22);
+			lblKapitalLv.Bounds = new Rectangle(0, 64, 212, 22);
 			lblKapitalLv.Text = "Kapitallebensversicherung";
 			lblKapitalLv.TextAlign = ContentAlignment.MiddleLeft;
-			chkRisikoZusatz.Bounds = new Rectangle(663, 92, 180, 22);
+			chkRisikoZusatz.Bounds = new Rectangle(663, 64, 180, 22);
 			chkRisikoZusatz.UseVisualStyleBackColor = true;
 			chkRisikoZusatz.XmlTag = "risiko_zusatz";
 			lblRisikoZusatz.BackColor = lblColor;
-			lblRisikoZusatz.Bounds = new Rectangle(439, 92, 212, 22);
+			lblRisikoZusatz.Bounds = new Rectangle(439, 64, 212, 22);
 			lblRisikoZusatz.Text = "Risikozusatzversicherung";
 			lblRisikoZusatz.TextAlign = ContentAlignment.MiddleLeft;
-			chkBuz.Bounds = new Rectangle(224, 120, 180, 22);
+			chkBuz.Bounds = new Rectangle(224, 92, 180, 22);
 			chkBuz.UseVisualStyleBackColor = true;
 			chkBuz.XmlTag = "buz";
 			lblBuz.BackColor = lblColor;
-			lblBuz.Bounds = new Rectangle(0, 120, 212, 22);
+			lblBuz.Bounds = new Rectangle(0, 92, 212, 22);
 			lblBuz.Text = "Berufsunfähigkeitszusatzvers. (BUZ)";
 			lblBuz.TextAlign = ContentAlignment.MiddleLeft;
 			lblBeginn.BackColor = lblColor;
@@ -384,7 +357,6 @@ namespace Mibelix.Vvw.Panels
 			lblAktuell.Text = "Versicherung ist";
 			lblAktuell.TextAlign = ContentAlignment.MiddleLeft;
 			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbAktuell.FormattingEnabled = true;
 			cmbAktuell.Bounds = new Rectangle(663, 7, 180, 24);
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
 			cmbAktuell.XmlTag = "aktuell";
@@ -403,7 +375,6 @@ namespace Mibelix.Vvw.Panels
 			lblIntervall.Text = "Zahlungsintervall";
 			lblIntervall.TextAlign = ContentAlignment.MiddleLeft;
 			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbIntervall.FormattingEnabled = true;
 			cmbIntervall.Bounds = new Rectangle(663, 35, 180, 24);
 			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
 			cmbIntervall.XmlTag = "zahlungsintervall";
@@ -442,13 +413,14 @@ namespace Mibelix.Vvw.Panels
 			lblZahlungsart.Bounds = new Rectangle(439, 92, 212, 22);
 			lblZahlungsart.Text = "Zahlungsart";
 			lblZahlungsart.TextAlign = ContentAlignment.MiddleLeft;
-			cmbZahlungsart.FormattingEnabled = true;
 			cmbZahlungsart.Bounds = new Rectangle(663, 91, 180, 24);
 			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
 			cmbZahlungsart.XmlTag = "zahlungsart";
 			ctlCalcDate.CalcDateType = EnumCalcDateType.eKuendigung;
 			ctlCalcDate.Cursor = Cursors.Hand;
 			ctlCalcDate.DateOutput = datKuendigung;
+			ctlCalcDate.DockingControl = picAutoTermin;
+			ctlCalcDate.DockingPosition = EnumDockingPosition.eLeftFromControl;
 			ctlCalcDate.Bounds = new Rectangle(165, 36, 22, 22);
 			ctlCalcDate.noResize = true;
 			ctlCalcDate.TabStop = false;
@@ -497,7 +469,7 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerZugangsdaten.Dock = DockStyle.Top;
 			pnlContainerZugangsdaten.Bounds = new Rectangle(16, 211, 843, 40);
 			accTarif.AssociatedPanel = pnlContainerTarif;
-			accTarif.AssociatedPanelHeight = 151;
+			accTarif.AssociatedPanelHeight = 123;
 			accTarif.BackColor = Color.LightGray;
 			accTarif.Dock = DockStyle.Top;
 			accTarif.Bounds = new Rectangle(16, 251, 843, 24);
@@ -506,15 +478,15 @@ namespace Mibelix.Vvw.Panels
 			accTarif.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accTarif.TabStop = false;
 			accTarif.Title = "Tarif";
-			pnlContainerTarif.Controls.AddRange(new Control[] { lblVersSchein, txtVersSchein, lblKundennummer, txtKundennummer, lblTarif, txtTarif, lblVersicherungssumme, numVersicherungssumme, lblCurVersicherungssumme, lblTodesfallleistung, numTodesfallleistung, lblCurTodesfallleistung, lblAblauf, datAblauf, lblKapitalLv, chkKapitalLv, lblRisikoZusatz, chkRisikoZusatz, lblBuz, chkBuz });
+			pnlContainerTarif.Controls.AddRange(new Control[] { lblVersSchein, txtVersSchein, lblKundennummer, txtKundennummer, lblTarif, txtTarif, lblVersicherungssumme, numVersicherungssumme, lblCurVersicherungssumme, lblKapitalLv, chkKapitalLv, lblRisikoZusatz, chkRisikoZusatz, lblBuz, chkBuz });
 			pnlContainerTarif.Dock = DockStyle.Top;
-			pnlContainerTarif.Bounds = new Rectangle(16, 275, 843, 151);
+			pnlContainerTarif.Bounds = new Rectangle(16, 275, 843, 123);
 			accTermine.AssociatedPanel = pnlContainerTermine;
 			accTermine.AssociatedPanelHeight = 125;
 			accTermine.BackColor = Color.LightGray;
 			accTermine.DescriptionControlOne = numBeitrag;
 			accTermine.Dock = DockStyle.Top;
-			accTermine.Bounds = new Rectangle(16, 426, 843, 24);
+			accTermine.Bounds = new Rectangle(16, 398, 843, 24);
 			accTermine.Margin = new Padding(0);
 			accTermine.Padding = new Padding(0, 0, 15, 0);
 			accTermine.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
@@ -522,13 +494,13 @@ namespace Mibelix.Vvw.Panels
 			accTermine.Title = "Termine und Kosten";
 			pnlContainerTermine.Controls.AddRange(new Control[] { lblBeginn, datBeginn, lblAktuell, cmbAktuell, lblKuendigung, datKuendigung, lblIntervall, cmbIntervall, lblGekuendigt, datGekuendigt, lblBeitrag, numBeitrag, lblCurBeitrag, lblGueltigBis, datGueltigBis, lblZahlungsart, cmbZahlungsart, ctlCalcDate, picAutoTermin });
 			pnlContainerTermine.Dock = DockStyle.Top;
-			pnlContainerTermine.Bounds = new Rectangle(16, 450, 843, 125);
+			pnlContainerTermine.Bounds = new Rectangle(16, 422, 843, 125);
 			accBemerkung.AssociatedMasterFillPanel = pnlContainerBemerkung;
 			accBemerkung.AssociatedPanel = pnlBemerkung;
 			accBemerkung.AssociatedPanelHeight = 0;
 			accBemerkung.BackColor = Color.LightGray;
 			accBemerkung.Dock = DockStyle.Top;
-			accBemerkung.Bounds = new Rectangle(16, 575, 843, 24);
+			accBemerkung.Bounds = new Rectangle(16, 547, 843, 24);
 			accBemerkung.Margin = new Padding(0);
 			accBemerkung.Padding = new Padding(0, 0, 15, 0);
 			accBemerkung.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
@@ -536,7 +508,7 @@ namespace Mibelix.Vvw.Panels
 			accBemerkung.Title = "Zusätzliche Informationen";
 			pnlContainerBemerkung.Controls.Add(pnlBemerkung);
 			pnlContainerBemerkung.Dock = DockStyle.Fill;
-			pnlContainerBemerkung.Bounds = new Rectangle(16, 599, 843, 0);
+			pnlContainerBemerkung.Bounds = new Rectangle(16, 571, 843, 0);
 			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerTermine, accTermine, pnlContainerTarif, accTarif, pnlContainerZugangsdaten, accZugangsdaten, pnlContainerGesellschaft, accGesellschaft });
 			pnlBasisdaten.Dock = DockStyle.Fill;
 			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
@@ -829,19 +801,18 @@ namespace Mibelix.Vvw.Panels
 		#endregion
 
 		private Label lblGesellschaft, lblStrasse, lblEmail, lblPostleitzahl, lblTelefon, lblOrt, lblTelefax, lblHomepage,
-			lblBenutzername, lblPasswort, lblVersSchein, lblKundennummer, lblTarif, lblVersicherungssumme, lblTodesfallleistung,
-			lblAblauf, lblKapitalLv, lblRisikoZusatz, lblBuz, lblBeginn, lblAktuell, lblKuendigung, lblIntervall, lblGekuendigt,
-			lblBeitrag, lblGueltigBis, lblZahlungsart;
+			lblBenutzername, lblPasswort, lblVersSchein, lblKundennummer, lblTarif, lblVersicherungssumme, lblKapitalLv, lblRisikoZusatz,
+			lblBuz, lblBeginn, lblAktuell, lblKuendigung, lblIntervall, lblGekuendigt, lblBeitrag, lblGueltigBis, lblZahlungsart;
 		private CtlComboBox cmbVersicherungsgesellschaft, cmbAktuell, cmbIntervall, cmbZahlungsart;
 		private CtlTextBox txtStrasse, txtEmail, txtPostleitzahl, txtTelefon, txtOrt, txtTelefax, txtHomepage, txtOwnName,
 			txtVersSchein, txtKundennummer, txtTarif;
 		private CtlPicInvoke picInvokeEmail, picInvokeHp, picInvokeUsername, picInvokePassword;
 		private CtlUsername ctlUsername;
 		private CtlPassword ctlPassword;
-		private CtlNumEntry numVersicherungssumme, numTodesfallleistung, numBeitrag;
-		private CtlCurrencyLabel lblCurVersicherungssumme, lblCurTodesfallleistung, lblCurBeitrag;
-		private CtlDateEntry datAblauf, datBeginn, datKuendigung, datGekuendigt, datGueltigBis;
+		private CtlNumEntry numVersicherungssumme, numBeitrag;
+		private CtlCurrencyLabel lblCurVersicherungssumme, lblCurBeitrag;
 		private CtlCheckBox chkKapitalLv, chkRisikoZusatz, chkBuz;
+		private CtlDateEntry datBeginn, datKuendigung, datGekuendigt, datGueltigBis;
 		private CtlCalcDate ctlCalcDate;
 		private CtlPictureBox picAutoTermin;
 		private CtlBemerkung txtBemerkungStammdaten, txtNotizen;

@@ -75,15 +75,6 @@ namespace Mibelix.Vvw.Panels
 			txtKundennummer = new CtlTextBox();
 			lblTarif = new Label();
 			txtTarif = new CtlTextBox();
-			lblReiseziel = new Label();
-			txtReiseziel = new CtlTextBox();
-			lblReisebeginn = new Label();
-			datReisebeginn = new CtlDateEntry();
-			lblReiseende = new Label();
-			datReiseende = new CtlDateEntry();
-			lblReisepreis = new Label();
-			numReisepreis = new CtlNumEntry(components);
-			lblCurReisepreis = new CtlCurrencyLabel();
 			lblBeginn = new Label();
 			datBeginn = new CtlDateEntry();
 			lblAktuell = new Label();
@@ -190,7 +181,6 @@ namespace Mibelix.Vvw.Panels
 			lblGesellschaft.Bounds = new Rectangle(0, 8, 212, 22);
 			lblGesellschaft.Text = "Versicherungsgesellschaft";
 			lblGesellschaft.TextAlign = ContentAlignment.MiddleLeft;
-			cmbVersicherungsgesellschaft.FormattingEnabled = true;
 			cmbVersicherungsgesellschaft.Bounds = new Rectangle(224, 7, 619, 24);
 			cmbVersicherungsgesellschaft.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
 			cmbVersicherungsgesellschaft.XmlTag = "versicherungsgesellschaft";
@@ -310,42 +300,6 @@ namespace Mibelix.Vvw.Panels
 			txtTarif.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
 			txtTarif.XmlTag = "tarif";
 			txtTarif.Leave += new System.EventHandler(txtTarif_Leave);
-			lblReiseziel.BackColor = lblColor;
-			lblReiseziel.Bounds = new Rectangle(439, 36, 212, 22);
-			lblReiseziel.Text = "Reiseziel";
-			lblReiseziel.TextAlign = ContentAlignment.MiddleLeft;
-			txtReiseziel.Bounds = new Rectangle(663, 36, 180, 22);
-			txtReiseziel.XmlTag = "reiseziel";
-			lblReisebeginn.BackColor = lblColor;
-			lblReisebeginn.Bounds = new Rectangle(0, 64, 212, 22);
-			lblReisebeginn.Text = "Reisebeginn";
-			lblReisebeginn.TextAlign = ContentAlignment.MiddleLeft;
-			datReisebeginn.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
-			datReisebeginn.CanBeEmpty = true;
-			datReisebeginn.Bounds = new Rectangle(224, 64, 180, 22);
-			datReisebeginn.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
-			datReisebeginn.XmlTag = "reise_beginn";
-			lblReiseende.BackColor = lblColor;
-			lblReiseende.Bounds = new Rectangle(439, 64, 212, 22);
-			lblReiseende.Text = "Reiseende";
-			lblReiseende.TextAlign = ContentAlignment.MiddleLeft;
-			datReiseende.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
-			datReiseende.CanBeEmpty = true;
-			datReiseende.Bounds = new Rectangle(663, 64, 180, 22);
-			datReiseende.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
-			datReiseende.XmlTag = "reise_ende";
-			lblReisepreis.BackColor = lblColor;
-			lblReisepreis.Bounds = new Rectangle(0, 92, 212, 22);
-			lblReisepreis.Text = "Reisepreis";
-			lblReisepreis.TextAlign = ContentAlignment.MiddleLeft;
-			numReisepreis.Bounds = new Rectangle(224, 92, 180, 22);
-			numReisepreis.TextAlign = HorizontalAlignment.Right;
-			numReisepreis.Type = CtlNumEntry.NumEntryType.Type_Currency;
-			numReisepreis.CurrencyType = EnumCurrencyType.EUR;
-			numReisepreis.XmlTag = "reisepreis";
-			lblCurReisepreis.Bounds = new Rectangle(170, 92, 42, 22);
-			lblCurReisepreis.Text = "EUR";
-			lblCurReisepreis.TextAlign = ContentAlignment.MiddleRight;
 			lblBeginn.BackColor = lblColor;
 			lblBeginn.Bounds = new Rectangle(0, 8, 212, 22);
 			lblBeginn.Text = "Versicherungsbeginn";
@@ -360,7 +314,6 @@ namespace Mibelix.Vvw.Panels
 			lblAktuell.Text = "Versicherung ist";
 			lblAktuell.TextAlign = ContentAlignment.MiddleLeft;
 			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbAktuell.FormattingEnabled = true;
 			cmbAktuell.Bounds = new Rectangle(663, 7, 180, 24);
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
 			cmbAktuell.XmlTag = "aktuell";
@@ -379,7 +332,6 @@ namespace Mibelix.Vvw.Panels
 			lblIntervall.Text = "Zahlungsintervall";
 			lblIntervall.TextAlign = ContentAlignment.MiddleLeft;
 			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
-			cmbIntervall.FormattingEnabled = true;
 			cmbIntervall.Bounds = new Rectangle(663, 35, 180, 24);
 			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
 			cmbIntervall.XmlTag = "zahlungsintervall";
@@ -409,13 +361,14 @@ namespace Mibelix.Vvw.Panels
 			lblZahlungsart.Bounds = new Rectangle(439, 92, 212, 22);
 			lblZahlungsart.Text = "Zahlungsart";
 			lblZahlungsart.TextAlign = ContentAlignment.MiddleLeft;
-			cmbZahlungsart.FormattingEnabled = true;
 			cmbZahlungsart.Bounds = new Rectangle(663, 91, 180, 24);
 			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
 			cmbZahlungsart.XmlTag = "zahlungsart";
 			ctlCalcDate.CalcDateType = EnumCalcDateType.eKuendigung;
 			ctlCalcDate.Cursor = Cursors.Hand;
 			ctlCalcDate.DateOutput = datKuendigung;
+			ctlCalcDate.DockingControl = picAutoTermin;
+			ctlCalcDate.DockingPosition = EnumDockingPosition.eLeftFromControl;
 			ctlCalcDate.Bounds = new Rectangle(165, 36, 22, 22);
 			ctlCalcDate.noResize = true;
 			ctlCalcDate.TabStop = false;
@@ -464,7 +417,7 @@ namespace Mibelix.Vvw.Panels
 			pnlContainerZugangsdaten.Dock = DockStyle.Top;
 			pnlContainerZugangsdaten.Bounds = new Rectangle(16, 211, 843, 40);
 			accTarif.AssociatedPanel = pnlContainerTarif;
-			accTarif.AssociatedPanelHeight = 123;
+			accTarif.AssociatedPanelHeight = 67;
 			accTarif.BackColor = Color.LightGray;
 			accTarif.Dock = DockStyle.Top;
 			accTarif.Bounds = new Rectangle(16, 251, 843, 24);
@@ -473,15 +426,15 @@ namespace Mibelix.Vvw.Panels
 			accTarif.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accTarif.TabStop = false;
 			accTarif.Title = "Tarif";
-			pnlContainerTarif.Controls.AddRange(new Control[] { lblVersSchein, txtVersSchein, lblKundennummer, txtKundennummer, lblTarif, txtTarif, lblReiseziel, txtReiseziel, lblReisebeginn, datReisebeginn, lblReiseende, datReiseende, lblReisepreis, numReisepreis, lblCurReisepreis });
+			pnlContainerTarif.Controls.AddRange(new Control[] { lblVersSchein, txtVersSchein, lblKundennummer, txtKundennummer, lblTarif, txtTarif });
 			pnlContainerTarif.Dock = DockStyle.Top;
-			pnlContainerTarif.Bounds = new Rectangle(16, 275, 843, 123);
+			pnlContainerTarif.Bounds = new Rectangle(16, 275, 843, 67);
 			accTermine.AssociatedPanel = pnlContainerTermine;
 			accTermine.AssociatedPanelHeight = 125;
 			accTermine.BackColor = Color.LightGray;
 			accTermine.DescriptionControlOne = numBeitrag;
 			accTermine.Dock = DockStyle.Top;
-			accTermine.Bounds = new Rectangle(16, 398, 843, 24);
+			accTermine.Bounds = new Rectangle(16, 342, 843, 24);
 			accTermine.Margin = new Padding(0);
 			accTermine.Padding = new Padding(0, 0, 15, 0);
 			accTermine.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
@@ -489,13 +442,13 @@ namespace Mibelix.Vvw.Panels
 			accTermine.Title = "Termine und Kosten";
 			pnlContainerTermine.Controls.AddRange(new Control[] { lblBeginn, datBeginn, lblAktuell, cmbAktuell, lblKuendigung, datKuendigung, lblIntervall, cmbIntervall, lblGekuendigt, datGekuendigt, lblBeitrag, numBeitrag, lblCurBeitrag, lblZahlungsart, cmbZahlungsart, ctlCalcDate, picAutoTermin });
 			pnlContainerTermine.Dock = DockStyle.Top;
-			pnlContainerTermine.Bounds = new Rectangle(16, 422, 843, 125);
+			pnlContainerTermine.Bounds = new Rectangle(16, 366, 843, 125);
 			accBemerkung.AssociatedMasterFillPanel = pnlContainerBemerkung;
 			accBemerkung.AssociatedPanel = pnlBemerkung;
 			accBemerkung.AssociatedPanelHeight = 0;
 			accBemerkung.BackColor = Color.LightGray;
 			accBemerkung.Dock = DockStyle.Top;
-			accBemerkung.Bounds = new Rectangle(16, 547, 843, 24);
+			accBemerkung.Bounds = new Rectangle(16, 491, 843, 24);
 			accBemerkung.Margin = new Padding(0);
 			accBemerkung.Padding = new Padding(0, 0, 15, 0);
 			accBemerkung.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
@@ -503,7 +456,7 @@ namespace Mibelix.Vvw.Panels
 			accBemerkung.Title = "Zusätzliche Informationen";
 			pnlContainerBemerkung.Controls.Add(pnlBemerkung);
 			pnlContainerBemerkung.Dock = DockStyle.Fill;
-			pnlContainerBemerkung.Bounds = new Rectangle(16, 571, 843, 0);
+			pnlContainerBemerkung.Bounds = new Rectangle(16, 515, 843, 0);
 			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerTermine, accTermine, pnlContainerTarif, accTarif, pnlContainerZugangsdaten, accZugangsdaten, pnlContainerGesellschaft, accGesellschaft });
 			pnlBasisdaten.Dock = DockStyle.Fill;
 			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
@@ -796,17 +749,17 @@ namespace Mibelix.Vvw.Panels
 		#endregion
 
 		private Label lblGesellschaft, lblStrasse, lblEmail, lblPostleitzahl, lblTelefon, lblOrt, lblTelefax, lblHomepage,
-			lblBenutzername, lblPasswort, lblVersSchein, lblKundennummer, lblTarif, lblReiseziel, lblReisebeginn, lblReiseende,
-			lblReisepreis, lblBeginn, lblAktuell, lblKuendigung, lblIntervall, lblGekuendigt, lblBeitrag, lblZahlungsart;
+			lblBenutzername, lblPasswort, lblVersSchein, lblKundennummer, lblTarif, lblBeginn, lblAktuell, lblKuendigung, lblIntervall,
+			lblGekuendigt, lblBeitrag, lblZahlungsart;
 		private CtlComboBox cmbVersicherungsgesellschaft, cmbAktuell, cmbIntervall, cmbZahlungsart;
 		private CtlTextBox txtStrasse, txtEmail, txtPostleitzahl, txtTelefon, txtOrt, txtTelefax, txtHomepage, txtOwnName,
-			txtVersSchein, txtKundennummer, txtTarif, txtReiseziel;
+			txtVersSchein, txtKundennummer, txtTarif;
 		private CtlPicInvoke picInvokeEmail, picInvokeHp, picInvokeUsername, picInvokePassword;
 		private CtlUsername ctlUsername;
 		private CtlPassword ctlPassword;
-		private CtlDateEntry datReisebeginn, datReiseende, datBeginn, datKuendigung, datGekuendigt;
-		private CtlNumEntry numReisepreis, numBeitrag;
-		private CtlCurrencyLabel lblCurReisepreis, lblCurBeitrag;
+		private CtlDateEntry datBeginn, datKuendigung, datGekuendigt;
+		private CtlNumEntry numBeitrag;
+		private CtlCurrencyLabel lblCurBeitrag;
 		private CtlCalcDate ctlCalcDate;
 		private CtlPictureBox picAutoTermin;
 		private CtlBemerkung txtBemerkungStammdaten, txtNotizen;
