@@ -689,6 +689,7 @@ namespace Mibelix.Vvw.Panels
 			ctlChart.DataType = CtlChart.EnumDataType.ePreis;
 			ctlChart.Bounds = new Rectangle(16, 257, 839, 190);
 			ctlChart.Padding = new Padding(10, 2, 10, 10);
+			ctlChart.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
 			ctlChart.XmlTag = "chart";
 			lstPreisentwicklung.AssosiatedChartControl = ctlChart;
 			lstPreisentwicklung.BackColor = Color.Transparent;
