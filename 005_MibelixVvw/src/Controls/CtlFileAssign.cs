@@ -545,7 +545,7 @@ namespace Mibelix.Vvw.Controls
 			this.tpFile.Size = new Size(769, 128);
 			this.tpFile.TabIndex = 32;
 			this.tpFile.Title = "Dateizuordnung        ";
-			this.tpFile.XmlElementType = eXMLElementType.eNone;
+			this.tpFile.XmlElementType = eXMLElementType.eNode;
 			this.tpFile.XmlTag = null;
 			this.tpFile.DragDrop += new DragEventHandler(this.tpFile_DragDrop);
 			this.tpFile.DragEnter += new DragEventHandler(this.tpFile_DragEnter);
@@ -574,7 +574,7 @@ namespace Mibelix.Vvw.Controls
 			this.lblFileOriginal.Size = new Size(76, 16);
 			this.lblFileOriginal.TabIndex = 41;
 			this.lblFileOriginal.Visible = false;
-			this.lblFileOriginal.XmlElementType = eXMLElementType.eNone;
+			this.lblFileOriginal.XmlElementType = eXMLElementType.eNode;
 			this.lblFileOriginal.XmlTag = "file_original";
 			this.lblFileOriginal.TextChanged += new EventHandler(this.lblFileOriginal_TextChanged);
 			this.lblFileDocumentStore.BackColor = Color.Orange;
@@ -584,7 +584,7 @@ namespace Mibelix.Vvw.Controls
 			this.lblFileDocumentStore.Size = new Size(128, 16);
 			this.lblFileDocumentStore.TabIndex = 42;
 			this.lblFileDocumentStore.Visible = false;
-			this.lblFileDocumentStore.XmlElementType = eXMLElementType.eNone;
+			this.lblFileDocumentStore.XmlElementType = eXMLElementType.eNode;
 			this.lblFileDocumentStore.XmlTag = "file_document_store";
 			this.lblFileDocumentStore.TextChanged += new EventHandler(this.lblFileDocumentStore_TextChanged);
 			this.cmdFileAssign.Location = new Point(353, 23);

@@ -162,7 +162,7 @@ namespace Mibelix.Vvw.Forms
       this.pnlFill.noResize = false;
       this.pnlFill.Size = new System.Drawing.Size(864, 290);
       this.pnlFill.TabIndex = 83;
-      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.pnlFill.XmlTag = "partnerkarte";
       // 
       // txtLeistung
@@ -178,7 +178,7 @@ namespace Mibelix.Vvw.Forms
       this.txtLeistung.TabIndex = 0;
       this.txtLeistung.TooltipForEntry = null;
       this.txtLeistung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.txtLeistung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.txtLeistung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.txtLeistung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtLeistung.XmlTag = "leistung";
       // 
@@ -195,7 +195,7 @@ namespace Mibelix.Vvw.Forms
       this.txtPosition.TabIndex = 1;
       this.txtPosition.TooltipForEntry = null;
       this.txtPosition.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.txtPosition.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.txtPosition.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.txtPosition.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtPosition.XmlTag = "bezeichnung";
       // 
@@ -232,7 +232,7 @@ namespace Mibelix.Vvw.Forms
       this.tpBemerkung.Size = new System.Drawing.Size(832, 193);
       this.tpBemerkung.TabIndex = 2;
       this.tpBemerkung.Title = "Zusätzliche Informationen";
-      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.tpBemerkung.XmlTag = null;
       // 
       // txtBemerkung
@@ -250,7 +250,7 @@ namespace Mibelix.Vvw.Forms
       this.txtBemerkung.TabIndex = 3;
       this.txtBemerkung.ToolTipText = "";
       this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtBemerkung.XmlTag = "bemerkung";
       // 

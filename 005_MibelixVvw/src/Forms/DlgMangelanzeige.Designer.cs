@@ -77,7 +77,7 @@ namespace Mibelix.Vvw.Forms
       this.pnlFill.noResize = false;
       this.pnlFill.Size = new System.Drawing.Size(850, 574);
       this.pnlFill.TabIndex = 23;
-      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.pnlFill.XmlTag = "mangelanzeige";
       // 
       // cmbErhaltenGemeldet
@@ -91,7 +91,7 @@ namespace Mibelix.Vvw.Forms
       this.cmbErhaltenGemeldet.Size = new System.Drawing.Size(192, 24);
       this.cmbErhaltenGemeldet.TabIndex = 25;
       this.cmbErhaltenGemeldet.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.cmbErhaltenGemeldet.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.cmbErhaltenGemeldet.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.cmbErhaltenGemeldet.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.cmbErhaltenGemeldet.XmlTag = "erhalten_gemeldet";
       this.cmbErhaltenGemeldet.SelectedIndexChanged += new System.EventHandler(this.cmbErhaltenGemeldet_SelectedIndexChanged);
@@ -128,7 +128,7 @@ namespace Mibelix.Vvw.Forms
       this.tpBemerkung.Size = new System.Drawing.Size(816, 122);
       this.tpBemerkung.TabIndex = 13;
       this.tpBemerkung.Title = "Zusätzliche Informationen";
-      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.tpBemerkung.XmlTag = null;
       // 
       // txtBemerkung
@@ -146,7 +146,7 @@ namespace Mibelix.Vvw.Forms
       this.txtBemerkung.TabIndex = 14;
       this.txtBemerkung.ToolTipText = "";
       this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtBemerkung.XmlTag = "bemerkung";
       // 
@@ -168,7 +168,7 @@ namespace Mibelix.Vvw.Forms
       this.tpMeldung.Size = new System.Drawing.Size(816, 91);
       this.tpMeldung.TabIndex = 7;
       this.tpMeldung.Title = "Mangel gemeldet";
-      this.tpMeldung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.tpMeldung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.tpMeldung.XmlTag = null;
       // 
       // lblBezGemeldetPer
@@ -204,7 +204,7 @@ namespace Mibelix.Vvw.Forms
       this.ctlTimeEntry1.Padding = new System.Windows.Forms.Padding(2, 0, 2, 2);
       this.ctlTimeEntry1.Size = new System.Drawing.Size(176, 22);
       this.ctlTimeEntry1.TabIndex = 9;
-      this.ctlTimeEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.ctlTimeEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.ctlTimeEntry1.XmlTag = "meldung_uhrzeit";
       // 
       // ctlDateEntry1
@@ -225,7 +225,7 @@ namespace Mibelix.Vvw.Forms
       this.ctlDateEntry1.TabIndex = 8;
       this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
       this.ctlDateEntry1.ValueAsInteger = 0;
-      this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.ctlDateEntry1.XmlTag = "meldung_datum";
       this.ctlDateEntry1.Year = 0;
@@ -243,7 +243,7 @@ namespace Mibelix.Vvw.Forms
       this.txtGemeldetAn.TabIndex = 11;
       this.txtGemeldetAn.TooltipForEntry = null;
       this.txtGemeldetAn.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.txtGemeldetAn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.txtGemeldetAn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.txtGemeldetAn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.txtGemeldetAn.XmlTag = "meldung_an";
       // 
@@ -268,7 +268,7 @@ namespace Mibelix.Vvw.Forms
       this.cmbPer.Size = new System.Drawing.Size(177, 24);
       this.cmbPer.TabIndex = 10;
       this.cmbPer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.cmbPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.cmbPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.cmbPer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.cmbPer.XmlTag = "meldung_per";
       // 
@@ -306,7 +306,7 @@ namespace Mibelix.Vvw.Forms
       this.tpUnfall.Size = new System.Drawing.Size(816, 172);
       this.tpUnfall.TabIndex = 1;
       this.tpUnfall.Title = "Angaben zum Mangel";
-      this.tpUnfall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.tpUnfall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.tpUnfall.XmlTag = null;
       // 
       // ctlTextBox1
@@ -324,7 +324,7 @@ namespace Mibelix.Vvw.Forms
       this.ctlTextBox1.TabIndex = 6;
       this.ctlTextBox1.TooltipForEntry = null;
       this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-      this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.ctlTextBox1.XmlTag = "mangel_beschreibung";
       // 
@@ -338,7 +338,7 @@ namespace Mibelix.Vvw.Forms
       this.timeUm.Padding = new System.Windows.Forms.Padding(2, 0, 2, 2);
       this.timeUm.Size = new System.Drawing.Size(176, 22);
       this.timeUm.TabIndex = 3;
-      this.timeUm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.timeUm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.timeUm.XmlTag = "mangel_uhrzeit";
       // 
       // label4
@@ -379,7 +379,7 @@ namespace Mibelix.Vvw.Forms
       this.dateAm.TabIndex = 2;
       this.dateAm.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
       this.dateAm.ValueAsInteger = 0;
-      this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.dateAm.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
       this.dateAm.XmlTag = "mangel_datum";
       this.dateAm.Year = 0;

@@ -354,7 +354,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.pnlFill.noResize = false;
 			this.pnlFill.Size = new System.Drawing.Size( 861, 649 );
 			this.pnlFill.TabIndex = 25;
-			this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlFill.XmlTag = "schadensfall";
 			// 
 			// tab
@@ -396,7 +396,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.pnlSchaden.noResize = false;
 			this.pnlSchaden.Size = new System.Drawing.Size( 847, 605 );
 			this.pnlSchaden.TabIndex = 3;
-			this.pnlSchaden.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.pnlSchaden.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlSchaden.XmlTag = "schaden";
 			// 
 			// label16
@@ -461,7 +461,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.ctlTextBox5.TabIndex = 23;
 			this.ctlTextBox5.TooltipForEntry = null;
 			this.ctlTextBox5.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-			this.ctlTextBox5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.ctlTextBox5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlTextBox5.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox5.XmlTag = "polizei_aktenzeichen";
 			// 
@@ -488,7 +488,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.ctlTextBox4.TabIndex = 18;
 			this.ctlTextBox4.TooltipForEntry = null;
 			this.ctlTextBox4.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-			this.ctlTextBox4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.ctlTextBox4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlTextBox4.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox4.XmlTag = "polizei_dienststelle";
 			// 
@@ -516,7 +516,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.ctlTextBox2.TabIndex = 24;
 			this.ctlTextBox2.TooltipForEntry = null;
 			this.ctlTextBox2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-			this.ctlTextBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.ctlTextBox2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlTextBox2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox2.XmlTag = "polizei_beschreibung";
 			// 
@@ -530,7 +530,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.ctlTimeEntry2.Padding = new System.Windows.Forms.Padding( 2, 0, 2, 2 );
 			this.ctlTimeEntry2.Size = new System.Drawing.Size( 176, 22 );
 			this.ctlTimeEntry2.TabIndex = 20;
-			this.ctlTimeEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.ctlTimeEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlTimeEntry2.XmlTag = "polizei_uhrzeit";
 			// 
 			// ctlDateEntry2
@@ -551,7 +551,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.ctlDateEntry2.TabIndex = 19;
 			this.ctlDateEntry2.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
 			this.ctlDateEntry2.ValueAsInteger = 0;
-			this.ctlDateEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.ctlDateEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlDateEntry2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlDateEntry2.XmlTag = "polizei_datum";
 			this.ctlDateEntry2.Year = 0;
@@ -569,7 +569,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.txtGemeldetAnPolizei.TabIndex = 22;
 			this.txtGemeldetAnPolizei.TooltipForEntry = null;
 			this.txtGemeldetAnPolizei.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-			this.txtGemeldetAnPolizei.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.txtGemeldetAnPolizei.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.txtGemeldetAnPolizei.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.txtGemeldetAnPolizei.XmlTag = "polizei_an";
 			// 
@@ -594,7 +594,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.cmbPolizeiPer.Size = new System.Drawing.Size( 177, 24 );
 			this.cmbPolizeiPer.TabIndex = 21;
 			this.cmbPolizeiPer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-			this.cmbPolizeiPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.cmbPolizeiPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.cmbPolizeiPer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.cmbPolizeiPer.XmlTag = "polizei_per";
 			// 
@@ -660,7 +660,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.ctlTextBox1.TabIndex = 6;
 			this.ctlTextBox1.TooltipForEntry = null;
 			this.ctlTextBox1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-			this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.ctlTextBox1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlTextBox1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlTextBox1.XmlTag = "schaden_beschreibung";
 			// 
@@ -674,7 +674,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.timeUm.Padding = new System.Windows.Forms.Padding( 2, 0, 2, 2 );
 			this.timeUm.Size = new System.Drawing.Size( 176, 22 );
 			this.timeUm.TabIndex = 3;
-			this.timeUm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.timeUm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.timeUm.XmlTag = "schaden_uhrzeit";
 			// 
 			// label4
@@ -715,7 +715,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.dateAm.TabIndex = 2;
 			this.dateAm.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
 			this.dateAm.ValueAsInteger = 0;
-			this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.dateAm.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.dateAm.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.dateAm.XmlTag = "schaden_datum";
 			this.dateAm.Year = 0;
@@ -749,7 +749,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.txtBemerkung.TabIndex = 27;
 			this.txtBemerkung.ToolTipText = "";
 			this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-			this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.txtBemerkung.XmlTag = "bemerkung";
 			// 
@@ -765,7 +765,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.txtNummer.TabIndex = 0;
 			this.txtNummer.TooltipForEntry = null;
 			this.txtNummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-			this.txtNummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.txtNummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.txtNummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.txtNummer.XmlTag = "nummer";
 			// 
@@ -823,7 +823,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.ctlTimeEntry1.Padding = new System.Windows.Forms.Padding( 2, 0, 2, 2 );
 			this.ctlTimeEntry1.Size = new System.Drawing.Size( 176, 22 );
 			this.ctlTimeEntry1.TabIndex = 14;
-			this.ctlTimeEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.ctlTimeEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlTimeEntry1.XmlTag = "meldung_uhrzeit";
 			// 
 			// ctlDateEntry1
@@ -844,7 +844,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.ctlDateEntry1.TabIndex = 13;
 			this.ctlDateEntry1.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
 			this.ctlDateEntry1.ValueAsInteger = 0;
-			this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.ctlDateEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.ctlDateEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.ctlDateEntry1.XmlTag = "meldung_datum";
 			this.ctlDateEntry1.Year = 0;
@@ -862,7 +862,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.txtGemeldetAn.TabIndex = 16;
 			this.txtGemeldetAn.TooltipForEntry = null;
 			this.txtGemeldetAn.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-			this.txtGemeldetAn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.txtGemeldetAn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.txtGemeldetAn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.txtGemeldetAn.XmlTag = "meldung_an";
 			// 
@@ -887,7 +887,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.cmbPer.Size = new System.Drawing.Size( 177, 24 );
 			this.cmbPer.TabIndex = 15;
 			this.cmbPer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-			this.cmbPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.cmbPer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.cmbPer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
 			this.cmbPer.XmlTag = "meldung_per";
 			// 
@@ -934,7 +934,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.pnlDokumente.noResize = false;
 			this.pnlDokumente.Size = new System.Drawing.Size( 847, 605 );
 			this.pnlDokumente.TabIndex = 2;
-			this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.pnlDokumente.XmlTag = "dokumente";
 			// 
 			// lstDokumente

@@ -159,7 +159,7 @@ namespace Mibelix.Vvw.Forms
       this.pnlFill.noResize = false;
       this.pnlFill.Size = new System.Drawing.Size(855, 277);
       this.pnlFill.TabIndex = 6;
-      this.pnlFill.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+      this.pnlFill.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
       this.pnlFill.XmlTag = "zusatzleistung";
       // 
       // lstVertragsnehmer

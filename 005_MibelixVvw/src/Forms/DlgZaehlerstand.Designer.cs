@@ -80,7 +80,7 @@ namespace Mibelix.Vvw.Forms
             this.ctlNumEntry1.ValueAsInteger = 0;
             this.ctlNumEntry1.ValueAsShort = 0;
             this.ctlNumEntry1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlNumEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlNumEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlNumEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlNumEntry1.XmlTag = "zaehlerstand";
             // 
@@ -116,7 +116,7 @@ namespace Mibelix.Vvw.Forms
             this.cmbMeldung.Size = new System.Drawing.Size(163, 24);
             this.cmbMeldung.TabIndex = 5;
             this.cmbMeldung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.cmbMeldung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.cmbMeldung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.cmbMeldung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbMeldung.XmlTag = "meldung_ueber";
             this.cmbMeldung.SelectedIndexChanged += new System.EventHandler(this.CmbMeldung_SelectedIndexChanged);
@@ -143,7 +143,7 @@ namespace Mibelix.Vvw.Forms
             this.txtDyn.TabIndex = 6;
             this.txtDyn.TooltipForEntry = null;
             this.txtDyn.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtDyn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtDyn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtDyn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtDyn.XmlTag = "meldung";
             // 
@@ -199,7 +199,7 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.noResize = false;
             this.pnlFill.Size = new System.Drawing.Size(854, 333);
             this.pnlFill.TabIndex = 0;
-            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlFill.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlFill.XmlTag = null;
             // 
             // datAblesung
@@ -220,7 +220,7 @@ namespace Mibelix.Vvw.Forms
             this.datAblesung.TabIndex = 1;
             this.datAblesung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datAblesung.ValueAsInteger = 0;
-            this.datAblesung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.datAblesung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.datAblesung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.datAblesung.XmlTag = "ablesedatum";
             this.datAblesung.Year = 0;
@@ -236,7 +236,7 @@ namespace Mibelix.Vvw.Forms
             this.cmbUnity.Size = new System.Drawing.Size(62, 24);
             this.cmbUnity.TabIndex = 2;
             this.cmbUnity.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.cmbUnity.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.cmbUnity.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.cmbUnity.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbUnity.XmlTag = "unity";
             // 
@@ -252,7 +252,7 @@ namespace Mibelix.Vvw.Forms
             this.cmbZaehlernummer.Size = new System.Drawing.Size(163, 24);
             this.cmbZaehlernummer.TabIndex = 4;
             this.cmbZaehlernummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.cmbZaehlernummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.cmbZaehlernummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.cmbZaehlernummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbZaehlernummer.XmlTag = "zaehlernummer";
             // 
@@ -269,7 +269,7 @@ namespace Mibelix.Vvw.Forms
             this.tpBemerkung.Size = new System.Drawing.Size(820, 193);
             this.tpBemerkung.TabIndex = 7;
             this.tpBemerkung.Title = "Zusätzliche Informationen";
-            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.tpBemerkung.XmlTag = null;
             // 
             // txtBemerkung
@@ -287,7 +287,7 @@ namespace Mibelix.Vvw.Forms
             this.txtBemerkung.TabIndex = 8;
             this.txtBemerkung.ToolTipText = "";
             this.txtBemerkung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtBemerkung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkung.XmlTag = "bemerkung";
             // 

@@ -249,7 +249,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlBasisdaten.Padding = new System.Windows.Forms.Padding(16, 10, 16, 10);
             this.pnlBasisdaten.Size = new System.Drawing.Size(875, 493);
             this.pnlBasisdaten.TabIndex = 4;
-            this.pnlBasisdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlBasisdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlBasisdaten.XmlTag = "basisdaten";
             // 
             // pnlContainerBemerkung
@@ -262,7 +262,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainerBemerkung.noResize = false;
             this.pnlContainerBemerkung.Size = new System.Drawing.Size(843, 0);
             this.pnlContainerBemerkung.TabIndex = 28;
-            this.pnlContainerBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlContainerBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerBemerkung.XmlTag = null;
             // 
             // pnlBemerkung
@@ -275,7 +275,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlBemerkung.noResize = false;
             this.pnlBemerkung.Size = new System.Drawing.Size(843, 0);
             this.pnlBemerkung.TabIndex = 0;
-            this.pnlBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlBemerkung.XmlTag = null;
             // 
             // txtBemerkungStammdaten
@@ -293,7 +293,7 @@ namespace Mibelix.Vvw.Panels
             this.txtBemerkungStammdaten.TabIndex = 29;
             this.txtBemerkungStammdaten.ToolTipText = "";
             this.txtBemerkungStammdaten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtBemerkungStammdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtBemerkungStammdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtBemerkungStammdaten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkungStammdaten.XmlTag = "bemerkung";
             // 
@@ -349,7 +349,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainerTermine.noResize = false;
             this.pnlContainerTermine.Size = new System.Drawing.Size(843, 125);
             this.pnlContainerTermine.TabIndex = 20;
-            this.pnlContainerTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlContainerTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerTermine.XmlTag = null;
             // 
             // ctlCalcDate2
@@ -391,7 +391,7 @@ namespace Mibelix.Vvw.Panels
             this.datKuendigung.TabIndex = 22;
             this.datKuendigung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datKuendigung.ValueAsInteger = 0;
-            this.datKuendigung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.datKuendigung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.datKuendigung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKuendigungstermin;
             this.datKuendigung.XmlTag = "kuendigung";
             this.datKuendigung.Year = 0;
@@ -442,7 +442,7 @@ namespace Mibelix.Vvw.Panels
             this.datBeginn.TabIndex = 21;
             this.datBeginn.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datBeginn.ValueAsInteger = 0;
-            this.datBeginn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.datBeginn.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.datBeginn.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.datBeginn.XmlTag = "beginn";
             this.datBeginn.Year = 0;
@@ -475,7 +475,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlDateEntry3.TabIndex = 23;
             this.ctlDateEntry3.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.ctlDateEntry3.ValueAsInteger = 0;
-            this.ctlDateEntry3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlDateEntry3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlDateEntry3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlDateEntry3.XmlTag = "kuendigung_zum";
             this.ctlDateEntry3.Year = 0;
@@ -501,7 +501,7 @@ namespace Mibelix.Vvw.Panels
             this.cmbAktuell.Size = new System.Drawing.Size(180, 24);
             this.cmbAktuell.TabIndex = 24;
             this.cmbAktuell.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.cmbAktuell.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.cmbAktuell.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.cmbAktuell.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eLaufend;
             this.cmbAktuell.XmlTag = "aktuell";
             // 
@@ -547,7 +547,7 @@ namespace Mibelix.Vvw.Panels
             this.cmbIntervall.Size = new System.Drawing.Size(180, 24);
             this.cmbIntervall.TabIndex = 25;
             this.cmbIntervall.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.cmbIntervall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.cmbIntervall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.cmbIntervall.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsintervall;
             this.cmbIntervall.XmlTag = "zahlungsintervall";
             // 
@@ -561,7 +561,7 @@ namespace Mibelix.Vvw.Panels
             this.cmbZahlungsart.Size = new System.Drawing.Size(180, 24);
             this.cmbZahlungsart.TabIndex = 27;
             this.cmbZahlungsart.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.cmbZahlungsart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.cmbZahlungsart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.cmbZahlungsart.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsart;
             this.cmbZahlungsart.XmlTag = "zahlungsart";
             // 
@@ -607,7 +607,7 @@ namespace Mibelix.Vvw.Panels
             this.numBeitrag.ValueAsInteger = 0;
             this.numBeitrag.ValueAsShort = ((short)(0));
             this.numBeitrag.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.numBeitrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.numBeitrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.numBeitrag.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsbetrag;
             this.numBeitrag.XmlTag = "versicherungsbeitrag";
             // 
@@ -661,7 +661,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainerTarif.noResize = false;
             this.pnlContainerTarif.Size = new System.Drawing.Size(843, 95);
             this.pnlContainerTarif.TabIndex = 12;
-            this.pnlContainerTarif.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlContainerTarif.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerTarif.XmlTag = null;
             // 
             // label4
@@ -697,7 +697,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlNumEntry1.ValueAsInteger = 0;
             this.ctlNumEntry1.ValueAsShort = ((short)(0));
             this.ctlNumEntry1.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlNumEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlNumEntry1.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlNumEntry1.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlNumEntry1.XmlTag = "selbstbeteiligung";
             // 
@@ -744,7 +744,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlNumEntry3.ValueAsInteger = 0;
             this.ctlNumEntry3.ValueAsShort = ((short)(0));
             this.ctlNumEntry3.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlNumEntry3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlNumEntry3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlNumEntry3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlNumEntry3.XmlTag = "deckungssumme_vermoegen";
             // 
@@ -781,7 +781,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlNumEntry2.ValueAsInteger = 0;
             this.ctlNumEntry2.ValueAsShort = ((short)(0));
             this.ctlNumEntry2.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlNumEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlNumEntry2.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlNumEntry2.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlNumEntry2.XmlTag = "deckungssumme_person";
             // 
@@ -796,7 +796,7 @@ namespace Mibelix.Vvw.Panels
             this.txtTarif.TabIndex = 13;
             this.txtTarif.TooltipForEntry = null;
             this.txtTarif.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtTarif.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtTarif.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtTarif.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtTarif.XmlTag = "tarif";
             // 
@@ -841,7 +841,7 @@ namespace Mibelix.Vvw.Panels
             this.txtKundennummer.TabIndex = 15;
             this.txtKundennummer.TooltipForEntry = null;
             this.txtKundennummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtKundennummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtKundennummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtKundennummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKunden_nr;
             this.txtKundennummer.XmlTag = "kundennummer";
             // 
@@ -866,7 +866,7 @@ namespace Mibelix.Vvw.Panels
             this.txtVersSchein.TabIndex = 14;
             this.txtVersSchein.TooltipForEntry = null;
             this.txtVersSchein.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtVersSchein.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtVersSchein.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtVersSchein.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eVersicherungsschein_nr;
             this.txtVersSchein.XmlTag = "versicherungsschein";
             this.txtVersSchein.Leave += new System.EventHandler(this.TxtVersSchein_Leave);
@@ -922,7 +922,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainerZugangsdaten.noResize = false;
             this.pnlContainerZugangsdaten.Size = new System.Drawing.Size(843, 40);
             this.pnlContainerZugangsdaten.TabIndex = 9;
-            this.pnlContainerZugangsdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlContainerZugangsdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerZugangsdaten.XmlTag = null;
             // 
             // ctlUsername
@@ -933,7 +933,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlUsername.Name = "ctlUsername";
             this.ctlUsername.Size = new System.Drawing.Size(180, 22);
             this.ctlUsername.TabIndex = 10;
-            this.ctlUsername.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlUsername.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlUsername.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eUsername;
             this.ctlUsername.XmlTag = "benutzername";
             // 
@@ -990,7 +990,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlPassword.PasswordChar = '*';
             this.ctlPassword.Size = new System.Drawing.Size(180, 24);
             this.ctlPassword.TabIndex = 11;
-            this.ctlPassword.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlPassword.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlPassword.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ePassword;
             this.ctlPassword.XmlTag = "passwort";
             // 
@@ -1068,7 +1068,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainerGesellschaft.noResize = false;
             this.pnlContainerGesellschaft.Size = new System.Drawing.Size(843, 153);
             this.pnlContainerGesellschaft.TabIndex = 0;
-            this.pnlContainerGesellschaft.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlContainerGesellschaft.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerGesellschaft.XmlTag = null;
             // 
             // txtOwnName
@@ -1084,7 +1084,7 @@ namespace Mibelix.Vvw.Panels
             this.txtOwnName.TooltipForEntry = null;
             this.txtOwnName.Visible = false;
             this.txtOwnName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtOwnName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtOwnName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtOwnName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnName;
             this.txtOwnName.XmlTag = "own_name";
             // 
@@ -1120,7 +1120,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox10.TabIndex = 6;
             this.ctlTextBox10.TooltipForEntry = null;
             this.ctlTextBox10.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox10.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlTextBox10.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox10.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox10.XmlTag = "email";
             // 
@@ -1156,7 +1156,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox9.TabIndex = 5;
             this.ctlTextBox9.TooltipForEntry = null;
             this.ctlTextBox9.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlTextBox9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox9.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox9.XmlTag = "homepage";
             // 
@@ -1181,7 +1181,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox6.TabIndex = 2;
             this.ctlTextBox6.TooltipForEntry = null;
             this.ctlTextBox6.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlTextBox6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox6.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox6.XmlTag = "strasse";
             // 
@@ -1205,7 +1205,7 @@ namespace Mibelix.Vvw.Panels
             this.cmbVersicherungsgesellschaft.Size = new System.Drawing.Size(619, 24);
             this.cmbVersicherungsgesellschaft.TabIndex = 1;
             this.cmbVersicherungsgesellschaft.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.cmbVersicherungsgesellschaft.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.cmbVersicherungsgesellschaft.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.cmbVersicherungsgesellschaft.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance2;
             this.cmbVersicherungsgesellschaft.XmlTag = "versicherungsgesellschaft";
             this.cmbVersicherungsgesellschaft.Leave += new System.EventHandler(this.CmbVersicherungsgesellschaft_Leave);
@@ -1221,7 +1221,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox12.TabIndex = 8;
             this.ctlTextBox12.TooltipForEntry = null;
             this.ctlTextBox12.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox12.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlTextBox12.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox12.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox12.XmlTag = "telefax";
             // 
@@ -1256,7 +1256,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox7.TabIndex = 3;
             this.ctlTextBox7.TooltipForEntry = null;
             this.ctlTextBox7.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlTextBox7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox7.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox7.XmlTag = "postleitzahl";
             // 
@@ -1271,7 +1271,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox11.TabIndex = 7;
             this.ctlTextBox11.TooltipForEntry = null;
             this.ctlTextBox11.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox11.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlTextBox11.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox11.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox11.XmlTag = "telefon";
             // 
@@ -1306,7 +1306,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox8.TabIndex = 4;
             this.ctlTextBox8.TooltipForEntry = null;
             this.ctlTextBox8.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlTextBox8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox8.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox8.XmlTag = "ort";
             // 
@@ -1378,7 +1378,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlUmfang.noResize = false;
             this.pnlUmfang.Size = new System.Drawing.Size(875, 493);
             this.pnlUmfang.TabIndex = 1;
-            this.pnlUmfang.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlUmfang.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlUmfang.XmlTag = "unfang";
             // 
             // lstUmfang
@@ -1464,7 +1464,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlAnsprechpartner.noResize = false;
             this.pnlAnsprechpartner.Size = new System.Drawing.Size(875, 493);
             this.pnlAnsprechpartner.TabIndex = 0;
-            this.pnlAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlAnsprechpartner.XmlTag = "ansprechpartner";
             // 
             // lstAnsprechpartner
@@ -1546,7 +1546,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlKommunikation.noResize = false;
             this.pnlKommunikation.Size = new System.Drawing.Size(875, 493);
             this.pnlKommunikation.TabIndex = 0;
-            this.pnlKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlKommunikation.XmlTag = "kommunikation";
             // 
             // lstKommunikation
@@ -1628,7 +1628,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlSchadensfaelle.noResize = false;
             this.pnlSchadensfaelle.Size = new System.Drawing.Size(875, 493);
             this.pnlSchadensfaelle.TabIndex = 0;
-            this.pnlSchadensfaelle.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlSchadensfaelle.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlSchadensfaelle.XmlTag = "schadensfaelle";
             // 
             // lstSchadensfaelle
@@ -1710,7 +1710,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlDokumente.noResize = false;
             this.pnlDokumente.Size = new System.Drawing.Size(875, 493);
             this.pnlDokumente.TabIndex = 0;
-            this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlDokumente.XmlTag = "dokumente";
             // 
             // lstDokumente
@@ -1793,7 +1793,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlTermine.noResize = false;
             this.pnlTermine.Size = new System.Drawing.Size(875, 493);
             this.pnlTermine.TabIndex = 1;
-            this.pnlTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlTermine.XmlTag = "termine";
             // 
             // lstTermine
@@ -1886,7 +1886,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlPreisentwicklung.noResize = false;
             this.pnlPreisentwicklung.Size = new System.Drawing.Size(875, 493);
             this.pnlPreisentwicklung.TabIndex = 3;
-            this.pnlPreisentwicklung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlPreisentwicklung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlPreisentwicklung.XmlTag = "preisentwicklung";
             // 
             // ctlChart
@@ -1981,7 +1981,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlNotizen.noResize = false;
             this.pnlNotizen.Size = new System.Drawing.Size(875, 493);
             this.pnlNotizen.TabIndex = 0;
-            this.pnlNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlNotizen.XmlTag = "notizen";
             // 
             // txtNotizen
@@ -1998,7 +1998,7 @@ namespace Mibelix.Vvw.Panels
             this.txtNotizen.TabIndex = 1;
             this.txtNotizen.ToolTipText = "";
             this.txtNotizen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtNotizen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtNotizen.XmlTag = "notiz";
             // 

@@ -267,7 +267,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlBasisdaten.Padding = new System.Windows.Forms.Padding(16, 10, 16, 10);
             this.pnlBasisdaten.Size = new System.Drawing.Size(875, 493);
             this.pnlBasisdaten.TabIndex = 5;
-            this.pnlBasisdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlBasisdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlBasisdaten.XmlTag = "basisdaten";
             // 
             // accBemerkung
@@ -482,7 +482,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainerVerkaeufer.noResize = false;
             this.pnlContainerVerkaeufer.Size = new System.Drawing.Size(843, 153);
             this.pnlContainerVerkaeufer.TabIndex = 0;
-            this.pnlContainerVerkaeufer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlContainerVerkaeufer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerVerkaeufer.XmlTag = "verkaeufer";
             // 
             // cmbLandV
@@ -497,7 +497,7 @@ namespace Mibelix.Vvw.Panels
             this.cmbLandV.Size = new System.Drawing.Size(180, 24);
             this.cmbLandV.TabIndex = 5;
             this.cmbLandV.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.cmbLandV.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.cmbLandV.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.cmbLandV.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbLandV.XmlTag = "land";
             // 
@@ -521,7 +521,7 @@ namespace Mibelix.Vvw.Panels
             this.txtVerkaeufer.TabIndex = 1;
             this.txtVerkaeufer.TooltipForEntry = null;
             this.txtVerkaeufer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtVerkaeufer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtVerkaeufer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtVerkaeufer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtVerkaeufer.XmlTag = "verkaeufer";
             // 
@@ -537,7 +537,7 @@ namespace Mibelix.Vvw.Panels
             this.txtOwnName.TooltipForEntry = null;
             this.txtOwnName.Visible = false;
             this.txtOwnName.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtOwnName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtOwnName.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtOwnName.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnName;
             this.txtOwnName.XmlTag = "own_name";
             // 
@@ -572,7 +572,7 @@ namespace Mibelix.Vvw.Panels
             this.txtEmail.TabIndex = 7;
             this.txtEmail.TooltipForEntry = null;
             this.txtEmail.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtEmail.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtEmail.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtEmail.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtEmail.XmlTag = "email";
             // 
@@ -607,7 +607,7 @@ namespace Mibelix.Vvw.Panels
             this.txtHomepage.TabIndex = 6;
             this.txtHomepage.TooltipForEntry = null;
             this.txtHomepage.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtHomepage.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtHomepage.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtHomepage.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtHomepage.XmlTag = "homepage";
             // 
@@ -631,7 +631,7 @@ namespace Mibelix.Vvw.Panels
             this.txtStrasse.TabIndex = 2;
             this.txtStrasse.TooltipForEntry = null;
             this.txtStrasse.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtStrasse.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtStrasse.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtStrasse.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtStrasse.XmlTag = "strasse";
             // 
@@ -655,7 +655,7 @@ namespace Mibelix.Vvw.Panels
             this.txtTelefax.TabIndex = 9;
             this.txtTelefax.TooltipForEntry = null;
             this.txtTelefax.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtTelefax.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtTelefax.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtTelefax.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtTelefax.XmlTag = "telefax";
             // 
@@ -689,7 +689,7 @@ namespace Mibelix.Vvw.Panels
             this.txtPlz.TabIndex = 3;
             this.txtPlz.TooltipForEntry = null;
             this.txtPlz.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtPlz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtPlz.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtPlz.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtPlz.XmlTag = "postleitzahl";
             // 
@@ -703,7 +703,7 @@ namespace Mibelix.Vvw.Panels
             this.txtTelefon.TabIndex = 8;
             this.txtTelefon.TooltipForEntry = null;
             this.txtTelefon.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtTelefon.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtTelefon.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtTelefon.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtTelefon.XmlTag = "telefon";
             // 
@@ -737,7 +737,7 @@ namespace Mibelix.Vvw.Panels
             this.txtOrt.TabIndex = 4;
             this.txtOrt.TooltipForEntry = null;
             this.txtOrt.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtOrt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtOrt.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtOrt.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtOrt.XmlTag = "ort";
             // 
@@ -776,7 +776,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainerZugangsdatenV.noResize = false;
             this.pnlContainerZugangsdatenV.Size = new System.Drawing.Size(843, 40);
             this.pnlContainerZugangsdatenV.TabIndex = 10;
-            this.pnlContainerZugangsdatenV.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlContainerZugangsdatenV.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerZugangsdatenV.XmlTag = null;
             // 
             // ctlUsernameV
@@ -787,7 +787,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlUsernameV.Name = "ctlUsernameV";
             this.ctlUsernameV.Size = new System.Drawing.Size(180, 22);
             this.ctlUsernameV.TabIndex = 11;
-            this.ctlUsernameV.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlUsernameV.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlUsernameV.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eUsername;
             this.ctlUsernameV.XmlTag = "benutzername_v";
             // 
@@ -844,7 +844,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlPasswordV.PasswordChar = '*';
             this.ctlPasswordV.Size = new System.Drawing.Size(180, 24);
             this.ctlPasswordV.TabIndex = 12;
-            this.ctlPasswordV.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlPasswordV.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlPasswordV.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ePassword;
             this.ctlPasswordV.XmlTag = "passwort_v";
             // 
@@ -897,7 +897,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainerHersteller.noResize = false;
             this.pnlContainerHersteller.Size = new System.Drawing.Size(843, 153);
             this.pnlContainerHersteller.TabIndex = 13;
-            this.pnlContainerHersteller.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlContainerHersteller.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerHersteller.XmlTag = "hersteller";
             // 
             // cmbLandH
@@ -912,7 +912,7 @@ namespace Mibelix.Vvw.Panels
             this.cmbLandH.Size = new System.Drawing.Size(180, 24);
             this.cmbLandH.TabIndex = 18;
             this.cmbLandH.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.cmbLandH.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.cmbLandH.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.cmbLandH.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.cmbLandH.XmlTag = "land";
             // 
@@ -936,7 +936,7 @@ namespace Mibelix.Vvw.Panels
             this.txtHersteller.TabIndex = 14;
             this.txtHersteller.TooltipForEntry = null;
             this.txtHersteller.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtHersteller.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtHersteller.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtHersteller.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtHersteller.XmlTag = "hersteller";
             // 
@@ -971,7 +971,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox3.TabIndex = 20;
             this.ctlTextBox3.TooltipForEntry = null;
             this.ctlTextBox3.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlTextBox3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox3.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox3.XmlTag = "email";
             // 
@@ -1006,7 +1006,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox4.TabIndex = 19;
             this.ctlTextBox4.TooltipForEntry = null;
             this.ctlTextBox4.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlTextBox4.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox4.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox4.XmlTag = "homepage";
             // 
@@ -1030,7 +1030,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox5.TabIndex = 15;
             this.ctlTextBox5.TooltipForEntry = null;
             this.ctlTextBox5.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlTextBox5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox5.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox5.XmlTag = "strasse";
             // 
@@ -1054,7 +1054,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox6.TabIndex = 22;
             this.ctlTextBox6.TooltipForEntry = null;
             this.ctlTextBox6.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlTextBox6.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox6.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox6.XmlTag = "telefax";
             // 
@@ -1088,7 +1088,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox7.TabIndex = 16;
             this.ctlTextBox7.TooltipForEntry = null;
             this.ctlTextBox7.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlTextBox7.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox7.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox7.XmlTag = "postleitzahl";
             // 
@@ -1102,7 +1102,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox8.TabIndex = 21;
             this.ctlTextBox8.TooltipForEntry = null;
             this.ctlTextBox8.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlTextBox8.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox8.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox8.XmlTag = "telefon";
             // 
@@ -1136,7 +1136,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlTextBox9.TabIndex = 17;
             this.ctlTextBox9.TooltipForEntry = null;
             this.ctlTextBox9.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.ctlTextBox9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlTextBox9.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox9.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.ctlTextBox9.XmlTag = "ort";
             // 
@@ -1173,7 +1173,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainerGegenstand.noResize = false;
             this.pnlContainerGegenstand.Size = new System.Drawing.Size(843, 70);
             this.pnlContainerGegenstand.TabIndex = 26;
-            this.pnlContainerGegenstand.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlContainerGegenstand.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerGegenstand.XmlTag = null;
             // 
             // txtArtikelnummer
@@ -1186,7 +1186,7 @@ namespace Mibelix.Vvw.Panels
             this.txtArtikelnummer.TabIndex = 28;
             this.txtArtikelnummer.TooltipForEntry = null;
             this.txtArtikelnummer.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtArtikelnummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtArtikelnummer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtArtikelnummer.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNr;
             this.txtArtikelnummer.XmlTag = "artikelnummer";
             // 
@@ -1200,7 +1200,7 @@ namespace Mibelix.Vvw.Panels
             this.txtBezeichnung.TabIndex = 27;
             this.txtBezeichnung.TooltipForEntry = null;
             this.txtBezeichnung.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtBezeichnung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtBezeichnung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtBezeichnung.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance1;
             this.txtBezeichnung.XmlTag = "kaufgegenstand";
             // 
@@ -1239,7 +1239,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainerZugangsdatenH.noResize = false;
             this.pnlContainerZugangsdatenH.Size = new System.Drawing.Size(843, 40);
             this.pnlContainerZugangsdatenH.TabIndex = 23;
-            this.pnlContainerZugangsdatenH.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlContainerZugangsdatenH.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerZugangsdatenH.XmlTag = null;
             // 
             // ctlUsernameH
@@ -1250,7 +1250,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlUsernameH.Name = "ctlUsernameH";
             this.ctlUsernameH.Size = new System.Drawing.Size(180, 22);
             this.ctlUsernameH.TabIndex = 24;
-            this.ctlUsernameH.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlUsernameH.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlUsernameH.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eUsername;
             this.ctlUsernameH.XmlTag = "benutzername_h";
             // 
@@ -1307,7 +1307,7 @@ namespace Mibelix.Vvw.Panels
             this.ctlPasswordH.PasswordChar = '*';
             this.ctlPasswordH.Size = new System.Drawing.Size(180, 24);
             this.ctlPasswordH.TabIndex = 25;
-            this.ctlPasswordH.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlPasswordH.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlPasswordH.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ePassword;
             this.ctlPasswordH.XmlTag = "passwort_h";
             // 
@@ -1370,7 +1370,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainerTermine.noResize = false;
             this.pnlContainerTermine.Size = new System.Drawing.Size(843, 180);
             this.pnlContainerTermine.TabIndex = 29;
-            this.pnlContainerTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlContainerTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerTermine.XmlTag = null;
             // 
             // upDownAnzahl
@@ -1388,7 +1388,7 @@ namespace Mibelix.Vvw.Panels
             this.upDownAnzahl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.upDownAnzahl.ValueAsInteger = 0;
             this.upDownAnzahl.ValueAsShort = ((short)(0));
-            this.upDownAnzahl.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.upDownAnzahl.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.upDownAnzahl.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.upDownAnzahl.XmlTag = "anzahl";
             // 
@@ -1423,7 +1423,7 @@ namespace Mibelix.Vvw.Panels
             this.numZahlbetrag.ValueAsInteger = 0;
             this.numZahlbetrag.ValueAsShort = ((short)(0));
             this.numZahlbetrag.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.numZahlbetrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.numZahlbetrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.numZahlbetrag.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsbetrag;
             this.numZahlbetrag.XmlTag = "zahlbetrag";
             // 
@@ -1457,7 +1457,7 @@ namespace Mibelix.Vvw.Panels
             this.chkRatenzahlung.Size = new System.Drawing.Size(15, 14);
             this.chkRatenzahlung.TabIndex = 36;
             this.chkRatenzahlung.UseVisualStyleBackColor = true;
-            this.chkRatenzahlung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.chkRatenzahlung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.chkRatenzahlung.XmlTag = "is_ratenzahlung";
             this.chkRatenzahlung.CheckedChanged += new System.EventHandler(this.chkRatenzahlung_CheckedChanged);
             // 
@@ -1482,7 +1482,7 @@ namespace Mibelix.Vvw.Panels
             this.cmbAktuell.Size = new System.Drawing.Size(180, 24);
             this.cmbAktuell.TabIndex = 37;
             this.cmbAktuell.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.cmbAktuell.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.cmbAktuell.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.cmbAktuell.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eLaufend;
             this.cmbAktuell.XmlTag = "aktuell";
             // 
@@ -1517,7 +1517,7 @@ namespace Mibelix.Vvw.Panels
             this.numEndbetrag.ValueAsInteger = 0;
             this.numEndbetrag.ValueAsShort = ((short)(0));
             this.numEndbetrag.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.numEndbetrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.numEndbetrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.numEndbetrag.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numEndbetrag.XmlTag = "endbetrag";
             // 
@@ -1542,7 +1542,7 @@ namespace Mibelix.Vvw.Panels
             this.numVersandkosten.ValueAsInteger = 0;
             this.numVersandkosten.ValueAsShort = ((short)(0));
             this.numVersandkosten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.numVersandkosten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.numVersandkosten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.numVersandkosten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numVersandkosten.XmlTag = "versandkosten";
             // 
@@ -1568,7 +1568,7 @@ namespace Mibelix.Vvw.Panels
             this.numZusatzkosten.ValueAsInteger = 0;
             this.numZusatzkosten.ValueAsShort = ((short)(0));
             this.numZusatzkosten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.numZusatzkosten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.numZusatzkosten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.numZusatzkosten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numZusatzkosten.XmlTag = "zusatzkosten";
             // 
@@ -1593,7 +1593,7 @@ namespace Mibelix.Vvw.Panels
             this.numKaufpreis.ValueAsInteger = 0;
             this.numKaufpreis.ValueAsShort = ((short)(0));
             this.numKaufpreis.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.numKaufpreis.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.numKaufpreis.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.numKaufpreis.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.numKaufpreis.XmlTag = "kaufpreis";
             // 
@@ -1698,7 +1698,7 @@ namespace Mibelix.Vvw.Panels
             this.datLieferdatum.TabIndex = 31;
             this.datLieferdatum.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datLieferdatum.ValueAsInteger = 0;
-            this.datLieferdatum.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.datLieferdatum.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.datLieferdatum.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.datLieferdatum.XmlTag = "lieferdatum";
             this.datLieferdatum.Year = 0;
@@ -1723,7 +1723,7 @@ namespace Mibelix.Vvw.Panels
             this.cmbZahlungsart.Size = new System.Drawing.Size(180, 24);
             this.cmbZahlungsart.TabIndex = 41;
             this.cmbZahlungsart.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.cmbZahlungsart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.cmbZahlungsart.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.cmbZahlungsart.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsart;
             this.cmbZahlungsart.XmlTag = "zahlungsart";
             // 
@@ -1748,7 +1748,7 @@ namespace Mibelix.Vvw.Panels
             this.cmbIntervall.Size = new System.Drawing.Size(180, 24);
             this.cmbIntervall.TabIndex = 40;
             this.cmbIntervall.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.cmbIntervall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.cmbIntervall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.cmbIntervall.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsintervall;
             this.cmbIntervall.XmlTag = "zahlungsintervall";
             // 
@@ -1791,7 +1791,7 @@ namespace Mibelix.Vvw.Panels
             this.datRechnungsdatum.TabIndex = 30;
             this.datRechnungsdatum.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             this.datRechnungsdatum.ValueAsInteger = 0;
-            this.datRechnungsdatum.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.datRechnungsdatum.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.datRechnungsdatum.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.datRechnungsdatum.XmlTag = "rechnungsdatum";
             this.datRechnungsdatum.Year = 0;
@@ -1826,7 +1826,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainerBemerkung.noResize = false;
             this.pnlContainerBemerkung.Size = new System.Drawing.Size(843, 0);
             this.pnlContainerBemerkung.TabIndex = 42;
-            this.pnlContainerBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlContainerBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainerBemerkung.XmlTag = null;
             // 
             // pnlBemerkung
@@ -1839,7 +1839,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlBemerkung.noResize = false;
             this.pnlBemerkung.Size = new System.Drawing.Size(843, 0);
             this.pnlBemerkung.TabIndex = 0;
-            this.pnlBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlBemerkung.XmlTag = null;
             // 
             // txtBemerkungStammdaten
@@ -1857,7 +1857,7 @@ namespace Mibelix.Vvw.Panels
             this.txtBemerkungStammdaten.TabIndex = 43;
             this.txtBemerkungStammdaten.ToolTipText = "";
             this.txtBemerkungStammdaten.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtBemerkungStammdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtBemerkungStammdaten.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtBemerkungStammdaten.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtBemerkungStammdaten.XmlTag = "bemerkung";
             // 
@@ -1883,7 +1883,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlGarantie.noResize = false;
             this.pnlGarantie.Size = new System.Drawing.Size(875, 493);
             this.pnlGarantie.TabIndex = 2;
-            this.pnlGarantie.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlGarantie.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlGarantie.XmlTag = "garantie";
             // 
             // lstGarantie
@@ -1969,7 +1969,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlRuecksendungen.noResize = false;
             this.pnlRuecksendungen.Size = new System.Drawing.Size(875, 493);
             this.pnlRuecksendungen.TabIndex = 3;
-            this.pnlRuecksendungen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlRuecksendungen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlRuecksendungen.XmlTag = "ruecksendungen";
             // 
             // lstRuecksendungen
@@ -2056,7 +2056,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlAnsprechpartner.noResize = false;
             this.pnlAnsprechpartner.Size = new System.Drawing.Size(875, 493);
             this.pnlAnsprechpartner.TabIndex = 0;
-            this.pnlAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlAnsprechpartner.XmlTag = "ansprechpartner";
             // 
             // lstAnsprechpartner
@@ -2138,7 +2138,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlKommunikation.noResize = false;
             this.pnlKommunikation.Size = new System.Drawing.Size(875, 493);
             this.pnlKommunikation.TabIndex = 0;
-            this.pnlKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlKommunikation.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlKommunikation.XmlTag = "kommunikation";
             // 
             // lstKommunikation
@@ -2220,7 +2220,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlDokumente.noResize = false;
             this.pnlDokumente.Size = new System.Drawing.Size(875, 493);
             this.pnlDokumente.TabIndex = 0;
-            this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlDokumente.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlDokumente.XmlTag = "dokumente";
             // 
             // lstDokumente
@@ -2303,7 +2303,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlTermine.noResize = false;
             this.pnlTermine.Size = new System.Drawing.Size(875, 493);
             this.pnlTermine.TabIndex = 1;
-            this.pnlTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlTermine.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlTermine.XmlTag = "termine";
             // 
             // lstTermine
@@ -2396,7 +2396,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlPreisentwicklung.noResize = false;
             this.pnlPreisentwicklung.Size = new System.Drawing.Size(875, 493);
             this.pnlPreisentwicklung.TabIndex = 3;
-            this.pnlPreisentwicklung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlPreisentwicklung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlPreisentwicklung.XmlTag = "preisentwicklung";
             // 
             // ctlChart
@@ -2491,7 +2491,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlNotizen.noResize = false;
             this.pnlNotizen.Size = new System.Drawing.Size(875, 493);
             this.pnlNotizen.TabIndex = 0;
-            this.pnlNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.pnlNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlNotizen.XmlTag = "notizen";
             // 
             // txtNotizen
@@ -2508,7 +2508,7 @@ namespace Mibelix.Vvw.Panels
             this.txtNotizen.TabIndex = 1;
             this.txtNotizen.ToolTipText = "";
             this.txtNotizen.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            this.txtNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.txtNotizen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.txtNotizen.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             this.txtNotizen.XmlTag = "notiz";
             // 
