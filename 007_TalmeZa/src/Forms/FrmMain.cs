@@ -21,11 +21,11 @@ namespace TalmeZa.Forms
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("{\\rtf1\\ansi ");
-            sb.Append("Mit der Einführung der Datenschutz-Grundverordnung (DSGVO), benötigt der MIBELIX-Support ");
+            sb.Append("Mit der Einf\\'fchrung der Datenschutz-Grundverordnung (DSGVO), ben\\'f6tigt der MIBELIX-Support ");
             sb.Append("\\b ");
-            sb.Append("vor Ausführung einer Fernwartung ");
+            sb.Append("vor Ausf\\'fchrung einer Fernwartung ");
             sb.Append("\\b0 ");
-            sb.Append("(z. B. mit Teamviewer) Ihr Einverständnis bzw. einen Vertrag zur Auftragsdatenverarbeitung.");
+            sb.Append("(z. B. mit Teamviewer) Ihr Einverst\\'e4ndnis bzw. einen Vertrag zur Auftragsdatenverarbeitung.");
             sb.Append("}");
 
             rtb.Rtf = sb.ToString();

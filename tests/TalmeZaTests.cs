@@ -1,0 +1,85 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+namespace Mibelix.Vvw.Tests
+{
+    public class TalmeZaTests
+    {
+        private const string KEY = "HKEY_LOCAL_MACHINE\\SOFTWARE\\WOW6432Node\\MIBELIX AG\\MIBELIX-VVW\\Path";
+
+        // Sys.getInstallationPath reads the installation folder from the registry (build-and-test.sh gives the run
+        // its own machine registry, MONO_REGISTRY_PATH); the folder holds a harmless program under the
+        // remote-support program's name that only leaves a marker file beside it.
+        private static string chooseAndStart(string option, Type dlgType, out string marker)
+        {
+            Assert.False(string.IsNullOrEmpty(Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH")));
+            string dir = Path.Combine(Path.GetTempPath(), "talmeza-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string exe = Path.Combine(dir, TalmeZa.Classes.MyConst.FERNWARTUNG_FILE);
+            File.WriteAllText(exe, "#!/bin/sh\ntouch \"$(dirname \"$0\")/gestartet\"\n");
+            System.Diagnostics.Process.Start("chmod", "+x \"" + exe + "\"").WaitForExit();
+            marker = Path.Combine(dir, "gestartet");
+            Registry.SetValue(KEY, "Root", dir);
+            try
+            {
+                string text = null;
+                using (var frm = new TalmeZa.Forms.FrmMain())
+                using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    frm.Show();
+                    Application.DoEvents();
+                    timer.Tick += (s, e) =>
+                    {
+                        Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == dlgType);
+                        if (dlg == null)
+                        {
+                            return;
+                        }
+                        timer.Stop();
+                        text = dlg.Controls.Find("rtb", true)[0].Text;
+                        ((Button)dlg.Controls.Find("cmdStart", true)[0]).PerformClick();
+                    };
+                    timer.Start();
+                    // FrmMain's own CheckedChanged handler opens the follow-up dialog modally.
+                    ((RadioButton)frm.Controls.Find(option, true)[0]).PerformClick();
+                    Assert.True(frm.IsDisposed);
+                }
+                for (int i = 0; i < 50 && !File.Exists(marker); i++)
+                {
+                    Thread.Sleep(100);
+                }
+                return text;
+            }
+            finally
+            {
+                Registry.LocalMachine.DeleteSubKeyTree("SOFTWARE\\WOW6432Node\\MIBELIX AG\\MIBELIX-VVW\\Path");
+            }
+        }
+
+        [Fact]
+        public void EigeneVertraegeStartsFernwartungFromInstallationPath()
+        {
+            string marker;
+            string text = chooseAndStart("optEigene", typeof(TalmeZa.Forms.FrmEigene), out marker);
+            Assert.Contains("ausschließlich Ihre eigenen Verträge", text);
+            Assert.True(File.Exists(marker));
+        }
+
+        [Fact]
+        public void FremdeVertraegeNamesAgreementContactAndStartsFernwartung()
+        {
+            var support = new TalmeZa.Classes.MibelixSupport();
+            string marker;
+            string text = chooseAndStart("optFremde", typeof(TalmeZa.Forms.FrmFremde), out marker);
+            Assert.Contains("Auftragsdatenverarbeitung", text);
+            Assert.Contains(support.Telefax, text);
+            Assert.Contains(support.Email, text);
+            Assert.True(File.Exists(marker));
+        }
+    }
+}
