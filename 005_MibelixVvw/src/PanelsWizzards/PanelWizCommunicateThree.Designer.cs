@@ -34,7 +34,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lblSelectedVertrag.TabIndex = 18;
             this.lblSelectedVertrag.Text = "ctlLabel1";
             this.lblSelectedVertrag.Visible = false;
-            this.lblSelectedVertrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.lblSelectedVertrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lblSelectedVertrag.XmlTag = "selected_vertrag";
             // 
             // lstVertraege

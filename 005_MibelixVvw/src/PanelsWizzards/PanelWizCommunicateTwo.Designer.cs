@@ -34,7 +34,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lblSelectedPerson.TabIndex = 10;
             this.lblSelectedPerson.Text = "ctlLabel1";
             this.lblSelectedPerson.Visible = false;
-            this.lblSelectedPerson.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.lblSelectedPerson.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lblSelectedPerson.XmlTag = "selected_person";
             // 
             // lblText
