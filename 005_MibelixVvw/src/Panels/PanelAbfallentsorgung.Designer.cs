@@ -1,0 +1,854 @@
+﻿using System.Drawing;
+using System.Windows.Forms;
+using Mibelix.Vvw.Controls;
+using Mibelix.Vvw.Misc.CtlBemerkung;
+using Mibelix.Vvw.Misc.CtlCheckBox;
+using Mibelix.Vvw.Misc.CtlComboBox;
+using Mibelix.Vvw.Misc.CtlDateEntry;
+using Mibelix.Vvw.Misc.CtlMonthYear;
+using Mibelix.Vvw.Misc.CtlNumentry;
+using Mibelix.Vvw.Misc.CtlPanel;
+using Mibelix.Vvw.Misc.CtlTextBox;
+using Mibelix.Vvw.Misc.CtlTitledPanel;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+
+namespace Mibelix.Vvw.Panels
+{
+	public partial class PanelAbfallentsorgung
+	{
+		private System.ComponentModel.IContainer components = null;
+		private TabControl tab;
+		private TabPage tpBasisdaten;
+		private CtlPanel pnlBasisdaten;
+		private CtlPanel pnlContainerGemeinde;
+		private CtlAccordion accGemeinde;
+		private Label lblGemeinde;
+		private CtlTextBox txtGemeinde;
+		private Label lblStrasse;
+		private CtlTextBox txtStrasse;
+		private Label lblTelefon;
+		private CtlTextBox txtTelefon;
+		private Label lblPlz;
+		private CtlTextBox txtPlz;
+		private Label lblTelefax;
+		private CtlTextBox txtTelefax;
+		private Label lblOrt;
+		private CtlTextBox txtOrt;
+		private Label lblEmail;
+		private CtlTextBox txtEmail;
+		private Label lblHomepage;
+		private CtlTextBox txtHomepage;
+		private CtlTextBox txtOwnName;
+		private CtlPanel pnlContainerObjekt;
+		private CtlAccordion accObjekt;
+		private Label lblObjekt;
+		private CtlTextBox txtObjekt;
+		private Label lblKassenzeichen;
+		private CtlTextBox txtKassenzeichen;
+		private CtlPanel pnlContainerTermine;
+		private CtlAccordion accTermine;
+		private Label lblBeginn;
+		private CtlDateEntry datBeginn;
+		private Label lblAktuell;
+		private CtlComboBox cmbAktuell;
+		private Label lblIntervall;
+		private CtlComboBox cmbIntervall;
+		private Label lblBeitrag;
+		private CtlNumEntry numBeitrag;
+		private CtlCurrencyLabel lblCurrencyBeitrag;
+		private CtlPanel pnlContainerBemerkung;
+		private CtlPanel pnlBemerkung;
+		private CtlBemerkung txtBemerkungStammdaten;
+		private CtlAccordion accBemerkung;
+		private TabPage tpAnsprechpartner;
+		private CtlPanel pnlAnsprechpartner;
+		private CtlSpecialList lstAnsprechpartner;
+		private Panel pnlButtonsAnsprechpartner;
+		private Button cmdNewAnsprech;
+		private Button cmdEditAnsprech;
+		private Button cmdDeleteAnsprech;
+		private TabPage tpKommunikation;
+		private CtlPanel pnlKommunikation;
+		private CtlSpecialList lstKommunikation;
+		private Panel pnlButtonsKommunikation;
+		private Button cmdNewKommu;
+		private Button cmdEditKommu;
+		private Button cmdDeleteKommu;
+		private TabPage tpLeerungsbehaelter;
+		private CtlPanel pnlLeerungsbehaelter;
+		private CtlSpecialList lstLeerungsbehaelter;
+		private Panel pnlButtonsLeerungsbehaelter;
+		private Button cmdNewLeerungsbehaelter;
+		private Button cmdEditLeerungsbehaelter;
+		private Button cmdDeleteLeerungsbehaelter;
+		private TabPage tpPreisentwicklung;
+		private CtlPanel pnlPreisentwicklung;
+		private CtlChart ctlChart;
+		private CtlSpecialList lstPreisentwicklung;
+		private Panel pnlButtonsPreisentwicklung;
+		private Button cmdNewPreis;
+		private Button cmdEditPreis;
+		private Button cmdDeletePreis;
+		private TabPage tpDokumente;
+		private CtlPanel pnlDokumente;
+		private CtlSpecialList lstDokumente;
+		private Panel pnlButtonsDokumente;
+		private Button cmdNewDokument;
+		private Button cmdEditDokument;
+		private Button cmdDeleteDokument;
+		private TabPage tpTermine;
+		private CtlPanel pnlTermine;
+		private CtlSpecialList lstTermine;
+		private Panel pnlButtonsTermine;
+		private Button cmdNewTermin;
+		private Button cmdEditTermin;
+		private Button cmdDeleteTermin;
+		private Button cmdTerminExecuted;
+		private TabPage tpNotizen;
+		private CtlPanel pnlNotizen;
+		private CtlBemerkung txtNotizen;
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region designer
+
+		/// <summary>
+		///     Erforderliche Methode für die Designerunterstützung.
+		///     Der Inhalt der Methode darf nicht mit dem Code-Editor geändert werden.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			components = new System.ComponentModel.Container();
+			Color lblColor = Color.FromArgb(232, 232, 232);
+			tab = new TabControl();
+			tpBasisdaten = new TabPage();
+			pnlBasisdaten = new CtlPanel(components);
+			pnlContainerGemeinde = new CtlPanel(components);
+			accGemeinde = new CtlAccordion();
+			lblGemeinde = new Label();
+			txtGemeinde = new CtlTextBox();
+			lblStrasse = new Label();
+			txtStrasse = new CtlTextBox();
+			lblTelefon = new Label();
+			txtTelefon = new CtlTextBox();
+			lblPlz = new Label();
+			txtPlz = new CtlTextBox();
+			lblTelefax = new Label();
+			txtTelefax = new CtlTextBox();
+			lblOrt = new Label();
+			txtOrt = new CtlTextBox();
+			lblEmail = new Label();
+			txtEmail = new CtlTextBox();
+			lblHomepage = new Label();
+			txtHomepage = new CtlTextBox();
+			txtOwnName = new CtlTextBox();
+			pnlContainerObjekt = new CtlPanel(components);
+			accObjekt = new CtlAccordion();
+			lblObjekt = new Label();
+			txtObjekt = new CtlTextBox();
+			lblKassenzeichen = new Label();
+			txtKassenzeichen = new CtlTextBox();
+			pnlContainerTermine = new CtlPanel(components);
+			accTermine = new CtlAccordion();
+			lblBeginn = new Label();
+			datBeginn = new CtlDateEntry();
+			lblAktuell = new Label();
+			cmbAktuell = new CtlComboBox(components);
+			lblIntervall = new Label();
+			cmbIntervall = new CtlComboBox(components);
+			lblBeitrag = new Label();
+			numBeitrag = new CtlNumEntry(components);
+			lblCurrencyBeitrag = new CtlCurrencyLabel();
+			pnlContainerBemerkung = new CtlPanel(components);
+			pnlBemerkung = new CtlPanel(components);
+			txtBemerkungStammdaten = new CtlBemerkung();
+			accBemerkung = new CtlAccordion();
+			tpAnsprechpartner = new TabPage();
+			pnlAnsprechpartner = new CtlPanel(components);
+			lstAnsprechpartner = new CtlSpecialList();
+			pnlButtonsAnsprechpartner = new Panel();
+			cmdNewAnsprech = new Button();
+			cmdEditAnsprech = new Button();
+			cmdDeleteAnsprech = new Button();
+			tpKommunikation = new TabPage();
+			pnlKommunikation = new CtlPanel(components);
+			lstKommunikation = new CtlSpecialList();
+			pnlButtonsKommunikation = new Panel();
+			cmdNewKommu = new Button();
+			cmdEditKommu = new Button();
+			cmdDeleteKommu = new Button();
+			tpLeerungsbehaelter = new TabPage();
+			pnlLeerungsbehaelter = new CtlPanel(components);
+			lstLeerungsbehaelter = new CtlSpecialList();
+			pnlButtonsLeerungsbehaelter = new Panel();
+			cmdNewLeerungsbehaelter = new Button();
+			cmdEditLeerungsbehaelter = new Button();
+			cmdDeleteLeerungsbehaelter = new Button();
+			tpPreisentwicklung = new TabPage();
+			pnlPreisentwicklung = new CtlPanel(components);
+			ctlChart = new CtlChart();
+			lstPreisentwicklung = new CtlSpecialList();
+			pnlButtonsPreisentwicklung = new Panel();
+			cmdNewPreis = new Button();
+			cmdEditPreis = new Button();
+			cmdDeletePreis = new Button();
+			tpDokumente = new TabPage();
+			pnlDokumente = new CtlPanel(components);
+			lstDokumente = new CtlSpecialList();
+			pnlButtonsDokumente = new Panel();
+			cmdNewDokument = new Button();
+			cmdEditDokument = new Button();
+			cmdDeleteDokument = new Button();
+			tpTermine = new TabPage();
+			pnlTermine = new CtlPanel(components);
+			lstTermine = new CtlSpecialList();
+			pnlButtonsTermine = new Panel();
+			cmdNewTermin = new Button();
+			cmdEditTermin = new Button();
+			cmdDeleteTermin = new Button();
+			cmdTerminExecuted = new Button();
+			tpNotizen = new TabPage();
+			pnlNotizen = new CtlPanel(components);
+			txtNotizen = new CtlBemerkung();
+			tab.SuspendLayout();
+			pnlContainerGemeinde.SuspendLayout();
+			pnlContainerObjekt.SuspendLayout();
+			pnlContainerTermine.SuspendLayout();
+			pnlContainerBemerkung.SuspendLayout();
+			pnlBemerkung.SuspendLayout();
+			pnlAnsprechpartner.SuspendLayout();
+			pnlKommunikation.SuspendLayout();
+			pnlLeerungsbehaelter.SuspendLayout();
+			pnlPreisentwicklung.SuspendLayout();
+			pnlDokumente.SuspendLayout();
+			pnlTermine.SuspendLayout();
+			pnlNotizen.SuspendLayout();
+			SuspendLayout();
+			// tab
+			tab.Controls.AddRange(new Control[] { tpBasisdaten, tpAnsprechpartner, tpKommunikation, tpLeerungsbehaelter, tpPreisentwicklung, tpDokumente, tpTermine, tpNotizen });
+			tab.Dock = DockStyle.Fill;
+			tab.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			tab.ItemSize = new Size(80, 30);
+			tab.Name = "tab";
+			tab.Size = new Size(889, 537);
+			// tpBasisdaten
+			tpBasisdaten.Controls.Add(pnlBasisdaten);
+			tpBasisdaten.Name = "tpBasisdaten";
+			tpBasisdaten.Padding = new Padding(3);
+			tpBasisdaten.TabIndex = 0;
+			tpBasisdaten.Text = "Basisdaten";
+			tpBasisdaten.UseVisualStyleBackColor = true;
+			// pnlBasisdaten
+			pnlBasisdaten.AutoScroll = true;
+			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerTermine, accTermine, pnlContainerObjekt, accObjekt, pnlContainerGemeinde, accGemeinde });
+			pnlBasisdaten.Dock = DockStyle.Fill;
+			pnlBasisdaten.Name = "pnlBasisdaten";
+			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
+			pnlBasisdaten.XmlTag = "basisdaten";
+			// pnlContainerGemeinde
+			pnlContainerGemeinde.Controls.AddRange(new Control[] { txtGemeinde, lblGemeinde, txtStrasse, lblStrasse, txtTelefon, lblTelefon, txtPlz, lblPlz, txtTelefax, lblTelefax, txtOrt, lblOrt, txtEmail, lblEmail, txtHomepage, lblHomepage, txtOwnName });
+			pnlContainerGemeinde.Dock = DockStyle.Top;
+			pnlContainerGemeinde.Name = "pnlContainerGemeinde";
+			pnlContainerGemeinde.Size = new Size(843, 122);
+			pnlContainerGemeinde.TabIndex = 9;
+			lblGemeinde.BackColor = lblColor;
+			lblGemeinde.Bounds = new Rectangle(0, 8, 212, 22);
+			lblGemeinde.Name = "lblGemeinde";
+			lblGemeinde.Text = "Gemeinde";
+			lblGemeinde.TextAlign = ContentAlignment.MiddleLeft;
+			// txtGemeinde
+			txtGemeinde.Bounds = new Rectangle(224, 8, 180, 22);
+			txtGemeinde.Name = "txtGemeinde";
+			txtGemeinde.TabIndex = 1;
+			txtGemeinde.XmlClipboardAttributeType = eXMLClipboardAttributeType.eVertragspartner;
+			txtGemeinde.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
+			txtGemeinde.XmlTag = "gemeinde";
+			txtGemeinde.Leave += new System.EventHandler(txtGemeinde_Leave);
+			lblStrasse.BackColor = lblColor;
+			lblStrasse.Bounds = new Rectangle(0, 36, 212, 22);
+			lblStrasse.Name = "lblStrasse";
+			lblStrasse.Text = "Straße";
+			lblStrasse.TextAlign = ContentAlignment.MiddleLeft;
+			// txtStrasse
+			txtStrasse.Bounds = new Rectangle(224, 36, 180, 22);
+			txtStrasse.Name = "txtStrasse";
+			txtStrasse.TabIndex = 2;
+			txtStrasse.XmlTag = "strasse";
+			lblTelefon.BackColor = lblColor;
+			lblTelefon.Bounds = new Rectangle(439, 8, 212, 22);
+			lblTelefon.Name = "lblTelefon";
+			lblTelefon.Text = "Telefon";
+			lblTelefon.TextAlign = ContentAlignment.MiddleLeft;
+			// txtTelefon
+			txtTelefon.Bounds = new Rectangle(663, 8, 180, 22);
+			txtTelefon.Name = "txtTelefon";
+			txtTelefon.TabIndex = 3;
+			txtTelefon.XmlTag = "telefon";
+			lblPlz.BackColor = lblColor;
+			lblPlz.Bounds = new Rectangle(0, 64, 212, 22);
+			lblPlz.Name = "lblPlz";
+			lblPlz.Text = "Postleitzahl";
+			lblPlz.TextAlign = ContentAlignment.MiddleLeft;
+			// txtPlz
+			txtPlz.Bounds = new Rectangle(224, 64, 180, 22);
+			txtPlz.Name = "txtPlz";
+			txtPlz.TabIndex = 4;
+			txtPlz.XmlTag = "postleitzahl";
+			lblTelefax.BackColor = lblColor;
+			lblTelefax.Bounds = new Rectangle(439, 36, 212, 22);
+			lblTelefax.Name = "lblTelefax";
+			lblTelefax.Text = "Telefax";
+			lblTelefax.TextAlign = ContentAlignment.MiddleLeft;
+			// txtTelefax
+			txtTelefax.Bounds = new Rectangle(663, 36, 180, 22);
+			txtTelefax.Name = "txtTelefax";
+			txtTelefax.TabIndex = 5;
+			txtTelefax.XmlTag = "telefax";
+			lblOrt.BackColor = lblColor;
+			lblOrt.Bounds = new Rectangle(0, 92, 212, 22);
+			lblOrt.Name = "lblOrt";
+			lblOrt.Text = "Ort";
+			lblOrt.TextAlign = ContentAlignment.MiddleLeft;
+			// txtOrt
+			txtOrt.Bounds = new Rectangle(224, 92, 180, 22);
+			txtOrt.Name = "txtOrt";
+			txtOrt.TabIndex = 6;
+			txtOrt.XmlTag = "ort";
+			lblEmail.BackColor = lblColor;
+			lblEmail.Bounds = new Rectangle(439, 64, 212, 22);
+			lblEmail.Name = "lblEmail";
+			lblEmail.Text = "E-Mail";
+			lblEmail.TextAlign = ContentAlignment.MiddleLeft;
+			// txtEmail
+			txtEmail.Bounds = new Rectangle(663, 64, 180, 22);
+			txtEmail.Name = "txtEmail";
+			txtEmail.TabIndex = 7;
+			txtEmail.XmlTag = "email";
+			lblHomepage.BackColor = lblColor;
+			lblHomepage.Bounds = new Rectangle(439, 92, 212, 22);
+			lblHomepage.Name = "lblHomepage";
+			lblHomepage.Text = "Homepage";
+			lblHomepage.TextAlign = ContentAlignment.MiddleLeft;
+			// txtHomepage
+			txtHomepage.Bounds = new Rectangle(663, 92, 180, 22);
+			txtHomepage.Name = "txtHomepage";
+			txtHomepage.TabIndex = 8;
+			txtHomepage.XmlTag = "homepage";
+			// txtOwnName
+			txtOwnName.Bounds = new Rectangle(202, 45, 16, 22);
+			txtOwnName.Name = "txtOwnName";
+			txtOwnName.Visible = false;
+			txtOwnName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eOwnName;
+			txtOwnName.XmlTag = "own_name";
+			// accGemeinde
+			accGemeinde.AssociatedPanel = pnlContainerGemeinde;
+			accGemeinde.AssociatedPanelHeight = 122;
+			accGemeinde.BackColor = Color.LightGray;
+			accGemeinde.Dock = DockStyle.Top;
+			accGemeinde.Name = "accGemeinde";
+			accGemeinde.Padding = new Padding(0, 0, 15, 0);
+			accGemeinde.ShowDbCopyPaste = true;
+			accGemeinde.Size = new Size(843, 24);
+			accGemeinde.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accGemeinde.TabStop = false;
+			accGemeinde.Title = "Gemeinde";
+			// pnlContainerObjekt
+			pnlContainerObjekt.Controls.AddRange(new Control[] { txtObjekt, lblObjekt, txtKassenzeichen, lblKassenzeichen });
+			pnlContainerObjekt.Dock = DockStyle.Top;
+			pnlContainerObjekt.Name = "pnlContainerObjekt";
+			pnlContainerObjekt.Size = new Size(843, 38);
+			pnlContainerObjekt.TabIndex = 12;
+			lblObjekt.BackColor = lblColor;
+			lblObjekt.Bounds = new Rectangle(0, 8, 212, 22);
+			lblObjekt.Name = "lblObjekt";
+			lblObjekt.Text = "Objekt - Straße";
+			lblObjekt.TextAlign = ContentAlignment.MiddleLeft;
+			// txtObjekt
+			txtObjekt.Bounds = new Rectangle(224, 8, 180, 22);
+			txtObjekt.Name = "txtObjekt";
+			txtObjekt.TabIndex = 10;
+			txtObjekt.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
+			txtObjekt.XmlTag = "objekt";
+			txtObjekt.Leave += new System.EventHandler(txtObjekt_Leave);
+			lblKassenzeichen.BackColor = lblColor;
+			lblKassenzeichen.Bounds = new Rectangle(439, 8, 212, 22);
+			lblKassenzeichen.Name = "lblKassenzeichen";
+			lblKassenzeichen.Text = "Kassenzeichen";
+			lblKassenzeichen.TextAlign = ContentAlignment.MiddleLeft;
+			// txtKassenzeichen
+			txtKassenzeichen.Bounds = new Rectangle(663, 8, 180, 22);
+			txtKassenzeichen.Name = "txtKassenzeichen";
+			txtKassenzeichen.TabIndex = 11;
+			txtKassenzeichen.Caption4Output = "Kassenzeichen";
+			txtKassenzeichen.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNr;
+			txtKassenzeichen.XmlTag = "kassenzeichen";
+			// accObjekt
+			accObjekt.AssociatedPanel = pnlContainerObjekt;
+			accObjekt.AssociatedPanelHeight = 38;
+			accObjekt.BackColor = Color.LightGray;
+			accObjekt.Dock = DockStyle.Top;
+			accObjekt.Name = "accObjekt";
+			accObjekt.Padding = new Padding(0, 0, 15, 0);
+			accObjekt.Size = new Size(843, 24);
+			accObjekt.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accObjekt.TabStop = false;
+			accObjekt.Title = "Objekt";
+			// pnlContainerTermine
+			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, lblBeginn, cmbAktuell, lblAktuell, cmbIntervall, lblIntervall, numBeitrag, lblCurrencyBeitrag, lblBeitrag });
+			pnlContainerTermine.Dock = DockStyle.Top;
+			pnlContainerTermine.Name = "pnlContainerTermine";
+			pnlContainerTermine.Size = new Size(843, 94);
+			pnlContainerTermine.TabIndex = 17;
+			lblBeginn.BackColor = lblColor;
+			lblBeginn.Bounds = new Rectangle(0, 8, 212, 22);
+			lblBeginn.Name = "lblBeginn";
+			lblBeginn.Text = "Beginn";
+			lblBeginn.TextAlign = ContentAlignment.MiddleLeft;
+			// datBeginn
+			datBeginn.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
+			datBeginn.CanBeEmpty = true;
+			datBeginn.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
+			datBeginn.Bounds = new Rectangle(224, 8, 180, 22);
+			datBeginn.Name = "datBeginn";
+			datBeginn.TabIndex = 13;
+			datBeginn.XmlTag = "beginn";
+			lblAktuell.BackColor = lblColor;
+			lblAktuell.Bounds = new Rectangle(439, 8, 212, 22);
+			lblAktuell.Name = "lblAktuell";
+			lblAktuell.Text = "Vertrag ist";
+			lblAktuell.TextAlign = ContentAlignment.MiddleLeft;
+			// cmbAktuell
+			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
+			cmbAktuell.Bounds = new Rectangle(663, 8, 180, 24);
+			cmbAktuell.Name = "cmbAktuell";
+			cmbAktuell.TabIndex = 14;
+			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
+			cmbAktuell.XmlTag = "aktuell";
+			lblIntervall.BackColor = lblColor;
+			lblIntervall.Bounds = new Rectangle(439, 36, 212, 22);
+			lblIntervall.Name = "lblIntervall";
+			lblIntervall.Text = "Zahlungsintervall";
+			lblIntervall.TextAlign = ContentAlignment.MiddleLeft;
+			// cmbIntervall
+			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
+			cmbIntervall.Bounds = new Rectangle(663, 36, 180, 24);
+			cmbIntervall.Name = "cmbIntervall";
+			cmbIntervall.TabIndex = 15;
+			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
+			cmbIntervall.XmlTag = "zahlungsintervall";
+			lblBeitrag.BackColor = lblColor;
+			lblBeitrag.Bounds = new Rectangle(439, 64, 212, 22);
+			lblBeitrag.Name = "lblBeitrag";
+			lblBeitrag.Text = "Abfallgebühr";
+			lblBeitrag.TextAlign = ContentAlignment.MiddleLeft;
+			// numBeitrag
+			numBeitrag.Type = CtlNumEntry.NumEntryType.Type_Currency;
+			numBeitrag.TextAlign = HorizontalAlignment.Right;
+			lblCurrencyBeitrag.BackColor = lblColor;
+			lblCurrencyBeitrag.Bounds = new Rectangle(595, 64, 56, 22);
+			lblCurrencyBeitrag.Name = "lblCurrencyBeitrag";
+			lblCurrencyBeitrag.Text = "EUR";
+			lblCurrencyBeitrag.TextAlign = ContentAlignment.MiddleRight;
+			numBeitrag.Bounds = new Rectangle(663, 64, 180, 22);
+			numBeitrag.Name = "numBeitrag";
+			numBeitrag.TabIndex = 16;
+			numBeitrag.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
+			numBeitrag.XmlTag = "zahlbetrag";
+			// accTermine
+			accTermine.AssociatedPanel = pnlContainerTermine;
+			accTermine.AssociatedPanelHeight = 94;
+			accTermine.BackColor = Color.LightGray;
+			accTermine.Dock = DockStyle.Top;
+			accTermine.Name = "accTermine";
+			accTermine.Padding = new Padding(0, 0, 15, 0);
+			accTermine.Size = new Size(843, 24);
+			accTermine.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accTermine.TabStop = false;
+			accTermine.Title = "Termine und Kosten";
+			// pnlContainerBemerkung
+			pnlContainerBemerkung.Controls.Add(pnlBemerkung);
+			pnlContainerBemerkung.Dock = DockStyle.Fill;
+			pnlContainerBemerkung.Name = "pnlContainerBemerkung";
+			// pnlBemerkung
+			pnlBemerkung.Controls.Add(txtBemerkungStammdaten);
+			pnlBemerkung.Dock = DockStyle.Top;
+			pnlBemerkung.Name = "pnlBemerkung";
+			// txtBemerkungStammdaten
+			txtBemerkungStammdaten.Dock = DockStyle.Fill;
+			txtBemerkungStammdaten.DrawTopBorder = false;
+			txtBemerkungStammdaten.MaximumTextLength = 32767;
+			txtBemerkungStammdaten.Name = "txtBemerkungStammdaten";
+			txtBemerkungStammdaten.XmlTag = "bemerkung";
+			// accBemerkung
+			accBemerkung.AssociatedMasterFillPanel = pnlContainerBemerkung;
+			accBemerkung.AssociatedPanel = pnlBemerkung;
+			accBemerkung.BackColor = Color.LightGray;
+			accBemerkung.Dock = DockStyle.Top;
+			accBemerkung.Name = "accBemerkung";
+			accBemerkung.Padding = new Padding(0, 0, 15, 0);
+			accBemerkung.Size = new Size(843, 24);
+			accBemerkung.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accBemerkung.TabStop = false;
+			accBemerkung.Title = "Zusätzliche Informationen";
+			// tpAnsprechpartner
+			tpAnsprechpartner.Controls.Add(pnlAnsprechpartner);
+			tpAnsprechpartner.Name = "tpAnsprechpartner";
+			tpAnsprechpartner.Padding = new Padding(3);
+			tpAnsprechpartner.TabIndex = 1;
+			tpAnsprechpartner.Text = "Ansprechpartner";
+			tpAnsprechpartner.UseVisualStyleBackColor = true;
+			// pnlAnsprechpartner
+			pnlAnsprechpartner.Controls.Add(lstAnsprechpartner);
+			pnlAnsprechpartner.Controls.Add(pnlButtonsAnsprechpartner);
+			pnlAnsprechpartner.Dock = DockStyle.Fill;
+			pnlAnsprechpartner.MasterfillComponent = lstAnsprechpartner;
+			pnlAnsprechpartner.Name = "pnlAnsprechpartner";
+			pnlAnsprechpartner.Size = new Size(875, 493);
+			pnlAnsprechpartner.XmlTag = "ansprechpartner";
+			// lstAnsprechpartner
+			lstAnsprechpartner.AllowDrop = true;
+			lstAnsprechpartner.BackColor = Color.Transparent;
+			lstAnsprechpartner.CanDuplicate = true;
+			lstAnsprechpartner.ListType = CtlSpecialList.EnumListType.eAnsprechpartner;
+			lstAnsprechpartner.Location = new Point(16, 21);
+			lstAnsprechpartner.Name = "lstAnsprechpartner";
+			lstAnsprechpartner.Padding = new Padding(4, 2, 4, 2);
+			lstAnsprechpartner.Size = new Size(839, 426);
+			lstAnsprechpartner.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstAnsprechpartner.XmlTag = "liste";
+			// pnlButtonsAnsprechpartner
+			pnlButtonsAnsprechpartner.Controls.AddRange(new Control[] { cmdDeleteAnsprech, cmdEditAnsprech, cmdNewAnsprech });
+			pnlButtonsAnsprechpartner.Dock = DockStyle.Bottom;
+			pnlButtonsAnsprechpartner.Name = "pnlButtonsAnsprechpartner";
+			pnlButtonsAnsprechpartner.Size = new Size(875, 48);
+			// cmdNewAnsprech
+			cmdNewAnsprech.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewAnsprech.Name = "cmdNewAnsprech";
+			cmdNewAnsprech.TabIndex = 0;
+			cmdNewAnsprech.Text = "Neuer Ansprechpartner";
+			cmdNewAnsprech.UseVisualStyleBackColor = true;
+			// cmdEditAnsprech
+			cmdEditAnsprech.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditAnsprech.Name = "cmdEditAnsprech";
+			cmdEditAnsprech.TabIndex = 1;
+			cmdEditAnsprech.Text = "Ansprechpartner ändern/ansehen";
+			cmdEditAnsprech.UseVisualStyleBackColor = true;
+			// cmdDeleteAnsprech
+			cmdDeleteAnsprech.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteAnsprech.Name = "cmdDeleteAnsprech";
+			cmdDeleteAnsprech.TabIndex = 2;
+			cmdDeleteAnsprech.Text = "Ansprechpartner löschen";
+			cmdDeleteAnsprech.UseVisualStyleBackColor = true;
+			// tpKommunikation
+			tpKommunikation.Controls.Add(pnlKommunikation);
+			tpKommunikation.Name = "tpKommunikation";
+			tpKommunikation.Padding = new Padding(3);
+			tpKommunikation.TabIndex = 2;
+			tpKommunikation.Text = "Kommunikation";
+			tpKommunikation.UseVisualStyleBackColor = true;
+			// pnlKommunikation
+			pnlKommunikation.Controls.Add(lstKommunikation);
+			pnlKommunikation.Controls.Add(pnlButtonsKommunikation);
+			pnlKommunikation.Dock = DockStyle.Fill;
+			pnlKommunikation.MasterfillComponent = lstKommunikation;
+			pnlKommunikation.Name = "pnlKommunikation";
+			pnlKommunikation.Size = new Size(875, 493);
+			pnlKommunikation.XmlTag = "kommunikation";
+			// lstKommunikation
+			lstKommunikation.AllowDrop = true;
+			lstKommunikation.BackColor = Color.Transparent;
+			lstKommunikation.CanDuplicate = true;
+			lstKommunikation.ListType = CtlSpecialList.EnumListType.eKommunikation;
+			lstKommunikation.Location = new Point(16, 21);
+			lstKommunikation.Name = "lstKommunikation";
+			lstKommunikation.Padding = new Padding(4, 2, 4, 2);
+			lstKommunikation.Size = new Size(839, 426);
+			lstKommunikation.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstKommunikation.XmlTag = "liste";
+			// pnlButtonsKommunikation
+			pnlButtonsKommunikation.Controls.AddRange(new Control[] { cmdDeleteKommu, cmdEditKommu, cmdNewKommu });
+			pnlButtonsKommunikation.Dock = DockStyle.Bottom;
+			pnlButtonsKommunikation.Name = "pnlButtonsKommunikation";
+			pnlButtonsKommunikation.Size = new Size(875, 48);
+			// cmdNewKommu
+			cmdNewKommu.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewKommu.Name = "cmdNewKommu";
+			cmdNewKommu.TabIndex = 0;
+			cmdNewKommu.Text = "Neuer Vorgang";
+			cmdNewKommu.UseVisualStyleBackColor = true;
+			// cmdEditKommu
+			cmdEditKommu.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditKommu.Name = "cmdEditKommu";
+			cmdEditKommu.TabIndex = 1;
+			cmdEditKommu.Text = "Vorgang ändern/ansehen";
+			cmdEditKommu.UseVisualStyleBackColor = true;
+			// cmdDeleteKommu
+			cmdDeleteKommu.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteKommu.Name = "cmdDeleteKommu";
+			cmdDeleteKommu.TabIndex = 2;
+			cmdDeleteKommu.Text = "Vorgang löschen";
+			cmdDeleteKommu.UseVisualStyleBackColor = true;
+			// tpLeerungsbehaelter
+			tpLeerungsbehaelter.Controls.Add(pnlLeerungsbehaelter);
+			tpLeerungsbehaelter.Name = "tpLeerungsbehaelter";
+			tpLeerungsbehaelter.Padding = new Padding(3);
+			tpLeerungsbehaelter.TabIndex = 3;
+			tpLeerungsbehaelter.Text = "Leerungsbehälter";
+			tpLeerungsbehaelter.UseVisualStyleBackColor = true;
+			// pnlLeerungsbehaelter
+			pnlLeerungsbehaelter.Controls.Add(lstLeerungsbehaelter);
+			pnlLeerungsbehaelter.Controls.Add(pnlButtonsLeerungsbehaelter);
+			pnlLeerungsbehaelter.Dock = DockStyle.Fill;
+			pnlLeerungsbehaelter.MasterfillComponent = lstLeerungsbehaelter;
+			pnlLeerungsbehaelter.Name = "pnlLeerungsbehaelter";
+			pnlLeerungsbehaelter.Size = new Size(875, 493);
+			pnlLeerungsbehaelter.XmlTag = "leerungsbehaelter";
+			// lstLeerungsbehaelter
+			lstLeerungsbehaelter.AllowDrop = true;
+			lstLeerungsbehaelter.BackColor = Color.Transparent;
+			lstLeerungsbehaelter.CanDuplicate = true;
+			lstLeerungsbehaelter.ListType = CtlSpecialList.EnumListType.eLeerungsbehaelter;
+			lstLeerungsbehaelter.Location = new Point(16, 21);
+			lstLeerungsbehaelter.Name = "lstLeerungsbehaelter";
+			lstLeerungsbehaelter.Padding = new Padding(4, 2, 4, 2);
+			lstLeerungsbehaelter.Size = new Size(839, 426);
+			lstLeerungsbehaelter.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstLeerungsbehaelter.XmlTag = "liste";
+			lstLeerungsbehaelter.RowDoubleClicked += new System.EventHandler<CtlSpecialList.CtlSpecialListEventArgs>(lstLeerungsbehaelter_RowDoubleClicked);
+			// pnlButtonsLeerungsbehaelter
+			pnlButtonsLeerungsbehaelter.Controls.AddRange(new Control[] { cmdDeleteLeerungsbehaelter, cmdEditLeerungsbehaelter, cmdNewLeerungsbehaelter });
+			pnlButtonsLeerungsbehaelter.Dock = DockStyle.Bottom;
+			pnlButtonsLeerungsbehaelter.Name = "pnlButtonsLeerungsbehaelter";
+			pnlButtonsLeerungsbehaelter.Size = new Size(875, 48);
+			// cmdNewLeerungsbehaelter
+			cmdNewLeerungsbehaelter.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewLeerungsbehaelter.Name = "cmdNewLeerungsbehaelter";
+			cmdNewLeerungsbehaelter.TabIndex = 0;
+			cmdNewLeerungsbehaelter.Text = "Neuer Leerungsbehälter";
+			cmdNewLeerungsbehaelter.UseVisualStyleBackColor = true;
+			cmdNewLeerungsbehaelter.Click += new System.EventHandler(cmdNewLeerungsbehaelter_Click);
+			// cmdEditLeerungsbehaelter
+			cmdEditLeerungsbehaelter.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditLeerungsbehaelter.Name = "cmdEditLeerungsbehaelter";
+			cmdEditLeerungsbehaelter.TabIndex = 1;
+			cmdEditLeerungsbehaelter.Text = "Leerungsbehälter ändern/ansehen";
+			cmdEditLeerungsbehaelter.UseVisualStyleBackColor = true;
+			cmdEditLeerungsbehaelter.Click += new System.EventHandler(cmdEditLeerungsbehaelter_Click);
+			// cmdDeleteLeerungsbehaelter
+			cmdDeleteLeerungsbehaelter.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteLeerungsbehaelter.Name = "cmdDeleteLeerungsbehaelter";
+			cmdDeleteLeerungsbehaelter.TabIndex = 2;
+			cmdDeleteLeerungsbehaelter.Text = "Leerungsbehälter löschen";
+			cmdDeleteLeerungsbehaelter.UseVisualStyleBackColor = true;
+			cmdDeleteLeerungsbehaelter.Click += new System.EventHandler(cmdDeleteLeerungsbehaelter_Click);
+			// tpPreisentwicklung
+			tpPreisentwicklung.Controls.Add(pnlPreisentwicklung);
+			tpPreisentwicklung.Name = "tpPreisentwicklung";
+			tpPreisentwicklung.Padding = new Padding(3);
+			tpPreisentwicklung.TabIndex = 4;
+			tpPreisentwicklung.Text = "Preisentwicklung";
+			tpPreisentwicklung.UseVisualStyleBackColor = true;
+			// pnlPreisentwicklung
+			pnlPreisentwicklung.Controls.AddRange(new Control[] { ctlChart, lstPreisentwicklung, pnlButtonsPreisentwicklung });
+			pnlPreisentwicklung.Dock = DockStyle.Fill;
+			pnlPreisentwicklung.MasterfillComponent = lstPreisentwicklung;
+			pnlPreisentwicklung.Name = "pnlPreisentwicklung";
+			pnlPreisentwicklung.Size = new Size(875, 493);
+			pnlPreisentwicklung.XmlTag = "preisentwicklung";
+			// ctlChart
+			ctlChart.BackColor = Color.White;
+			ctlChart.BorderStyle = BorderStyle.FixedSingle;
+			ctlChart.DataType = CtlChart.EnumDataType.ePreis;
+			ctlChart.Location = new Point(16, 257);
+			ctlChart.Name = "ctlChart";
+			ctlChart.Padding = new Padding(10, 2, 10, 10);
+			ctlChart.Size = new Size(839, 190);
+			ctlChart.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			ctlChart.XmlTag = "chart";
+			// lstPreisentwicklung
+			lstPreisentwicklung.AllowDrop = true;
+			lstPreisentwicklung.AssosiatedChartControl = ctlChart;
+			lstPreisentwicklung.BackColor = Color.Transparent;
+			lstPreisentwicklung.CanDuplicate = true;
+			lstPreisentwicklung.ListType = CtlSpecialList.EnumListType.ePreisentwicklung;
+			lstPreisentwicklung.Location = new Point(16, 21);
+			lstPreisentwicklung.Name = "lstPreisentwicklung";
+			lstPreisentwicklung.Padding = new Padding(4, 2, 4, 2);
+			lstPreisentwicklung.Size = new Size(839, 229);
+			lstPreisentwicklung.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstPreisentwicklung.XmlTag = "liste";
+			// pnlButtonsPreisentwicklung
+			pnlButtonsPreisentwicklung.Controls.AddRange(new Control[] { cmdDeletePreis, cmdEditPreis, cmdNewPreis });
+			pnlButtonsPreisentwicklung.Dock = DockStyle.Bottom;
+			pnlButtonsPreisentwicklung.Name = "pnlButtonsPreisentwicklung";
+			pnlButtonsPreisentwicklung.Size = new Size(875, 48);
+			// cmdNewPreis
+			cmdNewPreis.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewPreis.Name = "cmdNewPreis";
+			cmdNewPreis.TabIndex = 0;
+			cmdNewPreis.Text = "Neuen Preis eintragen";
+			cmdNewPreis.UseVisualStyleBackColor = true;
+			// cmdEditPreis
+			cmdEditPreis.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditPreis.Name = "cmdEditPreis";
+			cmdEditPreis.TabIndex = 1;
+			cmdEditPreis.Text = "Preis ändern";
+			cmdEditPreis.UseVisualStyleBackColor = true;
+			// cmdDeletePreis
+			cmdDeletePreis.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeletePreis.Name = "cmdDeletePreis";
+			cmdDeletePreis.TabIndex = 2;
+			cmdDeletePreis.Text = "Preis löschen";
+			cmdDeletePreis.UseVisualStyleBackColor = true;
+			// tpDokumente
+			tpDokumente.Controls.Add(pnlDokumente);
+			tpDokumente.Name = "tpDokumente";
+			tpDokumente.Padding = new Padding(3);
+			tpDokumente.TabIndex = 5;
+			tpDokumente.Text = "Dokumente";
+			tpDokumente.UseVisualStyleBackColor = true;
+			// pnlDokumente
+			pnlDokumente.Controls.Add(lstDokumente);
+			pnlDokumente.Controls.Add(pnlButtonsDokumente);
+			pnlDokumente.Dock = DockStyle.Fill;
+			pnlDokumente.MasterfillComponent = lstDokumente;
+			pnlDokumente.Name = "pnlDokumente";
+			pnlDokumente.Size = new Size(875, 493);
+			pnlDokumente.XmlTag = "dokumente";
+			// lstDokumente
+			lstDokumente.AllowDrop = true;
+			lstDokumente.BackColor = Color.Transparent;
+			lstDokumente.CanDuplicate = true;
+			lstDokumente.ListType = CtlSpecialList.EnumListType.eDokumente;
+			lstDokumente.Location = new Point(16, 21);
+			lstDokumente.Name = "lstDokumente";
+			lstDokumente.Padding = new Padding(4, 2, 4, 2);
+			lstDokumente.Size = new Size(839, 426);
+			lstDokumente.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstDokumente.XmlTag = "liste";
+			// pnlButtonsDokumente
+			pnlButtonsDokumente.Controls.AddRange(new Control[] { cmdDeleteDokument, cmdEditDokument, cmdNewDokument });
+			pnlButtonsDokumente.Dock = DockStyle.Bottom;
+			pnlButtonsDokumente.Name = "pnlButtonsDokumente";
+			pnlButtonsDokumente.Size = new Size(875, 48);
+			// cmdNewDokument
+			cmdNewDokument.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewDokument.Name = "cmdNewDokument";
+			cmdNewDokument.TabIndex = 0;
+			cmdNewDokument.Text = "Neues Dokument zuordnen";
+			cmdNewDokument.UseVisualStyleBackColor = true;
+			// cmdEditDokument
+			cmdEditDokument.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditDokument.Name = "cmdEditDokument";
+			cmdEditDokument.TabIndex = 1;
+			cmdEditDokument.Text = "Zuordnung ändern/ansehen";
+			cmdEditDokument.UseVisualStyleBackColor = true;
+			// cmdDeleteDokument
+			cmdDeleteDokument.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteDokument.Name = "cmdDeleteDokument";
+			cmdDeleteDokument.TabIndex = 2;
+			cmdDeleteDokument.Text = "Zuordnung löschen";
+			cmdDeleteDokument.UseVisualStyleBackColor = true;
+			// tpTermine
+			tpTermine.Controls.Add(pnlTermine);
+			tpTermine.Name = "tpTermine";
+			tpTermine.Padding = new Padding(3);
+			tpTermine.TabIndex = 6;
+			tpTermine.Text = "Termine";
+			tpTermine.UseVisualStyleBackColor = true;
+			// pnlTermine
+			pnlTermine.Controls.Add(lstTermine);
+			pnlTermine.Controls.Add(pnlButtonsTermine);
+			pnlTermine.Dock = DockStyle.Fill;
+			pnlTermine.MasterfillComponent = lstTermine;
+			pnlTermine.Name = "pnlTermine";
+			pnlTermine.Size = new Size(875, 493);
+			pnlTermine.XmlTag = "termine";
+			// lstTermine
+			lstTermine.AllowDrop = true;
+			lstTermine.BackColor = Color.Transparent;
+			lstTermine.CanDuplicate = true;
+			lstTermine.ListType = CtlSpecialList.EnumListType.eTermine;
+			lstTermine.Location = new Point(16, 21);
+			lstTermine.Name = "lstTermine";
+			lstTermine.Padding = new Padding(4, 2, 4, 2);
+			lstTermine.Size = new Size(839, 426);
+			lstTermine.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstTermine.XmlTag = "liste";
+			// pnlButtonsTermine
+			pnlButtonsTermine.Controls.AddRange(new Control[] { cmdTerminExecuted, cmdDeleteTermin, cmdEditTermin, cmdNewTermin });
+			pnlButtonsTermine.Dock = DockStyle.Bottom;
+			pnlButtonsTermine.Name = "pnlButtonsTermine";
+			pnlButtonsTermine.Size = new Size(875, 48);
+			// cmdNewTermin
+			cmdNewTermin.Bounds = new Rectangle(14, 11, 200, 26);
+			cmdNewTermin.Name = "cmdNewTermin";
+			cmdNewTermin.TabIndex = 0;
+			cmdNewTermin.Text = "Neuer Termin";
+			cmdNewTermin.UseVisualStyleBackColor = true;
+			// cmdEditTermin
+			cmdEditTermin.Bounds = new Rectangle(236, 11, 200, 26);
+			cmdEditTermin.Name = "cmdEditTermin";
+			cmdEditTermin.TabIndex = 1;
+			cmdEditTermin.Text = "Termin ändern/ansehen";
+			cmdEditTermin.UseVisualStyleBackColor = true;
+			// cmdDeleteTermin
+			cmdDeleteTermin.Bounds = new Rectangle(458, 11, 200, 26);
+			cmdDeleteTermin.Name = "cmdDeleteTermin";
+			cmdDeleteTermin.TabIndex = 2;
+			cmdDeleteTermin.Text = "Termin löschen";
+			cmdDeleteTermin.UseVisualStyleBackColor = true;
+			// cmdTerminExecuted
+			cmdTerminExecuted.Bounds = new Rectangle(680, 11, 200, 26);
+			cmdTerminExecuted.Name = "cmdTerminExecuted";
+			cmdTerminExecuted.TabIndex = 3;
+			cmdTerminExecuted.Text = "Termin erledigt";
+			cmdTerminExecuted.UseVisualStyleBackColor = true;
+			// tpNotizen
+			tpNotizen.Controls.Add(pnlNotizen);
+			tpNotizen.Name = "tpNotizen";
+			tpNotizen.Padding = new Padding(3);
+			tpNotizen.TabIndex = 7;
+			tpNotizen.Text = "Notizen";
+			tpNotizen.UseVisualStyleBackColor = true;
+			// pnlNotizen
+			pnlNotizen.Controls.Add(txtNotizen);
+			pnlNotizen.Dock = DockStyle.Fill;
+			pnlNotizen.Name = "pnlNotizen";
+			pnlNotizen.Padding = new Padding(16, 10, 16, 10);
+			pnlNotizen.XmlTag = "notizen";
+			// txtNotizen
+			txtNotizen.Dock = DockStyle.Fill;
+			txtNotizen.MaximumTextLength = 32767;
+			txtNotizen.Name = "txtNotizen";
+			txtNotizen.XmlTag = "notiz";
+			// PanelAbfallentsorgung
+			Controls.Add(tab);
+			Name = "PanelAbfallentsorgung";
+			Size = new Size(889, 537);
+			tab.ResumeLayout(false);
+			pnlContainerGemeinde.ResumeLayout(false);
+			pnlContainerObjekt.ResumeLayout(false);
+			pnlContainerTermine.ResumeLayout(false);
+			pnlContainerBemerkung.ResumeLayout(false);
+			pnlBemerkung.ResumeLayout(false);
+			pnlAnsprechpartner.ResumeLayout(false);
+			pnlKommunikation.ResumeLayout(false);
+			pnlLeerungsbehaelter.ResumeLayout(false);
+			pnlPreisentwicklung.ResumeLayout(false);
+			pnlDokumente.ResumeLayout(false);
+			pnlTermine.ResumeLayout(false);
+			pnlNotizen.ResumeLayout(false);
+			ResumeLayout(false);
+		}
+
+		#endregion
+	}
+}
