@@ -230,7 +230,7 @@ namespace Mibelix.Vvw.Handler
                     r.Cells[1].Text = e.Beschreibung;
                     r.Cells[2].Text = _tcomp.composeIntervallZahlbetrag(e.Node);
                 }
-                b.AddTable(t);
+                addTable(b, t);
                 b.AddSpacer(MyConst.SPACER_20);
             }
             addNothingFoundIfEmpty(b);
@@ -281,11 +281,11 @@ namespace Mibelix.Vvw.Handler
                     if (t == null)
                     {
                         t = createTable(pd, MyConst.TABLE_NORMAL);
-                        t.Columns.Add("vertrag", "Vertrag", w * 40 / 100);
-                        t.Columns.Add("zahlungsweise", "Zahlungsweise", w * 15 / 100);
-                        t.Columns.Add("betrag", "Betrag", w * 15 / 100, eHorizontalAlignment.Right);
-                        t.Columns.Add("kosten", spalte, w * 15 / 100, eHorizontalAlignment.Right);
-                        t.Columns.Add("ertraege", "Erträge", w - (w * 85 / 100), eHorizontalAlignment.Right);
+                        t.Columns.Add("vertrag", "Vertrag", w * 34 / 100);
+                        t.Columns.Add("zahlungsweise", "Zahlungsweise", w * 14 / 100);
+                        t.Columns.Add("betrag", "Betrag", w * 14 / 100, eHorizontalAlignment.Right);
+                        t.Columns.Add("kosten", spalte, w * 24 / 100, eHorizontalAlignment.Right);
+                        t.Columns.Add("ertraege", "Erträge", w - (w * 86 / 100), eHorizontalAlignment.Right);
                     }
                     TableRow r = t.Rows.Add();
                     r.Cells[0].Text = e.Vertrag + (string.IsNullOrEmpty(e.Beschreibung) ? "" : Environment.NewLine + e.Beschreibung);
@@ -313,7 +313,7 @@ namespace Mibelix.Vvw.Handler
                 t.SetRowFont(t.Rows.Count - 1, eFont.Arial_9_Bold);
 
                 b.AddHeader(MyConst.HEADER_H2, lst[0].Person);
-                b.AddTable(t);
+                addTable(b, t);
                 b.AddSpacer(MyConst.SPACER_20);
                 gesamtKosten += summeKosten;
                 gesamtErtraege += summeErtraege;
@@ -400,7 +400,7 @@ namespace Mibelix.Vvw.Handler
                     r.Cells[c++].Text = to.Bezeichnung + (string.IsNullOrEmpty(to.Bemerkung) ? "" : Environment.NewLine + to.Bemerkung);
                     r.Cells[c++].Text = to.Prioritaet;
                 }
-                b.AddTable(t);
+                addTable(b, t);
                 b.AddSpacer(MyConst.SPACER_20);
             }
             addNothingFoundIfEmpty(b);
@@ -458,7 +458,7 @@ namespace Mibelix.Vvw.Handler
                     r.Cells[c++].Text = kv.Value.Vertrag;
                     r.Cells[c++].Text = kv.Value.Beschreibung;
                 }
-                b.AddTable(t);
+                addTable(b, t);
                 b.AddSpacer(MyConst.SPACER_20);
             }
             addNothingFoundIfEmpty(b);
@@ -497,7 +497,7 @@ namespace Mibelix.Vvw.Handler
                     r.Cells[2].Text = kv.Value.Vertrag;
                     r.Cells[3].Text = kv.Value.Beschreibung;
                 }
-                b.AddTable(t);
+                addTable(b, t);
             }
             addNothingFoundIfEmpty(b);
         }
@@ -618,8 +618,10 @@ namespace Mibelix.Vvw.Handler
                                 Table ti = pd.CreateImageTable(MyConst.TABLE_PICTURE);
                                 ti.Header = false;
                                 ti.Columns.Add("bild", "", w);
-                                ti.Rows.Add().Cells[0].SetImage(mb.Picture);
-                                b.AddTable(ti);
+                                TableCell bild = ti.Rows.Add().Cells[0];
+                                bild.TableCellType = TableCellType.Image;
+                                bild.SetImage(mb.Picture);
+                                addTable(b, ti);
                             }
                             break;
                         case EnumBlockType.eNotizen:
@@ -629,7 +631,7 @@ namespace Mibelix.Vvw.Handler
                             }
                             break;
                         default:
-                            b.AddTable(createEntriesTable(pd, mb));
+                            addTable(b, createEntriesTable(pd, mb));
                             break;
                     }
                     b.AddSpacer(MyConst.SPACER_10);
@@ -724,6 +726,16 @@ namespace Mibelix.Vvw.Handler
             string[] fuss = { MyConst.APP_NAME, "Benutzer: " + MyGlobal.actualUser, "", "", "Seite {page}", "" };
             pd.DefaultFooter.DrawFooter(ref fuss, null);
             return pd;
+        }
+
+        /// <summary>
+        /// Eine Tabelle zeichnet ihre Rahmenlinien etwas oberhalb ihrer Position, daher steht vor
+        /// jeder Tabelle ein Abstand zur Überschrift bzw. zum Text davor.
+        /// </summary>
+        private void addTable(Block b, Table t)
+        {
+            b.AddSpacer(MyConst.SPACER_20);
+            b.AddTable(t);
         }
 
         private Table createTable(PrintDirector pd, int style)
