@@ -15,7 +15,7 @@ namespace Mibelix.Vvw.Tests
         // Sys.getInstallationPath reads the installation folder from the registry (build-and-test.sh gives the run
         // its own machine registry, MONO_REGISTRY_PATH); the folder holds a harmless program under the
         // remote-support program's name that only leaves a marker file beside it.
-        private static string chooseAndStart(string option, Type dlgType, out string marker)
+        private static string chooseAndStart(string option, Type dlgType, out bool gestartet)
         {
             Assert.False(string.IsNullOrEmpty(Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH")));
             string dir = Path.Combine(Path.GetTempPath(), "talmeza-" + Guid.NewGuid().ToString("N"));
@@ -23,7 +23,7 @@ namespace Mibelix.Vvw.Tests
             string exe = Path.Combine(dir, TalmeZa.Classes.MyConst.FERNWARTUNG_FILE);
             File.WriteAllText(exe, "#!/bin/sh\ntouch \"$(dirname \"$0\")/gestartet\"\n");
             System.Diagnostics.Process.Start("chmod", "+x \"" + exe + "\"").WaitForExit();
-            marker = Path.Combine(dir, "gestartet");
+            string marker = Path.Combine(dir, "gestartet");
             Registry.SetValue(KEY, "Root", dir);
             try
             {
@@ -53,33 +53,35 @@ namespace Mibelix.Vvw.Tests
                 {
                     Thread.Sleep(100);
                 }
+                gestartet = File.Exists(marker);
                 return text;
             }
             finally
             {
                 Registry.LocalMachine.DeleteSubKeyTree("SOFTWARE\\WOW6432Node\\MIBELIX AG\\MIBELIX-VVW\\Path");
+                Directory.Delete(dir, true);
             }
         }
 
         [Fact]
         public void EigeneVertraegeStartsFernwartungFromInstallationPath()
         {
-            string marker;
-            string text = chooseAndStart("optEigene", typeof(TalmeZa.Forms.FrmEigene), out marker);
+            bool gestartet;
+            string text = chooseAndStart("optEigene", typeof(TalmeZa.Forms.FrmEigene), out gestartet);
             Assert.Contains("ausschließlich Ihre eigenen Verträge", text);
-            Assert.True(File.Exists(marker));
+            Assert.True(gestartet);
         }
 
         [Fact]
         public void FremdeVertraegeNamesAgreementContactAndStartsFernwartung()
         {
             var support = new TalmeZa.Classes.MibelixSupport();
-            string marker;
-            string text = chooseAndStart("optFremde", typeof(TalmeZa.Forms.FrmFremde), out marker);
+            bool gestartet;
+            string text = chooseAndStart("optFremde", typeof(TalmeZa.Forms.FrmFremde), out gestartet);
             Assert.Contains("Auftragsdatenverarbeitung", text);
             Assert.Contains(support.Telefax, text);
             Assert.Contains(support.Email, text);
-            Assert.True(File.Exists(marker));
+            Assert.True(gestartet);
         }
     }
 }
