@@ -1,0 +1,604 @@
+﻿using System.Drawing;
+using System.Windows.Forms;
+using Mibelix.Vvw.Controls;
+using Mibelix.Vvw.Misc.CtlBemerkung;
+using Mibelix.Vvw.Misc.CtlCheckBox;
+using Mibelix.Vvw.Misc.CtlComboBox;
+using Mibelix.Vvw.Misc.CtlDateEntry;
+using Mibelix.Vvw.Misc.CtlMonthYear;
+using Mibelix.Vvw.Misc.CtlNumentry;
+using Mibelix.Vvw.Misc.CtlPanel;
+using Mibelix.Vvw.Misc.CtlTextBox;
+using Mibelix.Vvw.Misc.CtlTitledPanel;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+
+namespace Mibelix.Vvw.Panels
+{
+	public partial class PanelGewerbesteuer
+	{
+		private System.ComponentModel.IContainer components = null;
+		private TabControl tab;
+		private TabPage tpBasisdaten, tpAnsprechpartner, tpKommunikation, tpPreisentwicklung, tpDokumente,
+			tpTermine, tpNotizen;
+		private CtlPanel pnlBasisdaten, pnlContainerGemeinde, pnlContainerSteuer, pnlContainerTermine,
+			pnlContainerBemerkung, pnlBemerkung, pnlAnsprechpartner, pnlKommunikation, pnlPreisentwicklung, pnlDokumente,
+			pnlTermine, pnlNotizen;
+		private CtlAccordion accGemeinde, accSteuer, accTermine, accBemerkung;
+		private Label lblGemeinde, lblStrasse, lblTelefon, lblPlz, lblTelefax, lblOrt, lblEmail,
+			lblHomepage, lblSteuernummer, lblBeginn, lblAktuell, lblIntervall, lblBeitrag;
+		private CtlTextBox txtGemeinde, txtStrasse, txtTelefon, txtPlz, txtTelefax, txtOrt, txtEmail,
+			txtHomepage, txtOwnName, txtSteuernummer;
+		private CtlDateEntry datBeginn;
+		private CtlComboBox cmbAktuell, cmbIntervall;
+		private CtlNumEntry numBeitrag;
+		private CtlCurrencyLabel lblCurrencyBeitrag;
+		private CtlBemerkung txtBemerkungStammdaten, txtNotizen;
+		private CtlSpecialList lstAnsprechpartner, lstKommunikation, lstPreisentwicklung, lstDokumente,
+			lstTermine;
+		private Panel pnlButtonsAnsprechpartner, pnlButtonsKommunikation, pnlButtonsPreisentwicklung,
+			pnlButtonsDokumente, pnlButtonsTermine;
+		private Button cmdNewAnsprech, cmdEditAnsprech, cmdDeleteAnsprech, cmdNewKommu, cmdEditKommu,
+			cmdDeleteKommu, cmdNewPreis, cmdEditPreis, cmdDeletePreis, cmdNewDokument, cmdEditDokument, cmdDeleteDokument,
+			cmdNewTermin, cmdEditTermin, cmdDeleteTermin, cmdTerminExecuted;
+		private CtlChart ctlChart;
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region designer
+
+		/// <summary>
+		///     Erforderliche Methode für die Designerunterstützung.
+		///     Der Inhalt der Methode darf nicht mit dem Code-Editor geändert werden.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			components = new System.ComponentModel.Container();
+			Color lblColor = Color.FromArgb(232, 232, 232);
+			tab = new TabControl();
+			tpBasisdaten = new TabPage();
+			pnlBasisdaten = new CtlPanel(components);
+			pnlContainerGemeinde = new CtlPanel(components);
+			accGemeinde = new CtlAccordion();
+			lblGemeinde = new Label();
+			txtGemeinde = new CtlTextBox();
+			lblStrasse = new Label();
+			txtStrasse = new CtlTextBox();
+			lblTelefon = new Label();
+			txtTelefon = new CtlTextBox();
+			lblPlz = new Label();
+			txtPlz = new CtlTextBox();
+			lblTelefax = new Label();
+			txtTelefax = new CtlTextBox();
+			lblOrt = new Label();
+			txtOrt = new CtlTextBox();
+			lblEmail = new Label();
+			txtEmail = new CtlTextBox();
+			lblHomepage = new Label();
+			txtHomepage = new CtlTextBox();
+			txtOwnName = new CtlTextBox();
+			pnlContainerSteuer = new CtlPanel(components);
+			accSteuer = new CtlAccordion();
+			lblSteuernummer = new Label();
+			txtSteuernummer = new CtlTextBox();
+			pnlContainerTermine = new CtlPanel(components);
+			accTermine = new CtlAccordion();
+			lblBeginn = new Label();
+			datBeginn = new CtlDateEntry();
+			lblAktuell = new Label();
+			cmbAktuell = new CtlComboBox(components);
+			lblIntervall = new Label();
+			cmbIntervall = new CtlComboBox(components);
+			lblBeitrag = new Label();
+			numBeitrag = new CtlNumEntry(components);
+			lblCurrencyBeitrag = new CtlCurrencyLabel();
+			pnlContainerBemerkung = new CtlPanel(components);
+			pnlBemerkung = new CtlPanel(components);
+			txtBemerkungStammdaten = new CtlBemerkung();
+			accBemerkung = new CtlAccordion();
+			tpAnsprechpartner = new TabPage();
+			pnlAnsprechpartner = new CtlPanel(components);
+			lstAnsprechpartner = new CtlSpecialList();
+			pnlButtonsAnsprechpartner = new Panel();
+			cmdNewAnsprech = new Button();
+			cmdEditAnsprech = new Button();
+			cmdDeleteAnsprech = new Button();
+			tpKommunikation = new TabPage();
+			pnlKommunikation = new CtlPanel(components);
+			lstKommunikation = new CtlSpecialList();
+			pnlButtonsKommunikation = new Panel();
+			cmdNewKommu = new Button();
+			cmdEditKommu = new Button();
+			cmdDeleteKommu = new Button();
+			tpPreisentwicklung = new TabPage();
+			pnlPreisentwicklung = new CtlPanel(components);
+			ctlChart = new CtlChart();
+			lstPreisentwicklung = new CtlSpecialList();
+			pnlButtonsPreisentwicklung = new Panel();
+			cmdNewPreis = new Button();
+			cmdEditPreis = new Button();
+			cmdDeletePreis = new Button();
+			tpDokumente = new TabPage();
+			pnlDokumente = new CtlPanel(components);
+			lstDokumente = new CtlSpecialList();
+			pnlButtonsDokumente = new Panel();
+			cmdNewDokument = new Button();
+			cmdEditDokument = new Button();
+			cmdDeleteDokument = new Button();
+			tpTermine = new TabPage();
+			pnlTermine = new CtlPanel(components);
+			lstTermine = new CtlSpecialList();
+			pnlButtonsTermine = new Panel();
+			cmdNewTermin = new Button();
+			cmdEditTermin = new Button();
+			cmdDeleteTermin = new Button();
+			cmdTerminExecuted = new Button();
+			tpNotizen = new TabPage();
+			pnlNotizen = new CtlPanel(components);
+			txtNotizen = new CtlBemerkung();
+			tab.SuspendLayout();
+			pnlContainerGemeinde.SuspendLayout();
+			pnlContainerSteuer.SuspendLayout();
+			pnlContainerTermine.SuspendLayout();
+			pnlContainerBemerkung.SuspendLayout();
+			pnlBemerkung.SuspendLayout();
+			pnlAnsprechpartner.SuspendLayout();
+			pnlKommunikation.SuspendLayout();
+			pnlPreisentwicklung.SuspendLayout();
+			pnlDokumente.SuspendLayout();
+			pnlTermine.SuspendLayout();
+			pnlNotizen.SuspendLayout();
+			SuspendLayout();
+			// tab
+			tab.Controls.AddRange(new Control[] { tpBasisdaten, tpAnsprechpartner, tpKommunikation, tpPreisentwicklung, tpDokumente, tpTermine, tpNotizen });
+			tab.Dock = DockStyle.Fill;
+			tab.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			tab.ItemSize = new Size(80, 30);
+			tab.Name = "tab";
+			tab.Size = new Size(889, 537);
+			// tpBasisdaten
+			tpBasisdaten.Controls.Add(pnlBasisdaten);
+			tpBasisdaten.Name = "tpBasisdaten";
+			tpBasisdaten.Text = "Basisdaten";
+			tpBasisdaten.UseVisualStyleBackColor = true;
+			// pnlBasisdaten
+			pnlBasisdaten.AutoScroll = true;
+			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerTermine, accTermine, pnlContainerSteuer, accSteuer, pnlContainerGemeinde, accGemeinde });
+			pnlBasisdaten.Dock = DockStyle.Fill;
+			pnlBasisdaten.Name = "pnlBasisdaten";
+			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
+			pnlBasisdaten.XmlTag = "basisdaten";
+			// pnlContainerGemeinde
+			pnlContainerGemeinde.Controls.AddRange(new Control[] { txtGemeinde, lblGemeinde, txtStrasse, lblStrasse, txtTelefon, lblTelefon, txtPlz, lblPlz, txtTelefax, lblTelefax, txtOrt, lblOrt, txtEmail, lblEmail, txtHomepage, lblHomepage, txtOwnName });
+			pnlContainerGemeinde.Dock = DockStyle.Top;
+			pnlContainerGemeinde.Name = "pnlContainerGemeinde";
+			pnlContainerGemeinde.Size = new Size(843, 122);
+			pnlContainerGemeinde.TabIndex = 9;
+			lblGemeinde.BackColor = lblColor;
+			lblGemeinde.Bounds = new Rectangle(0, 8, 212, 22);
+			lblGemeinde.Text = "Gemeinde";
+			lblGemeinde.TextAlign = ContentAlignment.MiddleLeft;
+			txtGemeinde.Bounds = new Rectangle(224, 8, 180, 22);
+			txtGemeinde.Name = "txtGemeinde";
+			txtGemeinde.TabIndex = 1;
+			txtGemeinde.XmlClipboardAttributeType = eXMLClipboardAttributeType.eVertragspartner;
+			txtGemeinde.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
+			txtGemeinde.XmlTag = "gemeinde";
+			txtGemeinde.Leave += txtGemeinde_Leave;
+			lblStrasse.BackColor = lblColor;
+			lblStrasse.Bounds = new Rectangle(0, 36, 212, 22);
+			lblStrasse.Text = "Straße";
+			lblStrasse.TextAlign = ContentAlignment.MiddleLeft;
+			txtStrasse.Bounds = new Rectangle(224, 36, 180, 22);
+			txtStrasse.Name = "txtStrasse";
+			txtStrasse.TabIndex = 2;
+			txtStrasse.XmlTag = "strasse";
+			lblTelefon.BackColor = lblColor;
+			lblTelefon.Bounds = new Rectangle(439, 8, 212, 22);
+			lblTelefon.Text = "Telefon";
+			lblTelefon.TextAlign = ContentAlignment.MiddleLeft;
+			txtTelefon.Bounds = new Rectangle(663, 8, 180, 22);
+			txtTelefon.Name = "txtTelefon";
+			txtTelefon.TabIndex = 3;
+			txtTelefon.XmlTag = "telefon";
+			lblPlz.BackColor = lblColor;
+			lblPlz.Bounds = new Rectangle(0, 64, 212, 22);
+			lblPlz.Text = "Postleitzahl";
+			lblPlz.TextAlign = ContentAlignment.MiddleLeft;
+			txtPlz.Bounds = new Rectangle(224, 64, 180, 22);
+			txtPlz.Name = "txtPlz";
+			txtPlz.TabIndex = 4;
+			txtPlz.XmlTag = "postleitzahl";
+			lblTelefax.BackColor = lblColor;
+			lblTelefax.Bounds = new Rectangle(439, 36, 212, 22);
+			lblTelefax.Text = "Telefax";
+			lblTelefax.TextAlign = ContentAlignment.MiddleLeft;
+			txtTelefax.Bounds = new Rectangle(663, 36, 180, 22);
+			txtTelefax.Name = "txtTelefax";
+			txtTelefax.TabIndex = 5;
+			txtTelefax.XmlTag = "telefax";
+			lblOrt.BackColor = lblColor;
+			lblOrt.Bounds = new Rectangle(0, 92, 212, 22);
+			lblOrt.Text = "Ort";
+			lblOrt.TextAlign = ContentAlignment.MiddleLeft;
+			txtOrt.Bounds = new Rectangle(224, 92, 180, 22);
+			txtOrt.Name = "txtOrt";
+			txtOrt.TabIndex = 6;
+			txtOrt.XmlTag = "ort";
+			lblEmail.BackColor = lblColor;
+			lblEmail.Bounds = new Rectangle(439, 64, 212, 22);
+			lblEmail.Text = "E-Mail";
+			lblEmail.TextAlign = ContentAlignment.MiddleLeft;
+			txtEmail.Bounds = new Rectangle(663, 64, 180, 22);
+			txtEmail.Name = "txtEmail";
+			txtEmail.TabIndex = 7;
+			txtEmail.XmlTag = "email";
+			lblHomepage.BackColor = lblColor;
+			lblHomepage.Bounds = new Rectangle(439, 92, 212, 22);
+			lblHomepage.Text = "Homepage";
+			lblHomepage.TextAlign = ContentAlignment.MiddleLeft;
+			txtHomepage.Bounds = new Rectangle(663, 92, 180, 22);
+			txtHomepage.Name = "txtHomepage";
+			txtHomepage.TabIndex = 8;
+			txtHomepage.XmlTag = "homepage";
+			// txtOwnName
+			txtOwnName.Bounds = new Rectangle(202, 45, 16, 22);
+			txtOwnName.Name = "txtOwnName";
+			txtOwnName.Visible = false;
+			txtOwnName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eOwnName;
+			txtOwnName.XmlTag = "own_name";
+			// accGemeinde
+			accGemeinde.AssociatedPanel = pnlContainerGemeinde;
+			accGemeinde.AssociatedPanelHeight = 122;
+			accGemeinde.BackColor = Color.LightGray;
+			accGemeinde.Dock = DockStyle.Top;
+			accGemeinde.Name = "accGemeinde";
+			accGemeinde.Padding = new Padding(0, 0, 15, 0);
+			accGemeinde.ShowDbCopyPaste = true;
+			accGemeinde.Size = new Size(843, 24);
+			accGemeinde.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accGemeinde.TabStop = false;
+			accGemeinde.Title = "Gemeinde";
+			// pnlContainerSteuer
+			pnlContainerSteuer.Controls.Add(txtSteuernummer);
+			pnlContainerSteuer.Controls.Add(lblSteuernummer);
+			pnlContainerSteuer.Dock = DockStyle.Top;
+			pnlContainerSteuer.Name = "pnlContainerSteuer";
+			pnlContainerSteuer.Size = new Size(843, 38);
+			pnlContainerSteuer.TabIndex = 11;
+			lblSteuernummer.BackColor = lblColor;
+			lblSteuernummer.Bounds = new Rectangle(0, 8, 212, 22);
+			lblSteuernummer.Text = "Steuernummer";
+			lblSteuernummer.TextAlign = ContentAlignment.MiddleLeft;
+			txtSteuernummer.Bounds = new Rectangle(224, 8, 180, 22);
+			txtSteuernummer.Name = "txtSteuernummer";
+			txtSteuernummer.TabIndex = 10;
+			txtSteuernummer.Caption4Output = "Steuernummer";
+			txtSteuernummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eNr;
+			txtSteuernummer.XmlTag = "steuernummer";
+			// accSteuer
+			accSteuer.AssociatedPanel = pnlContainerSteuer;
+			accSteuer.AssociatedPanelHeight = 38;
+			accSteuer.BackColor = Color.LightGray;
+			accSteuer.Dock = DockStyle.Top;
+			accSteuer.Name = "accSteuer";
+			accSteuer.Padding = new Padding(0, 0, 15, 0);
+			accSteuer.Size = new Size(843, 24);
+			accSteuer.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accSteuer.TabStop = false;
+			accSteuer.Title = "Gewerbesteuer";
+			// pnlContainerTermine
+			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, lblBeginn, cmbAktuell, lblAktuell, cmbIntervall, lblIntervall, numBeitrag, lblCurrencyBeitrag, lblBeitrag });
+			pnlContainerTermine.Dock = DockStyle.Top;
+			pnlContainerTermine.Name = "pnlContainerTermine";
+			pnlContainerTermine.Size = new Size(843, 94);
+			pnlContainerTermine.TabIndex = 16;
+			lblBeginn.BackColor = lblColor;
+			lblBeginn.Bounds = new Rectangle(0, 8, 212, 22);
+			lblBeginn.Text = "Beginn";
+			lblBeginn.TextAlign = ContentAlignment.MiddleLeft;
+			datBeginn.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
+			datBeginn.CanBeEmpty = true;
+			datBeginn.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
+			datBeginn.Bounds = new Rectangle(224, 8, 180, 22);
+			datBeginn.Name = "datBeginn";
+			datBeginn.TabIndex = 12;
+			datBeginn.XmlTag = "beginn";
+			lblAktuell.BackColor = lblColor;
+			lblAktuell.Bounds = new Rectangle(439, 8, 212, 22);
+			lblAktuell.Text = "Vertrag ist";
+			lblAktuell.TextAlign = ContentAlignment.MiddleLeft;
+			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
+			cmbAktuell.Bounds = new Rectangle(663, 8, 180, 24);
+			cmbAktuell.Name = "cmbAktuell";
+			cmbAktuell.TabIndex = 13;
+			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
+			cmbAktuell.XmlTag = "aktuell";
+			lblIntervall.BackColor = lblColor;
+			lblIntervall.Bounds = new Rectangle(439, 36, 212, 22);
+			lblIntervall.Text = "Zahlungsintervall";
+			lblIntervall.TextAlign = ContentAlignment.MiddleLeft;
+			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
+			cmbIntervall.Bounds = new Rectangle(663, 36, 180, 24);
+			cmbIntervall.Name = "cmbIntervall";
+			cmbIntervall.TabIndex = 14;
+			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
+			cmbIntervall.XmlTag = "zahlungsintervall";
+			lblBeitrag.BackColor = lblColor;
+			lblBeitrag.Bounds = new Rectangle(439, 64, 212, 22);
+			lblBeitrag.Text = "Zahlbetrag";
+			lblBeitrag.TextAlign = ContentAlignment.MiddleLeft;
+			numBeitrag.TextAlign = HorizontalAlignment.Right;
+			lblCurrencyBeitrag.BackColor = lblColor;
+			lblCurrencyBeitrag.Bounds = new Rectangle(595, 64, 56, 22);
+			lblCurrencyBeitrag.Name = "lblCurrencyBeitrag";
+			lblCurrencyBeitrag.Text = "EUR";
+			lblCurrencyBeitrag.TextAlign = ContentAlignment.MiddleRight;
+			numBeitrag.Bounds = new Rectangle(663, 64, 180, 22);
+			numBeitrag.Name = "numBeitrag";
+			numBeitrag.TabIndex = 15;
+			numBeitrag.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
+			numBeitrag.XmlTag = "zahlbetrag";
+			// accTermine
+			accTermine.AssociatedPanel = pnlContainerTermine;
+			accTermine.AssociatedPanelHeight = 94;
+			accTermine.BackColor = Color.LightGray;
+			accTermine.Dock = DockStyle.Top;
+			accTermine.Name = "accTermine";
+			accTermine.Padding = new Padding(0, 0, 15, 0);
+			accTermine.Size = new Size(843, 24);
+			accTermine.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accTermine.TabStop = false;
+			accTermine.Title = "Termine und Kosten";
+			// pnlContainerBemerkung
+			pnlContainerBemerkung.Controls.Add(pnlBemerkung);
+			pnlContainerBemerkung.Dock = DockStyle.Fill;
+			pnlContainerBemerkung.Name = "pnlContainerBemerkung";
+			// pnlBemerkung
+			pnlBemerkung.Controls.Add(txtBemerkungStammdaten);
+			pnlBemerkung.Dock = DockStyle.Top;
+			pnlBemerkung.Name = "pnlBemerkung";
+			// txtBemerkungStammdaten
+			txtBemerkungStammdaten.Dock = DockStyle.Fill;
+			txtBemerkungStammdaten.DrawTopBorder = false;
+			txtBemerkungStammdaten.MaximumTextLength = 32767;
+			txtBemerkungStammdaten.Name = "txtBemerkungStammdaten";
+			txtBemerkungStammdaten.XmlTag = "bemerkung";
+			// accBemerkung
+			accBemerkung.AssociatedMasterFillPanel = pnlContainerBemerkung;
+			accBemerkung.AssociatedPanel = pnlBemerkung;
+			accBemerkung.BackColor = Color.LightGray;
+			accBemerkung.Dock = DockStyle.Top;
+			accBemerkung.Name = "accBemerkung";
+			accBemerkung.Padding = new Padding(0, 0, 15, 0);
+			accBemerkung.Size = new Size(843, 24);
+			accBemerkung.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accBemerkung.TabStop = false;
+			accBemerkung.Title = "Zusätzliche Informationen";
+			// tpAnsprechpartner
+			tpAnsprechpartner.Controls.Add(pnlAnsprechpartner);
+			tpAnsprechpartner.Name = "tpAnsprechpartner";
+			tpAnsprechpartner.Text = "Ansprechpartner";
+			tpAnsprechpartner.UseVisualStyleBackColor = true;
+			pnlAnsprechpartner.Controls.Add(lstAnsprechpartner);
+			pnlAnsprechpartner.Controls.Add(pnlButtonsAnsprechpartner);
+			pnlAnsprechpartner.Dock = DockStyle.Fill;
+			pnlAnsprechpartner.MasterfillComponent = lstAnsprechpartner;
+			pnlAnsprechpartner.Name = "pnlAnsprechpartner";
+			pnlAnsprechpartner.XmlTag = "ansprechpartner";
+			lstAnsprechpartner.AllowDrop = true;
+			lstAnsprechpartner.BackColor = Color.Transparent;
+			lstAnsprechpartner.CanDuplicate = true;
+			lstAnsprechpartner.ListType = CtlSpecialList.EnumListType.eAnsprechpartner;
+			lstAnsprechpartner.Location = new Point(16, 21);
+			lstAnsprechpartner.Name = "lstAnsprechpartner";
+			lstAnsprechpartner.Padding = new Padding(4, 2, 4, 2);
+			lstAnsprechpartner.Size = new Size(839, 426);
+			lstAnsprechpartner.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstAnsprechpartner.XmlTag = "liste";
+			pnlButtonsAnsprechpartner.Controls.AddRange(new Control[] { cmdDeleteAnsprech, cmdEditAnsprech, cmdNewAnsprech });
+			pnlButtonsAnsprechpartner.Dock = DockStyle.Bottom;
+			pnlButtonsAnsprechpartner.Name = "pnlButtonsAnsprechpartner";
+			pnlButtonsAnsprechpartner.Size = new Size(875, 48);
+			cmdNewAnsprech.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewAnsprech.Name = "cmdNewAnsprech";
+			cmdNewAnsprech.Text = "Neuer Ansprechpartner";
+			cmdEditAnsprech.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditAnsprech.Name = "cmdEditAnsprech";
+			cmdEditAnsprech.Text = "Ansprechpartner ändern/ansehen";
+			cmdDeleteAnsprech.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteAnsprech.Name = "cmdDeleteAnsprech";
+			cmdDeleteAnsprech.Text = "Ansprechpartner löschen";
+			// tpKommunikation
+			tpKommunikation.Controls.Add(pnlKommunikation);
+			tpKommunikation.Name = "tpKommunikation";
+			tpKommunikation.Text = "Kommunikation";
+			tpKommunikation.UseVisualStyleBackColor = true;
+			pnlKommunikation.Controls.Add(lstKommunikation);
+			pnlKommunikation.Controls.Add(pnlButtonsKommunikation);
+			pnlKommunikation.Dock = DockStyle.Fill;
+			pnlKommunikation.MasterfillComponent = lstKommunikation;
+			pnlKommunikation.Name = "pnlKommunikation";
+			pnlKommunikation.XmlTag = "kommunikation";
+			lstKommunikation.AllowDrop = true;
+			lstKommunikation.BackColor = Color.Transparent;
+			lstKommunikation.CanDuplicate = true;
+			lstKommunikation.ListType = CtlSpecialList.EnumListType.eKommunikation;
+			lstKommunikation.Location = new Point(16, 21);
+			lstKommunikation.Name = "lstKommunikation";
+			lstKommunikation.Padding = new Padding(4, 2, 4, 2);
+			lstKommunikation.Size = new Size(839, 426);
+			lstKommunikation.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstKommunikation.XmlTag = "liste";
+			pnlButtonsKommunikation.Controls.AddRange(new Control[] { cmdDeleteKommu, cmdEditKommu, cmdNewKommu });
+			pnlButtonsKommunikation.Dock = DockStyle.Bottom;
+			pnlButtonsKommunikation.Name = "pnlButtonsKommunikation";
+			pnlButtonsKommunikation.Size = new Size(875, 48);
+			cmdNewKommu.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewKommu.Name = "cmdNewKommu";
+			cmdNewKommu.Text = "Neuer Vorgang";
+			cmdEditKommu.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditKommu.Name = "cmdEditKommu";
+			cmdEditKommu.Text = "Vorgang ändern/ansehen";
+			cmdDeleteKommu.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteKommu.Name = "cmdDeleteKommu";
+			cmdDeleteKommu.Text = "Vorgang löschen";
+			// tpPreisentwicklung
+			tpPreisentwicklung.Controls.Add(pnlPreisentwicklung);
+			tpPreisentwicklung.Name = "tpPreisentwicklung";
+			tpPreisentwicklung.Text = "Steuerentwicklung";
+			tpPreisentwicklung.UseVisualStyleBackColor = true;
+			pnlPreisentwicklung.Controls.AddRange(new Control[] { ctlChart, lstPreisentwicklung, pnlButtonsPreisentwicklung });
+			pnlPreisentwicklung.Dock = DockStyle.Fill;
+			pnlPreisentwicklung.MasterfillComponent = lstPreisentwicklung;
+			pnlPreisentwicklung.Name = "pnlPreisentwicklung";
+			pnlPreisentwicklung.XmlTag = "preisentwicklung";
+			// ctlChart
+			ctlChart.BackColor = Color.White;
+			ctlChart.BorderStyle = BorderStyle.FixedSingle;
+			ctlChart.DataType = CtlChart.EnumDataType.ePreis;
+			ctlChart.Location = new Point(16, 257);
+			ctlChart.Name = "ctlChart";
+			ctlChart.Padding = new Padding(10, 2, 10, 10);
+			ctlChart.Size = new Size(839, 190);
+			ctlChart.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			ctlChart.XmlTag = "chart";
+			lstPreisentwicklung.AllowDrop = true;
+			lstPreisentwicklung.AssosiatedChartControl = ctlChart;
+			lstPreisentwicklung.BackColor = Color.Transparent;
+			lstPreisentwicklung.CanDuplicate = true;
+			lstPreisentwicklung.ListType = CtlSpecialList.EnumListType.ePreisentwicklung;
+			lstPreisentwicklung.Location = new Point(16, 21);
+			lstPreisentwicklung.Name = "lstPreisentwicklung";
+			lstPreisentwicklung.Padding = new Padding(4, 2, 4, 2);
+			lstPreisentwicklung.Size = new Size(839, 229);
+			lstPreisentwicklung.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstPreisentwicklung.XmlTag = "liste";
+			pnlButtonsPreisentwicklung.Controls.AddRange(new Control[] { cmdDeletePreis, cmdEditPreis, cmdNewPreis });
+			pnlButtonsPreisentwicklung.Dock = DockStyle.Bottom;
+			pnlButtonsPreisentwicklung.Name = "pnlButtonsPreisentwicklung";
+			pnlButtonsPreisentwicklung.Size = new Size(875, 48);
+			cmdNewPreis.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewPreis.Name = "cmdNewPreis";
+			cmdNewPreis.Text = "Neuen Preis eintragen";
+			cmdEditPreis.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditPreis.Name = "cmdEditPreis";
+			cmdEditPreis.Text = "Preis ändern";
+			cmdDeletePreis.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeletePreis.Name = "cmdDeletePreis";
+			cmdDeletePreis.Text = "Preis löschen";
+			// tpDokumente
+			tpDokumente.Controls.Add(pnlDokumente);
+			tpDokumente.Name = "tpDokumente";
+			tpDokumente.Text = "Dokumente";
+			tpDokumente.UseVisualStyleBackColor = true;
+			pnlDokumente.Controls.Add(lstDokumente);
+			pnlDokumente.Controls.Add(pnlButtonsDokumente);
+			pnlDokumente.Dock = DockStyle.Fill;
+			pnlDokumente.MasterfillComponent = lstDokumente;
+			pnlDokumente.Name = "pnlDokumente";
+			pnlDokumente.XmlTag = "dokumente";
+			lstDokumente.AllowDrop = true;
+			lstDokumente.BackColor = Color.Transparent;
+			lstDokumente.CanDuplicate = true;
+			lstDokumente.ListType = CtlSpecialList.EnumListType.eDokumente;
+			lstDokumente.Location = new Point(16, 21);
+			lstDokumente.Name = "lstDokumente";
+			lstDokumente.Padding = new Padding(4, 2, 4, 2);
+			lstDokumente.Size = new Size(839, 426);
+			lstDokumente.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstDokumente.XmlTag = "liste";
+			pnlButtonsDokumente.Controls.AddRange(new Control[] { cmdDeleteDokument, cmdEditDokument, cmdNewDokument });
+			pnlButtonsDokumente.Dock = DockStyle.Bottom;
+			pnlButtonsDokumente.Name = "pnlButtonsDokumente";
+			pnlButtonsDokumente.Size = new Size(875, 48);
+			cmdNewDokument.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewDokument.Name = "cmdNewDokument";
+			cmdNewDokument.Text = "Neues Dokument zuordnen";
+			cmdEditDokument.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditDokument.Name = "cmdEditDokument";
+			cmdEditDokument.Text = "Zuordnung ändern/ansehen";
+			cmdDeleteDokument.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteDokument.Name = "cmdDeleteDokument";
+			cmdDeleteDokument.Text = "Zuordnung löschen";
+			// tpTermine
+			tpTermine.Controls.Add(pnlTermine);
+			tpTermine.Name = "tpTermine";
+			tpTermine.Text = "Termine";
+			tpTermine.UseVisualStyleBackColor = true;
+			pnlTermine.Controls.Add(lstTermine);
+			pnlTermine.Controls.Add(pnlButtonsTermine);
+			pnlTermine.Dock = DockStyle.Fill;
+			pnlTermine.MasterfillComponent = lstTermine;
+			pnlTermine.Name = "pnlTermine";
+			pnlTermine.XmlTag = "termine";
+			lstTermine.AllowDrop = true;
+			lstTermine.BackColor = Color.Transparent;
+			lstTermine.CanDuplicate = true;
+			lstTermine.ListType = CtlSpecialList.EnumListType.eTermine;
+			lstTermine.Location = new Point(16, 21);
+			lstTermine.Name = "lstTermine";
+			lstTermine.Padding = new Padding(4, 2, 4, 2);
+			lstTermine.Size = new Size(839, 426);
+			lstTermine.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstTermine.XmlTag = "liste";
+			pnlButtonsTermine.Controls.AddRange(new Control[] { cmdTerminExecuted, cmdDeleteTermin, cmdEditTermin, cmdNewTermin });
+			pnlButtonsTermine.Dock = DockStyle.Bottom;
+			pnlButtonsTermine.Name = "pnlButtonsTermine";
+			pnlButtonsTermine.Size = new Size(875, 48);
+			cmdNewTermin.Bounds = new Rectangle(14, 11, 200, 26);
+			cmdNewTermin.Name = "cmdNewTermin";
+			cmdNewTermin.Text = "Neuer Termin";
+			cmdEditTermin.Bounds = new Rectangle(236, 11, 200, 26);
+			cmdEditTermin.Name = "cmdEditTermin";
+			cmdEditTermin.Text = "Termin ändern/ansehen";
+			cmdDeleteTermin.Bounds = new Rectangle(458, 11, 200, 26);
+			cmdDeleteTermin.Name = "cmdDeleteTermin";
+			cmdDeleteTermin.Text = "Termin löschen";
+			cmdTerminExecuted.Bounds = new Rectangle(680, 11, 200, 26);
+			cmdTerminExecuted.Name = "cmdTerminExecuted";
+			cmdTerminExecuted.Text = "Termin erledigt";
+			// tpNotizen
+			tpNotizen.Controls.Add(pnlNotizen);
+			tpNotizen.Name = "tpNotizen";
+			tpNotizen.Text = "Notizen";
+			tpNotizen.UseVisualStyleBackColor = true;
+			// pnlNotizen
+			pnlNotizen.Controls.Add(txtNotizen);
+			pnlNotizen.Dock = DockStyle.Fill;
+			pnlNotizen.Name = "pnlNotizen";
+			pnlNotizen.Padding = new Padding(16, 10, 16, 10);
+			pnlNotizen.XmlTag = "notizen";
+			// txtNotizen
+			txtNotizen.Dock = DockStyle.Fill;
+			txtNotizen.MaximumTextLength = 32767;
+			txtNotizen.Name = "txtNotizen";
+			txtNotizen.XmlTag = "notiz";
+			// PanelGewerbesteuer
+			Controls.Add(tab);
+			Name = "PanelGewerbesteuer";
+			Size = new Size(889, 537);
+			tab.ResumeLayout(false);
+			pnlContainerGemeinde.ResumeLayout(false);
+			pnlContainerSteuer.ResumeLayout(false);
+			pnlContainerTermine.ResumeLayout(false);
+			pnlContainerBemerkung.ResumeLayout(false);
+			pnlBemerkung.ResumeLayout(false);
+			pnlAnsprechpartner.ResumeLayout(false);
+			pnlKommunikation.ResumeLayout(false);
+			pnlPreisentwicklung.ResumeLayout(false);
+			pnlDokumente.ResumeLayout(false);
+			pnlTermine.ResumeLayout(false);
+			pnlNotizen.ResumeLayout(false);
+			ResumeLayout(false);
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,592 @@
+﻿using System.Drawing;
+using System.Windows.Forms;
+using Mibelix.Vvw.Controls;
+using Mibelix.Vvw.Misc.CtlBemerkung;
+using Mibelix.Vvw.Misc.CtlCheckBox;
+using Mibelix.Vvw.Misc.CtlComboBox;
+using Mibelix.Vvw.Misc.CtlDateEntry;
+using Mibelix.Vvw.Misc.CtlMonthYear;
+using Mibelix.Vvw.Misc.CtlNumentry;
+using Mibelix.Vvw.Misc.CtlPanel;
+using Mibelix.Vvw.Misc.CtlTextBox;
+using Mibelix.Vvw.Misc.CtlTitledPanel;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+
+namespace Mibelix.Vvw.Panels
+{
+	public partial class PanelGewerblichesSchutzrecht
+	{
+		private System.ComponentModel.IContainer components = null;
+		private TabControl tab;
+		private TabPage tpBasisdaten, tpEingereichteUnterlagen, tpFachanwaelte, tpAnsprechpartner,
+			tpKommunikation, tpDokumente, tpTermine, tpNotizen;
+		private CtlPanel pnlBasisdaten, pnlContainerSchutzrecht, pnlContainerAmt,
+			pnlContainerBemerkung, pnlBemerkung, pnlEingereichteUnterlagen, pnlFachanwaelte, pnlAnsprechpartner,
+			pnlKommunikation, pnlDokumente, pnlTermine, pnlNotizen;
+		private CtlAccordion accSchutzrecht, accAmt, accBemerkung;
+		private Label lblBezeichnung, lblAnmeldung, lblErteilung, lblAmt, lblStrasse, lblTelefon, lblPlz,
+			lblTelefax, lblOrt, lblEmail, lblHomepage;
+		private CtlTextBox txtBezeichnung, txtOwnName, txtStrasse, txtTelefon, txtPlz, txtTelefax,
+			txtOrt, txtEmail, txtHomepage;
+		private CtlDateEntry datAnmeldung, datErteilung;
+		private CtlComboBox cmbAmt;
+		private CtlBemerkung txtBemerkungStammdaten, txtNotizen;
+		private CtlSpecialList lstEingereichteUnterlagen, lstFachanwaelte, lstAnsprechpartner,
+			lstKommunikation, lstDokumente, lstTermine;
+		private Panel pnlButtonsEingereichteUnterlagen, pnlButtonsFachanwaelte, pnlButtonsAnsprechpartner,
+			pnlButtonsKommunikation, pnlButtonsDokumente, pnlButtonsTermine;
+		private Button cmdNewUnterlage, cmdEditUnterlage, cmdDeleteUnterlage, cmdNewFachanwalt,
+			cmdEditFachanwalt, cmdDeleteFachanwalt, cmdNewAnsprech, cmdEditAnsprech, cmdDeleteAnsprech, cmdNewKommu,
+			cmdEditKommu, cmdDeleteKommu, cmdNewDokument, cmdEditDokument, cmdDeleteDokument, cmdNewTermin, cmdEditTermin,
+			cmdDeleteTermin, cmdTerminExecuted;
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region designer
+
+		/// <summary>
+		///     Erforderliche Methode für die Designerunterstützung.
+		///     Der Inhalt der Methode darf nicht mit dem Code-Editor geändert werden.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			components = new System.ComponentModel.Container();
+			Color lblColor = Color.FromArgb(232, 232, 232);
+			tab = new TabControl();
+			tpBasisdaten = new TabPage();
+			pnlBasisdaten = new CtlPanel(components);
+			pnlContainerSchutzrecht = new CtlPanel(components);
+			accSchutzrecht = new CtlAccordion();
+			lblBezeichnung = new Label();
+			txtBezeichnung = new CtlTextBox();
+			lblAnmeldung = new Label();
+			datAnmeldung = new CtlDateEntry();
+			lblErteilung = new Label();
+			datErteilung = new CtlDateEntry();
+			txtOwnName = new CtlTextBox();
+			pnlContainerAmt = new CtlPanel(components);
+			accAmt = new CtlAccordion();
+			lblAmt = new Label();
+			cmbAmt = new CtlComboBox(components);
+			lblStrasse = new Label();
+			txtStrasse = new CtlTextBox();
+			lblTelefon = new Label();
+			txtTelefon = new CtlTextBox();
+			lblPlz = new Label();
+			txtPlz = new CtlTextBox();
+			lblTelefax = new Label();
+			txtTelefax = new CtlTextBox();
+			lblOrt = new Label();
+			txtOrt = new CtlTextBox();
+			lblEmail = new Label();
+			txtEmail = new CtlTextBox();
+			lblHomepage = new Label();
+			txtHomepage = new CtlTextBox();
+			pnlContainerBemerkung = new CtlPanel(components);
+			pnlBemerkung = new CtlPanel(components);
+			txtBemerkungStammdaten = new CtlBemerkung();
+			accBemerkung = new CtlAccordion();
+			tpEingereichteUnterlagen = new TabPage();
+			pnlEingereichteUnterlagen = new CtlPanel(components);
+			lstEingereichteUnterlagen = new CtlSpecialList();
+			pnlButtonsEingereichteUnterlagen = new Panel();
+			cmdNewUnterlage = new Button();
+			cmdEditUnterlage = new Button();
+			cmdDeleteUnterlage = new Button();
+			tpFachanwaelte = new TabPage();
+			pnlFachanwaelte = new CtlPanel(components);
+			lstFachanwaelte = new CtlSpecialList();
+			pnlButtonsFachanwaelte = new Panel();
+			cmdNewFachanwalt = new Button();
+			cmdEditFachanwalt = new Button();
+			cmdDeleteFachanwalt = new Button();
+			tpAnsprechpartner = new TabPage();
+			pnlAnsprechpartner = new CtlPanel(components);
+			lstAnsprechpartner = new CtlSpecialList();
+			pnlButtonsAnsprechpartner = new Panel();
+			cmdNewAnsprech = new Button();
+			cmdEditAnsprech = new Button();
+			cmdDeleteAnsprech = new Button();
+			tpKommunikation = new TabPage();
+			pnlKommunikation = new CtlPanel(components);
+			lstKommunikation = new CtlSpecialList();
+			pnlButtonsKommunikation = new Panel();
+			cmdNewKommu = new Button();
+			cmdEditKommu = new Button();
+			cmdDeleteKommu = new Button();
+			tpDokumente = new TabPage();
+			pnlDokumente = new CtlPanel(components);
+			lstDokumente = new CtlSpecialList();
+			pnlButtonsDokumente = new Panel();
+			cmdNewDokument = new Button();
+			cmdEditDokument = new Button();
+			cmdDeleteDokument = new Button();
+			tpTermine = new TabPage();
+			pnlTermine = new CtlPanel(components);
+			lstTermine = new CtlSpecialList();
+			pnlButtonsTermine = new Panel();
+			cmdNewTermin = new Button();
+			cmdEditTermin = new Button();
+			cmdDeleteTermin = new Button();
+			cmdTerminExecuted = new Button();
+			tpNotizen = new TabPage();
+			pnlNotizen = new CtlPanel(components);
+			txtNotizen = new CtlBemerkung();
+			tab.SuspendLayout();
+			pnlContainerSchutzrecht.SuspendLayout();
+			pnlContainerAmt.SuspendLayout();
+			pnlContainerBemerkung.SuspendLayout();
+			pnlBemerkung.SuspendLayout();
+			pnlEingereichteUnterlagen.SuspendLayout();
+			pnlFachanwaelte.SuspendLayout();
+			pnlAnsprechpartner.SuspendLayout();
+			pnlKommunikation.SuspendLayout();
+			pnlDokumente.SuspendLayout();
+			pnlTermine.SuspendLayout();
+			pnlNotizen.SuspendLayout();
+			SuspendLayout();
+			// tab
+			tab.Controls.AddRange(new Control[] { tpBasisdaten, tpEingereichteUnterlagen, tpFachanwaelte, tpAnsprechpartner, tpKommunikation, tpDokumente, tpTermine, tpNotizen });
+			tab.Dock = DockStyle.Fill;
+			tab.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			tab.ItemSize = new Size(80, 30);
+			tab.Name = "tab";
+			tab.Size = new Size(889, 537);
+			// tpBasisdaten
+			tpBasisdaten.Controls.Add(pnlBasisdaten);
+			tpBasisdaten.Name = "tpBasisdaten";
+			tpBasisdaten.Text = "Basisdaten";
+			tpBasisdaten.UseVisualStyleBackColor = true;
+			// pnlBasisdaten
+			pnlBasisdaten.AutoScroll = true;
+			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerAmt, accAmt, pnlContainerSchutzrecht, accSchutzrecht });
+			pnlBasisdaten.Dock = DockStyle.Fill;
+			pnlBasisdaten.Name = "pnlBasisdaten";
+			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
+			pnlBasisdaten.XmlTag = "basisdaten";
+			// pnlContainerSchutzrecht
+			pnlContainerSchutzrecht.Controls.AddRange(new Control[] { txtBezeichnung, lblBezeichnung, datAnmeldung, lblAnmeldung, datErteilung, lblErteilung, txtOwnName });
+			pnlContainerSchutzrecht.Dock = DockStyle.Top;
+			pnlContainerSchutzrecht.Name = "pnlContainerSchutzrecht";
+			pnlContainerSchutzrecht.Size = new Size(843, 66);
+			pnlContainerSchutzrecht.TabIndex = 4;
+			lblBezeichnung.BackColor = lblColor;
+			lblBezeichnung.Bounds = new Rectangle(0, 8, 212, 22);
+			lblBezeichnung.Text = "Bezeichnung";
+			lblBezeichnung.TextAlign = ContentAlignment.MiddleLeft;
+			txtBezeichnung.Bounds = new Rectangle(224, 8, 619, 22);
+			txtBezeichnung.Name = "txtBezeichnung";
+			txtBezeichnung.TabIndex = 1;
+			txtBezeichnung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
+			txtBezeichnung.XmlTag = "bezeichnung";
+			txtBezeichnung.Leave += txtBezeichnung_Leave;
+			lblAnmeldung.BackColor = lblColor;
+			lblAnmeldung.Bounds = new Rectangle(0, 36, 212, 22);
+			lblAnmeldung.Text = "Datum der Anmeldung";
+			lblAnmeldung.TextAlign = ContentAlignment.MiddleLeft;
+			datAnmeldung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
+			datAnmeldung.CanBeEmpty = true;
+			datAnmeldung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
+			datAnmeldung.Bounds = new Rectangle(224, 36, 180, 22);
+			datAnmeldung.Name = "datAnmeldung";
+			datAnmeldung.TabIndex = 2;
+			datAnmeldung.XmlTag = "anmeldung";
+			lblErteilung.BackColor = lblColor;
+			lblErteilung.Bounds = new Rectangle(439, 36, 212, 22);
+			lblErteilung.Text = "Datum der Erteilung";
+			lblErteilung.TextAlign = ContentAlignment.MiddleLeft;
+			datErteilung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
+			datErteilung.CanBeEmpty = true;
+			datErteilung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
+			datErteilung.Bounds = new Rectangle(663, 36, 180, 22);
+			datErteilung.Name = "datErteilung";
+			datErteilung.TabIndex = 3;
+			datErteilung.XmlTag = "erteilung";
+			// txtOwnName
+			txtOwnName.Bounds = new Rectangle(202, 45, 16, 22);
+			txtOwnName.Name = "txtOwnName";
+			txtOwnName.Visible = false;
+			txtOwnName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eOwnName;
+			txtOwnName.XmlTag = "own_name";
+			// accSchutzrecht
+			accSchutzrecht.AssociatedPanel = pnlContainerSchutzrecht;
+			accSchutzrecht.AssociatedPanelHeight = 66;
+			accSchutzrecht.BackColor = Color.LightGray;
+			accSchutzrecht.Dock = DockStyle.Top;
+			accSchutzrecht.Name = "accSchutzrecht";
+			accSchutzrecht.Padding = new Padding(0, 0, 15, 0);
+			accSchutzrecht.Size = new Size(843, 24);
+			accSchutzrecht.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accSchutzrecht.TabStop = false;
+			accSchutzrecht.Title = "Gewerbliches Schutzrecht";
+			// pnlContainerAmt
+			pnlContainerAmt.Controls.AddRange(new Control[] { cmbAmt, lblAmt, txtStrasse, lblStrasse, txtTelefon, lblTelefon, txtPlz, lblPlz, txtTelefax, lblTelefax, txtOrt, lblOrt, txtEmail, lblEmail, txtHomepage, lblHomepage });
+			pnlContainerAmt.Dock = DockStyle.Top;
+			pnlContainerAmt.Name = "pnlContainerAmt";
+			pnlContainerAmt.Size = new Size(843, 122);
+			pnlContainerAmt.TabIndex = 13;
+			lblAmt.BackColor = lblColor;
+			lblAmt.Bounds = new Rectangle(0, 8, 212, 22);
+			lblAmt.Text = "Amt";
+			lblAmt.TextAlign = ContentAlignment.MiddleLeft;
+			cmbAmt.DropDownStyle = ComboBoxStyle.DropDown;
+			cmbAmt.Bounds = new Rectangle(224, 8, 180, 24);
+			cmbAmt.Name = "cmbAmt";
+			cmbAmt.TabIndex = 5;
+			cmbAmt.XmlClipboardAttributeType = eXMLClipboardAttributeType.eVertragspartner;
+			cmbAmt.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
+			cmbAmt.XmlTag = "amt";
+			lblStrasse.BackColor = lblColor;
+			lblStrasse.Bounds = new Rectangle(0, 36, 212, 22);
+			lblStrasse.Text = "Straße";
+			lblStrasse.TextAlign = ContentAlignment.MiddleLeft;
+			txtStrasse.Bounds = new Rectangle(224, 36, 180, 22);
+			txtStrasse.Name = "txtStrasse";
+			txtStrasse.TabIndex = 6;
+			txtStrasse.XmlTag = "strasse";
+			lblTelefon.BackColor = lblColor;
+			lblTelefon.Bounds = new Rectangle(439, 8, 212, 22);
+			lblTelefon.Text = "Telefon";
+			lblTelefon.TextAlign = ContentAlignment.MiddleLeft;
+			txtTelefon.Bounds = new Rectangle(663, 8, 180, 22);
+			txtTelefon.Name = "txtTelefon";
+			txtTelefon.TabIndex = 7;
+			txtTelefon.XmlTag = "telefon";
+			lblPlz.BackColor = lblColor;
+			lblPlz.Bounds = new Rectangle(0, 64, 212, 22);
+			lblPlz.Text = "Postleitzahl";
+			lblPlz.TextAlign = ContentAlignment.MiddleLeft;
+			txtPlz.Bounds = new Rectangle(224, 64, 180, 22);
+			txtPlz.Name = "txtPlz";
+			txtPlz.TabIndex = 8;
+			txtPlz.XmlTag = "postleitzahl";
+			lblTelefax.BackColor = lblColor;
+			lblTelefax.Bounds = new Rectangle(439, 36, 212, 22);
+			lblTelefax.Text = "Telefax";
+			lblTelefax.TextAlign = ContentAlignment.MiddleLeft;
+			txtTelefax.Bounds = new Rectangle(663, 36, 180, 22);
+			txtTelefax.Name = "txtTelefax";
+			txtTelefax.TabIndex = 9;
+			txtTelefax.XmlTag = "telefax";
+			lblOrt.BackColor = lblColor;
+			lblOrt.Bounds = new Rectangle(0, 92, 212, 22);
+			lblOrt.Text = "Ort";
+			lblOrt.TextAlign = ContentAlignment.MiddleLeft;
+			txtOrt.Bounds = new Rectangle(224, 92, 180, 22);
+			txtOrt.Name = "txtOrt";
+			txtOrt.TabIndex = 10;
+			txtOrt.XmlTag = "ort";
+			lblEmail.BackColor = lblColor;
+			lblEmail.Bounds = new Rectangle(439, 64, 212, 22);
+			lblEmail.Text = "E-Mail";
+			lblEmail.TextAlign = ContentAlignment.MiddleLeft;
+			txtEmail.Bounds = new Rectangle(663, 64, 180, 22);
+			txtEmail.Name = "txtEmail";
+			txtEmail.TabIndex = 11;
+			txtEmail.XmlTag = "email";
+			lblHomepage.BackColor = lblColor;
+			lblHomepage.Bounds = new Rectangle(439, 92, 212, 22);
+			lblHomepage.Text = "Homepage";
+			lblHomepage.TextAlign = ContentAlignment.MiddleLeft;
+			txtHomepage.Bounds = new Rectangle(663, 92, 180, 22);
+			txtHomepage.Name = "txtHomepage";
+			txtHomepage.TabIndex = 12;
+			txtHomepage.XmlTag = "homepage";
+			// accAmt
+			accAmt.AssociatedPanel = pnlContainerAmt;
+			accAmt.AssociatedPanelHeight = 122;
+			accAmt.BackColor = Color.LightGray;
+			accAmt.Dock = DockStyle.Top;
+			accAmt.Name = "accAmt";
+			accAmt.Padding = new Padding(0, 0, 15, 0);
+			accAmt.ShowDbCopyPaste = true;
+			accAmt.Size = new Size(843, 24);
+			accAmt.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accAmt.TabStop = false;
+			accAmt.Title = "Amt";
+			// pnlContainerBemerkung
+			pnlContainerBemerkung.Controls.Add(pnlBemerkung);
+			pnlContainerBemerkung.Dock = DockStyle.Fill;
+			pnlContainerBemerkung.Name = "pnlContainerBemerkung";
+			// pnlBemerkung
+			pnlBemerkung.Controls.Add(txtBemerkungStammdaten);
+			pnlBemerkung.Dock = DockStyle.Top;
+			pnlBemerkung.Name = "pnlBemerkung";
+			// txtBemerkungStammdaten
+			txtBemerkungStammdaten.Dock = DockStyle.Fill;
+			txtBemerkungStammdaten.DrawTopBorder = false;
+			txtBemerkungStammdaten.MaximumTextLength = 32767;
+			txtBemerkungStammdaten.Name = "txtBemerkungStammdaten";
+			txtBemerkungStammdaten.XmlTag = "bemerkung";
+			// accBemerkung
+			accBemerkung.AssociatedMasterFillPanel = pnlContainerBemerkung;
+			accBemerkung.AssociatedPanel = pnlBemerkung;
+			accBemerkung.BackColor = Color.LightGray;
+			accBemerkung.Dock = DockStyle.Top;
+			accBemerkung.Name = "accBemerkung";
+			accBemerkung.Padding = new Padding(0, 0, 15, 0);
+			accBemerkung.Size = new Size(843, 24);
+			accBemerkung.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accBemerkung.TabStop = false;
+			accBemerkung.Title = "Zusätzliche Informationen";
+			// tpEingereichteUnterlagen
+			tpEingereichteUnterlagen.Controls.Add(pnlEingereichteUnterlagen);
+			tpEingereichteUnterlagen.Name = "tpEingereichteUnterlagen";
+			tpEingereichteUnterlagen.Text = "Eingereichte Unterlagen";
+			tpEingereichteUnterlagen.UseVisualStyleBackColor = true;
+			pnlEingereichteUnterlagen.Controls.Add(lstEingereichteUnterlagen);
+			pnlEingereichteUnterlagen.Controls.Add(pnlButtonsEingereichteUnterlagen);
+			pnlEingereichteUnterlagen.Dock = DockStyle.Fill;
+			pnlEingereichteUnterlagen.MasterfillComponent = lstEingereichteUnterlagen;
+			pnlEingereichteUnterlagen.Name = "pnlEingereichteUnterlagen";
+			pnlEingereichteUnterlagen.XmlTag = "eingereichte_unterlagen";
+			lstEingereichteUnterlagen.AllowDrop = true;
+			lstEingereichteUnterlagen.BackColor = Color.Transparent;
+			lstEingereichteUnterlagen.CanDuplicate = true;
+			lstEingereichteUnterlagen.ListType = CtlSpecialList.EnumListType.eEingereichteUnterlagen;
+			lstEingereichteUnterlagen.Location = new Point(16, 21);
+			lstEingereichteUnterlagen.Name = "lstEingereichteUnterlagen";
+			lstEingereichteUnterlagen.Padding = new Padding(4, 2, 4, 2);
+			lstEingereichteUnterlagen.Size = new Size(839, 426);
+			lstEingereichteUnterlagen.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstEingereichteUnterlagen.XmlTag = "liste";
+			lstEingereichteUnterlagen.FileDropOccurs += CtlList_FileDropOccurs;
+			lstEingereichteUnterlagen.RowDoubleClicked += lstEingereichteUnterlagen_RowDoubleClicked;
+			pnlButtonsEingereichteUnterlagen.Controls.AddRange(new Control[] { cmdDeleteUnterlage, cmdEditUnterlage, cmdNewUnterlage });
+			pnlButtonsEingereichteUnterlagen.Dock = DockStyle.Bottom;
+			pnlButtonsEingereichteUnterlagen.Name = "pnlButtonsEingereichteUnterlagen";
+			pnlButtonsEingereichteUnterlagen.Size = new Size(875, 48);
+			cmdNewUnterlage.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewUnterlage.Name = "cmdNewUnterlage";
+			cmdNewUnterlage.Text = "Neue Unterlage";
+			cmdNewUnterlage.Click += cmdNewUnterlage_Click;
+			cmdEditUnterlage.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditUnterlage.Name = "cmdEditUnterlage";
+			cmdEditUnterlage.Text = "Unterlage ändern/ansehen";
+			cmdEditUnterlage.Click += cmdEditUnterlage_Click;
+			cmdDeleteUnterlage.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteUnterlage.Name = "cmdDeleteUnterlage";
+			cmdDeleteUnterlage.Text = "Unterlage löschen";
+			cmdDeleteUnterlage.Click += cmdDeleteUnterlage_Click;
+			// tpFachanwaelte
+			tpFachanwaelte.Controls.Add(pnlFachanwaelte);
+			tpFachanwaelte.Name = "tpFachanwaelte";
+			tpFachanwaelte.Text = "Fachanwälte";
+			tpFachanwaelte.UseVisualStyleBackColor = true;
+			pnlFachanwaelte.Controls.Add(lstFachanwaelte);
+			pnlFachanwaelte.Controls.Add(pnlButtonsFachanwaelte);
+			pnlFachanwaelte.Dock = DockStyle.Fill;
+			pnlFachanwaelte.MasterfillComponent = lstFachanwaelte;
+			pnlFachanwaelte.Name = "pnlFachanwaelte";
+			pnlFachanwaelte.XmlTag = "fachanwaelte";
+			lstFachanwaelte.AllowDrop = true;
+			lstFachanwaelte.BackColor = Color.Transparent;
+			lstFachanwaelte.CanDuplicate = true;
+			lstFachanwaelte.ListType = CtlSpecialList.EnumListType.eFachanwaelte;
+			lstFachanwaelte.Location = new Point(16, 21);
+			lstFachanwaelte.Name = "lstFachanwaelte";
+			lstFachanwaelte.Padding = new Padding(4, 2, 4, 2);
+			lstFachanwaelte.Size = new Size(839, 426);
+			lstFachanwaelte.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstFachanwaelte.XmlTag = "liste";
+			lstFachanwaelte.RowDoubleClicked += lstFachanwaelte_RowDoubleClicked;
+			pnlButtonsFachanwaelte.Controls.AddRange(new Control[] { cmdDeleteFachanwalt, cmdEditFachanwalt, cmdNewFachanwalt });
+			pnlButtonsFachanwaelte.Dock = DockStyle.Bottom;
+			pnlButtonsFachanwaelte.Name = "pnlButtonsFachanwaelte";
+			pnlButtonsFachanwaelte.Size = new Size(875, 48);
+			cmdNewFachanwalt.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewFachanwalt.Name = "cmdNewFachanwalt";
+			cmdNewFachanwalt.Text = "Neuer Fachanwalt";
+			cmdNewFachanwalt.Click += cmdNewFachanwalt_Click;
+			cmdEditFachanwalt.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditFachanwalt.Name = "cmdEditFachanwalt";
+			cmdEditFachanwalt.Text = "Fachanwalt ändern/ansehen";
+			cmdEditFachanwalt.Click += cmdEditFachanwalt_Click;
+			cmdDeleteFachanwalt.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteFachanwalt.Name = "cmdDeleteFachanwalt";
+			cmdDeleteFachanwalt.Text = "Fachanwalt löschen";
+			cmdDeleteFachanwalt.Click += cmdDeleteFachanwalt_Click;
+			// tpAnsprechpartner
+			tpAnsprechpartner.Controls.Add(pnlAnsprechpartner);
+			tpAnsprechpartner.Name = "tpAnsprechpartner";
+			tpAnsprechpartner.Text = "Ansprechpartner";
+			tpAnsprechpartner.UseVisualStyleBackColor = true;
+			pnlAnsprechpartner.Controls.Add(lstAnsprechpartner);
+			pnlAnsprechpartner.Controls.Add(pnlButtonsAnsprechpartner);
+			pnlAnsprechpartner.Dock = DockStyle.Fill;
+			pnlAnsprechpartner.MasterfillComponent = lstAnsprechpartner;
+			pnlAnsprechpartner.Name = "pnlAnsprechpartner";
+			pnlAnsprechpartner.XmlTag = "ansprechpartner";
+			lstAnsprechpartner.AllowDrop = true;
+			lstAnsprechpartner.BackColor = Color.Transparent;
+			lstAnsprechpartner.CanDuplicate = true;
+			lstAnsprechpartner.ListType = CtlSpecialList.EnumListType.eAnsprechpartner;
+			lstAnsprechpartner.Location = new Point(16, 21);
+			lstAnsprechpartner.Name = "lstAnsprechpartner";
+			lstAnsprechpartner.Padding = new Padding(4, 2, 4, 2);
+			lstAnsprechpartner.Size = new Size(839, 426);
+			lstAnsprechpartner.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstAnsprechpartner.XmlTag = "liste";
+			pnlButtonsAnsprechpartner.Controls.AddRange(new Control[] { cmdDeleteAnsprech, cmdEditAnsprech, cmdNewAnsprech });
+			pnlButtonsAnsprechpartner.Dock = DockStyle.Bottom;
+			pnlButtonsAnsprechpartner.Name = "pnlButtonsAnsprechpartner";
+			pnlButtonsAnsprechpartner.Size = new Size(875, 48);
+			cmdNewAnsprech.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewAnsprech.Name = "cmdNewAnsprech";
+			cmdNewAnsprech.Text = "Neuer Ansprechpartner";
+			cmdEditAnsprech.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditAnsprech.Name = "cmdEditAnsprech";
+			cmdEditAnsprech.Text = "Ansprechpartner ändern/ansehen";
+			cmdDeleteAnsprech.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteAnsprech.Name = "cmdDeleteAnsprech";
+			cmdDeleteAnsprech.Text = "Ansprechpartner löschen";
+			// tpKommunikation
+			tpKommunikation.Controls.Add(pnlKommunikation);
+			tpKommunikation.Name = "tpKommunikation";
+			tpKommunikation.Text = "Kommunikation";
+			tpKommunikation.UseVisualStyleBackColor = true;
+			pnlKommunikation.Controls.Add(lstKommunikation);
+			pnlKommunikation.Controls.Add(pnlButtonsKommunikation);
+			pnlKommunikation.Dock = DockStyle.Fill;
+			pnlKommunikation.MasterfillComponent = lstKommunikation;
+			pnlKommunikation.Name = "pnlKommunikation";
+			pnlKommunikation.XmlTag = "kommunikation";
+			lstKommunikation.AllowDrop = true;
+			lstKommunikation.BackColor = Color.Transparent;
+			lstKommunikation.CanDuplicate = true;
+			lstKommunikation.ListType = CtlSpecialList.EnumListType.eKommunikation;
+			lstKommunikation.Location = new Point(16, 21);
+			lstKommunikation.Name = "lstKommunikation";
+			lstKommunikation.Padding = new Padding(4, 2, 4, 2);
+			lstKommunikation.Size = new Size(839, 426);
+			lstKommunikation.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstKommunikation.XmlTag = "liste";
+			pnlButtonsKommunikation.Controls.AddRange(new Control[] { cmdDeleteKommu, cmdEditKommu, cmdNewKommu });
+			pnlButtonsKommunikation.Dock = DockStyle.Bottom;
+			pnlButtonsKommunikation.Name = "pnlButtonsKommunikation";
+			pnlButtonsKommunikation.Size = new Size(875, 48);
+			cmdNewKommu.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewKommu.Name = "cmdNewKommu";
+			cmdNewKommu.Text = "Neuer Vorgang";
+			cmdEditKommu.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditKommu.Name = "cmdEditKommu";
+			cmdEditKommu.Text = "Vorgang ändern/ansehen";
+			cmdDeleteKommu.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteKommu.Name = "cmdDeleteKommu";
+			cmdDeleteKommu.Text = "Vorgang löschen";
+			// tpDokumente
+			tpDokumente.Controls.Add(pnlDokumente);
+			tpDokumente.Name = "tpDokumente";
+			tpDokumente.Text = "Dokumente";
+			tpDokumente.UseVisualStyleBackColor = true;
+			pnlDokumente.Controls.Add(lstDokumente);
+			pnlDokumente.Controls.Add(pnlButtonsDokumente);
+			pnlDokumente.Dock = DockStyle.Fill;
+			pnlDokumente.MasterfillComponent = lstDokumente;
+			pnlDokumente.Name = "pnlDokumente";
+			pnlDokumente.XmlTag = "dokumente";
+			lstDokumente.AllowDrop = true;
+			lstDokumente.BackColor = Color.Transparent;
+			lstDokumente.CanDuplicate = true;
+			lstDokumente.ListType = CtlSpecialList.EnumListType.eDokumente;
+			lstDokumente.Location = new Point(16, 21);
+			lstDokumente.Name = "lstDokumente";
+			lstDokumente.Padding = new Padding(4, 2, 4, 2);
+			lstDokumente.Size = new Size(839, 426);
+			lstDokumente.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstDokumente.XmlTag = "liste";
+			pnlButtonsDokumente.Controls.AddRange(new Control[] { cmdDeleteDokument, cmdEditDokument, cmdNewDokument });
+			pnlButtonsDokumente.Dock = DockStyle.Bottom;
+			pnlButtonsDokumente.Name = "pnlButtonsDokumente";
+			pnlButtonsDokumente.Size = new Size(875, 48);
+			cmdNewDokument.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewDokument.Name = "cmdNewDokument";
+			cmdNewDokument.Text = "Neues Dokument zuordnen";
+			cmdEditDokument.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditDokument.Name = "cmdEditDokument";
+			cmdEditDokument.Text = "Zuordnung ändern/ansehen";
+			cmdDeleteDokument.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteDokument.Name = "cmdDeleteDokument";
+			cmdDeleteDokument.Text = "Zuordnung löschen";
+			// tpTermine
+			tpTermine.Controls.Add(pnlTermine);
+			tpTermine.Name = "tpTermine";
+			tpTermine.Text = "Termine";
+			tpTermine.UseVisualStyleBackColor = true;
+			pnlTermine.Controls.Add(lstTermine);
+			pnlTermine.Controls.Add(pnlButtonsTermine);
+			pnlTermine.Dock = DockStyle.Fill;
+			pnlTermine.MasterfillComponent = lstTermine;
+			pnlTermine.Name = "pnlTermine";
+			pnlTermine.XmlTag = "termine";
+			lstTermine.AllowDrop = true;
+			lstTermine.BackColor = Color.Transparent;
+			lstTermine.CanDuplicate = true;
+			lstTermine.ListType = CtlSpecialList.EnumListType.eTermine;
+			lstTermine.Location = new Point(16, 21);
+			lstTermine.Name = "lstTermine";
+			lstTermine.Padding = new Padding(4, 2, 4, 2);
+			lstTermine.Size = new Size(839, 426);
+			lstTermine.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstTermine.XmlTag = "liste";
+			pnlButtonsTermine.Controls.AddRange(new Control[] { cmdTerminExecuted, cmdDeleteTermin, cmdEditTermin, cmdNewTermin });
+			pnlButtonsTermine.Dock = DockStyle.Bottom;
+			pnlButtonsTermine.Name = "pnlButtonsTermine";
+			pnlButtonsTermine.Size = new Size(875, 48);
+			cmdNewTermin.Bounds = new Rectangle(14, 11, 200, 26);
+			cmdNewTermin.Name = "cmdNewTermin";
+			cmdNewTermin.Text = "Neuer Termin";
+			cmdEditTermin.Bounds = new Rectangle(236, 11, 200, 26);
+			cmdEditTermin.Name = "cmdEditTermin";
+			cmdEditTermin.Text = "Termin ändern/ansehen";
+			cmdDeleteTermin.Bounds = new Rectangle(458, 11, 200, 26);
+			cmdDeleteTermin.Name = "cmdDeleteTermin";
+			cmdDeleteTermin.Text = "Termin löschen";
+			cmdTerminExecuted.Bounds = new Rectangle(680, 11, 200, 26);
+			cmdTerminExecuted.Name = "cmdTerminExecuted";
+			cmdTerminExecuted.Text = "Termin erledigt";
+			// tpNotizen
+			tpNotizen.Controls.Add(pnlNotizen);
+			tpNotizen.Name = "tpNotizen";
+			tpNotizen.Text = "Notizen";
+			tpNotizen.UseVisualStyleBackColor = true;
+			// pnlNotizen
+			pnlNotizen.Controls.Add(txtNotizen);
+			pnlNotizen.Dock = DockStyle.Fill;
+			pnlNotizen.Name = "pnlNotizen";
+			pnlNotizen.Padding = new Padding(16, 10, 16, 10);
+			pnlNotizen.XmlTag = "notizen";
+			// txtNotizen
+			txtNotizen.Dock = DockStyle.Fill;
+			txtNotizen.MaximumTextLength = 32767;
+			txtNotizen.Name = "txtNotizen";
+			txtNotizen.XmlTag = "notiz";
+			// PanelGewerblichesSchutzrecht
+			Controls.Add(tab);
+			Name = "PanelGewerblichesSchutzrecht";
+			Size = new Size(889, 537);
+			tab.ResumeLayout(false);
+			pnlContainerSchutzrecht.ResumeLayout(false);
+			pnlContainerAmt.ResumeLayout(false);
+			pnlContainerBemerkung.ResumeLayout(false);
+			pnlBemerkung.ResumeLayout(false);
+			pnlEingereichteUnterlagen.ResumeLayout(false);
+			pnlFachanwaelte.ResumeLayout(false);
+			pnlAnsprechpartner.ResumeLayout(false);
+			pnlKommunikation.ResumeLayout(false);
+			pnlDokumente.ResumeLayout(false);
+			pnlTermine.ResumeLayout(false);
+			pnlNotizen.ResumeLayout(false);
+			ResumeLayout(false);
+		}
+
+		#endregion
+	}
+}

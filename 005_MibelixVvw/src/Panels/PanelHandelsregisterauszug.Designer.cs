@@ -1,0 +1,527 @@
+﻿using System.Drawing;
+using System.Windows.Forms;
+using Mibelix.Vvw.Controls;
+using Mibelix.Vvw.Misc.CtlBemerkung;
+using Mibelix.Vvw.Misc.CtlCheckBox;
+using Mibelix.Vvw.Misc.CtlComboBox;
+using Mibelix.Vvw.Misc.CtlDateEntry;
+using Mibelix.Vvw.Misc.CtlMonthYear;
+using Mibelix.Vvw.Misc.CtlNumentry;
+using Mibelix.Vvw.Misc.CtlPanel;
+using Mibelix.Vvw.Misc.CtlTextBox;
+using Mibelix.Vvw.Misc.CtlTitledPanel;
+using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
+
+namespace Mibelix.Vvw.Panels
+{
+	public partial class PanelHandelsregisterauszug
+	{
+		private System.ComponentModel.IContainer components = null;
+		private TabControl tab;
+		private TabPage tpBasisdaten, tpEintragungen, tpAnsprechpartner, tpKommunikation, tpDokumente,
+			tpTermine, tpNotizen;
+		private CtlPanel pnlBasisdaten, pnlContainerEintrag, pnlContainerGericht,
+			pnlContainerBemerkung, pnlBemerkung, pnlEintragungen, pnlAnsprechpartner, pnlKommunikation, pnlDokumente, pnlTermine,
+			pnlNotizen;
+		private CtlAccordion accEintrag, accGericht, accBemerkung;
+		private Label lblAbteilung, lblNummer, lblAmtsgericht, lblStrasse, lblTelefon, lblPlz, lblTelefax,
+			lblOrt, lblEmail, lblHomepage;
+		private CtlComboBox cmbAbteilung;
+		private CtlTextBox txtNummer, txtOwnName, txtAmtsgericht, txtStrasse, txtTelefon, txtPlz,
+			txtTelefax, txtOrt, txtEmail, txtHomepage;
+		private CtlBemerkung txtBemerkungStammdaten, txtNotizen;
+		private CtlSpecialList lstEintragungen, lstAnsprechpartner, lstKommunikation, lstDokumente,
+			lstTermine;
+		private Panel pnlButtonsEintragungen, pnlButtonsAnsprechpartner, pnlButtonsKommunikation,
+			pnlButtonsDokumente, pnlButtonsTermine;
+		private Button cmdNewEintragung, cmdEditEintragung, cmdDeleteEintragung, cmdNewAnsprech,
+			cmdEditAnsprech, cmdDeleteAnsprech, cmdNewKommu, cmdEditKommu, cmdDeleteKommu, cmdNewDokument, cmdEditDokument,
+			cmdDeleteDokument, cmdNewTermin, cmdEditTermin, cmdDeleteTermin, cmdTerminExecuted;
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region designer
+
+		/// <summary>
+		///     Erforderliche Methode für die Designerunterstützung.
+		///     Der Inhalt der Methode darf nicht mit dem Code-Editor geändert werden.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			components = new System.ComponentModel.Container();
+			Color lblColor = Color.FromArgb(232, 232, 232);
+			tab = new TabControl();
+			tpBasisdaten = new TabPage();
+			pnlBasisdaten = new CtlPanel(components);
+			pnlContainerEintrag = new CtlPanel(components);
+			accEintrag = new CtlAccordion();
+			lblAbteilung = new Label();
+			cmbAbteilung = new CtlComboBox(components);
+			lblNummer = new Label();
+			txtNummer = new CtlTextBox();
+			txtOwnName = new CtlTextBox();
+			pnlContainerGericht = new CtlPanel(components);
+			accGericht = new CtlAccordion();
+			lblAmtsgericht = new Label();
+			txtAmtsgericht = new CtlTextBox();
+			lblStrasse = new Label();
+			txtStrasse = new CtlTextBox();
+			lblTelefon = new Label();
+			txtTelefon = new CtlTextBox();
+			lblPlz = new Label();
+			txtPlz = new CtlTextBox();
+			lblTelefax = new Label();
+			txtTelefax = new CtlTextBox();
+			lblOrt = new Label();
+			txtOrt = new CtlTextBox();
+			lblEmail = new Label();
+			txtEmail = new CtlTextBox();
+			lblHomepage = new Label();
+			txtHomepage = new CtlTextBox();
+			pnlContainerBemerkung = new CtlPanel(components);
+			pnlBemerkung = new CtlPanel(components);
+			txtBemerkungStammdaten = new CtlBemerkung();
+			accBemerkung = new CtlAccordion();
+			tpEintragungen = new TabPage();
+			pnlEintragungen = new CtlPanel(components);
+			lstEintragungen = new CtlSpecialList();
+			pnlButtonsEintragungen = new Panel();
+			cmdNewEintragung = new Button();
+			cmdEditEintragung = new Button();
+			cmdDeleteEintragung = new Button();
+			tpAnsprechpartner = new TabPage();
+			pnlAnsprechpartner = new CtlPanel(components);
+			lstAnsprechpartner = new CtlSpecialList();
+			pnlButtonsAnsprechpartner = new Panel();
+			cmdNewAnsprech = new Button();
+			cmdEditAnsprech = new Button();
+			cmdDeleteAnsprech = new Button();
+			tpKommunikation = new TabPage();
+			pnlKommunikation = new CtlPanel(components);
+			lstKommunikation = new CtlSpecialList();
+			pnlButtonsKommunikation = new Panel();
+			cmdNewKommu = new Button();
+			cmdEditKommu = new Button();
+			cmdDeleteKommu = new Button();
+			tpDokumente = new TabPage();
+			pnlDokumente = new CtlPanel(components);
+			lstDokumente = new CtlSpecialList();
+			pnlButtonsDokumente = new Panel();
+			cmdNewDokument = new Button();
+			cmdEditDokument = new Button();
+			cmdDeleteDokument = new Button();
+			tpTermine = new TabPage();
+			pnlTermine = new CtlPanel(components);
+			lstTermine = new CtlSpecialList();
+			pnlButtonsTermine = new Panel();
+			cmdNewTermin = new Button();
+			cmdEditTermin = new Button();
+			cmdDeleteTermin = new Button();
+			cmdTerminExecuted = new Button();
+			tpNotizen = new TabPage();
+			pnlNotizen = new CtlPanel(components);
+			txtNotizen = new CtlBemerkung();
+			tab.SuspendLayout();
+			pnlContainerEintrag.SuspendLayout();
+			pnlContainerGericht.SuspendLayout();
+			pnlContainerBemerkung.SuspendLayout();
+			pnlBemerkung.SuspendLayout();
+			pnlEintragungen.SuspendLayout();
+			pnlAnsprechpartner.SuspendLayout();
+			pnlKommunikation.SuspendLayout();
+			pnlDokumente.SuspendLayout();
+			pnlTermine.SuspendLayout();
+			pnlNotizen.SuspendLayout();
+			SuspendLayout();
+			// tab
+			tab.Controls.AddRange(new Control[] { tpBasisdaten, tpEintragungen, tpAnsprechpartner, tpKommunikation, tpDokumente, tpTermine, tpNotizen });
+			tab.Dock = DockStyle.Fill;
+			tab.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			tab.ItemSize = new Size(80, 30);
+			tab.Name = "tab";
+			tab.Size = new Size(889, 537);
+			// tpBasisdaten
+			tpBasisdaten.Controls.Add(pnlBasisdaten);
+			tpBasisdaten.Name = "tpBasisdaten";
+			tpBasisdaten.Text = "Basisdaten";
+			tpBasisdaten.UseVisualStyleBackColor = true;
+			// pnlBasisdaten
+			pnlBasisdaten.AutoScroll = true;
+			pnlBasisdaten.Controls.AddRange(new Control[] { pnlContainerBemerkung, accBemerkung, pnlContainerGericht, accGericht, pnlContainerEintrag, accEintrag });
+			pnlBasisdaten.Dock = DockStyle.Fill;
+			pnlBasisdaten.Name = "pnlBasisdaten";
+			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
+			pnlBasisdaten.XmlTag = "basisdaten";
+			// pnlContainerEintrag
+			pnlContainerEintrag.Controls.AddRange(new Control[] { cmbAbteilung, lblAbteilung, txtNummer, lblNummer, txtOwnName });
+			pnlContainerEintrag.Dock = DockStyle.Top;
+			pnlContainerEintrag.Name = "pnlContainerEintrag";
+			pnlContainerEintrag.Size = new Size(843, 38);
+			pnlContainerEintrag.TabIndex = 3;
+			lblAbteilung.BackColor = lblColor;
+			lblAbteilung.Bounds = new Rectangle(0, 8, 212, 22);
+			lblAbteilung.Text = "Abteilung";
+			lblAbteilung.TextAlign = ContentAlignment.MiddleLeft;
+			cmbAbteilung.DropDownStyle = ComboBoxStyle.DropDownList;
+			cmbAbteilung.Bounds = new Rectangle(224, 8, 180, 24);
+			cmbAbteilung.Name = "cmbAbteilung";
+			cmbAbteilung.TabIndex = 1;
+			cmbAbteilung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
+			cmbAbteilung.XmlTag = "abteilung";
+			cmbAbteilung.Leave += cmbAbteilung_Leave;
+			lblNummer.BackColor = lblColor;
+			lblNummer.Bounds = new Rectangle(439, 8, 212, 22);
+			lblNummer.Text = "Nummer";
+			lblNummer.TextAlign = ContentAlignment.MiddleLeft;
+			txtNummer.Bounds = new Rectangle(663, 8, 180, 22);
+			txtNummer.Name = "txtNummer";
+			txtNummer.TabIndex = 2;
+			txtNummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
+			txtNummer.XmlTag = "nummer";
+			txtNummer.Leave += txtNummer_Leave;
+			// txtOwnName
+			txtOwnName.Bounds = new Rectangle(202, 45, 16, 22);
+			txtOwnName.Name = "txtOwnName";
+			txtOwnName.Visible = false;
+			txtOwnName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eOwnName;
+			txtOwnName.XmlTag = "own_name";
+			// accEintrag
+			accEintrag.AssociatedPanel = pnlContainerEintrag;
+			accEintrag.AssociatedPanelHeight = 38;
+			accEintrag.BackColor = Color.LightGray;
+			accEintrag.Dock = DockStyle.Top;
+			accEintrag.Name = "accEintrag";
+			accEintrag.Padding = new Padding(0, 0, 15, 0);
+			accEintrag.Size = new Size(843, 24);
+			accEintrag.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accEintrag.TabStop = false;
+			accEintrag.Title = "Handelsregister";
+			// pnlContainerGericht
+			pnlContainerGericht.Controls.AddRange(new Control[] { txtAmtsgericht, lblAmtsgericht, txtStrasse, lblStrasse, txtTelefon, lblTelefon, txtPlz, lblPlz, txtTelefax, lblTelefax, txtOrt, lblOrt, txtEmail, lblEmail, txtHomepage, lblHomepage });
+			pnlContainerGericht.Dock = DockStyle.Top;
+			pnlContainerGericht.Name = "pnlContainerGericht";
+			pnlContainerGericht.Size = new Size(843, 122);
+			pnlContainerGericht.TabIndex = 12;
+			lblAmtsgericht.BackColor = lblColor;
+			lblAmtsgericht.Bounds = new Rectangle(0, 8, 212, 22);
+			lblAmtsgericht.Text = "Amtsgericht";
+			lblAmtsgericht.TextAlign = ContentAlignment.MiddleLeft;
+			txtAmtsgericht.Bounds = new Rectangle(224, 8, 180, 22);
+			txtAmtsgericht.Name = "txtAmtsgericht";
+			txtAmtsgericht.TabIndex = 4;
+			txtAmtsgericht.XmlClipboardAttributeType = eXMLClipboardAttributeType.eVertragspartner;
+			txtAmtsgericht.XmlTag = "amtsgericht";
+			lblStrasse.BackColor = lblColor;
+			lblStrasse.Bounds = new Rectangle(0, 36, 212, 22);
+			lblStrasse.Text = "Straße";
+			lblStrasse.TextAlign = ContentAlignment.MiddleLeft;
+			txtStrasse.Bounds = new Rectangle(224, 36, 180, 22);
+			txtStrasse.Name = "txtStrasse";
+			txtStrasse.TabIndex = 5;
+			txtStrasse.XmlTag = "strasse";
+			lblTelefon.BackColor = lblColor;
+			lblTelefon.Bounds = new Rectangle(439, 8, 212, 22);
+			lblTelefon.Text = "Telefon";
+			lblTelefon.TextAlign = ContentAlignment.MiddleLeft;
+			txtTelefon.Bounds = new Rectangle(663, 8, 180, 22);
+			txtTelefon.Name = "txtTelefon";
+			txtTelefon.TabIndex = 6;
+			txtTelefon.XmlTag = "telefon";
+			lblPlz.BackColor = lblColor;
+			lblPlz.Bounds = new Rectangle(0, 64, 212, 22);
+			lblPlz.Text = "Postleitzahl";
+			lblPlz.TextAlign = ContentAlignment.MiddleLeft;
+			txtPlz.Bounds = new Rectangle(224, 64, 180, 22);
+			txtPlz.Name = "txtPlz";
+			txtPlz.TabIndex = 7;
+			txtPlz.XmlTag = "postleitzahl";
+			lblTelefax.BackColor = lblColor;
+			lblTelefax.Bounds = new Rectangle(439, 36, 212, 22);
+			lblTelefax.Text = "Telefax";
+			lblTelefax.TextAlign = ContentAlignment.MiddleLeft;
+			txtTelefax.Bounds = new Rectangle(663, 36, 180, 22);
+			txtTelefax.Name = "txtTelefax";
+			txtTelefax.TabIndex = 8;
+			txtTelefax.XmlTag = "telefax";
+			lblOrt.BackColor = lblColor;
+			lblOrt.Bounds = new Rectangle(0, 92, 212, 22);
+			lblOrt.Text = "Ort";
+			lblOrt.TextAlign = ContentAlignment.MiddleLeft;
+			txtOrt.Bounds = new Rectangle(224, 92, 180, 22);
+			txtOrt.Name = "txtOrt";
+			txtOrt.TabIndex = 9;
+			txtOrt.XmlTag = "ort";
+			lblEmail.BackColor = lblColor;
+			lblEmail.Bounds = new Rectangle(439, 64, 212, 22);
+			lblEmail.Text = "E-Mail";
+			lblEmail.TextAlign = ContentAlignment.MiddleLeft;
+			txtEmail.Bounds = new Rectangle(663, 64, 180, 22);
+			txtEmail.Name = "txtEmail";
+			txtEmail.TabIndex = 10;
+			txtEmail.XmlTag = "email";
+			lblHomepage.BackColor = lblColor;
+			lblHomepage.Bounds = new Rectangle(439, 92, 212, 22);
+			lblHomepage.Text = "Homepage";
+			lblHomepage.TextAlign = ContentAlignment.MiddleLeft;
+			txtHomepage.Bounds = new Rectangle(663, 92, 180, 22);
+			txtHomepage.Name = "txtHomepage";
+			txtHomepage.TabIndex = 11;
+			txtHomepage.XmlTag = "homepage";
+			// accGericht
+			accGericht.AssociatedPanel = pnlContainerGericht;
+			accGericht.AssociatedPanelHeight = 122;
+			accGericht.BackColor = Color.LightGray;
+			accGericht.Dock = DockStyle.Top;
+			accGericht.Name = "accGericht";
+			accGericht.Padding = new Padding(0, 0, 15, 0);
+			accGericht.ShowDbCopyPaste = true;
+			accGericht.Size = new Size(843, 24);
+			accGericht.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accGericht.TabStop = false;
+			accGericht.Title = "Amtsgericht";
+			// pnlContainerBemerkung
+			pnlContainerBemerkung.Controls.Add(pnlBemerkung);
+			pnlContainerBemerkung.Dock = DockStyle.Fill;
+			pnlContainerBemerkung.Name = "pnlContainerBemerkung";
+			// pnlBemerkung
+			pnlBemerkung.Controls.Add(txtBemerkungStammdaten);
+			pnlBemerkung.Dock = DockStyle.Top;
+			pnlBemerkung.Name = "pnlBemerkung";
+			// txtBemerkungStammdaten
+			txtBemerkungStammdaten.Dock = DockStyle.Fill;
+			txtBemerkungStammdaten.DrawTopBorder = false;
+			txtBemerkungStammdaten.MaximumTextLength = 32767;
+			txtBemerkungStammdaten.Name = "txtBemerkungStammdaten";
+			txtBemerkungStammdaten.XmlTag = "bemerkung";
+			// accBemerkung
+			accBemerkung.AssociatedMasterFillPanel = pnlContainerBemerkung;
+			accBemerkung.AssociatedPanel = pnlBemerkung;
+			accBemerkung.BackColor = Color.LightGray;
+			accBemerkung.Dock = DockStyle.Top;
+			accBemerkung.Name = "accBemerkung";
+			accBemerkung.Padding = new Padding(0, 0, 15, 0);
+			accBemerkung.Size = new Size(843, 24);
+			accBemerkung.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
+			accBemerkung.TabStop = false;
+			accBemerkung.Title = "Zusätzliche Informationen";
+			// tpEintragungen
+			tpEintragungen.Controls.Add(pnlEintragungen);
+			tpEintragungen.Name = "tpEintragungen";
+			tpEintragungen.Text = "Eintragungen";
+			tpEintragungen.UseVisualStyleBackColor = true;
+			pnlEintragungen.Controls.Add(lstEintragungen);
+			pnlEintragungen.Controls.Add(pnlButtonsEintragungen);
+			pnlEintragungen.Dock = DockStyle.Fill;
+			pnlEintragungen.MasterfillComponent = lstEintragungen;
+			pnlEintragungen.Name = "pnlEintragungen";
+			pnlEintragungen.XmlTag = "eintragungen";
+			lstEintragungen.AllowDrop = true;
+			lstEintragungen.BackColor = Color.Transparent;
+			lstEintragungen.CanDuplicate = true;
+			lstEintragungen.ListType = CtlSpecialList.EnumListType.eEintragung;
+			lstEintragungen.Location = new Point(16, 21);
+			lstEintragungen.Name = "lstEintragungen";
+			lstEintragungen.Padding = new Padding(4, 2, 4, 2);
+			lstEintragungen.Size = new Size(839, 426);
+			lstEintragungen.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstEintragungen.XmlTag = "liste";
+			lstEintragungen.RowDoubleClicked += lstEintragungen_RowDoubleClicked;
+			pnlButtonsEintragungen.Controls.AddRange(new Control[] { cmdDeleteEintragung, cmdEditEintragung, cmdNewEintragung });
+			pnlButtonsEintragungen.Dock = DockStyle.Bottom;
+			pnlButtonsEintragungen.Name = "pnlButtonsEintragungen";
+			pnlButtonsEintragungen.Size = new Size(875, 48);
+			cmdNewEintragung.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewEintragung.Name = "cmdNewEintragung";
+			cmdNewEintragung.Text = "Neue Eintragung";
+			cmdNewEintragung.Click += cmdNewEintragung_Click;
+			cmdEditEintragung.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditEintragung.Name = "cmdEditEintragung";
+			cmdEditEintragung.Text = "Eintragung ändern/ansehen";
+			cmdEditEintragung.Click += cmdEditEintragung_Click;
+			cmdDeleteEintragung.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteEintragung.Name = "cmdDeleteEintragung";
+			cmdDeleteEintragung.Text = "Eintragung löschen";
+			cmdDeleteEintragung.Click += cmdDeleteEintragung_Click;
+			// tpAnsprechpartner
+			tpAnsprechpartner.Controls.Add(pnlAnsprechpartner);
+			tpAnsprechpartner.Name = "tpAnsprechpartner";
+			tpAnsprechpartner.Text = "Ansprechpartner";
+			tpAnsprechpartner.UseVisualStyleBackColor = true;
+			pnlAnsprechpartner.Controls.Add(lstAnsprechpartner);
+			pnlAnsprechpartner.Controls.Add(pnlButtonsAnsprechpartner);
+			pnlAnsprechpartner.Dock = DockStyle.Fill;
+			pnlAnsprechpartner.MasterfillComponent = lstAnsprechpartner;
+			pnlAnsprechpartner.Name = "pnlAnsprechpartner";
+			pnlAnsprechpartner.XmlTag = "ansprechpartner";
+			lstAnsprechpartner.AllowDrop = true;
+			lstAnsprechpartner.BackColor = Color.Transparent;
+			lstAnsprechpartner.CanDuplicate = true;
+			lstAnsprechpartner.ListType = CtlSpecialList.EnumListType.eAnsprechpartner;
+			lstAnsprechpartner.Location = new Point(16, 21);
+			lstAnsprechpartner.Name = "lstAnsprechpartner";
+			lstAnsprechpartner.Padding = new Padding(4, 2, 4, 2);
+			lstAnsprechpartner.Size = new Size(839, 426);
+			lstAnsprechpartner.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstAnsprechpartner.XmlTag = "liste";
+			pnlButtonsAnsprechpartner.Controls.AddRange(new Control[] { cmdDeleteAnsprech, cmdEditAnsprech, cmdNewAnsprech });
+			pnlButtonsAnsprechpartner.Dock = DockStyle.Bottom;
+			pnlButtonsAnsprechpartner.Name = "pnlButtonsAnsprechpartner";
+			pnlButtonsAnsprechpartner.Size = new Size(875, 48);
+			cmdNewAnsprech.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewAnsprech.Name = "cmdNewAnsprech";
+			cmdNewAnsprech.Text = "Neuer Ansprechpartner";
+			cmdEditAnsprech.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditAnsprech.Name = "cmdEditAnsprech";
+			cmdEditAnsprech.Text = "Ansprechpartner ändern/ansehen";
+			cmdDeleteAnsprech.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteAnsprech.Name = "cmdDeleteAnsprech";
+			cmdDeleteAnsprech.Text = "Ansprechpartner löschen";
+			// tpKommunikation
+			tpKommunikation.Controls.Add(pnlKommunikation);
+			tpKommunikation.Name = "tpKommunikation";
+			tpKommunikation.Text = "Kommunikation";
+			tpKommunikation.UseVisualStyleBackColor = true;
+			pnlKommunikation.Controls.Add(lstKommunikation);
+			pnlKommunikation.Controls.Add(pnlButtonsKommunikation);
+			pnlKommunikation.Dock = DockStyle.Fill;
+			pnlKommunikation.MasterfillComponent = lstKommunikation;
+			pnlKommunikation.Name = "pnlKommunikation";
+			pnlKommunikation.XmlTag = "kommunikation";
+			lstKommunikation.AllowDrop = true;
+			lstKommunikation.BackColor = Color.Transparent;
+			lstKommunikation.CanDuplicate = true;
+			lstKommunikation.ListType = CtlSpecialList.EnumListType.eKommunikation;
+			lstKommunikation.Location = new Point(16, 21);
+			lstKommunikation.Name = "lstKommunikation";
+			lstKommunikation.Padding = new Padding(4, 2, 4, 2);
+			lstKommunikation.Size = new Size(839, 426);
+			lstKommunikation.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstKommunikation.XmlTag = "liste";
+			pnlButtonsKommunikation.Controls.AddRange(new Control[] { cmdDeleteKommu, cmdEditKommu, cmdNewKommu });
+			pnlButtonsKommunikation.Dock = DockStyle.Bottom;
+			pnlButtonsKommunikation.Name = "pnlButtonsKommunikation";
+			pnlButtonsKommunikation.Size = new Size(875, 48);
+			cmdNewKommu.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewKommu.Name = "cmdNewKommu";
+			cmdNewKommu.Text = "Neuer Vorgang";
+			cmdEditKommu.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditKommu.Name = "cmdEditKommu";
+			cmdEditKommu.Text = "Vorgang ändern/ansehen";
+			cmdDeleteKommu.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteKommu.Name = "cmdDeleteKommu";
+			cmdDeleteKommu.Text = "Vorgang löschen";
+			// tpDokumente
+			tpDokumente.Controls.Add(pnlDokumente);
+			tpDokumente.Name = "tpDokumente";
+			tpDokumente.Text = "Dokumente";
+			tpDokumente.UseVisualStyleBackColor = true;
+			pnlDokumente.Controls.Add(lstDokumente);
+			pnlDokumente.Controls.Add(pnlButtonsDokumente);
+			pnlDokumente.Dock = DockStyle.Fill;
+			pnlDokumente.MasterfillComponent = lstDokumente;
+			pnlDokumente.Name = "pnlDokumente";
+			pnlDokumente.XmlTag = "dokumente";
+			lstDokumente.AllowDrop = true;
+			lstDokumente.BackColor = Color.Transparent;
+			lstDokumente.CanDuplicate = true;
+			lstDokumente.ListType = CtlSpecialList.EnumListType.eDokumente;
+			lstDokumente.Location = new Point(16, 21);
+			lstDokumente.Name = "lstDokumente";
+			lstDokumente.Padding = new Padding(4, 2, 4, 2);
+			lstDokumente.Size = new Size(839, 426);
+			lstDokumente.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstDokumente.XmlTag = "liste";
+			pnlButtonsDokumente.Controls.AddRange(new Control[] { cmdDeleteDokument, cmdEditDokument, cmdNewDokument });
+			pnlButtonsDokumente.Dock = DockStyle.Bottom;
+			pnlButtonsDokumente.Name = "pnlButtonsDokumente";
+			pnlButtonsDokumente.Size = new Size(875, 48);
+			cmdNewDokument.Bounds = new Rectangle(14, 11, 265, 26);
+			cmdNewDokument.Name = "cmdNewDokument";
+			cmdNewDokument.Text = "Neues Dokument zuordnen";
+			cmdEditDokument.Bounds = new Rectangle(301, 11, 265, 26);
+			cmdEditDokument.Name = "cmdEditDokument";
+			cmdEditDokument.Text = "Zuordnung ändern/ansehen";
+			cmdDeleteDokument.Bounds = new Rectangle(588, 11, 265, 26);
+			cmdDeleteDokument.Name = "cmdDeleteDokument";
+			cmdDeleteDokument.Text = "Zuordnung löschen";
+			// tpTermine
+			tpTermine.Controls.Add(pnlTermine);
+			tpTermine.Name = "tpTermine";
+			tpTermine.Text = "Termine";
+			tpTermine.UseVisualStyleBackColor = true;
+			pnlTermine.Controls.Add(lstTermine);
+			pnlTermine.Controls.Add(pnlButtonsTermine);
+			pnlTermine.Dock = DockStyle.Fill;
+			pnlTermine.MasterfillComponent = lstTermine;
+			pnlTermine.Name = "pnlTermine";
+			pnlTermine.XmlTag = "termine";
+			lstTermine.AllowDrop = true;
+			lstTermine.BackColor = Color.Transparent;
+			lstTermine.CanDuplicate = true;
+			lstTermine.ListType = CtlSpecialList.EnumListType.eTermine;
+			lstTermine.Location = new Point(16, 21);
+			lstTermine.Name = "lstTermine";
+			lstTermine.Padding = new Padding(4, 2, 4, 2);
+			lstTermine.Size = new Size(839, 426);
+			lstTermine.XmlElementType = eXMLElementType.eNodeWithNativeXmlContent;
+			lstTermine.XmlTag = "liste";
+			pnlButtonsTermine.Controls.AddRange(new Control[] { cmdTerminExecuted, cmdDeleteTermin, cmdEditTermin, cmdNewTermin });
+			pnlButtonsTermine.Dock = DockStyle.Bottom;
+			pnlButtonsTermine.Name = "pnlButtonsTermine";
+			pnlButtonsTermine.Size = new Size(875, 48);
+			cmdNewTermin.Bounds = new Rectangle(14, 11, 200, 26);
+			cmdNewTermin.Name = "cmdNewTermin";
+			cmdNewTermin.Text = "Neuer Termin";
+			cmdEditTermin.Bounds = new Rectangle(236, 11, 200, 26);
+			cmdEditTermin.Name = "cmdEditTermin";
+			cmdEditTermin.Text = "Termin ändern/ansehen";
+			cmdDeleteTermin.Bounds = new Rectangle(458, 11, 200, 26);
+			cmdDeleteTermin.Name = "cmdDeleteTermin";
+			cmdDeleteTermin.Text = "Termin löschen";
+			cmdTerminExecuted.Bounds = new Rectangle(680, 11, 200, 26);
+			cmdTerminExecuted.Name = "cmdTerminExecuted";
+			cmdTerminExecuted.Text = "Termin erledigt";
+			// tpNotizen
+			tpNotizen.Controls.Add(pnlNotizen);
+			tpNotizen.Name = "tpNotizen";
+			tpNotizen.Text = "Notizen";
+			tpNotizen.UseVisualStyleBackColor = true;
+			// pnlNotizen
+			pnlNotizen.Controls.Add(txtNotizen);
+			pnlNotizen.Dock = DockStyle.Fill;
+			pnlNotizen.Name = "pnlNotizen";
+			pnlNotizen.Padding = new Padding(16, 10, 16, 10);
+			pnlNotizen.XmlTag = "notizen";
+			// txtNotizen
+			txtNotizen.Dock = DockStyle.Fill;
+			txtNotizen.MaximumTextLength = 32767;
+			txtNotizen.Name = "txtNotizen";
+			txtNotizen.XmlTag = "notiz";
+			// PanelHandelsregisterauszug
+			Controls.Add(tab);
+			Name = "PanelHandelsregisterauszug";
+			Size = new Size(889, 537);
+			tab.ResumeLayout(false);
+			pnlContainerEintrag.ResumeLayout(false);
+			pnlContainerGericht.ResumeLayout(false);
+			pnlContainerBemerkung.ResumeLayout(false);
+			pnlBemerkung.ResumeLayout(false);
+			pnlEintragungen.ResumeLayout(false);
+			pnlAnsprechpartner.ResumeLayout(false);
+			pnlKommunikation.ResumeLayout(false);
+			pnlDokumente.ResumeLayout(false);
+			pnlTermine.ResumeLayout(false);
+			pnlNotizen.ResumeLayout(false);
+			ResumeLayout(false);
+		}
+
+		#endregion
+	}
+}
