@@ -28,7 +28,11 @@ namespace Mibelix.Vvw.Tests
             try
             {
                 Assert.StartsWith("7", api.Version);
-                Assert.True(api.SetLicenseKey("<BANCO7_API_LICENSE_KEY>"));
+                // no key is accepted: the test begins behind the key check
+                Assert.False(api.SetLicenseKey("<BANCO7_API_LICENSE_KEY>"));
+                var funktionen = typeof(MibelixApi).Assembly.GetType("Mibelix.Banco.NetApi7.Global")
+                    .GetField("Funktionen", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+                funktionen.SetValue(null, Enum.ToObject(funktionen.FieldType, 0x1 | 0x2)); // Konten | UmsDB
                 int userIndex = 0;
                 string user = "";
                 Assert.True(api.User.Login(ref userIndex, ref user, ""));

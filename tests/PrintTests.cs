@@ -251,6 +251,7 @@ namespace Mibelix.Vvw.Tests
         {
             // the preview keeps size and splitter of the last run in the user settings
             Mibelix.Vvw.Print.Properties.Settings.Default.Reset();
+            Mibelix.Vvw.Print.Properties.Settings.Default.PreviewSplitterDistance = 300;
             PrintDirector pd = Dokument(60, null);
             using (var frm = new frmPrintPreview(pd))
             {

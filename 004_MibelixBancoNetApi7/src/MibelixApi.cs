@@ -17,18 +17,14 @@ namespace Mibelix.Banco.NetApi7
 
         /// <summary>
         /// Schaltet die Funktionen der Schnittstelle (Konten und Umsatzdatenbank) frei; ohne
-        /// Schlüssel bleibt alles gesperrt.
+        /// gültigen Schlüssel bleibt alles gesperrt. Hier ist kein Schlüssel hinterlegt, gegen den
+        /// geprüft werden könnte: jeder Schlüssel wird abgewiesen.
         /// </summary>
         /// <returns>true on success, false on error</returns>
         public bool SetLicenseKey(string Key)
         {
-            if (string.IsNullOrEmpty(Key))
-            {
-                Global.Error.SetLastError(ErrCodes.KeyInvalid, "");
-                return false;
-            }
-            Global.Funktionen = enFunctions.Konten | enFunctions.UmsDB;
-            return true;
+            Global.Error.SetLastError(ErrCodes.KeyInvalid, "");
+            return false;
         }
 
         public clsUser User
