@@ -355,11 +355,12 @@ namespace Mibelix.Vvw.Panels
             pnlContainerBemerkung.Controls.Add(pnlBemerkung);
             pnlContainerBemerkung.Dock = DockStyle.Fill;
             pnlContainerBemerkung.Name = "pnlContainerBemerkung";
+            pnlContainerBemerkung.Size = new Size(843, 181);
             // pnlBemerkung
             pnlBemerkung.Controls.Add(txtBemerkungStammdaten);
             pnlBemerkung.Dock = DockStyle.Top;
             pnlBemerkung.Name = "pnlBemerkung";
-            pnlBemerkung.Size = new Size(843, 200);
+            pnlBemerkung.Size = new Size(843, 181);
             // txtBemerkungStammdaten
             txtBemerkungStammdaten.BackColor = Color.Transparent;
             txtBemerkungStammdaten.Dock = DockStyle.Fill;

@@ -255,11 +255,12 @@ namespace Mibelix.Vvw.Panels
             pnlContainerBemerkung.Controls.Add(pnlBemerkung);
             pnlContainerBemerkung.Dock = DockStyle.Fill;
             pnlContainerBemerkung.Name = "pnlContainerBemerkung";
+            pnlContainerBemerkung.Size = new Size(843, 357);
             // pnlBemerkung
             pnlBemerkung.Controls.Add(txtBemerkungStammdaten);
             pnlBemerkung.Dock = DockStyle.Top;
             pnlBemerkung.Name = "pnlBemerkung";
-            pnlBemerkung.Size = new Size(843, 200);
+            pnlBemerkung.Size = new Size(843, 357);
             // txtBemerkungStammdaten
             txtBemerkungStammdaten.BackColor = Color.Transparent;
             txtBemerkungStammdaten.Dock = DockStyle.Fill;
