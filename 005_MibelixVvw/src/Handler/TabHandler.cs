@@ -162,7 +162,7 @@ namespace Mibelix.Vvw.Handler
                     string sColor = ColorHelper.getInstance().getCircleColor(((PanelBase)_tab.Parent).ItemType);
                     // The single 8x8 circle is image index 0, which checkImageTabPage uses to mark
                     // a page that holds input.
-                    Image img = new ImageCreator().createCircleImage(8, sColor, null, null);
+                    Image img = new ImageCreator().createCircleImage(8, sColor, (ImageCreator.TextObject)null, null);
                     il.Images.Add(img);
 
                     _tab.ImageList = il;
