@@ -22,9 +22,8 @@ namespace Mibelix.Vvw.Panels
 		private CtlPanel pnlBasisdaten, pnlContainerVollmacht, pnlContainerBemerkung, pnlBemerkung,
 			pnlAnsprechpartner, pnlKommunikation, pnlDokumente, pnlTermine, pnlNotizen;
 		private CtlAccordion accVollmacht, accBemerkung;
-		private Label lblProkurist, lblErteilt, lblErloschen;
+		private Label lblProkurist;
 		private CtlTextBox txtProkurist, txtOwnName;
-		private CtlDateEntry datErteilt, datErloschen;
 		private CtlBemerkung txtBemerkungStammdaten, txtNotizen;
 		private CtlSpecialList lstAnsprechpartner, lstKommunikation, lstDokumente, lstTermine;
 		private Panel pnlButtonsAnsprechpartner, pnlButtonsKommunikation, pnlButtonsDokumente,
@@ -59,10 +58,6 @@ namespace Mibelix.Vvw.Panels
 			accVollmacht = new CtlAccordion();
 			lblProkurist = new Label();
 			txtProkurist = new CtlTextBox();
-			lblErteilt = new Label();
-			datErteilt = new CtlDateEntry();
-			lblErloschen = new Label();
-			datErloschen = new CtlDateEntry();
 			txtOwnName = new CtlTextBox();
 			pnlContainerBemerkung = new CtlPanel(components);
 			pnlBemerkung = new CtlPanel(components);
@@ -130,11 +125,11 @@ namespace Mibelix.Vvw.Panels
 			pnlBasisdaten.Padding = new Padding(16, 10, 16, 10);
 			pnlBasisdaten.XmlTag = "basisdaten";
 			// pnlContainerVollmacht
-			pnlContainerVollmacht.Controls.AddRange(new Control[] { txtProkurist, lblProkurist, datErteilt, lblErteilt, datErloschen, lblErloschen, txtOwnName });
+			pnlContainerVollmacht.Controls.AddRange(new Control[] { txtProkurist, lblProkurist, txtOwnName });
 			pnlContainerVollmacht.Dock = DockStyle.Top;
 			pnlContainerVollmacht.Name = "pnlContainerVollmacht";
-			pnlContainerVollmacht.Size = new Size(843, 66);
-			pnlContainerVollmacht.TabIndex = 4;
+			pnlContainerVollmacht.Size = new Size(843, 38);
+			pnlContainerVollmacht.TabIndex = 2;
 			lblProkurist.BackColor = lblColor;
 			lblProkurist.Bounds = new Rectangle(0, 8, 212, 22);
 			lblProkurist.Text = "Prokurist";
@@ -145,28 +140,6 @@ namespace Mibelix.Vvw.Panels
 			txtProkurist.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
 			txtProkurist.XmlTag = "prokurist";
 			txtProkurist.Leave += txtProkurist_Leave;
-			lblErteilt.BackColor = lblColor;
-			lblErteilt.Bounds = new Rectangle(0, 36, 212, 22);
-			lblErteilt.Text = "Erteilt am";
-			lblErteilt.TextAlign = ContentAlignment.MiddleLeft;
-			datErteilt.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
-			datErteilt.CanBeEmpty = true;
-			datErteilt.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
-			datErteilt.Bounds = new Rectangle(224, 36, 180, 22);
-			datErteilt.Name = "datErteilt";
-			datErteilt.TabIndex = 2;
-			datErteilt.XmlTag = "erteilt_am";
-			lblErloschen.BackColor = lblColor;
-			lblErloschen.Bounds = new Rectangle(439, 8, 212, 22);
-			lblErloschen.Text = "Erloschen am";
-			lblErloschen.TextAlign = ContentAlignment.MiddleLeft;
-			datErloschen.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
-			datErloschen.CanBeEmpty = true;
-			datErloschen.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
-			datErloschen.Bounds = new Rectangle(663, 8, 180, 22);
-			datErloschen.Name = "datErloschen";
-			datErloschen.TabIndex = 3;
-			datErloschen.XmlTag = "erloschen_am";
 			// txtOwnName
 			txtOwnName.Bounds = new Rectangle(202, 45, 16, 22);
 			txtOwnName.Name = "txtOwnName";
@@ -175,7 +148,7 @@ namespace Mibelix.Vvw.Panels
 			txtOwnName.XmlTag = "own_name";
 			// accVollmacht
 			accVollmacht.AssociatedPanel = pnlContainerVollmacht;
-			accVollmacht.AssociatedPanelHeight = 66;
+			accVollmacht.AssociatedPanelHeight = 38;
 			accVollmacht.BackColor = Color.LightGray;
 			accVollmacht.Dock = DockStyle.Top;
 			accVollmacht.Name = "accVollmacht";
