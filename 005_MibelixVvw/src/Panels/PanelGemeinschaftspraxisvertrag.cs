@@ -84,7 +84,7 @@ namespace Mibelix.Vvw.Panels
 
 		#region Geschäftsführer
 
-		// The dialog offers the partners of the list of Gesellschafter.
+		// The dialog can take a managing director over from the Gesellschafter list.
 		private void cmdNewGeschaeftsfuehrer_Click(object sender, EventArgs e)
 		{
 			handleSpecialButtonNew(lstGeschaeftsfuehrer, lstGesellschafter);
