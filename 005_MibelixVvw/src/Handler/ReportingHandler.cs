@@ -714,7 +714,7 @@ namespace Mibelix.Vvw.Handler
                     firma = cinf.composeCompanyInfos();
                     kontakt = cinf.composeContactInfos();
                 }
-                Image img = chdl.readLogoFile();
+                System.Drawing.Image img = chdl.readLogoFile();
                 if (img != null)
                 {
                     logo = new Picture(img, "");

@@ -185,40 +185,33 @@ namespace Mibelix.Vvw.Panels
 			ctlLabelUnited1 = new CtlSinglePrintUnited();
 			tab.SuspendLayout();
 			SuspendLayout();
-			// label16
 			label16.Bounds = new Rectangle(0, 8, 212, 22);
 			label16.Name = "label16";
 			label16.BackColor = lblColor;
 			label16.Text = "Anbieter";
 			label16.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbAnbieter
 			cmbAnbieter.Bounds = new Rectangle(224, 8, 180, 22);
 			cmbAnbieter.Name = "cmbAnbieter";
 			cmbAnbieter.XmlTag = "anbieter";
 			cmbAnbieter.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
 			cmbAnbieter.XmlClipboardAttributeType = eXMLClipboardAttributeType.eVertragspartner;
 			cmbAnbieter.Leave += cmbAnbieter_Leave;
-			// label17
 			label17.Bounds = new Rectangle(0, 36, 212, 22);
 			label17.Name = "label17";
 			label17.BackColor = lblColor;
 			label17.Text = "Straße";
 			label17.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox6
 			ctlTextBox6.Bounds = new Rectangle(224, 36, 180, 22);
 			ctlTextBox6.Name = "ctlTextBox6";
 			ctlTextBox6.XmlTag = "strasse";
-			// label21
 			label21.Bounds = new Rectangle(439, 36, 212, 22);
 			label21.Name = "label21";
 			label21.BackColor = lblColor;
 			label21.Text = "E-Mail";
 			label21.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox10
 			ctlTextBox10.Bounds = new Rectangle(663, 36, 180, 22);
 			ctlTextBox10.Name = "ctlTextBox10";
 			ctlTextBox10.XmlTag = "email";
-			// picInvokeEmail
 			picInvokeEmail.Bounds = new Rectangle(629, 36, 22, 22);
 			picInvokeEmail.Name = "picInvokeEmail";
 			picInvokeEmail.BackColor = lblColor;
@@ -227,57 +220,46 @@ namespace Mibelix.Vvw.Panels
 			picInvokeEmail.InvokeType = CtlPicInvoke.EnumInvokeType.eEmail;
 			picInvokeEmail.AssociatedTextBox = ctlTextBox10;
 			toolie.SetToolTip(picInvokeEmail, "Ruft Ihren E-Mail Client auf");
-			// label18
 			label18.Bounds = new Rectangle(0, 64, 212, 22);
 			label18.Name = "label18";
 			label18.BackColor = lblColor;
 			label18.Text = "Postleitzahl";
 			label18.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox7
 			ctlTextBox7.Bounds = new Rectangle(224, 64, 180, 22);
 			ctlTextBox7.Name = "ctlTextBox7";
 			ctlTextBox7.XmlTag = "postleitzahl";
-			// label22
 			label22.Bounds = new Rectangle(439, 64, 212, 22);
 			label22.Name = "label22";
 			label22.BackColor = lblColor;
 			label22.Text = "Telefon";
 			label22.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox11
 			ctlTextBox11.Bounds = new Rectangle(663, 64, 180, 22);
 			ctlTextBox11.Name = "ctlTextBox11";
 			ctlTextBox11.XmlTag = "telefon";
-			// label19
 			label19.Bounds = new Rectangle(0, 92, 212, 22);
 			label19.Name = "label19";
 			label19.BackColor = lblColor;
 			label19.Text = "Ort";
 			label19.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox8
 			ctlTextBox8.Bounds = new Rectangle(224, 92, 180, 22);
 			ctlTextBox8.Name = "ctlTextBox8";
 			ctlTextBox8.XmlTag = "ort";
-			// label23
 			label23.Bounds = new Rectangle(439, 92, 212, 22);
 			label23.Name = "label23";
 			label23.BackColor = lblColor;
 			label23.Text = "Telefax";
 			label23.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox12
 			ctlTextBox12.Bounds = new Rectangle(663, 92, 180, 22);
 			ctlTextBox12.Name = "ctlTextBox12";
 			ctlTextBox12.XmlTag = "telefax";
-			// label20
 			label20.Bounds = new Rectangle(0, 120, 212, 22);
 			label20.Name = "label20";
 			label20.BackColor = lblColor;
 			label20.Text = "Homepage";
 			label20.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox9
 			ctlTextBox9.Bounds = new Rectangle(224, 120, 180, 22);
 			ctlTextBox9.Name = "ctlTextBox9";
 			ctlTextBox9.XmlTag = "homepage";
-			// picInvokeHp
 			picInvokeHp.Bounds = new Rectangle(190, 120, 22, 22);
 			picInvokeHp.Name = "picInvokeHp";
 			picInvokeHp.BackColor = lblColor;
@@ -286,7 +268,6 @@ namespace Mibelix.Vvw.Panels
 			picInvokeHp.InvokeType = CtlPicInvoke.EnumInvokeType.eHomepage;
 			picInvokeHp.AssociatedTextBox = ctlTextBox9;
 			toolie.SetToolTip(picInvokeHp, "Startet den Internetbrowser und navigiert zu der eingetragenen Adresse");
-			// txtOwnName
 			txtOwnName.Bounds = new Rectangle(202, 45, 16, 22);
 			txtOwnName.Name = "txtOwnName";
 			txtOwnName.Visible = false;
@@ -309,17 +290,14 @@ namespace Mibelix.Vvw.Panels
 			accAnbieter.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accAnbieter.TabStop = false;
 			accAnbieter.Title = "Anbieter";
-			// label37
 			label37.Bounds = new Rectangle(0, 8, 212, 22);
 			label37.Name = "label37";
 			label37.BackColor = lblColor;
 			label37.Text = "E-Mail";
 			label37.TextAlign = ContentAlignment.MiddleLeft;
-			// txtMeldung_Email
 			txtMeldung_Email.Bounds = new Rectangle(224, 8, 180, 22);
 			txtMeldung_Email.Name = "txtMeldung_Email";
 			txtMeldung_Email.XmlTag = "meldung_email";
-			// ctlPicInvoke2
 			ctlPicInvoke2.Bounds = new Rectangle(190, 8, 22, 22);
 			ctlPicInvoke2.Name = "ctlPicInvoke2";
 			ctlPicInvoke2.BackColor = lblColor;
@@ -328,27 +306,22 @@ namespace Mibelix.Vvw.Panels
 			ctlPicInvoke2.InvokeType = CtlPicInvoke.EnumInvokeType.eEmail;
 			ctlPicInvoke2.AssociatedTextBox = txtMeldung_Email;
 			toolie.SetToolTip(ctlPicInvoke2, "Ruft Ihren E-Mail Client auf");
-			// label35
 			label35.Bounds = new Rectangle(439, 8, 212, 22);
 			label35.Name = "label35";
 			label35.BackColor = lblColor;
 			label35.Text = "Telefon";
 			label35.TextAlign = ContentAlignment.MiddleLeft;
-			// txtMeldung_Telefon
 			txtMeldung_Telefon.Bounds = new Rectangle(663, 8, 180, 22);
 			txtMeldung_Telefon.Name = "txtMeldung_Telefon";
 			txtMeldung_Telefon.XmlTag = "meldung_telefon";
-			// label36
 			label36.Bounds = new Rectangle(0, 36, 212, 22);
 			label36.Name = "label36";
 			label36.BackColor = lblColor;
 			label36.Text = "Homepage";
 			label36.TextAlign = ContentAlignment.MiddleLeft;
-			// txtMeldung_Homepage
 			txtMeldung_Homepage.Bounds = new Rectangle(224, 36, 180, 22);
 			txtMeldung_Homepage.Name = "txtMeldung_Homepage";
 			txtMeldung_Homepage.XmlTag = "meldung_homepage";
-			// ctlPicInvoke1
 			ctlPicInvoke1.Bounds = new Rectangle(190, 36, 22, 22);
 			ctlPicInvoke1.Name = "ctlPicInvoke1";
 			ctlPicInvoke1.BackColor = lblColor;
@@ -357,13 +330,11 @@ namespace Mibelix.Vvw.Panels
 			ctlPicInvoke1.InvokeType = CtlPicInvoke.EnumInvokeType.eHomepage;
 			ctlPicInvoke1.AssociatedTextBox = txtMeldung_Homepage;
 			toolie.SetToolTip(ctlPicInvoke1, "Startet den Internetbrowser und navigiert zu der eingetragenen Adresse");
-			// label38
 			label38.Bounds = new Rectangle(439, 36, 212, 22);
 			label38.Name = "label38";
 			label38.BackColor = lblColor;
 			label38.Text = "Telefax";
 			label38.TextAlign = ContentAlignment.MiddleLeft;
-			// txtMeldung_Telefax
 			txtMeldung_Telefax.Bounds = new Rectangle(663, 36, 180, 22);
 			txtMeldung_Telefax.Name = "txtMeldung_Telefax";
 			txtMeldung_Telefax.XmlTag = "meldung_telefax";
@@ -383,18 +354,15 @@ namespace Mibelix.Vvw.Panels
 			accMeldungen.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accMeldungen.TabStop = false;
 			accMeldungen.Title = "Meldung der Zählerstände";
-			// label39
 			label39.Bounds = new Rectangle(0, 8, 212, 22);
 			label39.Name = "label39";
 			label39.BackColor = lblColor;
 			label39.Text = "Benutzername";
 			label39.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlUsername
 			ctlUsername.Bounds = new Rectangle(224, 8, 180, 22);
 			ctlUsername.Name = "ctlUsername";
 			ctlUsername.XmlTag = "benutzername";
 			ctlUsername.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eUsername;
-			// picInvokeUsername
 			picInvokeUsername.Bounds = new Rectangle(190, 8, 22, 22);
 			picInvokeUsername.Name = "picInvokeUsername";
 			picInvokeUsername.BackColor = lblColor;
@@ -403,19 +371,16 @@ namespace Mibelix.Vvw.Panels
 			picInvokeUsername.InvokeType = CtlPicInvoke.EnumInvokeType.eClipboard;
 			picInvokeUsername.AssociatedCtlUsername = ctlUsername;
 			toolie.SetToolTip(picInvokeUsername, "Überträgt den Eintrag in die Zwischenablage");
-			// label40
 			label40.Bounds = new Rectangle(439, 8, 212, 22);
 			label40.Name = "label40";
 			label40.BackColor = lblColor;
 			label40.Text = "Passwort";
 			label40.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlPassword
 			ctlPassword.Bounds = new Rectangle(663, 8, 180, 22);
 			ctlPassword.Name = "ctlPassword";
 			ctlPassword.PasswordChar = '*';
 			ctlPassword.XmlTag = "passwort";
 			ctlPassword.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePassword;
-			// picInvokePassword
 			picInvokePassword.Bounds = new Rectangle(629, 8, 22, 22);
 			picInvokePassword.Name = "picInvokePassword";
 			picInvokePassword.BackColor = lblColor;
@@ -440,17 +405,14 @@ namespace Mibelix.Vvw.Panels
 			accZugangsdaten.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accZugangsdaten.TabStop = false;
 			accZugangsdaten.Title = "Zugangsdaten Kundenportal";
-			// label24
 			label24.Bounds = new Rectangle(0, 8, 212, 22);
 			label24.Name = "label24";
 			label24.BackColor = lblColor;
 			label24.Text = "Straße";
 			label24.TextAlign = ContentAlignment.MiddleLeft;
-			// txtVerbrauchsstelleStrasse
 			txtVerbrauchsstelleStrasse.Bounds = new Rectangle(224, 8, 180, 22);
 			txtVerbrauchsstelleStrasse.Name = "txtVerbrauchsstelleStrasse";
 			txtVerbrauchsstelleStrasse.XmlTag = "verbrauchsstelle_strasse";
-			// picGet
 			picGet.Bounds = new Rectangle(190, 8, 22, 22);
 			picGet.Name = "picGet";
 			picGet.BackColor = lblColor;
@@ -461,23 +423,19 @@ namespace Mibelix.Vvw.Panels
 			picGet.noResize = true;
 			toolie.SetToolTip(picGet, "Übernimmt die Anschrift des Vertragsnehmers");
 			picGet.Click += picGet_Click;
-			// label34
 			label34.Bounds = new Rectangle(439, 8, 212, 22);
 			label34.Name = "label34";
 			label34.BackColor = lblColor;
 			label34.Text = "Ort";
 			label34.TextAlign = ContentAlignment.MiddleLeft;
-			// txtVerbrauchsstelleOrt
 			txtVerbrauchsstelleOrt.Bounds = new Rectangle(663, 8, 180, 22);
 			txtVerbrauchsstelleOrt.Name = "txtVerbrauchsstelleOrt";
 			txtVerbrauchsstelleOrt.XmlTag = "verbrauchsstelle_ort";
-			// label30
 			label30.Bounds = new Rectangle(0, 36, 212, 22);
 			label30.Name = "label30";
 			label30.BackColor = lblColor;
 			label30.Text = "Postleitzahl";
 			label30.TextAlign = ContentAlignment.MiddleLeft;
-			// txtVerbrauchsstellePlz
 			txtVerbrauchsstellePlz.Bounds = new Rectangle(224, 36, 180, 22);
 			txtVerbrauchsstellePlz.Name = "txtVerbrauchsstellePlz";
 			txtVerbrauchsstellePlz.XmlTag = "verbrauchsstelle_plz";
@@ -497,53 +455,44 @@ namespace Mibelix.Vvw.Panels
 			accVerbrauchsstelle.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accVerbrauchsstelle.TabStop = false;
 			accVerbrauchsstelle.Title = "Verbrauchsstelle";
-			// label6
 			label6.Bounds = new Rectangle(0, 8, 212, 22);
 			label6.Name = "label6";
 			label6.BackColor = lblColor;
 			label6.Text = "Tarifbezeichnung";
 			label6.TextAlign = ContentAlignment.MiddleLeft;
-			// txtTarif
 			txtTarif.Bounds = new Rectangle(224, 8, 180, 22);
 			txtTarif.Name = "txtTarif";
 			txtTarif.XmlTag = "tarif";
 			txtTarif.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
-			// label3
 			label3.Bounds = new Rectangle(439, 8, 212, 22);
 			label3.Name = "label3";
 			label3.BackColor = lblColor;
 			label3.Text = "Aktueller Jahresverbrauch";
 			label3.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumEntry3
 			ctlNumEntry3.Bounds = new Rectangle(663, 8, 180, 22);
 			ctlNumEntry3.Name = "ctlNumEntry3";
 			ctlNumEntry3.Type = CtlNumEntry.NumEntryType.Type_Integer;
 			ctlNumEntry3.TextAlign = HorizontalAlignment.Right;
 			ctlNumEntry3.XmlTag = "jahresverbrauch";
-			// label32
 			label32.Bounds = new Rectangle(595, 8, 56, 22);
 			label32.Name = "label32";
 			label32.BackColor = lblColor;
 			label32.TextAlign = ContentAlignment.MiddleRight;
-			// label1
 			label1.Bounds = new Rectangle(0, 36, 212, 22);
 			label1.Name = "label1";
 			label1.BackColor = lblColor;
 			label1.Text = "Kundennummer";
 			label1.TextAlign = ContentAlignment.MiddleLeft;
-			// txtKundennummer
 			txtKundennummer.Bounds = new Rectangle(224, 36, 180, 22);
 			txtKundennummer.Name = "txtKundennummer";
 			txtKundennummer.XmlTag = "kundennummer";
 			txtKundennummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKunden_nr;
 			txtKundennummer.Leave += txtKundennummer_Leave;
-			// label13
 			label13.Bounds = new Rectangle(439, 36, 212, 22);
 			label13.Name = "label13";
 			label13.BackColor = lblColor;
 			label13.Text = "Öko-/Klimatarif";
 			label13.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlCheckBox1
 			ctlCheckBox1.Bounds = new Rectangle(665, 40, 15, 14);
 			ctlCheckBox1.Name = "ctlCheckBox1";
 			ctlCheckBox1.AutoSize = true;
@@ -564,20 +513,17 @@ namespace Mibelix.Vvw.Panels
 			accTarif.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accTarif.TabStop = false;
 			accTarif.Title = "Tarif";
-			// label15
 			label15.Bounds = new Rectangle(0, 8, 212, 22);
 			label15.Name = "label15";
 			label15.BackColor = lblColor;
 			label15.Text = "Preisgarantie bis";
 			label15.TextAlign = ContentAlignment.MiddleLeft;
-			// datGarantie
 			datGarantie.Bounds = new Rectangle(224, 8, 180, 22);
 			datGarantie.Name = "datGarantie";
 			datGarantie.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datGarantie.CanBeEmpty = true;
 			datGarantie.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datGarantie.XmlTag = "garantie";
-			// picGarantieTermin
 			picGarantieTermin.Bounds = new Rectangle(190, 8, 22, 22);
 			picGarantieTermin.Name = "picGarantieTermin";
 			picGarantieTermin.BackColor = lblColor;
@@ -588,68 +534,57 @@ namespace Mibelix.Vvw.Panels
 			picGarantieTermin.noResize = true;
 			toolie.SetToolTip(picGarantieTermin, "Erstellt einen Termin zum Ende der Preisgarantie");
 			picGarantieTermin.Click += PicGarantieTermin_Click;
-			// label14
 			label14.Bounds = new Rectangle(439, 8, 212, 22);
 			label14.Name = "label14";
 			label14.BackColor = lblColor;
 			label14.Text = "Grundpreis";
 			label14.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumEntry5
 			ctlNumEntry5.Bounds = new Rectangle(663, 8, 180, 22);
 			ctlNumEntry5.Name = "ctlNumEntry5";
 			ctlNumEntry5.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			ctlNumEntry5.TextAlign = HorizontalAlignment.Right;
 			ctlNumEntry5.XmlTag = "grundpreis";
-			// ctlLabelUnited1
 			ctlLabelUnited1.Bounds = new Rectangle(559, 8, 15, 22);
 			ctlLabelUnited1.Name = "ctlLabelUnited1";
 			ctlLabelUnited1.BackColor = Color.PaleGreen;
 			ctlLabelUnited1.CtlUnited = cmbGrundpreis;
 			ctlLabelUnited1.Visible = false;
-			// cmbGrundpreis
 			cmbGrundpreis.Bounds = new Rectangle(579, 8, 70, 22);
 			cmbGrundpreis.Name = "cmbGrundpreis";
 			cmbGrundpreis.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbGrundpreis.XmlTag = "grundpreis_intervall";
-			// label7
 			label7.Bounds = new Rectangle(0, 36, 212, 22);
 			label7.Name = "label7";
 			label7.BackColor = lblColor;
 			label7.Text = "Vertragsbeginn";
 			label7.TextAlign = ContentAlignment.MiddleLeft;
-			// datBeginn
 			datBeginn.Bounds = new Rectangle(224, 36, 180, 22);
 			datBeginn.Name = "datBeginn";
 			datBeginn.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datBeginn.CanBeEmpty = true;
 			datBeginn.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datBeginn.XmlTag = "beginn";
-			// label9
 			label9.Bounds = new Rectangle(439, 36, 212, 22);
 			label9.Name = "label9";
 			label9.BackColor = lblColor;
 			label9.Text = "Vertrag ist";
 			label9.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbAktuell
 			cmbAktuell.Bounds = new Rectangle(663, 36, 180, 22);
 			cmbAktuell.Name = "cmbAktuell";
 			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbAktuell.XmlTag = "aktuell";
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
-			// label2
 			label2.Bounds = new Rectangle(0, 64, 212, 22);
 			label2.Name = "label2";
 			label2.BackColor = lblColor;
 			label2.Text = "Vertragsbindung bis";
 			label2.TextAlign = ContentAlignment.MiddleLeft;
-			// datBindung
 			datBindung.Bounds = new Rectangle(224, 64, 180, 22);
 			datBindung.Name = "datBindung";
 			datBindung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datBindung.CanBeEmpty = true;
 			datBindung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datBindung.XmlTag = "bindung";
-			// picBindungTermin
 			picBindungTermin.Bounds = new Rectangle(190, 64, 22, 22);
 			picBindungTermin.Name = "picBindungTermin";
 			picBindungTermin.BackColor = lblColor;
@@ -660,7 +595,6 @@ namespace Mibelix.Vvw.Panels
 			picBindungTermin.noResize = true;
 			toolie.SetToolTip(picBindungTermin, "Erstellt einen Termin zum Ende der Vertragsbindung");
 			picBindungTermin.Click += PicBindungTermin_Click;
-			// picCalcBindung
 			picCalcBindung.Bounds = new Rectangle(140, 64, 22, 22);
 			picCalcBindung.Name = "picCalcBindung";
 			picCalcBindung.BackColor = lblColor;
@@ -674,25 +608,21 @@ namespace Mibelix.Vvw.Panels
 			picCalcBindung.Toolie = toolie;
 			picCalcBindung.noResize = true;
 			toolie.SetToolTip(picCalcBindung, "Berechnet das Datum auf Basis der Vertragsdaten");
-			// label27
 			label27.Bounds = new Rectangle(439, 64, 212, 22);
 			label27.Name = "label27";
 			label27.BackColor = lblColor;
 			label27.Text = "Zahlungsintervall";
 			label27.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbIntervall
 			cmbIntervall.Bounds = new Rectangle(663, 64, 180, 22);
 			cmbIntervall.Name = "cmbIntervall";
 			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbIntervall.XmlTag = "zahlungsintervall";
 			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
-			// label28
 			label28.Bounds = new Rectangle(0, 92, 212, 22);
 			label28.Name = "label28";
 			label28.BackColor = lblColor;
 			label28.Text = "Spätestes Kündigungsdatum";
 			label28.TextAlign = ContentAlignment.MiddleLeft;
-			// datKuendigung
 			datKuendigung.Bounds = new Rectangle(224, 92, 180, 22);
 			datKuendigung.Name = "datKuendigung";
 			datKuendigung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
@@ -700,7 +630,6 @@ namespace Mibelix.Vvw.Panels
 			datKuendigung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datKuendigung.XmlTag = "kuendigung";
 			datKuendigung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKuendigungstermin;
-			// picKuendTermin
 			picKuendTermin.Bounds = new Rectangle(190, 92, 22, 22);
 			picKuendTermin.Name = "picKuendTermin";
 			picKuendTermin.BackColor = lblColor;
@@ -711,7 +640,6 @@ namespace Mibelix.Vvw.Panels
 			picKuendTermin.noResize = true;
 			toolie.SetToolTip(picKuendTermin, "Erstellt einen Termin zum Kündigungsdatum");
 			picKuendTermin.Click += PicKuendTermin_Click;
-			// picCalcKuendDatum
 			picCalcKuendDatum.Bounds = new Rectangle(140, 92, 22, 22);
 			picCalcKuendDatum.Name = "picCalcKuendDatum";
 			picCalcKuendDatum.BackColor = lblColor;
@@ -725,107 +653,89 @@ namespace Mibelix.Vvw.Panels
 			picCalcKuendDatum.Toolie = toolie;
 			picCalcKuendDatum.noResize = true;
 			toolie.SetToolTip(picCalcKuendDatum, "Berechnet das Datum auf Basis der Vertragsdaten");
-			// label25
 			label25.Bounds = new Rectangle(439, 92, 212, 22);
 			label25.Name = "label25";
 			label25.BackColor = lblColor;
 			label25.Text = "Zahlbetrag";
 			label25.TextAlign = ContentAlignment.MiddleLeft;
-			// numBeitrag
 			numBeitrag.Bounds = new Rectangle(663, 92, 180, 22);
 			numBeitrag.Name = "numBeitrag";
 			numBeitrag.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numBeitrag.TextAlign = HorizontalAlignment.Right;
 			numBeitrag.XmlTag = "zahlbetrag";
 			numBeitrag.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
-			// label26
 			label26.Bounds = new Rectangle(595, 92, 56, 22);
 			label26.Name = "label26";
 			label26.BackColor = lblColor;
 			label26.TextAlign = ContentAlignment.MiddleRight;
-			// label8
 			label8.Bounds = new Rectangle(0, 120, 212, 22);
 			label8.Name = "label8";
 			label8.BackColor = lblColor;
 			label8.Text = "Vertrag gekündigt zum";
 			label8.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlDateEntry3
 			ctlDateEntry3.Bounds = new Rectangle(224, 120, 180, 22);
 			ctlDateEntry3.Name = "ctlDateEntry3";
 			ctlDateEntry3.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			ctlDateEntry3.CanBeEmpty = true;
 			ctlDateEntry3.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			ctlDateEntry3.XmlTag = "kuendigung_zum";
-			// label29
 			label29.Bounds = new Rectangle(439, 120, 212, 22);
 			label29.Name = "label29";
 			label29.BackColor = lblColor;
 			label29.Text = "Zahlungsart";
 			label29.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbZahlungsart
 			cmbZahlungsart.Bounds = new Rectangle(663, 120, 180, 22);
 			cmbZahlungsart.Name = "cmbZahlungsart";
 			cmbZahlungsart.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbZahlungsart.XmlTag = "zahlungsart";
 			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
-			// label4
 			label4.Bounds = new Rectangle(0, 148, 212, 22);
 			label4.Name = "label4";
 			label4.BackColor = lblColor;
 			label4.Text = "Arbeitspreis";
 			label4.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumEntry2
 			ctlNumEntry2.Bounds = new Rectangle(224, 148, 180, 22);
 			ctlNumEntry2.Name = "ctlNumEntry2";
 			ctlNumEntry2.Type = CtlNumEntry.NumEntryType.Type_ZweiVorkomma_VierNachkomma;
 			ctlNumEntry2.TextAlign = HorizontalAlignment.Right;
 			ctlNumEntry2.XmlTag = "arbeitspreis";
-			// label10
 			label10.Bounds = new Rectangle(156, 148, 56, 22);
 			label10.Name = "label10";
 			label10.BackColor = lblColor;
 			label10.TextAlign = ContentAlignment.MiddleRight;
-			// label5
 			label5.Bounds = new Rectangle(439, 148, 212, 22);
 			label5.Name = "label5";
 			label5.BackColor = lblColor;
 			label5.Text = "Bonus";
 			label5.TextAlign = ContentAlignment.MiddleLeft;
-			// numBonus
 			numBonus.Bounds = new Rectangle(663, 148, 180, 22);
 			numBonus.Name = "numBonus";
 			numBonus.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numBonus.TextAlign = HorizontalAlignment.Right;
 			numBonus.XmlTag = "bonus";
-			// lblBonus
 			lblBonus.Bounds = new Rectangle(595, 148, 56, 22);
 			lblBonus.Name = "lblBonus";
 			lblBonus.BackColor = lblColor;
 			lblBonus.TextAlign = ContentAlignment.MiddleRight;
-			// cmbBonus
 			cmbBonus.Bounds = new Rectangle(579, 148, 70, 22);
 			cmbBonus.Name = "cmbBonus";
 			cmbBonus.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbBonus.XmlTag = "bonus_art";
 			cmbBonus.SelectedIndexChanged += CmbBonus_SelectedIndexChanged;
-			// label11
 			label11.Bounds = new Rectangle(0, 176, 212, 22);
 			label11.Name = "label11";
 			label11.BackColor = lblColor;
 			label11.Text = "     Zusatzkosten/Rabatte";
 			label11.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumEntry4
 			ctlNumEntry4.Bounds = new Rectangle(224, 176, 180, 22);
 			ctlNumEntry4.Name = "ctlNumEntry4";
 			ctlNumEntry4.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			ctlNumEntry4.TextAlign = HorizontalAlignment.Right;
 			ctlNumEntry4.XmlTag = "zusatzkosten";
-			// label33
 			label33.Bounds = new Rectangle(156, 176, 56, 22);
 			label33.Name = "label33";
 			label33.BackColor = lblColor;
 			label33.TextAlign = ContentAlignment.MiddleRight;
-			// label31
 			label31.Bounds = new Rectangle(439, 176, 212, 22);
 			label31.Name = "label31";
 			label31.BackColor = lblColor;

@@ -308,7 +308,6 @@ namespace Mibelix.Vvw.Panels
 			Color lblColor = Color.FromArgb(232, 232, 232);
 			ctlUsername3.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eUsername;
 			ctlUsername3.XmlTag = "benutzername_g";
-			// ctlPicInvoke11
 			ctlPicInvoke11.Bounds = new Rectangle(190, 8, 22, 22);
 			ctlPicInvoke11.Name = "ctlPicInvoke11";
 			ctlPicInvoke11.BackColor = lblColor;
@@ -317,7 +316,6 @@ namespace Mibelix.Vvw.Panels
 			ctlPicInvoke11.InvokeType = CtlPicInvoke.EnumInvokeType.eClipboard;
 			ctlPicInvoke11.AssociatedCtlUsername = ctlUsername3;
 			toolie.SetToolTip(ctlPicInvoke11, "Überträgt den Eintrag in die Zwischenablage");
-			// ctlPicInvoke12
 			ctlPicInvoke12.Bounds = new Rectangle(629, 8, 22, 22);
 			ctlPicInvoke12.Name = "ctlPicInvoke12";
 			ctlPicInvoke12.BackColor = lblColor;
@@ -326,19 +324,16 @@ namespace Mibelix.Vvw.Panels
 			ctlPicInvoke12.InvokeType = CtlPicInvoke.EnumInvokeType.eClipboard;
 			ctlPicInvoke12.AssociatedCtlPassword = ctlPassword3;
 			toolie.SetToolTip(ctlPicInvoke12, "Überträgt den Eintrag in die Zwischenablage");
-			// ctlPassword3
 			ctlPassword3.Bounds = new Rectangle(663, 8, 180, 22);
 			ctlPassword3.Name = "ctlPassword3";
 			ctlPassword3.PasswordChar = '*';
 			ctlPassword3.XmlTag = "passwort_g";
 			ctlPassword3.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePassword;
-			// label79
 			label79.Bounds = new Rectangle(0, 8, 212, 22);
 			label79.Name = "label79";
 			label79.BackColor = lblColor;
 			label79.Text = "Benutzername";
 			label79.TextAlign = ContentAlignment.MiddleLeft;
-			// label80
 			label80.Bounds = new Rectangle(439, 8, 212, 22);
 			label80.Name = "label80";
 			label80.BackColor = lblColor;
@@ -355,37 +350,30 @@ namespace Mibelix.Vvw.Panels
 			accZugangsdatenG.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accZugangsdatenG.TabStop = false;
 			accZugangsdatenG.Title = "Zugangsdaten - Grundbuchamt";
-			// label64
 			label64.Bounds = new Rectangle(0, 8, 212, 22);
 			label64.Name = "label64";
 			label64.BackColor = lblColor;
 			label64.Text = "Grundbuchamt";
 			label64.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox24
 			ctlTextBox24.Bounds = new Rectangle(224, 8, 180, 22);
 			ctlTextBox24.Name = "ctlTextBox24";
 			ctlTextBox24.XmlTag = "grundbuchamt";
-			// label73
 			label73.Bounds = new Rectangle(0, 36, 212, 22);
 			label73.Name = "label73";
 			label73.BackColor = lblColor;
 			label73.Text = "Straße";
 			label73.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox27
 			ctlTextBox27.Bounds = new Rectangle(224, 36, 180, 22);
 			ctlTextBox27.Name = "ctlTextBox27";
 			ctlTextBox27.XmlTag = "strasse";
-			// label76
 			label76.Bounds = new Rectangle(439, 36, 212, 22);
 			label76.Name = "label76";
 			label76.BackColor = lblColor;
 			label76.Text = "E-Mail";
 			label76.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox25
 			ctlTextBox25.Bounds = new Rectangle(663, 36, 180, 22);
 			ctlTextBox25.Name = "ctlTextBox25";
 			ctlTextBox25.XmlTag = "email";
-			// ctlPicInvoke9
 			ctlPicInvoke9.Bounds = new Rectangle(629, 36, 22, 22);
 			ctlPicInvoke9.Name = "ctlPicInvoke9";
 			ctlPicInvoke9.BackColor = lblColor;
@@ -394,57 +382,46 @@ namespace Mibelix.Vvw.Panels
 			ctlPicInvoke9.InvokeType = CtlPicInvoke.EnumInvokeType.eEmail;
 			ctlPicInvoke9.AssociatedTextBox = ctlTextBox25;
 			toolie.SetToolTip(ctlPicInvoke9, "Ruft Ihren E-Mail Client auf");
-			// label75
 			label75.Bounds = new Rectangle(0, 64, 212, 22);
 			label75.Name = "label75";
 			label75.BackColor = lblColor;
 			label75.Text = "Postleitzahl";
 			label75.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox29
 			ctlTextBox29.Bounds = new Rectangle(224, 64, 180, 22);
 			ctlTextBox29.Name = "ctlTextBox29";
 			ctlTextBox29.XmlTag = "postleitzahl";
-			// label74
 			label74.Bounds = new Rectangle(439, 64, 212, 22);
 			label74.Name = "label74";
 			label74.BackColor = lblColor;
 			label74.Text = "Telefon";
 			label74.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox30
 			ctlTextBox30.Bounds = new Rectangle(663, 64, 180, 22);
 			ctlTextBox30.Name = "ctlTextBox30";
 			ctlTextBox30.XmlTag = "telefon";
-			// label77
 			label77.Bounds = new Rectangle(0, 92, 212, 22);
 			label77.Name = "label77";
 			label77.BackColor = lblColor;
 			label77.Text = "Ort";
 			label77.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox31
 			ctlTextBox31.Bounds = new Rectangle(224, 92, 180, 22);
 			ctlTextBox31.Name = "ctlTextBox31";
 			ctlTextBox31.XmlTag = "ort";
-			// label65
 			label65.Bounds = new Rectangle(439, 92, 212, 22);
 			label65.Name = "label65";
 			label65.BackColor = lblColor;
 			label65.Text = "Telefax";
 			label65.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox28
 			ctlTextBox28.Bounds = new Rectangle(663, 92, 180, 22);
 			ctlTextBox28.Name = "ctlTextBox28";
 			ctlTextBox28.XmlTag = "telefax";
-			// label78
 			label78.Bounds = new Rectangle(0, 120, 212, 22);
 			label78.Name = "label78";
 			label78.BackColor = lblColor;
 			label78.Text = "Homepage";
 			label78.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox26
 			ctlTextBox26.Bounds = new Rectangle(224, 120, 180, 22);
 			ctlTextBox26.Name = "ctlTextBox26";
 			ctlTextBox26.XmlTag = "homepage";
-			// ctlPicInvoke10
 			ctlPicInvoke10.Bounds = new Rectangle(190, 120, 22, 22);
 			ctlPicInvoke10.Name = "ctlPicInvoke10";
 			ctlPicInvoke10.BackColor = lblColor;
@@ -488,38 +465,31 @@ namespace Mibelix.Vvw.Panels
 		private void InitializeComponentPart2()
 		{
 			Color lblColor = Color.FromArgb(232, 232, 232);
-			// label16
 			label16.Bounds = new Rectangle(0, 8, 212, 22);
 			label16.Name = "label16";
 			label16.BackColor = lblColor;
 			label16.Text = "Verkäufer";
 			label16.TextAlign = ContentAlignment.MiddleLeft;
-			// txtVerkaeufer
 			txtVerkaeufer.Bounds = new Rectangle(224, 8, 180, 22);
 			txtVerkaeufer.Name = "txtVerkaeufer";
 			txtVerkaeufer.XmlTag = "verkaeufer";
 			txtVerkaeufer.XmlClipboardAttributeType = eXMLClipboardAttributeType.eVertragspartner;
-			// label17
 			label17.Bounds = new Rectangle(0, 36, 212, 22);
 			label17.Name = "label17";
 			label17.BackColor = lblColor;
 			label17.Text = "Straße";
 			label17.TextAlign = ContentAlignment.MiddleLeft;
-			// txtStrasse
 			txtStrasse.Bounds = new Rectangle(224, 36, 180, 22);
 			txtStrasse.Name = "txtStrasse";
 			txtStrasse.XmlTag = "strasse";
-			// label21
 			label21.Bounds = new Rectangle(439, 36, 212, 22);
 			label21.Name = "label21";
 			label21.BackColor = lblColor;
 			label21.Text = "E-Mail";
 			label21.TextAlign = ContentAlignment.MiddleLeft;
-			// txtEmail
 			txtEmail.Bounds = new Rectangle(663, 36, 180, 22);
 			txtEmail.Name = "txtEmail";
 			txtEmail.XmlTag = "email";
-			// picInvokeEmail
 			picInvokeEmail.Bounds = new Rectangle(629, 36, 22, 22);
 			picInvokeEmail.Name = "picInvokeEmail";
 			picInvokeEmail.BackColor = lblColor;
@@ -528,57 +498,46 @@ namespace Mibelix.Vvw.Panels
 			picInvokeEmail.InvokeType = CtlPicInvoke.EnumInvokeType.eEmail;
 			picInvokeEmail.AssociatedTextBox = txtEmail;
 			toolie.SetToolTip(picInvokeEmail, "Ruft Ihren E-Mail Client auf");
-			// label18
 			label18.Bounds = new Rectangle(0, 64, 212, 22);
 			label18.Name = "label18";
 			label18.BackColor = lblColor;
 			label18.Text = "Postleitzahl";
 			label18.TextAlign = ContentAlignment.MiddleLeft;
-			// txtPlz
 			txtPlz.Bounds = new Rectangle(224, 64, 180, 22);
 			txtPlz.Name = "txtPlz";
 			txtPlz.XmlTag = "postleitzahl";
-			// label22
 			label22.Bounds = new Rectangle(439, 64, 212, 22);
 			label22.Name = "label22";
 			label22.BackColor = lblColor;
 			label22.Text = "Telefon";
 			label22.TextAlign = ContentAlignment.MiddleLeft;
-			// txtTelefon
 			txtTelefon.Bounds = new Rectangle(663, 64, 180, 22);
 			txtTelefon.Name = "txtTelefon";
 			txtTelefon.XmlTag = "telefon";
-			// label19
 			label19.Bounds = new Rectangle(0, 92, 212, 22);
 			label19.Name = "label19";
 			label19.BackColor = lblColor;
 			label19.Text = "Ort";
 			label19.TextAlign = ContentAlignment.MiddleLeft;
-			// txtOrt
 			txtOrt.Bounds = new Rectangle(224, 92, 180, 22);
 			txtOrt.Name = "txtOrt";
 			txtOrt.XmlTag = "ort";
-			// label23
 			label23.Bounds = new Rectangle(439, 92, 212, 22);
 			label23.Name = "label23";
 			label23.BackColor = lblColor;
 			label23.Text = "Telefax";
 			label23.TextAlign = ContentAlignment.MiddleLeft;
-			// txtTelefax
 			txtTelefax.Bounds = new Rectangle(663, 92, 180, 22);
 			txtTelefax.Name = "txtTelefax";
 			txtTelefax.XmlTag = "telefax";
-			// label20
 			label20.Bounds = new Rectangle(0, 120, 212, 22);
 			label20.Name = "label20";
 			label20.BackColor = lblColor;
 			label20.Text = "Homepage";
 			label20.TextAlign = ContentAlignment.MiddleLeft;
-			// txtHomepage
 			txtHomepage.Bounds = new Rectangle(224, 120, 180, 22);
 			txtHomepage.Name = "txtHomepage";
 			txtHomepage.XmlTag = "homepage";
-			// picInvokeHp
 			picInvokeHp.Bounds = new Rectangle(190, 120, 22, 22);
 			picInvokeHp.Name = "picInvokeHp";
 			picInvokeHp.BackColor = lblColor;
@@ -587,7 +546,6 @@ namespace Mibelix.Vvw.Panels
 			picInvokeHp.InvokeType = CtlPicInvoke.EnumInvokeType.eHomepage;
 			picInvokeHp.AssociatedTextBox = txtHomepage;
 			toolie.SetToolTip(picInvokeHp, "Startet den Internetbrowser und navigiert zu der eingetragenen Adresse");
-			// txtOwnName
 			txtOwnName.Bounds = new Rectangle(202, 45, 16, 22);
 			txtOwnName.Name = "txtOwnName";
 			txtOwnName.Visible = false;
@@ -610,18 +568,15 @@ namespace Mibelix.Vvw.Panels
 			accVerkaeufer.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accVerkaeufer.TabStop = false;
 			accVerkaeufer.Title = "Verkäufer";
-			// label13
 			label13.Bounds = new Rectangle(0, 8, 212, 22);
 			label13.Name = "label13";
 			label13.BackColor = lblColor;
 			label13.Text = "Benutzername";
 			label13.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlUsernameV
 			ctlUsernameV.Bounds = new Rectangle(224, 8, 180, 22);
 			ctlUsernameV.Name = "ctlUsernameV";
 			ctlUsernameV.XmlTag = "benutzername";
 			ctlUsernameV.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eUsername;
-			// picInvokeUsernameV
 			picInvokeUsernameV.Bounds = new Rectangle(190, 8, 22, 22);
 			picInvokeUsernameV.Name = "picInvokeUsernameV";
 			picInvokeUsernameV.BackColor = lblColor;
@@ -630,19 +585,16 @@ namespace Mibelix.Vvw.Panels
 			picInvokeUsernameV.InvokeType = CtlPicInvoke.EnumInvokeType.eClipboard;
 			picInvokeUsernameV.AssociatedCtlUsername = ctlUsernameV;
 			toolie.SetToolTip(picInvokeUsernameV, "Überträgt den Eintrag in die Zwischenablage");
-			// label2
 			label2.Bounds = new Rectangle(439, 8, 212, 22);
 			label2.Name = "label2";
 			label2.BackColor = lblColor;
 			label2.Text = "Passwort";
 			label2.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlPasswordV
 			ctlPasswordV.Bounds = new Rectangle(663, 8, 180, 22);
 			ctlPasswordV.Name = "ctlPasswordV";
 			ctlPasswordV.PasswordChar = '*';
 			ctlPasswordV.XmlTag = "passwort";
 			ctlPasswordV.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePassword;
-			// picInvokePasswordV
 			picInvokePasswordV.Bounds = new Rectangle(629, 8, 22, 22);
 			picInvokePasswordV.Name = "picInvokePasswordV";
 			picInvokePasswordV.BackColor = lblColor;
@@ -667,100 +619,82 @@ namespace Mibelix.Vvw.Panels
 			accZugangsdaten.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accZugangsdaten.TabStop = false;
 			accZugangsdaten.Title = "Zugangsdaten";
-			// label38
 			label38.Bounds = new Rectangle(0, 8, 212, 22);
 			label38.Name = "label38";
 			label38.BackColor = lblColor;
 			label38.Text = "Art der Immobilie";
 			label38.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbObjektArt
 			cmbObjektArt.Bounds = new Rectangle(224, 8, 180, 22);
 			cmbObjektArt.Name = "cmbObjektArt";
 			cmbObjektArt.XmlTag = "objekt_art";
 			cmbObjektArt.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
 			cmbObjektArt.Leave += cmbObjektArt_Leave;
-			// label27
 			label27.Bounds = new Rectangle(439, 8, 212, 22);
 			label27.Name = "label27";
 			label27.BackColor = lblColor;
 			label27.Text = "Straße";
 			label27.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox5
 			ctlTextBox5.Bounds = new Rectangle(663, 8, 180, 22);
 			ctlTextBox5.Name = "ctlTextBox5";
 			ctlTextBox5.XmlTag = "objekt_strasse";
-			// label37
 			label37.Bounds = new Rectangle(0, 36, 212, 22);
 			label37.Name = "label37";
 			label37.BackColor = lblColor;
 			label37.Text = "Baujahr";
 			label37.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumericUpDown1
 			ctlNumericUpDown1.Bounds = new Rectangle(224, 36, 80, 22);
 			ctlNumericUpDown1.Name = "ctlNumericUpDown1";
 			ctlNumericUpDown1.Maximum = 3000;
 			ctlNumericUpDown1.XmlTag = "baujahr";
-			// label1
 			label1.Bounds = new Rectangle(439, 36, 212, 22);
 			label1.Name = "label1";
 			label1.BackColor = lblColor;
 			label1.Text = "Postleitzahl";
 			label1.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox7
 			ctlTextBox7.Bounds = new Rectangle(663, 36, 180, 22);
 			ctlTextBox7.Name = "ctlTextBox7";
 			ctlTextBox7.XmlTag = "objekt_plz";
-			// label41
 			label41.Bounds = new Rectangle(0, 64, 212, 22);
 			label41.Name = "label41";
 			label41.BackColor = lblColor;
 			label41.Text = "Wohn-/Nutzfläche";
 			label41.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumericUpDown2
 			ctlNumericUpDown2.Bounds = new Rectangle(224, 64, 80, 22);
 			ctlNumericUpDown2.Name = "ctlNumericUpDown2";
 			ctlNumericUpDown2.Maximum = 100000;
 			ctlNumericUpDown2.XmlTag = "flaeche";
-			// label14
 			label14.Bounds = new Rectangle(156, 64, 56, 22);
 			label14.Name = "label14";
 			label14.BackColor = lblColor;
 			label14.TextAlign = ContentAlignment.MiddleRight;
 			label14.Text = "m²";
-			// label5
 			label5.Bounds = new Rectangle(439, 64, 212, 22);
 			label5.Name = "label5";
 			label5.BackColor = lblColor;
 			label5.Text = "Ort";
 			label5.TextAlign = ContentAlignment.MiddleLeft;
-			// txtObjektOrt
 			txtObjektOrt.Bounds = new Rectangle(663, 64, 180, 22);
 			txtObjektOrt.Name = "txtObjektOrt";
 			txtObjektOrt.XmlTag = "objekt_ort";
 			txtObjektOrt.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
 			txtObjektOrt.Leave += txtObjektOrt_Leave;
-			// label12
 			label12.Bounds = new Rectangle(0, 92, 212, 22);
 			label12.Name = "label12";
 			label12.BackColor = lblColor;
 			label12.Text = "Neubau";
 			label12.TextAlign = ContentAlignment.MiddleLeft;
-			// chkKapitalLv
 			chkKapitalLv.Bounds = new Rectangle(226, 96, 15, 14);
 			chkKapitalLv.Name = "chkKapitalLv";
 			chkKapitalLv.AutoSize = true;
 			chkKapitalLv.XmlTag = "neubau";
-			// label8
 			label8.Bounds = new Rectangle(439, 92, 212, 22);
 			label8.Name = "label8";
 			label8.BackColor = lblColor;
 			label8.Text = "Land";
 			label8.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbLandO
 			cmbLandO.Bounds = new Rectangle(663, 92, 180, 22);
 			cmbLandO.Name = "cmbLandO";
 			cmbLandO.XmlTag = "objekt_land";
-			// label11
 			label11.Bounds = new Rectangle(0, 120, 212, 22);
 			label11.Name = "label11";
 			label11.BackColor = lblColor;
@@ -782,40 +716,33 @@ namespace Mibelix.Vvw.Panels
 			accObjekt.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accObjekt.TabStop = false;
 			accObjekt.Title = "Objekt";
-			// label30
 			label30.Bounds = new Rectangle(0, 8, 212, 22);
 			label30.Name = "label30";
 			label30.BackColor = lblColor;
 			label30.Text = "Bezeichnung";
 			label30.TextAlign = ContentAlignment.MiddleLeft;
-			// txtBezeichnung
 			txtBezeichnung.Bounds = new Rectangle(224, 8, 180, 22);
 			txtBezeichnung.Name = "txtBezeichnung";
 			txtBezeichnung.XmlTag = "bezeichnung";
-			// label28
 			label28.Bounds = new Rectangle(439, 8, 212, 22);
 			label28.Name = "label28";
 			label28.BackColor = lblColor;
 			label28.Text = "Grunderwerbsteuer";
 			label28.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumEntry1
 			ctlNumEntry1.Bounds = new Rectangle(663, 8, 180, 22);
 			ctlNumEntry1.Name = "ctlNumEntry1";
 			ctlNumEntry1.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			ctlNumEntry1.TextAlign = HorizontalAlignment.Right;
 			ctlNumEntry1.XmlTag = "grunderwerbsteuer";
-			// label15
 			label15.Bounds = new Rectangle(595, 8, 56, 22);
 			label15.Name = "label15";
 			label15.BackColor = lblColor;
 			label15.TextAlign = ContentAlignment.MiddleRight;
-			// label24
 			label24.Bounds = new Rectangle(0, 36, 212, 22);
 			label24.Name = "label24";
 			label24.BackColor = lblColor;
 			label24.Text = "Grunderwerbsteuer gezahlt am";
 			label24.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlDateEntry6
 			ctlDateEntry6.Bounds = new Rectangle(224, 36, 180, 22);
 			ctlDateEntry6.Name = "ctlDateEntry6";
 			ctlDateEntry6.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
@@ -838,38 +765,32 @@ namespace Mibelix.Vvw.Panels
 			accGrunderwerbsteuer.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accGrunderwerbsteuer.TabStop = false;
 			accGrunderwerbsteuer.Title = "Grunderwerbsteuer";
-			// lblZahlbetrag
 			lblZahlbetrag.Bounds = new Rectangle(0, 8, 212, 22);
 			lblZahlbetrag.Name = "lblZahlbetrag";
 			lblZahlbetrag.BackColor = lblColor;
 			lblZahlbetrag.Text = "Kaufpreis";
 			lblZahlbetrag.TextAlign = ContentAlignment.MiddleLeft;
-			// numKaufpreis
 			numKaufpreis.Bounds = new Rectangle(224, 8, 180, 22);
 			numKaufpreis.Name = "numKaufpreis";
 			numKaufpreis.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numKaufpreis.TextAlign = HorizontalAlignment.Right;
 			numKaufpreis.XmlTag = "kaufpreis";
 			numKaufpreis.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
-			// label26
 			label26.Bounds = new Rectangle(156, 8, 56, 22);
 			label26.Name = "label26";
 			label26.BackColor = lblColor;
 			label26.TextAlign = ContentAlignment.MiddleRight;
-			// label7
 			label7.Bounds = new Rectangle(439, 8, 212, 22);
 			label7.Name = "label7";
 			label7.BackColor = lblColor;
 			label7.Text = "Kaufpreis fällig am";
 			label7.TextAlign = ContentAlignment.MiddleLeft;
-			// datKaufpreisFaellig
 			datKaufpreisFaellig.Bounds = new Rectangle(663, 8, 180, 22);
 			datKaufpreisFaellig.Name = "datKaufpreisFaellig";
 			datKaufpreisFaellig.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datKaufpreisFaellig.CanBeEmpty = true;
 			datKaufpreisFaellig.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datKaufpreisFaellig.XmlTag = "kaufpreis_faellig";
-			// picTerminKaufpreis
 			picTerminKaufpreis.Bounds = new Rectangle(629, 8, 22, 22);
 			picTerminKaufpreis.Name = "picTerminKaufpreis";
 			picTerminKaufpreis.BackColor = lblColor;
@@ -880,33 +801,28 @@ namespace Mibelix.Vvw.Panels
 			picTerminKaufpreis.noResize = true;
 			toolie.SetToolTip(picTerminKaufpreis, "Erstellt einen Termin zur Fälligkeit des Kaufpreises");
 			picTerminKaufpreis.Click += picTerminKaufpreis_Click;
-			// label10
 			label10.Bounds = new Rectangle(0, 36, 212, 22);
 			label10.Name = "label10";
 			label10.BackColor = lblColor;
 			label10.Text = "Kaufpreis überwiesen am";
 			label10.TextAlign = ContentAlignment.MiddleLeft;
-			// datKaufpreisUeberwiesen
 			datKaufpreisUeberwiesen.Bounds = new Rectangle(224, 36, 180, 22);
 			datKaufpreisUeberwiesen.Name = "datKaufpreisUeberwiesen";
 			datKaufpreisUeberwiesen.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datKaufpreisUeberwiesen.CanBeEmpty = true;
 			datKaufpreisUeberwiesen.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datKaufpreisUeberwiesen.XmlTag = "kaufpreis_ueberwiesen";
-			// label4
 			label4.Bounds = new Rectangle(439, 36, 212, 22);
 			label4.Name = "label4";
 			label4.BackColor = lblColor;
 			label4.Text = "Schlüsselübergabe";
 			label4.TextAlign = ContentAlignment.MiddleLeft;
-			// datSchluessel
 			datSchluessel.Bounds = new Rectangle(663, 36, 180, 22);
 			datSchluessel.Name = "datSchluessel";
 			datSchluessel.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datSchluessel.CanBeEmpty = true;
 			datSchluessel.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datSchluessel.XmlTag = "schluesseluebergabe";
-			// picTerminSchluessel
 			picTerminSchluessel.Bounds = new Rectangle(629, 36, 22, 22);
 			picTerminSchluessel.Name = "picTerminSchluessel";
 			picTerminSchluessel.BackColor = lblColor;
@@ -917,20 +833,17 @@ namespace Mibelix.Vvw.Panels
 			picTerminSchluessel.noResize = true;
 			toolie.SetToolTip(picTerminSchluessel, "Erstellt einen Termin zur Schlüsselübergabe");
 			picTerminSchluessel.Click += picTerminSchluessel_Click;
-			// label9
 			label9.Bounds = new Rectangle(0, 64, 212, 22);
 			label9.Name = "label9";
 			label9.BackColor = lblColor;
 			label9.Text = "Fertigstellung";
 			label9.TextAlign = ContentAlignment.MiddleLeft;
-			// datFertigstellung
 			datFertigstellung.Bounds = new Rectangle(224, 64, 180, 22);
 			datFertigstellung.Name = "datFertigstellung";
 			datFertigstellung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datFertigstellung.CanBeEmpty = true;
 			datFertigstellung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datFertigstellung.XmlTag = "fertigstellung";
-			// picTerminFertigstellung
 			picTerminFertigstellung.Bounds = new Rectangle(190, 64, 22, 22);
 			picTerminFertigstellung.Name = "picTerminFertigstellung";
 			picTerminFertigstellung.BackColor = lblColor;
@@ -941,20 +854,17 @@ namespace Mibelix.Vvw.Panels
 			picTerminFertigstellung.noResize = true;
 			toolie.SetToolTip(picTerminFertigstellung, "Erstellt einen Termin zur Fertigstellung");
 			picTerminFertigstellung.Click += picTerminFertigstellung_Click;
-			// lblAnzahl
 			lblAnzahl.Bounds = new Rectangle(439, 64, 212, 22);
 			lblAnzahl.Name = "lblAnzahl";
 			lblAnzahl.BackColor = lblColor;
 			lblAnzahl.Text = "Gewährleistung bis";
 			lblAnzahl.TextAlign = ContentAlignment.MiddleLeft;
-			// datGewaehrleistung
 			datGewaehrleistung.Bounds = new Rectangle(663, 64, 180, 22);
 			datGewaehrleistung.Name = "datGewaehrleistung";
 			datGewaehrleistung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datGewaehrleistung.CanBeEmpty = true;
 			datGewaehrleistung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datGewaehrleistung.XmlTag = "gewaehrleistung";
-			// picTerminGewaehrleistung
 			picTerminGewaehrleistung.Bounds = new Rectangle(629, 64, 22, 22);
 			picTerminGewaehrleistung.Name = "picTerminGewaehrleistung";
 			picTerminGewaehrleistung.BackColor = lblColor;
@@ -1029,47 +939,39 @@ namespace Mibelix.Vvw.Panels
 			pnlZugangsdatenNotar.Size = new Size(843, 40);
 			ctlUsername2.Bounds = new Rectangle(224, 8, 180, 22);
 			ctlUsername2.Name = "ctlUsername2";
-			// label66
 			label66.Bounds = new Rectangle(0, 8, 212, 22);
 			label66.Name = "label66";
 			label66.BackColor = lblColor;
 			label66.Text = "Urkundennummer";
 			label66.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox22
 			ctlTextBox22.Bounds = new Rectangle(224, 8, 180, 22);
 			ctlTextBox22.Name = "ctlTextBox22";
 			ctlTextBox22.XmlTag = "urkunde_kauf";
-			// label29
 			label29.Bounds = new Rectangle(439, 8, 212, 22);
 			label29.Name = "label29";
 			label29.BackColor = lblColor;
 			label29.Text = "Notarkosten";
 			label29.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumEntry3
 			ctlNumEntry3.Bounds = new Rectangle(663, 8, 180, 22);
 			ctlNumEntry3.Name = "ctlNumEntry3";
 			ctlNumEntry3.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			ctlNumEntry3.TextAlign = HorizontalAlignment.Right;
 			ctlNumEntry3.XmlTag = "notarkosten_kauf";
-			// label47
 			label47.Bounds = new Rectangle(595, 8, 56, 22);
 			label47.Name = "label47";
 			label47.BackColor = lblColor;
 			label47.TextAlign = ContentAlignment.MiddleRight;
-			// label48
 			label48.Bounds = new Rectangle(0, 36, 212, 22);
 			label48.Name = "label48";
 			label48.BackColor = lblColor;
 			label48.Text = "Beurkundung am";
 			label48.TextAlign = ContentAlignment.MiddleLeft;
-			// datBeurkundungKauf
 			datBeurkundungKauf.Bounds = new Rectangle(224, 36, 180, 22);
 			datBeurkundungKauf.Name = "datBeurkundungKauf";
 			datBeurkundungKauf.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datBeurkundungKauf.CanBeEmpty = true;
 			datBeurkundungKauf.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datBeurkundungKauf.XmlTag = "beurkundung_kauf";
-			// picTerminBeurkundungKauf
 			picTerminBeurkundungKauf.Bounds = new Rectangle(190, 36, 22, 22);
 			picTerminBeurkundungKauf.Name = "picTerminBeurkundungKauf";
 			picTerminBeurkundungKauf.BackColor = lblColor;
@@ -1080,13 +982,11 @@ namespace Mibelix.Vvw.Panels
 			picTerminBeurkundungKauf.noResize = true;
 			toolie.SetToolTip(picTerminBeurkundungKauf, "Erstellt einen Termin zur Beurkundung");
 			picTerminBeurkundungKauf.Click += picTerminBeurkundungKauf_Click;
-			// label71
 			label71.Bounds = new Rectangle(439, 36, 212, 22);
 			label71.Name = "label71";
 			label71.BackColor = lblColor;
 			label71.Text = "Notarkosten bezahlt am";
 			label71.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlDateEntry7
 			ctlDateEntry7.Bounds = new Rectangle(663, 36, 180, 22);
 			ctlDateEntry7.Name = "ctlDateEntry7";
 			ctlDateEntry7.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
@@ -1109,47 +1009,39 @@ namespace Mibelix.Vvw.Panels
 			accBeurkundungKaufvertrag.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accBeurkundungKaufvertrag.TabStop = false;
 			accBeurkundungKaufvertrag.Title = "Beurkundung Kaufvertrag";
-			// label67
 			label67.Bounds = new Rectangle(0, 8, 212, 22);
 			label67.Name = "label67";
 			label67.BackColor = lblColor;
 			label67.Text = "Urkundennummer";
 			label67.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox23
 			ctlTextBox23.Bounds = new Rectangle(224, 8, 180, 22);
 			ctlTextBox23.Name = "ctlTextBox23";
 			ctlTextBox23.XmlTag = "urkunde_bau";
-			// label68
 			label68.Bounds = new Rectangle(439, 8, 212, 22);
 			label68.Name = "label68";
 			label68.BackColor = lblColor;
 			label68.Text = "Notarkosten";
 			label68.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumEntry5
 			ctlNumEntry5.Bounds = new Rectangle(663, 8, 180, 22);
 			ctlNumEntry5.Name = "ctlNumEntry5";
 			ctlNumEntry5.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			ctlNumEntry5.TextAlign = HorizontalAlignment.Right;
 			ctlNumEntry5.XmlTag = "notarkosten_bau";
-			// label69
 			label69.Bounds = new Rectangle(595, 8, 56, 22);
 			label69.Name = "label69";
 			label69.BackColor = lblColor;
 			label69.TextAlign = ContentAlignment.MiddleRight;
-			// label70
 			label70.Bounds = new Rectangle(0, 36, 212, 22);
 			label70.Name = "label70";
 			label70.BackColor = lblColor;
 			label70.Text = "Beurkundung am";
 			label70.TextAlign = ContentAlignment.MiddleLeft;
-			// datBeurkundungBau
 			datBeurkundungBau.Bounds = new Rectangle(224, 36, 180, 22);
 			datBeurkundungBau.Name = "datBeurkundungBau";
 			datBeurkundungBau.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datBeurkundungBau.CanBeEmpty = true;
 			datBeurkundungBau.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datBeurkundungBau.XmlTag = "beurkundung_bau";
-			// picTerminBeurkundungBau
 			picTerminBeurkundungBau.Bounds = new Rectangle(190, 36, 22, 22);
 			picTerminBeurkundungBau.Name = "picTerminBeurkundungBau";
 			picTerminBeurkundungBau.BackColor = lblColor;
@@ -1160,13 +1052,11 @@ namespace Mibelix.Vvw.Panels
 			picTerminBeurkundungBau.noResize = true;
 			toolie.SetToolTip(picTerminBeurkundungBau, "Erstellt einen Termin zur Beurkundung");
 			picTerminBeurkundungBau.Click += picTerminBeurkundungBau_Click;
-			// label72
 			label72.Bounds = new Rectangle(439, 36, 212, 22);
 			label72.Name = "label72";
 			label72.BackColor = lblColor;
 			label72.Text = "Notarkosten bezahlt am";
 			label72.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlDateEntry8
 			ctlDateEntry8.Bounds = new Rectangle(663, 36, 180, 22);
 			ctlDateEntry8.Name = "ctlDateEntry8";
 			ctlDateEntry8.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
@@ -1203,37 +1093,30 @@ namespace Mibelix.Vvw.Panels
 			pnlNotar.Name = "pnlNotar";
 			pnlNotar.Padding = new Padding(16, 10, 16, 10);
 			pnlNotar.XmlTag = "notar";
-			// label34
 			label34.Bounds = new Rectangle(0, 8, 212, 22);
 			label34.Name = "label34";
 			label34.BackColor = lblColor;
 			label34.Text = "Makler";
 			label34.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox3
 			ctlTextBox3.Bounds = new Rectangle(224, 8, 180, 22);
 			ctlTextBox3.Name = "ctlTextBox3";
 			ctlTextBox3.XmlTag = "makler";
-			// label36
 			label36.Bounds = new Rectangle(0, 36, 212, 22);
 			label36.Name = "label36";
 			label36.BackColor = lblColor;
 			label36.Text = "Straße";
 			label36.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox12
 			ctlTextBox12.Bounds = new Rectangle(224, 36, 180, 22);
 			ctlTextBox12.Name = "ctlTextBox12";
 			ctlTextBox12.XmlTag = "strasse";
-			// label44
 			label44.Bounds = new Rectangle(439, 36, 212, 22);
 			label44.Name = "label44";
 			label44.BackColor = lblColor;
 			label44.Text = "E-Mail";
 			label44.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox10
 			ctlTextBox10.Bounds = new Rectangle(663, 36, 180, 22);
 			ctlTextBox10.Name = "ctlTextBox10";
 			ctlTextBox10.XmlTag = "email";
-			// ctlPicInvoke3
 			ctlPicInvoke3.Bounds = new Rectangle(629, 36, 22, 22);
 			ctlPicInvoke3.Name = "ctlPicInvoke3";
 			ctlPicInvoke3.BackColor = lblColor;
@@ -1242,57 +1125,46 @@ namespace Mibelix.Vvw.Panels
 			ctlPicInvoke3.InvokeType = CtlPicInvoke.EnumInvokeType.eEmail;
 			ctlPicInvoke3.AssociatedTextBox = ctlTextBox10;
 			toolie.SetToolTip(ctlPicInvoke3, "Ruft Ihren E-Mail Client auf");
-			// label43
 			label43.Bounds = new Rectangle(0, 64, 212, 22);
 			label43.Name = "label43";
 			label43.BackColor = lblColor;
 			label43.Text = "Postleitzahl";
 			label43.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox14
 			ctlTextBox14.Bounds = new Rectangle(224, 64, 180, 22);
 			ctlTextBox14.Name = "ctlTextBox14";
 			ctlTextBox14.XmlTag = "postleitzahl";
-			// label42
 			label42.Bounds = new Rectangle(439, 64, 212, 22);
 			label42.Name = "label42";
 			label42.BackColor = lblColor;
 			label42.Text = "Telefon";
 			label42.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox15
 			ctlTextBox15.Bounds = new Rectangle(663, 64, 180, 22);
 			ctlTextBox15.Name = "ctlTextBox15";
 			ctlTextBox15.XmlTag = "telefon";
-			// label45
 			label45.Bounds = new Rectangle(0, 92, 212, 22);
 			label45.Name = "label45";
 			label45.BackColor = lblColor;
 			label45.Text = "Ort";
 			label45.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox16
 			ctlTextBox16.Bounds = new Rectangle(224, 92, 180, 22);
 			ctlTextBox16.Name = "ctlTextBox16";
 			ctlTextBox16.XmlTag = "ort";
-			// label35
 			label35.Bounds = new Rectangle(439, 92, 212, 22);
 			label35.Name = "label35";
 			label35.BackColor = lblColor;
 			label35.Text = "Telefax";
 			label35.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox13
 			ctlTextBox13.Bounds = new Rectangle(663, 92, 180, 22);
 			ctlTextBox13.Name = "ctlTextBox13";
 			ctlTextBox13.XmlTag = "telefax";
-			// label46
 			label46.Bounds = new Rectangle(0, 120, 212, 22);
 			label46.Name = "label46";
 			label46.BackColor = lblColor;
 			label46.Text = "Homepage";
 			label46.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox11
 			ctlTextBox11.Bounds = new Rectangle(224, 120, 180, 22);
 			ctlTextBox11.Name = "ctlTextBox11";
 			ctlTextBox11.XmlTag = "homepage";
-			// ctlPicInvoke4
 			ctlPicInvoke4.Bounds = new Rectangle(190, 120, 22, 22);
 			ctlPicInvoke4.Name = "ctlPicInvoke4";
 			ctlPicInvoke4.BackColor = lblColor;
@@ -1317,18 +1189,15 @@ namespace Mibelix.Vvw.Panels
 			accMakler.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accMakler.TabStop = false;
 			accMakler.Title = "Makler";
-			// label31
 			label31.Bounds = new Rectangle(0, 8, 212, 22);
 			label31.Name = "label31";
 			label31.BackColor = lblColor;
 			label31.Text = "Benutzername";
 			label31.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlUsername1
 			ctlUsername1.Bounds = new Rectangle(224, 8, 180, 22);
 			ctlUsername1.Name = "ctlUsername1";
 			ctlUsername1.XmlTag = "benutzername";
 			ctlUsername1.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eUsername;
-			// ctlPicInvoke1
 			ctlPicInvoke1.Bounds = new Rectangle(190, 8, 22, 22);
 			ctlPicInvoke1.Name = "ctlPicInvoke1";
 			ctlPicInvoke1.BackColor = lblColor;
@@ -1337,19 +1206,16 @@ namespace Mibelix.Vvw.Panels
 			ctlPicInvoke1.InvokeType = CtlPicInvoke.EnumInvokeType.eClipboard;
 			ctlPicInvoke1.AssociatedCtlUsername = ctlUsername1;
 			toolie.SetToolTip(ctlPicInvoke1, "Überträgt den Eintrag in die Zwischenablage");
-			// label32
 			label32.Bounds = new Rectangle(439, 8, 212, 22);
 			label32.Name = "label32";
 			label32.BackColor = lblColor;
 			label32.Text = "Passwort";
 			label32.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlPassword1
 			ctlPassword1.Bounds = new Rectangle(663, 8, 180, 22);
 			ctlPassword1.Name = "ctlPassword1";
 			ctlPassword1.PasswordChar = '*';
 			ctlPassword1.XmlTag = "passwort";
 			ctlPassword1.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePassword;
-			// ctlPicInvoke2
 			ctlPicInvoke2.Bounds = new Rectangle(629, 8, 22, 22);
 			ctlPicInvoke2.Name = "ctlPicInvoke2";
 			ctlPicInvoke2.BackColor = lblColor;
@@ -1374,30 +1240,25 @@ namespace Mibelix.Vvw.Panels
 			accZugangsdatenMakler.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accZugangsdatenMakler.TabStop = false;
 			accZugangsdatenMakler.Title = "Zugangsdaten - Makler";
-			// label55
 			label55.Bounds = new Rectangle(0, 8, 212, 22);
 			label55.Name = "label55";
 			label55.BackColor = lblColor;
 			label55.Text = "Maklerprovision";
 			label55.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumEntry2
 			ctlNumEntry2.Bounds = new Rectangle(224, 8, 180, 22);
 			ctlNumEntry2.Name = "ctlNumEntry2";
 			ctlNumEntry2.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			ctlNumEntry2.TextAlign = HorizontalAlignment.Right;
 			ctlNumEntry2.XmlTag = "provision";
-			// label53
 			label53.Bounds = new Rectangle(156, 8, 56, 22);
 			label53.Name = "label53";
 			label53.BackColor = lblColor;
 			label53.TextAlign = ContentAlignment.MiddleRight;
-			// label52
 			label52.Bounds = new Rectangle(439, 8, 212, 22);
 			label52.Name = "label52";
 			label52.BackColor = lblColor;
 			label52.Text = "Provision bezahlt am";
 			label52.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlDateEntry11
 			ctlDateEntry11.Bounds = new Rectangle(663, 8, 180, 22);
 			ctlDateEntry11.Name = "ctlDateEntry11";
 			ctlDateEntry11.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;

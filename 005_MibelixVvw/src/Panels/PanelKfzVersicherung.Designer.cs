@@ -209,40 +209,33 @@ namespace Mibelix.Vvw.Panels
 			cmdNewPreis = new Button();
 			tab.SuspendLayout();
 			SuspendLayout();
-			// label16
 			label16.Bounds = new Rectangle(0, 8, 212, 22);
 			label16.Name = "label16";
 			label16.BackColor = lblColor;
 			label16.Text = "Versicherungsgesellschaft";
 			label16.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbVersicherungsgesellschaft
 			cmbVersicherungsgesellschaft.Bounds = new Rectangle(224, 8, 180, 22);
 			cmbVersicherungsgesellschaft.Name = "cmbVersicherungsgesellschaft";
 			cmbVersicherungsgesellschaft.XmlTag = "versicherungsgesellschaft";
 			cmbVersicherungsgesellschaft.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
 			cmbVersicherungsgesellschaft.XmlClipboardAttributeType = eXMLClipboardAttributeType.eVertragspartner;
 			cmbVersicherungsgesellschaft.Leave += cmbVersicherungsgesellschaft_Leave;
-			// label17
 			label17.Bounds = new Rectangle(0, 36, 212, 22);
 			label17.Name = "label17";
 			label17.BackColor = lblColor;
 			label17.Text = "Straße";
 			label17.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox6
 			ctlTextBox6.Bounds = new Rectangle(224, 36, 180, 22);
 			ctlTextBox6.Name = "ctlTextBox6";
 			ctlTextBox6.XmlTag = "strasse";
-			// label21
 			label21.Bounds = new Rectangle(439, 36, 212, 22);
 			label21.Name = "label21";
 			label21.BackColor = lblColor;
 			label21.Text = "E-Mail";
 			label21.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox10
 			ctlTextBox10.Bounds = new Rectangle(663, 36, 180, 22);
 			ctlTextBox10.Name = "ctlTextBox10";
 			ctlTextBox10.XmlTag = "email";
-			// picInvokeEmail
 			picInvokeEmail.Bounds = new Rectangle(629, 36, 22, 22);
 			picInvokeEmail.Name = "picInvokeEmail";
 			picInvokeEmail.BackColor = lblColor;
@@ -251,57 +244,46 @@ namespace Mibelix.Vvw.Panels
 			picInvokeEmail.InvokeType = CtlPicInvoke.EnumInvokeType.eEmail;
 			picInvokeEmail.AssociatedTextBox = ctlTextBox10;
 			toolie.SetToolTip(picInvokeEmail, "Ruft Ihren E-Mail Client auf");
-			// label18
 			label18.Bounds = new Rectangle(0, 64, 212, 22);
 			label18.Name = "label18";
 			label18.BackColor = lblColor;
 			label18.Text = "Postleitzahl";
 			label18.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox7
 			ctlTextBox7.Bounds = new Rectangle(224, 64, 180, 22);
 			ctlTextBox7.Name = "ctlTextBox7";
 			ctlTextBox7.XmlTag = "postleitzahl";
-			// label22
 			label22.Bounds = new Rectangle(439, 64, 212, 22);
 			label22.Name = "label22";
 			label22.BackColor = lblColor;
 			label22.Text = "Telefon";
 			label22.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox11
 			ctlTextBox11.Bounds = new Rectangle(663, 64, 180, 22);
 			ctlTextBox11.Name = "ctlTextBox11";
 			ctlTextBox11.XmlTag = "telefon";
-			// label19
 			label19.Bounds = new Rectangle(0, 92, 212, 22);
 			label19.Name = "label19";
 			label19.BackColor = lblColor;
 			label19.Text = "Ort";
 			label19.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox8
 			ctlTextBox8.Bounds = new Rectangle(224, 92, 180, 22);
 			ctlTextBox8.Name = "ctlTextBox8";
 			ctlTextBox8.XmlTag = "ort";
-			// label23
 			label23.Bounds = new Rectangle(439, 92, 212, 22);
 			label23.Name = "label23";
 			label23.BackColor = lblColor;
 			label23.Text = "Telefax";
 			label23.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox12
 			ctlTextBox12.Bounds = new Rectangle(663, 92, 180, 22);
 			ctlTextBox12.Name = "ctlTextBox12";
 			ctlTextBox12.XmlTag = "telefax";
-			// label20
 			label20.Bounds = new Rectangle(0, 120, 212, 22);
 			label20.Name = "label20";
 			label20.BackColor = lblColor;
 			label20.Text = "Homepage";
 			label20.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox9
 			ctlTextBox9.Bounds = new Rectangle(224, 120, 180, 22);
 			ctlTextBox9.Name = "ctlTextBox9";
 			ctlTextBox9.XmlTag = "homepage";
-			// picInvokeHp
 			picInvokeHp.Bounds = new Rectangle(190, 120, 22, 22);
 			picInvokeHp.Name = "picInvokeHp";
 			picInvokeHp.BackColor = lblColor;
@@ -310,7 +292,6 @@ namespace Mibelix.Vvw.Panels
 			picInvokeHp.InvokeType = CtlPicInvoke.EnumInvokeType.eHomepage;
 			picInvokeHp.AssociatedTextBox = ctlTextBox9;
 			toolie.SetToolTip(picInvokeHp, "Startet den Internetbrowser und navigiert zu der eingetragenen Adresse");
-			// txtOwnName
 			txtOwnName.Bounds = new Rectangle(202, 45, 16, 22);
 			txtOwnName.Name = "txtOwnName";
 			txtOwnName.Visible = false;
@@ -333,18 +314,15 @@ namespace Mibelix.Vvw.Panels
 			accGesellschaft.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accGesellschaft.TabStop = false;
 			accGesellschaft.Title = "Versicherungsgesellschaft";
-			// label31
 			label31.Bounds = new Rectangle(0, 8, 212, 22);
 			label31.Name = "label31";
 			label31.BackColor = lblColor;
 			label31.Text = "Benutzername";
 			label31.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlUsername
 			ctlUsername.Bounds = new Rectangle(224, 8, 180, 22);
 			ctlUsername.Name = "ctlUsername";
 			ctlUsername.XmlTag = "benutzername";
 			ctlUsername.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eUsername;
-			// picInvokeUsername
 			picInvokeUsername.Bounds = new Rectangle(190, 8, 22, 22);
 			picInvokeUsername.Name = "picInvokeUsername";
 			picInvokeUsername.BackColor = lblColor;
@@ -353,19 +331,16 @@ namespace Mibelix.Vvw.Panels
 			picInvokeUsername.InvokeType = CtlPicInvoke.EnumInvokeType.eClipboard;
 			picInvokeUsername.AssociatedCtlUsername = ctlUsername;
 			toolie.SetToolTip(picInvokeUsername, "Überträgt den Eintrag in die Zwischenablage");
-			// label34
 			label34.Bounds = new Rectangle(439, 8, 212, 22);
 			label34.Name = "label34";
 			label34.BackColor = lblColor;
 			label34.Text = "Passwort";
 			label34.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlPassword
 			ctlPassword.Bounds = new Rectangle(663, 8, 180, 22);
 			ctlPassword.Name = "ctlPassword";
 			ctlPassword.PasswordChar = '*';
 			ctlPassword.XmlTag = "passwort";
 			ctlPassword.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePassword;
-			// picInvokePassword
 			picInvokePassword.Bounds = new Rectangle(629, 8, 22, 22);
 			picInvokePassword.Name = "picInvokePassword";
 			picInvokePassword.BackColor = lblColor;
@@ -390,126 +365,103 @@ namespace Mibelix.Vvw.Panels
 			accZugangsdaten.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accZugangsdaten.TabStop = false;
 			accZugangsdaten.Title = "Zugangsdaten Kundenportal";
-			// lblVersnummer
 			lblVersnummer.Bounds = new Rectangle(0, 8, 212, 22);
 			lblVersnummer.Name = "lblVersnummer";
 			lblVersnummer.BackColor = lblColor;
 			lblVersnummer.Text = "Versicherungsscheinnummer";
 			lblVersnummer.TextAlign = ContentAlignment.MiddleLeft;
-			// txtVersSchein
 			txtVersSchein.Bounds = new Rectangle(224, 8, 180, 22);
 			txtVersSchein.Name = "txtVersSchein";
 			txtVersSchein.XmlTag = "versicherungsscheinnummer";
 			txtVersSchein.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eVersicherungsschein_nr;
-			// label6
 			label6.Bounds = new Rectangle(439, 8, 212, 22);
 			label6.Name = "label6";
 			label6.BackColor = lblColor;
 			label6.Text = "Tarifbezeichnung";
 			label6.TextAlign = ContentAlignment.MiddleLeft;
-			// txtTarif
 			txtTarif.Bounds = new Rectangle(663, 8, 180, 22);
 			txtTarif.Name = "txtTarif";
 			txtTarif.XmlTag = "tarif";
-			// label1
 			label1.Bounds = new Rectangle(0, 36, 212, 22);
 			label1.Name = "label1";
 			label1.BackColor = lblColor;
 			label1.Text = "Kundennummer";
 			label1.TextAlign = ContentAlignment.MiddleLeft;
-			// txtKundennummer
 			txtKundennummer.Bounds = new Rectangle(224, 36, 180, 22);
 			txtKundennummer.Name = "txtKundennummer";
 			txtKundennummer.XmlTag = "kundennummer";
 			txtKundennummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKunden_nr;
-			// label9
 			label9.Bounds = new Rectangle(439, 36, 212, 22);
 			label9.Name = "label9";
 			label9.BackColor = lblColor;
 			label9.Text = "Vertrag ist";
 			label9.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbAktuell
 			cmbAktuell.Bounds = new Rectangle(663, 36, 180, 22);
 			cmbAktuell.Name = "cmbAktuell";
 			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbAktuell.XmlTag = "aktuell";
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
-			// label2
 			label2.Bounds = new Rectangle(0, 64, 212, 22);
 			label2.Name = "label2";
 			label2.BackColor = lblColor;
 			label2.Text = "Amtliches Kennzeichen";
 			label2.TextAlign = ContentAlignment.MiddleLeft;
-			// txtKennzeichen
 			txtKennzeichen.Bounds = new Rectangle(224, 64, 180, 22);
 			txtKennzeichen.Name = "txtKennzeichen";
 			txtKennzeichen.XmlTag = "kennzeichen";
 			txtKennzeichen.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
 			txtKennzeichen.Leave += txtKennzeichen_Leave;
-			// label3
 			label3.Bounds = new Rectangle(439, 64, 212, 22);
 			label3.Name = "label3";
 			label3.BackColor = lblColor;
 			label3.Text = "Fahrzeugart";
 			label3.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbFahrzeugart
 			cmbFahrzeugart.Bounds = new Rectangle(663, 64, 180, 22);
 			cmbFahrzeugart.Name = "cmbFahrzeugart";
 			cmbFahrzeugart.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbFahrzeugart.XmlTag = "fahrzeugart";
 			cmbFahrzeugart.SelectedIndexChanged += cmbFahrzeugart_SelectedIndexChanged;
-			// label4
 			label4.Bounds = new Rectangle(0, 92, 212, 22);
 			label4.Name = "label4";
 			label4.BackColor = lblColor;
 			label4.Text = "Hersteller";
 			label4.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbHersteller
 			cmbHersteller.Bounds = new Rectangle(224, 92, 180, 22);
 			cmbHersteller.Name = "cmbHersteller";
 			cmbHersteller.XmlTag = "hersteller";
-			// label10
 			label10.Bounds = new Rectangle(439, 92, 212, 22);
 			label10.Name = "label10";
 			label10.BackColor = lblColor;
 			label10.Text = "Typklasse Haftpflicht";
 			label10.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox3
 			ctlTextBox3.Bounds = new Rectangle(663, 92, 180, 22);
 			ctlTextBox3.Name = "ctlTextBox3";
 			ctlTextBox3.XmlTag = "hp_typklasse";
-			// label11
 			label11.Bounds = new Rectangle(0, 120, 212, 22);
 			label11.Name = "label11";
 			label11.BackColor = lblColor;
 			label11.Text = "Regionalklasse Haftpflicht";
 			label11.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox4
 			ctlTextBox4.Bounds = new Rectangle(224, 120, 180, 22);
 			ctlTextBox4.Name = "ctlTextBox4";
 			ctlTextBox4.XmlTag = "hp_regionalklasse";
-			// label12
 			label12.Bounds = new Rectangle(439, 120, 212, 22);
 			label12.Name = "label12";
 			label12.BackColor = lblColor;
 			label12.Text = "SF-Klasse Haftpflicht";
 			label12.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox5
 			ctlTextBox5.Bounds = new Rectangle(663, 120, 180, 22);
 			ctlTextBox5.Name = "ctlTextBox5";
 			ctlTextBox5.XmlTag = "hp_sf_klasse";
-			// label13
 			label13.Bounds = new Rectangle(0, 148, 212, 22);
 			label13.Name = "label13";
 			label13.BackColor = lblColor;
 			label13.Text = "Beitragssatz Haftpflicht";
 			label13.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumericUpDown1
 			ctlNumericUpDown1.Bounds = new Rectangle(224, 148, 80, 22);
 			ctlNumericUpDown1.Name = "ctlNumericUpDown1";
 			ctlNumericUpDown1.Maximum = 500;
 			ctlNumericUpDown1.XmlTag = "hp_beitragssatz";
-			// label14
 			label14.Bounds = new Rectangle(156, 148, 56, 22);
 			label14.Name = "label14";
 			label14.BackColor = lblColor;
@@ -531,204 +483,168 @@ namespace Mibelix.Vvw.Panels
 			accTarif.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accTarif.TabStop = false;
 			accTarif.Title = "Fahrzeug und Haftpflicht";
-			// label30
 			label30.Bounds = new Rectangle(0, 8, 212, 22);
 			label30.Name = "label30";
 			label30.BackColor = lblColor;
 			label30.Text = "Beitrag Haftpflicht";
 			label30.TextAlign = ContentAlignment.MiddleLeft;
-			// numHaftpflichtBeitrag
 			numHaftpflichtBeitrag.Bounds = new Rectangle(224, 8, 180, 22);
 			numHaftpflichtBeitrag.Name = "numHaftpflichtBeitrag";
 			numHaftpflichtBeitrag.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numHaftpflichtBeitrag.TextAlign = HorizontalAlignment.Right;
 			numHaftpflichtBeitrag.XmlTag = "haftpflicht_beitrag";
 			numHaftpflichtBeitrag.Leave += numHaftpflichtBeitrag_Leave;
-			// label24
 			label24.Bounds = new Rectangle(156, 8, 56, 22);
 			label24.Name = "label24";
 			label24.BackColor = lblColor;
 			label24.TextAlign = ContentAlignment.MiddleRight;
-			// label15
 			label15.Bounds = new Rectangle(439, 8, 212, 22);
 			label15.Name = "label15";
 			label15.BackColor = lblColor;
 			label15.Text = "Kaskoversicherung";
 			label15.TextAlign = ContentAlignment.MiddleLeft;
-			// label32
 			label32.Bounds = new Rectangle(0, 36, 212, 22);
 			label32.Name = "label32";
 			label32.BackColor = lblColor;
 			label32.Text = "Vollkasko";
 			label32.TextAlign = ContentAlignment.MiddleLeft;
-			// chkVollkasko
 			chkVollkasko.Bounds = new Rectangle(226, 40, 15, 14);
 			chkVollkasko.Name = "chkVollkasko";
 			chkVollkasko.AutoSize = true;
 			chkVollkasko.XmlTag = "vollkasko";
 			chkVollkasko.CheckedChanged += chkVollkasko_CheckedChanged;
-			// label33
 			label33.Bounds = new Rectangle(439, 36, 212, 22);
 			label33.Name = "label33";
 			label33.BackColor = lblColor;
 			label33.Text = "Teilkasko";
 			label33.TextAlign = ContentAlignment.MiddleLeft;
-			// chkTeilkasko
 			chkTeilkasko.Bounds = new Rectangle(665, 40, 15, 14);
 			chkTeilkasko.Name = "chkTeilkasko";
 			chkTeilkasko.AutoSize = true;
 			chkTeilkasko.XmlTag = "teilkasko";
 			chkTeilkasko.CheckedChanged += chkTeilkasko_CheckedChanged;
-			// lblVkTyp
 			lblVkTyp.Bounds = new Rectangle(0, 64, 212, 22);
 			lblVkTyp.Name = "lblVkTyp";
 			lblVkTyp.BackColor = lblColor;
 			lblVkTyp.Text = "Typklasse";
 			lblVkTyp.TextAlign = ContentAlignment.MiddleLeft;
-			// txtVkTyp
 			txtVkTyp.Bounds = new Rectangle(224, 64, 180, 22);
 			txtVkTyp.Name = "txtVkTyp";
 			txtVkTyp.XmlTag = "vk_typklasse";
-			// lblTkTyp
 			lblTkTyp.Bounds = new Rectangle(439, 64, 212, 22);
 			lblTkTyp.Name = "lblTkTyp";
 			lblTkTyp.BackColor = lblColor;
 			lblTkTyp.Text = "Typklasse";
 			lblTkTyp.TextAlign = ContentAlignment.MiddleLeft;
-			// txtTkTyp
 			txtTkTyp.Bounds = new Rectangle(663, 64, 180, 22);
 			txtTkTyp.Name = "txtTkTyp";
 			txtTkTyp.XmlTag = "tk_typklasse";
-			// lblVkRk
 			lblVkRk.Bounds = new Rectangle(0, 92, 212, 22);
 			lblVkRk.Name = "lblVkRk";
 			lblVkRk.BackColor = lblColor;
 			lblVkRk.Text = "Regionalklasse";
 			lblVkRk.TextAlign = ContentAlignment.MiddleLeft;
-			// txtVkRk
 			txtVkRk.Bounds = new Rectangle(224, 92, 180, 22);
 			txtVkRk.Name = "txtVkRk";
 			txtVkRk.XmlTag = "vk_regionalklasse";
-			// lblTkRk
 			lblTkRk.Bounds = new Rectangle(439, 92, 212, 22);
 			lblTkRk.Name = "lblTkRk";
 			lblTkRk.BackColor = lblColor;
 			lblTkRk.Text = "Regionalklasse";
 			lblTkRk.TextAlign = ContentAlignment.MiddleLeft;
-			// txtTkRk
 			txtTkRk.Bounds = new Rectangle(663, 92, 180, 22);
 			txtTkRk.Name = "txtTkRk";
 			txtTkRk.XmlTag = "tk_regionalklasse";
-			// lblVkSf
 			lblVkSf.Bounds = new Rectangle(0, 120, 212, 22);
 			lblVkSf.Name = "lblVkSf";
 			lblVkSf.BackColor = lblColor;
 			lblVkSf.Text = "SF-Klasse";
 			lblVkSf.TextAlign = ContentAlignment.MiddleLeft;
-			// txtVkSf
 			txtVkSf.Bounds = new Rectangle(224, 120, 180, 22);
 			txtVkSf.Name = "txtVkSf";
 			txtVkSf.XmlTag = "vk_sf_klasse";
-			// lblVkSatz
 			lblVkSatz.Bounds = new Rectangle(0, 148, 212, 22);
 			lblVkSatz.Name = "lblVkSatz";
 			lblVkSatz.BackColor = lblColor;
 			lblVkSatz.Text = "Beitragssatz";
 			lblVkSatz.TextAlign = ContentAlignment.MiddleLeft;
-			// upVkSatz
 			upVkSatz.Bounds = new Rectangle(224, 148, 80, 22);
 			upVkSatz.Name = "upVkSatz";
 			upVkSatz.Maximum = 500;
 			upVkSatz.XmlTag = "vk_beitragssatz";
-			// lblVkSatzBez
 			lblVkSatzBez.Bounds = new Rectangle(156, 148, 56, 22);
 			lblVkSatzBez.Name = "lblVkSatzBez";
 			lblVkSatzBez.BackColor = lblColor;
 			lblVkSatzBez.TextAlign = ContentAlignment.MiddleRight;
 			lblVkSatzBez.Text = "%";
-			// lblTkSatz
 			lblTkSatz.Bounds = new Rectangle(439, 148, 212, 22);
 			lblTkSatz.Name = "lblTkSatz";
 			lblTkSatz.BackColor = lblColor;
 			lblTkSatz.Text = "Beitragssatz";
 			lblTkSatz.TextAlign = ContentAlignment.MiddleLeft;
-			// upTkSatz
 			upTkSatz.Bounds = new Rectangle(663, 148, 80, 22);
 			upTkSatz.Name = "upTkSatz";
 			upTkSatz.Maximum = 500;
 			upTkSatz.XmlTag = "tk_beitragssatz";
-			// lblTkSatzBez
 			lblTkSatzBez.Bounds = new Rectangle(595, 148, 56, 22);
 			lblTkSatzBez.Name = "lblTkSatzBez";
 			lblTkSatzBez.BackColor = lblColor;
 			lblTkSatzBez.TextAlign = ContentAlignment.MiddleRight;
 			lblTkSatzBez.Text = "%";
-			// lblVkSb
 			lblVkSb.Bounds = new Rectangle(0, 176, 212, 22);
 			lblVkSb.Name = "lblVkSb";
 			lblVkSb.BackColor = lblColor;
 			lblVkSb.Text = "Selbstbeteiligung";
 			lblVkSb.TextAlign = ContentAlignment.MiddleLeft;
-			// numVkSb
 			numVkSb.Bounds = new Rectangle(224, 176, 180, 22);
 			numVkSb.Name = "numVkSb";
 			numVkSb.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numVkSb.TextAlign = HorizontalAlignment.Right;
 			numVkSb.XmlTag = "vk_selbstbeteiligung";
-			// lblVkSbBez
 			lblVkSbBez.Bounds = new Rectangle(156, 176, 56, 22);
 			lblVkSbBez.Name = "lblVkSbBez";
 			lblVkSbBez.BackColor = lblColor;
 			lblVkSbBez.TextAlign = ContentAlignment.MiddleRight;
-			// lblTkSb
 			lblTkSb.Bounds = new Rectangle(439, 176, 212, 22);
 			lblTkSb.Name = "lblTkSb";
 			lblTkSb.BackColor = lblColor;
 			lblTkSb.Text = "Selbstbeteiligung";
 			lblTkSb.TextAlign = ContentAlignment.MiddleLeft;
-			// numTkSb
 			numTkSb.Bounds = new Rectangle(663, 176, 180, 22);
 			numTkSb.Name = "numTkSb";
 			numTkSb.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numTkSb.TextAlign = HorizontalAlignment.Right;
 			numTkSb.XmlTag = "tk_selbstbeteiligung";
-			// lblTkSbBez
 			lblTkSbBez.Bounds = new Rectangle(595, 176, 56, 22);
 			lblTkSbBez.Name = "lblTkSbBez";
 			lblTkSbBez.BackColor = lblColor;
 			lblTkSbBez.TextAlign = ContentAlignment.MiddleRight;
-			// lblVkBeitrag
 			lblVkBeitrag.Bounds = new Rectangle(0, 204, 212, 22);
 			lblVkBeitrag.Name = "lblVkBeitrag";
 			lblVkBeitrag.BackColor = lblColor;
 			lblVkBeitrag.Text = "Beitrag Vollkasko";
 			lblVkBeitrag.TextAlign = ContentAlignment.MiddleLeft;
-			// numVkBeitrag
 			numVkBeitrag.Bounds = new Rectangle(224, 204, 180, 22);
 			numVkBeitrag.Name = "numVkBeitrag";
 			numVkBeitrag.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numVkBeitrag.TextAlign = HorizontalAlignment.Right;
 			numVkBeitrag.XmlTag = "vk_beitrag";
 			numVkBeitrag.Leave += numVkBeitrag_Leave;
-			// lblVkBeitragBez
 			lblVkBeitragBez.Bounds = new Rectangle(156, 204, 56, 22);
 			lblVkBeitragBez.Name = "lblVkBeitragBez";
 			lblVkBeitragBez.BackColor = lblColor;
 			lblVkBeitragBez.TextAlign = ContentAlignment.MiddleRight;
-			// lblTkBeitrag
 			lblTkBeitrag.Bounds = new Rectangle(439, 204, 212, 22);
 			lblTkBeitrag.Name = "lblTkBeitrag";
 			lblTkBeitrag.BackColor = lblColor;
 			lblTkBeitrag.Text = "Beitrag Teilkasko";
 			lblTkBeitrag.TextAlign = ContentAlignment.MiddleLeft;
-			// numTkBeitrag
 			numTkBeitrag.Bounds = new Rectangle(663, 204, 180, 22);
 			numTkBeitrag.Name = "numTkBeitrag";
 			numTkBeitrag.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numTkBeitrag.TextAlign = HorizontalAlignment.Right;
 			numTkBeitrag.XmlTag = "tk_beitrag";
 			numTkBeitrag.Leave += numTkBeitrag_Leave;
-			// lblTkBeitragBez
 			lblTkBeitragBez.Bounds = new Rectangle(595, 204, 56, 22);
 			lblTkBeitragBez.Name = "lblTkBeitragBez";
 			lblTkBeitragBez.BackColor = lblColor;
@@ -749,69 +665,58 @@ namespace Mibelix.Vvw.Panels
 			accKasko.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accKasko.TabStop = false;
 			accKasko.Title = "Kaskoversicherung";
-			// label7
 			label7.Bounds = new Rectangle(0, 8, 212, 22);
 			label7.Name = "label7";
 			label7.BackColor = lblColor;
 			label7.Text = "Vertragsbeginn";
 			label7.TextAlign = ContentAlignment.MiddleLeft;
-			// datBeginn
 			datBeginn.Bounds = new Rectangle(224, 8, 180, 22);
 			datBeginn.Name = "datBeginn";
 			datBeginn.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datBeginn.CanBeEmpty = true;
 			datBeginn.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datBeginn.XmlTag = "beginn";
-			// label25
 			label25.Bounds = new Rectangle(439, 8, 212, 22);
 			label25.Name = "label25";
 			label25.BackColor = lblColor;
 			label25.Text = "Versicherungsbeitrag";
 			label25.TextAlign = ContentAlignment.MiddleLeft;
-			// numBeitrag
 			numBeitrag.Bounds = new Rectangle(663, 8, 180, 22);
 			numBeitrag.Name = "numBeitrag";
 			numBeitrag.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numBeitrag.TextAlign = HorizontalAlignment.Right;
 			numBeitrag.XmlTag = "versicherungsbeitrag";
 			numBeitrag.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
-			// label26
 			label26.Bounds = new Rectangle(595, 8, 56, 22);
 			label26.Name = "label26";
 			label26.BackColor = lblColor;
 			label26.TextAlign = ContentAlignment.MiddleRight;
-			// label5
 			label5.Bounds = new Rectangle(0, 36, 212, 22);
 			label5.Name = "label5";
 			label5.BackColor = lblColor;
 			label5.Text = "Hauptfälligkeit";
 			label5.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlDateEntry1
 			ctlDateEntry1.Bounds = new Rectangle(224, 36, 180, 22);
 			ctlDateEntry1.Name = "ctlDateEntry1";
 			ctlDateEntry1.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			ctlDateEntry1.CanBeEmpty = true;
 			ctlDateEntry1.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			ctlDateEntry1.XmlTag = "hauptfaelligkeit";
-			// label27
 			label27.Bounds = new Rectangle(439, 36, 212, 22);
 			label27.Name = "label27";
 			label27.BackColor = lblColor;
 			label27.Text = "Zahlungsintervall";
 			label27.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbIntervall
 			cmbIntervall.Bounds = new Rectangle(663, 36, 180, 22);
 			cmbIntervall.Name = "cmbIntervall";
 			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbIntervall.XmlTag = "zahlungsintervall";
 			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
-			// label28
 			label28.Bounds = new Rectangle(0, 64, 212, 22);
 			label28.Name = "label28";
 			label28.BackColor = lblColor;
 			label28.Text = "Spätestes Kündigungsdatum";
 			label28.TextAlign = ContentAlignment.MiddleLeft;
-			// datKuendigung
 			datKuendigung.Bounds = new Rectangle(224, 64, 180, 22);
 			datKuendigung.Name = "datKuendigung";
 			datKuendigung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
@@ -819,7 +724,6 @@ namespace Mibelix.Vvw.Panels
 			datKuendigung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datKuendigung.XmlTag = "kuendigung";
 			datKuendigung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKuendigungstermin;
-			// picAutoTermin
 			picAutoTermin.Bounds = new Rectangle(190, 64, 22, 22);
 			picAutoTermin.Name = "picAutoTermin";
 			picAutoTermin.BackColor = lblColor;
@@ -830,7 +734,6 @@ namespace Mibelix.Vvw.Panels
 			picAutoTermin.noResize = true;
 			toolie.SetToolTip(picAutoTermin, "Erstellt einen Termin zum Kündigungsdatum");
 			picAutoTermin.Click += picAutoTermin_Click;
-			// ctlCalcDate2
 			ctlCalcDate2.Bounds = new Rectangle(140, 64, 22, 22);
 			ctlCalcDate2.Name = "ctlCalcDate2";
 			ctlCalcDate2.BackColor = lblColor;
@@ -844,25 +747,21 @@ namespace Mibelix.Vvw.Panels
 			ctlCalcDate2.Toolie = toolie;
 			ctlCalcDate2.noResize = true;
 			toolie.SetToolTip(ctlCalcDate2, "Berechnet das Datum auf Basis der Vertragsdaten");
-			// label29
 			label29.Bounds = new Rectangle(439, 64, 212, 22);
 			label29.Name = "label29";
 			label29.BackColor = lblColor;
 			label29.Text = "Zahlungsart";
 			label29.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbZahlungsart
 			cmbZahlungsart.Bounds = new Rectangle(663, 64, 180, 22);
 			cmbZahlungsart.Name = "cmbZahlungsart";
 			cmbZahlungsart.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbZahlungsart.XmlTag = "zahlungsart";
 			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
-			// label8
 			label8.Bounds = new Rectangle(0, 92, 212, 22);
 			label8.Name = "label8";
 			label8.BackColor = lblColor;
 			label8.Text = "Vertrag gekündigt zum";
 			label8.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlDateEntry3
 			ctlDateEntry3.Bounds = new Rectangle(224, 92, 180, 22);
 			ctlDateEntry3.Name = "ctlDateEntry3";
 			ctlDateEntry3.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;

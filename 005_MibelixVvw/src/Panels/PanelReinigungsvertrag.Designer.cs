@@ -190,19 +190,16 @@ namespace Mibelix.Vvw.Panels
 			label14 = new Label();
 			tab.SuspendLayout();
 			SuspendLayout();
-			// lblBezVertragsnehmerIst
 			lblBezVertragsnehmerIst.Bounds = new Rectangle(0, 8, 212, 22);
 			lblBezVertragsnehmerIst.Name = "lblBezVertragsnehmerIst";
 			lblBezVertragsnehmerIst.BackColor = lblColor;
 			lblBezVertragsnehmerIst.Text = "Vertragsnehmer ist";
 			lblBezVertragsnehmerIst.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbVertragsnehmerIst
 			cmbVertragsnehmerIst.Bounds = new Rectangle(224, 8, 180, 22);
 			cmbVertragsnehmerIst.Name = "cmbVertragsnehmerIst";
 			cmbVertragsnehmerIst.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbVertragsnehmerIst.XmlTag = "vertragsnehmer_ist";
 			cmbVertragsnehmerIst.SelectedIndexChanged += cmbVertragsnehmerIst_SelectedIndexChanged;
-			// txtOwnName
 			txtOwnName.Bounds = new Rectangle(202, 45, 16, 22);
 			txtOwnName.Name = "txtOwnName";
 			txtOwnName.Visible = false;
@@ -224,72 +221,59 @@ namespace Mibelix.Vvw.Panels
 			accMieterVermieter.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accMieterVermieter.TabStop = false;
 			accMieterVermieter.Title = "Vertragsverhältnis";
-			// label2
 			label2.Bounds = new Rectangle(0, 8, 212, 22);
 			label2.Name = "label2";
 			label2.BackColor = lblColor;
 			label2.Text = "Anrede";
 			label2.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbAnrede
 			cmbAnrede.Bounds = new Rectangle(224, 8, 180, 22);
 			cmbAnrede.Name = "cmbAnrede";
 			cmbAnrede.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbAnrede.XmlTag = "anrede";
 			cmbAnrede.SelectedIndexChanged += cmbAnrede_SelectedIndexChanged;
-			// lblTitel
 			lblTitel.Bounds = new Rectangle(439, 8, 212, 22);
 			lblTitel.Name = "lblTitel";
 			lblTitel.BackColor = lblColor;
 			lblTitel.Text = "Titel";
 			lblTitel.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbTitel
 			cmbTitel.Bounds = new Rectangle(663, 8, 180, 22);
 			cmbTitel.Name = "cmbTitel";
 			cmbTitel.XmlTag = "titel";
-			// lblVorname
 			lblVorname.Bounds = new Rectangle(0, 36, 212, 22);
 			lblVorname.Name = "lblVorname";
 			lblVorname.BackColor = lblColor;
 			lblVorname.Text = "Vorname";
 			lblVorname.TextAlign = ContentAlignment.MiddleLeft;
-			// txtVorname
 			txtVorname.Bounds = new Rectangle(224, 36, 180, 22);
 			txtVorname.Name = "txtVorname";
 			txtVorname.XmlTag = "vorname";
-			// lblName
 			lblName.Bounds = new Rectangle(439, 36, 212, 22);
 			lblName.Name = "lblName";
 			lblName.BackColor = lblColor;
 			lblName.Text = "Name";
 			lblName.TextAlign = ContentAlignment.MiddleLeft;
-			// txtName
 			txtName.Bounds = new Rectangle(663, 36, 180, 22);
 			txtName.Name = "txtName";
 			txtName.XmlTag = "name";
 			txtName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
 			txtName.XmlClipboardAttributeType = eXMLClipboardAttributeType.eVertragspartner;
 			txtName.Leave += txtName_Leave;
-			// label17
 			label17.Bounds = new Rectangle(0, 64, 212, 22);
 			label17.Name = "label17";
 			label17.BackColor = lblColor;
 			label17.Text = "Straße";
 			label17.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox6
 			ctlTextBox6.Bounds = new Rectangle(224, 64, 180, 22);
 			ctlTextBox6.Name = "ctlTextBox6";
 			ctlTextBox6.XmlTag = "strasse";
-			// label21
 			label21.Bounds = new Rectangle(439, 64, 212, 22);
 			label21.Name = "label21";
 			label21.BackColor = lblColor;
 			label21.Text = "E-Mail";
 			label21.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox10
 			ctlTextBox10.Bounds = new Rectangle(663, 64, 180, 22);
 			ctlTextBox10.Name = "ctlTextBox10";
 			ctlTextBox10.XmlTag = "email";
-			// picInvokeEmail
 			picInvokeEmail.Bounds = new Rectangle(629, 64, 22, 22);
 			picInvokeEmail.Name = "picInvokeEmail";
 			picInvokeEmail.BackColor = lblColor;
@@ -298,57 +282,46 @@ namespace Mibelix.Vvw.Panels
 			picInvokeEmail.InvokeType = CtlPicInvoke.EnumInvokeType.eEmail;
 			picInvokeEmail.AssociatedTextBox = ctlTextBox10;
 			toolie.SetToolTip(picInvokeEmail, "Ruft Ihren E-Mail Client auf");
-			// label18
 			label18.Bounds = new Rectangle(0, 92, 212, 22);
 			label18.Name = "label18";
 			label18.BackColor = lblColor;
 			label18.Text = "Postleitzahl";
 			label18.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox7
 			ctlTextBox7.Bounds = new Rectangle(224, 92, 180, 22);
 			ctlTextBox7.Name = "ctlTextBox7";
 			ctlTextBox7.XmlTag = "postleitzahl";
-			// label22
 			label22.Bounds = new Rectangle(439, 92, 212, 22);
 			label22.Name = "label22";
 			label22.BackColor = lblColor;
 			label22.Text = "Telefon";
 			label22.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox11
 			ctlTextBox11.Bounds = new Rectangle(663, 92, 180, 22);
 			ctlTextBox11.Name = "ctlTextBox11";
 			ctlTextBox11.XmlTag = "telefon";
-			// label19
 			label19.Bounds = new Rectangle(0, 120, 212, 22);
 			label19.Name = "label19";
 			label19.BackColor = lblColor;
 			label19.Text = "Ort";
 			label19.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox8
 			ctlTextBox8.Bounds = new Rectangle(224, 120, 180, 22);
 			ctlTextBox8.Name = "ctlTextBox8";
 			ctlTextBox8.XmlTag = "ort";
-			// label23
 			label23.Bounds = new Rectangle(439, 120, 212, 22);
 			label23.Name = "label23";
 			label23.BackColor = lblColor;
 			label23.Text = "Telefax";
 			label23.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox12
 			ctlTextBox12.Bounds = new Rectangle(663, 120, 180, 22);
 			ctlTextBox12.Name = "ctlTextBox12";
 			ctlTextBox12.XmlTag = "telefax";
-			// label20
 			label20.Bounds = new Rectangle(0, 148, 212, 22);
 			label20.Name = "label20";
 			label20.BackColor = lblColor;
 			label20.Text = "Homepage";
 			label20.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox9
 			ctlTextBox9.Bounds = new Rectangle(224, 148, 180, 22);
 			ctlTextBox9.Name = "ctlTextBox9";
 			ctlTextBox9.XmlTag = "homepage";
-			// picInvokeHp
 			picInvokeHp.Bounds = new Rectangle(190, 148, 22, 22);
 			picInvokeHp.Name = "picInvokeHp";
 			picInvokeHp.BackColor = lblColor;
@@ -374,81 +347,66 @@ namespace Mibelix.Vvw.Panels
 			accPerson.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accPerson.TabStop = false;
 			accPerson.Title = "Auftragnehmer";
-			// label10
 			label10.Bounds = new Rectangle(0, 8, 212, 22);
 			label10.Name = "label10";
 			label10.BackColor = lblColor;
 			label10.Text = "Objekt";
 			label10.TextAlign = ContentAlignment.MiddleLeft;
-			// txtObjekt
 			txtObjekt.Bounds = new Rectangle(224, 8, 180, 22);
 			txtObjekt.Name = "txtObjekt";
 			txtObjekt.XmlTag = "objekt";
-			// label7
 			label7.Bounds = new Rectangle(439, 8, 212, 22);
 			label7.Name = "label7";
 			label7.BackColor = lblColor;
 			label7.Text = "Anzahl Räume";
 			label7.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumericUpDown1
 			ctlNumericUpDown1.Bounds = new Rectangle(663, 8, 80, 22);
 			ctlNumericUpDown1.Name = "ctlNumericUpDown1";
 			ctlNumericUpDown1.Maximum = 10000;
 			ctlNumericUpDown1.XmlTag = "anzahl_raeume";
-			// label4
 			label4.Bounds = new Rectangle(0, 36, 212, 22);
 			label4.Name = "label4";
 			label4.BackColor = lblColor;
 			label4.Text = "Straße";
 			label4.TextAlign = ContentAlignment.MiddleLeft;
-			// txtObjektStrasse
 			txtObjektStrasse.Bounds = new Rectangle(224, 36, 180, 22);
 			txtObjektStrasse.Name = "txtObjektStrasse";
 			txtObjektStrasse.XmlTag = "objekt_strasse";
-			// label38
 			label38.Bounds = new Rectangle(439, 36, 212, 22);
 			label38.Name = "label38";
 			label38.BackColor = lblColor;
 			label38.Text = "Anzahl Etagen";
 			label38.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumericUpDown2
 			ctlNumericUpDown2.Bounds = new Rectangle(663, 36, 80, 22);
 			ctlNumericUpDown2.Name = "ctlNumericUpDown2";
 			ctlNumericUpDown2.Maximum = 1000;
 			ctlNumericUpDown2.XmlTag = "anzahl_etagen";
-			// label5
 			label5.Bounds = new Rectangle(0, 64, 212, 22);
 			label5.Name = "label5";
 			label5.BackColor = lblColor;
 			label5.Text = "Postleitzahl";
 			label5.TextAlign = ContentAlignment.MiddleLeft;
-			// txtObjektPlz
 			txtObjektPlz.Bounds = new Rectangle(224, 64, 180, 22);
 			txtObjektPlz.Name = "txtObjektPlz";
 			txtObjektPlz.XmlTag = "objekt_plz";
-			// label13
 			label13.Bounds = new Rectangle(439, 64, 212, 22);
 			label13.Name = "label13";
 			label13.BackColor = lblColor;
 			label13.Text = "Reinigungsfläche";
 			label13.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox1
 			ctlTextBox1.Bounds = new Rectangle(663, 64, 180, 22);
 			ctlTextBox1.Name = "ctlTextBox1";
 			ctlTextBox1.XmlTag = "flaeche";
-			// label14
 			label14.Bounds = new Rectangle(595, 64, 56, 22);
 			label14.Name = "label14";
 			label14.BackColor = lblColor;
 			label14.TextAlign = ContentAlignment.MiddleRight;
 			label14.Text = "m²";
-			// label6
 			label6.Bounds = new Rectangle(0, 92, 212, 22);
 			label6.Name = "label6";
 			label6.BackColor = lblColor;
 			label6.Text = "Ort";
 			label6.TextAlign = ContentAlignment.MiddleLeft;
-			// txtObjektOrt
 			txtObjektOrt.Bounds = new Rectangle(224, 92, 180, 22);
 			txtObjektOrt.Name = "txtObjektOrt";
 			txtObjektOrt.XmlTag = "objekt_ort";
@@ -470,36 +428,30 @@ namespace Mibelix.Vvw.Panels
 			accObjekt.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accObjekt.TabStop = false;
 			accObjekt.Title = "Objekt";
-			// label37
 			label37.Bounds = new Rectangle(0, 8, 212, 22);
 			label37.Name = "label37";
 			label37.BackColor = lblColor;
 			label37.Text = "Leistungserbringung";
 			label37.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbLeistungserbringung
 			cmbLeistungserbringung.Bounds = new Rectangle(224, 8, 180, 22);
 			cmbLeistungserbringung.Name = "cmbLeistungserbringung";
 			cmbLeistungserbringung.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbLeistungserbringung.XmlTag = "leistungserbringung";
-			// label8
 			label8.Bounds = new Rectangle(439, 8, 212, 22);
 			label8.Name = "label8";
 			label8.BackColor = lblColor;
 			label8.Text = "Reinigungsleistung";
 			label8.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbReinigungsleistung
 			cmbReinigungsleistung.Bounds = new Rectangle(663, 8, 180, 22);
 			cmbReinigungsleistung.Name = "cmbReinigungsleistung";
 			cmbReinigungsleistung.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbReinigungsleistung.XmlTag = "reinigungsleistung";
 			cmbReinigungsleistung.SelectedIndexChanged += cmbReinigungsleistung_SelectedIndexChanged;
-			// lblStunden
 			lblStunden.Bounds = new Rectangle(0, 36, 212, 22);
 			lblStunden.Name = "lblStunden";
 			lblStunden.BackColor = lblColor;
 			lblStunden.Text = "     durchschnittliche Stunden wöchentlich";
 			lblStunden.TextAlign = ContentAlignment.MiddleLeft;
-			// numStunden
 			numStunden.Bounds = new Rectangle(224, 36, 180, 22);
 			numStunden.Name = "numStunden";
 			numStunden.Type = CtlNumEntry.NumEntryType.Type_ZweiVorkomma_ZweiNachkomma;
@@ -521,76 +473,63 @@ namespace Mibelix.Vvw.Panels
 			accReinigungsvertrag.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accReinigungsvertrag.TabStop = false;
 			accReinigungsvertrag.Title = "Reinigungsvertrag";
-			// lblHaftung
 			lblHaftung.Bounds = new Rectangle(0, 8, 212, 22);
 			lblHaftung.Name = "lblHaftung";
 			lblHaftung.BackColor = lblColor;
 			lblHaftung.Text = "Gewährleistung und Haftung für das Arbeitsergebnis";
 			lblHaftung.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlCheckBox4
 			ctlCheckBox4.Bounds = new Rectangle(226, 12, 15, 14);
 			ctlCheckBox4.Name = "ctlCheckBox4";
 			ctlCheckBox4.AutoSize = true;
 			ctlCheckBox4.XmlTag = "haftung";
-			// lblBerufshaftpflicht
 			lblBerufshaftpflicht.Bounds = new Rectangle(439, 8, 212, 22);
 			lblBerufshaftpflicht.Name = "lblBerufshaftpflicht";
 			lblBerufshaftpflicht.BackColor = lblColor;
 			lblBerufshaftpflicht.Text = "Berufshaftpflichtversicherung";
 			lblBerufshaftpflicht.TextAlign = ContentAlignment.MiddleLeft;
-			// chkBerufshaftpflicht
 			chkBerufshaftpflicht.Bounds = new Rectangle(665, 12, 15, 14);
 			chkBerufshaftpflicht.Name = "chkBerufshaftpflicht";
 			chkBerufshaftpflicht.AutoSize = true;
 			chkBerufshaftpflicht.XmlTag = "berufshaftpflicht";
 			chkBerufshaftpflicht.CheckedChanged += chkBerufshaftpflicht_CheckedChanged;
-			// lblDeckungPersonen
 			lblDeckungPersonen.Bounds = new Rectangle(0, 36, 212, 22);
 			lblDeckungPersonen.Name = "lblDeckungPersonen";
 			lblDeckungPersonen.BackColor = lblColor;
 			lblDeckungPersonen.Text = "     Deckungssumme für Personen-/Sachschäden";
 			lblDeckungPersonen.TextAlign = ContentAlignment.MiddleLeft;
-			// numDeckungPersonen
 			numDeckungPersonen.Bounds = new Rectangle(224, 36, 180, 22);
 			numDeckungPersonen.Name = "numDeckungPersonen";
 			numDeckungPersonen.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numDeckungPersonen.TextAlign = HorizontalAlignment.Right;
 			numDeckungPersonen.XmlTag = "deckung_personen";
-			// lblPersonenCurrency
 			lblPersonenCurrency.Bounds = new Rectangle(156, 36, 56, 22);
 			lblPersonenCurrency.Name = "lblPersonenCurrency";
 			lblPersonenCurrency.BackColor = lblColor;
 			lblPersonenCurrency.TextAlign = ContentAlignment.MiddleRight;
-			// lblDeckungVermoegen
 			lblDeckungVermoegen.Bounds = new Rectangle(439, 36, 212, 22);
 			lblDeckungVermoegen.Name = "lblDeckungVermoegen";
 			lblDeckungVermoegen.BackColor = lblColor;
 			lblDeckungVermoegen.Text = "     Deckungssumme für Vermögensschäden";
 			lblDeckungVermoegen.TextAlign = ContentAlignment.MiddleLeft;
-			// numDeckungVermoegen
 			numDeckungVermoegen.Bounds = new Rectangle(663, 36, 180, 22);
 			numDeckungVermoegen.Name = "numDeckungVermoegen";
 			numDeckungVermoegen.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numDeckungVermoegen.TextAlign = HorizontalAlignment.Right;
 			numDeckungVermoegen.XmlTag = "deckung_vermoegen";
-			// lblVermoegenCurrency
 			lblVermoegenCurrency.Bounds = new Rectangle(595, 36, 56, 22);
 			lblVermoegenCurrency.Name = "lblVermoegenCurrency";
 			lblVermoegenCurrency.BackColor = lblColor;
 			lblVermoegenCurrency.TextAlign = ContentAlignment.MiddleRight;
-			// lblDeckungSchluessel
 			lblDeckungSchluessel.Bounds = new Rectangle(0, 64, 212, 22);
 			lblDeckungSchluessel.Name = "lblDeckungSchluessel";
 			lblDeckungSchluessel.BackColor = lblColor;
 			lblDeckungSchluessel.Text = "     Deckungssumme für Schlüsselverlust";
 			lblDeckungSchluessel.TextAlign = ContentAlignment.MiddleLeft;
-			// numDeckungSchluessel
 			numDeckungSchluessel.Bounds = new Rectangle(224, 64, 180, 22);
 			numDeckungSchluessel.Name = "numDeckungSchluessel";
 			numDeckungSchluessel.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numDeckungSchluessel.TextAlign = HorizontalAlignment.Right;
 			numDeckungSchluessel.XmlTag = "deckung_schluessel";
-			// lblSchluesselCurrency
 			lblSchluesselCurrency.Bounds = new Rectangle(156, 64, 56, 22);
 			lblSchluesselCurrency.Name = "lblSchluesselCurrency";
 			lblSchluesselCurrency.BackColor = lblColor;
@@ -611,18 +550,15 @@ namespace Mibelix.Vvw.Panels
 			accHaftung.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accHaftung.TabStop = false;
 			accHaftung.Title = "Haftung";
-			// label3
 			label3.Bounds = new Rectangle(0, 8, 212, 22);
 			label3.Name = "label3";
 			label3.BackColor = lblColor;
 			label3.Text = "Benutzername";
 			label3.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlUsername
 			ctlUsername.Bounds = new Rectangle(224, 8, 180, 22);
 			ctlUsername.Name = "ctlUsername";
 			ctlUsername.XmlTag = "benutzername";
 			ctlUsername.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eUsername;
-			// picInvokeUsername
 			picInvokeUsername.Bounds = new Rectangle(190, 8, 22, 22);
 			picInvokeUsername.Name = "picInvokeUsername";
 			picInvokeUsername.BackColor = lblColor;
@@ -631,19 +567,16 @@ namespace Mibelix.Vvw.Panels
 			picInvokeUsername.InvokeType = CtlPicInvoke.EnumInvokeType.eClipboard;
 			picInvokeUsername.AssociatedCtlUsername = ctlUsername;
 			toolie.SetToolTip(picInvokeUsername, "Überträgt den Eintrag in die Zwischenablage");
-			// label15
 			label15.Bounds = new Rectangle(439, 8, 212, 22);
 			label15.Name = "label15";
 			label15.BackColor = lblColor;
 			label15.Text = "Passwort";
 			label15.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlPassword
 			ctlPassword.Bounds = new Rectangle(663, 8, 180, 22);
 			ctlPassword.Name = "ctlPassword";
 			ctlPassword.PasswordChar = '*';
 			ctlPassword.XmlTag = "passwort";
 			ctlPassword.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePassword;
-			// picInvokePassword
 			picInvokePassword.Bounds = new Rectangle(629, 8, 22, 22);
 			picInvokePassword.Name = "picInvokePassword";
 			picInvokePassword.BackColor = lblColor;
@@ -668,75 +601,63 @@ namespace Mibelix.Vvw.Panels
 			accZugangsdaten.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accZugangsdaten.TabStop = false;
 			accZugangsdaten.Title = "Zugangsdaten";
-			// label9
 			label9.Bounds = new Rectangle(0, 8, 212, 22);
 			label9.Name = "label9";
 			label9.BackColor = lblColor;
 			label9.Text = "Vertragsbeginn";
 			label9.TextAlign = ContentAlignment.MiddleLeft;
-			// datBeginn
 			datBeginn.Bounds = new Rectangle(224, 8, 180, 22);
 			datBeginn.Name = "datBeginn";
 			datBeginn.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datBeginn.CanBeEmpty = true;
 			datBeginn.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datBeginn.XmlTag = "beginn";
-			// label25
 			label25.Bounds = new Rectangle(439, 8, 212, 22);
 			label25.Name = "label25";
 			label25.BackColor = lblColor;
 			label25.Text = "Vergütung";
 			label25.TextAlign = ContentAlignment.MiddleLeft;
-			// numVerguetung
 			numVerguetung.Bounds = new Rectangle(663, 8, 180, 22);
 			numVerguetung.Name = "numVerguetung";
 			numVerguetung.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numVerguetung.TextAlign = HorizontalAlignment.Right;
 			numVerguetung.XmlTag = "verguetung";
 			numVerguetung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
-			// label26
 			label26.Bounds = new Rectangle(595, 8, 56, 22);
 			label26.Name = "label26";
 			label26.BackColor = lblColor;
 			label26.TextAlign = ContentAlignment.MiddleRight;
-			// label11
 			label11.Bounds = new Rectangle(0, 36, 212, 22);
 			label11.Name = "label11";
 			label11.BackColor = lblColor;
 			label11.Text = "Laufzeit";
 			label11.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbLaufzeit
 			cmbLaufzeit.Bounds = new Rectangle(224, 36, 180, 22);
 			cmbLaufzeit.Name = "cmbLaufzeit";
 			cmbLaufzeit.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbLaufzeit.XmlTag = "laufzeit";
 			cmbLaufzeit.SelectedIndexChanged += cmbLaufzeit_SelectedIndexChanged;
-			// label27
 			label27.Bounds = new Rectangle(439, 36, 212, 22);
 			label27.Name = "label27";
 			label27.BackColor = lblColor;
 			label27.Text = "Zahlungsintervall";
 			label27.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbIntervall
 			cmbIntervall.Bounds = new Rectangle(663, 36, 180, 22);
 			cmbIntervall.Name = "cmbIntervall";
 			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbIntervall.XmlTag = "zahlungsintervall";
 			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
-			// lblBefristet
 			lblBefristet.Bounds = new Rectangle(0, 64, 212, 22);
 			lblBefristet.Name = "lblBefristet";
 			lblBefristet.BackColor = lblColor;
 			lblBefristet.Text = "Befristet bis";
 			lblBefristet.TextAlign = ContentAlignment.MiddleLeft;
-			// datBefristung
 			datBefristung.Bounds = new Rectangle(224, 64, 180, 22);
 			datBefristung.Name = "datBefristung";
 			datBefristung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datBefristung.CanBeEmpty = true;
 			datBefristung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datBefristung.XmlTag = "befristung";
-			// picBefristetTermin
 			picBefristetTermin.Bounds = new Rectangle(190, 64, 22, 22);
 			picBefristetTermin.Name = "picBefristetTermin";
 			picBefristetTermin.BackColor = lblColor;
@@ -747,7 +668,6 @@ namespace Mibelix.Vvw.Panels
 			picBefristetTermin.noResize = true;
 			toolie.SetToolTip(picBefristetTermin, "Erstellt einen Termin zum Ende der Befristung");
 			picBefristetTermin.Click += picBefristetTermin_Click;
-			// calcDateBefristet
 			calcDateBefristet.Bounds = new Rectangle(140, 64, 22, 22);
 			calcDateBefristet.Name = "calcDateBefristet";
 			calcDateBefristet.BackColor = lblColor;
@@ -761,25 +681,21 @@ namespace Mibelix.Vvw.Panels
 			calcDateBefristet.Toolie = toolie;
 			calcDateBefristet.noResize = true;
 			toolie.SetToolTip(calcDateBefristet, "Berechnet das Datum auf Basis der Vertragsdaten");
-			// label29
 			label29.Bounds = new Rectangle(439, 64, 212, 22);
 			label29.Name = "label29";
 			label29.BackColor = lblColor;
 			label29.Text = "Zahlungsart";
 			label29.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbZahlungsart
 			cmbZahlungsart.Bounds = new Rectangle(663, 64, 180, 22);
 			cmbZahlungsart.Name = "cmbZahlungsart";
 			cmbZahlungsart.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbZahlungsart.XmlTag = "zahlungsart";
 			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
-			// label12
 			label12.Bounds = new Rectangle(0, 92, 212, 22);
 			label12.Name = "label12";
 			label12.BackColor = lblColor;
 			label12.Text = "Vertrag gekündigt zum";
 			label12.TextAlign = ContentAlignment.MiddleLeft;
-			// datKuendigung
 			datKuendigung.Bounds = new Rectangle(224, 92, 180, 22);
 			datKuendigung.Name = "datKuendigung";
 			datKuendigung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
@@ -787,7 +703,6 @@ namespace Mibelix.Vvw.Panels
 			datKuendigung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datKuendigung.XmlTag = "kuendigung";
 			datKuendigung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKuendigungstermin;
-			// picKuendTermin
 			picKuendTermin.Bounds = new Rectangle(190, 92, 22, 22);
 			picKuendTermin.Name = "picKuendTermin";
 			picKuendTermin.BackColor = lblColor;
@@ -798,13 +713,11 @@ namespace Mibelix.Vvw.Panels
 			picKuendTermin.noResize = true;
 			toolie.SetToolTip(picKuendTermin, "Erstellt einen Termin zum Kündigungsdatum");
 			picKuendTermin.Click += picKuendTermin_Click;
-			// label1
 			label1.Bounds = new Rectangle(439, 92, 212, 22);
 			label1.Name = "label1";
 			label1.BackColor = lblColor;
 			label1.Text = "Vertrag ist";
 			label1.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbAktuell
 			cmbAktuell.Bounds = new Rectangle(663, 92, 180, 22);
 			cmbAktuell.Name = "cmbAktuell";
 			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;

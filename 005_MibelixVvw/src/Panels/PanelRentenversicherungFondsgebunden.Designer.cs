@@ -195,40 +195,33 @@ namespace Mibelix.Vvw.Panels
 			cmdNewPreis = new Button();
 			tab.SuspendLayout();
 			SuspendLayout();
-			// label16
 			label16.Bounds = new Rectangle(0, 8, 212, 22);
 			label16.Name = "label16";
 			label16.BackColor = lblColor;
 			label16.Text = "Versicherungsgesellschaft";
 			label16.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbVersicherungsgesellschaft
 			cmbVersicherungsgesellschaft.Bounds = new Rectangle(224, 8, 180, 22);
 			cmbVersicherungsgesellschaft.Name = "cmbVersicherungsgesellschaft";
 			cmbVersicherungsgesellschaft.XmlTag = "versicherungsgesellschaft";
 			cmbVersicherungsgesellschaft.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
 			cmbVersicherungsgesellschaft.XmlClipboardAttributeType = eXMLClipboardAttributeType.eVertragspartner;
 			cmbVersicherungsgesellschaft.Leave += cmbVersicherungsgesellschaft_Leave;
-			// label17
 			label17.Bounds = new Rectangle(0, 36, 212, 22);
 			label17.Name = "label17";
 			label17.BackColor = lblColor;
 			label17.Text = "Straße";
 			label17.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox1
 			ctlTextBox1.Bounds = new Rectangle(224, 36, 180, 22);
 			ctlTextBox1.Name = "ctlTextBox1";
 			ctlTextBox1.XmlTag = "strasse";
-			// label21
 			label21.Bounds = new Rectangle(439, 36, 212, 22);
 			label21.Name = "label21";
 			label21.BackColor = lblColor;
 			label21.Text = "E-Mail";
 			label21.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox10
 			ctlTextBox10.Bounds = new Rectangle(663, 36, 180, 22);
 			ctlTextBox10.Name = "ctlTextBox10";
 			ctlTextBox10.XmlTag = "email";
-			// picInvokeEmail
 			picInvokeEmail.Bounds = new Rectangle(629, 36, 22, 22);
 			picInvokeEmail.Name = "picInvokeEmail";
 			picInvokeEmail.BackColor = lblColor;
@@ -237,57 +230,46 @@ namespace Mibelix.Vvw.Panels
 			picInvokeEmail.InvokeType = CtlPicInvoke.EnumInvokeType.eEmail;
 			picInvokeEmail.AssociatedTextBox = ctlTextBox10;
 			toolie.SetToolTip(picInvokeEmail, "Ruft Ihren E-Mail Client auf");
-			// label18
 			label18.Bounds = new Rectangle(0, 64, 212, 22);
 			label18.Name = "label18";
 			label18.BackColor = lblColor;
 			label18.Text = "Postleitzahl";
 			label18.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox4
 			ctlTextBox4.Bounds = new Rectangle(224, 64, 180, 22);
 			ctlTextBox4.Name = "ctlTextBox4";
 			ctlTextBox4.XmlTag = "postleitzahl";
-			// label22
 			label22.Bounds = new Rectangle(439, 64, 212, 22);
 			label22.Name = "label22";
 			label22.BackColor = lblColor;
 			label22.Text = "Telefon";
 			label22.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox11
 			ctlTextBox11.Bounds = new Rectangle(663, 64, 180, 22);
 			ctlTextBox11.Name = "ctlTextBox11";
 			ctlTextBox11.XmlTag = "telefon";
-			// label19
 			label19.Bounds = new Rectangle(0, 92, 212, 22);
 			label19.Name = "label19";
 			label19.BackColor = lblColor;
 			label19.Text = "Ort";
 			label19.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox5
 			ctlTextBox5.Bounds = new Rectangle(224, 92, 180, 22);
 			ctlTextBox5.Name = "ctlTextBox5";
 			ctlTextBox5.XmlTag = "ort";
-			// label23
 			label23.Bounds = new Rectangle(439, 92, 212, 22);
 			label23.Name = "label23";
 			label23.BackColor = lblColor;
 			label23.Text = "Telefax";
 			label23.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox12
 			ctlTextBox12.Bounds = new Rectangle(663, 92, 180, 22);
 			ctlTextBox12.Name = "ctlTextBox12";
 			ctlTextBox12.XmlTag = "telefax";
-			// label20
 			label20.Bounds = new Rectangle(0, 120, 212, 22);
 			label20.Name = "label20";
 			label20.BackColor = lblColor;
 			label20.Text = "Homepage";
 			label20.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox9
 			ctlTextBox9.Bounds = new Rectangle(224, 120, 180, 22);
 			ctlTextBox9.Name = "ctlTextBox9";
 			ctlTextBox9.XmlTag = "homepage";
-			// picInvokeHp
 			picInvokeHp.Bounds = new Rectangle(190, 120, 22, 22);
 			picInvokeHp.Name = "picInvokeHp";
 			picInvokeHp.BackColor = lblColor;
@@ -296,7 +278,6 @@ namespace Mibelix.Vvw.Panels
 			picInvokeHp.InvokeType = CtlPicInvoke.EnumInvokeType.eHomepage;
 			picInvokeHp.AssociatedTextBox = ctlTextBox9;
 			toolie.SetToolTip(picInvokeHp, "Startet den Internetbrowser und navigiert zu der eingetragenen Adresse");
-			// txtOwnName
 			txtOwnName.Bounds = new Rectangle(202, 45, 16, 22);
 			txtOwnName.Name = "txtOwnName";
 			txtOwnName.Visible = false;
@@ -319,18 +300,15 @@ namespace Mibelix.Vvw.Panels
 			accGesellschaft.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accGesellschaft.TabStop = false;
 			accGesellschaft.Title = "Versicherungsgesellschaft";
-			// label13
 			label13.Bounds = new Rectangle(0, 8, 212, 22);
 			label13.Name = "label13";
 			label13.BackColor = lblColor;
 			label13.Text = "Benutzername";
 			label13.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlUsername
 			ctlUsername.Bounds = new Rectangle(224, 8, 180, 22);
 			ctlUsername.Name = "ctlUsername";
 			ctlUsername.XmlTag = "benutzername";
 			ctlUsername.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eUsername;
-			// picInvokeUsername
 			picInvokeUsername.Bounds = new Rectangle(190, 8, 22, 22);
 			picInvokeUsername.Name = "picInvokeUsername";
 			picInvokeUsername.BackColor = lblColor;
@@ -339,19 +317,16 @@ namespace Mibelix.Vvw.Panels
 			picInvokeUsername.InvokeType = CtlPicInvoke.EnumInvokeType.eClipboard;
 			picInvokeUsername.AssociatedCtlUsername = ctlUsername;
 			toolie.SetToolTip(picInvokeUsername, "Überträgt den Eintrag in die Zwischenablage");
-			// label5
 			label5.Bounds = new Rectangle(439, 8, 212, 22);
 			label5.Name = "label5";
 			label5.BackColor = lblColor;
 			label5.Text = "Passwort";
 			label5.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlPassword
 			ctlPassword.Bounds = new Rectangle(663, 8, 180, 22);
 			ctlPassword.Name = "ctlPassword";
 			ctlPassword.PasswordChar = '*';
 			ctlPassword.XmlTag = "passwort";
 			ctlPassword.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePassword;
-			// picInvokePassword
 			picInvokePassword.Bounds = new Rectangle(629, 8, 22, 22);
 			picInvokePassword.Name = "picInvokePassword";
 			picInvokePassword.BackColor = lblColor;
@@ -376,222 +351,183 @@ namespace Mibelix.Vvw.Panels
 			accZugangsdaten.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accZugangsdaten.TabStop = false;
 			accZugangsdaten.Title = "Zugangsdaten Kundenportal";
-			// label1
 			label1.Bounds = new Rectangle(0, 8, 212, 22);
 			label1.Name = "label1";
 			label1.BackColor = lblColor;
 			label1.Text = "Tarifbezeichnung";
 			label1.TextAlign = ContentAlignment.MiddleLeft;
-			// txtTarif
 			txtTarif.Bounds = new Rectangle(224, 8, 180, 22);
 			txtTarif.Name = "txtTarif";
 			txtTarif.XmlTag = "tarif";
 			txtTarif.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
 			txtTarif.Leave += txtTarif_Leave;
-			// label15
 			label15.Bounds = new Rectangle(439, 8, 212, 22);
 			label15.Name = "label15";
 			label15.BackColor = lblColor;
 			label15.Text = "Einmaleinzahlung";
 			label15.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlCheckBox1
 			ctlCheckBox1.Bounds = new Rectangle(665, 12, 15, 14);
 			ctlCheckBox1.Name = "ctlCheckBox1";
 			ctlCheckBox1.AutoSize = true;
 			ctlCheckBox1.XmlTag = "einmalzahlung";
-			// lblVersnummer
 			lblVersnummer.Bounds = new Rectangle(0, 36, 212, 22);
 			lblVersnummer.Name = "lblVersnummer";
 			lblVersnummer.BackColor = lblColor;
 			lblVersnummer.Text = "Versicherungsscheinnummer";
 			lblVersnummer.TextAlign = ContentAlignment.MiddleLeft;
-			// txtVersSchein
 			txtVersSchein.Bounds = new Rectangle(224, 36, 180, 22);
 			txtVersSchein.Name = "txtVersSchein";
 			txtVersSchein.XmlTag = "versicherungsschein";
 			txtVersSchein.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eVersicherungsschein_nr;
-			// label29
 			label29.Bounds = new Rectangle(439, 36, 212, 22);
 			label29.Name = "label29";
 			label29.BackColor = lblColor;
 			label29.Text = "Sofortrente";
 			label29.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlCheckBox2
 			ctlCheckBox2.Bounds = new Rectangle(665, 40, 15, 14);
 			ctlCheckBox2.Name = "ctlCheckBox2";
 			ctlCheckBox2.AutoSize = true;
 			ctlCheckBox2.XmlTag = "sofortrente";
-			// label2
 			label2.Bounds = new Rectangle(0, 64, 212, 22);
 			label2.Name = "label2";
 			label2.BackColor = lblColor;
 			label2.Text = "Mitglieds-/Kundennummer";
 			label2.TextAlign = ContentAlignment.MiddleLeft;
-			// txtKundennummer
 			txtKundennummer.Bounds = new Rectangle(224, 64, 180, 22);
 			txtKundennummer.Name = "txtKundennummer";
 			txtKundennummer.XmlTag = "kundennummer";
 			txtKundennummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKunden_nr;
-			// lblGarantie
 			lblGarantie.Bounds = new Rectangle(439, 64, 212, 22);
 			lblGarantie.Name = "lblGarantie";
 			lblGarantie.BackColor = lblColor;
 			lblGarantie.Text = "Riester";
 			lblGarantie.TextAlign = ContentAlignment.MiddleLeft;
-			// chkRiester
 			chkRiester.Bounds = new Rectangle(665, 68, 15, 14);
 			chkRiester.Name = "chkRiester";
 			chkRiester.AutoSize = true;
 			chkRiester.XmlTag = "riester";
-			// label4
 			label4.Bounds = new Rectangle(0, 92, 212, 22);
 			label4.Name = "label4";
 			label4.BackColor = lblColor;
 			label4.Text = "Beitragsdynamik";
 			label4.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumEntry1
 			ctlNumEntry1.Bounds = new Rectangle(224, 92, 180, 22);
 			ctlNumEntry1.Name = "ctlNumEntry1";
 			ctlNumEntry1.Type = CtlNumEntry.NumEntryType.Type_Percent;
 			ctlNumEntry1.TextAlign = HorizontalAlignment.Right;
 			ctlNumEntry1.XmlTag = "dynamik";
-			// label3
 			label3.Bounds = new Rectangle(156, 92, 56, 22);
 			label3.Name = "label3";
 			label3.BackColor = lblColor;
 			label3.TextAlign = ContentAlignment.MiddleRight;
 			label3.Text = "%";
-			// lblBuz
 			lblBuz.Bounds = new Rectangle(439, 92, 212, 22);
 			lblBuz.Name = "lblBuz";
 			lblBuz.BackColor = lblColor;
 			lblBuz.Text = "Rürup";
 			lblBuz.TextAlign = ContentAlignment.MiddleLeft;
-			// chkBuz
 			chkBuz.Bounds = new Rectangle(665, 96, 15, 14);
 			chkBuz.Name = "chkBuz";
 			chkBuz.AutoSize = true;
 			chkBuz.XmlTag = "ruerup";
-			// lblRente
 			lblRente.Bounds = new Rectangle(0, 120, 212, 22);
 			lblRente.Name = "lblRente";
 			lblRente.BackColor = lblColor;
 			lblRente.Text = "Garantierte monatl. Rente";
 			lblRente.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumEntry2
 			ctlNumEntry2.Bounds = new Rectangle(224, 120, 180, 22);
 			ctlNumEntry2.Name = "ctlNumEntry2";
 			ctlNumEntry2.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			ctlNumEntry2.TextAlign = HorizontalAlignment.Right;
 			ctlNumEntry2.XmlTag = "garantierte_rente";
-			// lblBezRente
 			lblBezRente.Bounds = new Rectangle(156, 120, 56, 22);
 			lblBezRente.Name = "lblBezRente";
 			lblBezRente.BackColor = lblColor;
 			lblBezRente.TextAlign = ContentAlignment.MiddleRight;
-			// lblFreistellung
 			lblFreistellung.Bounds = new Rectangle(439, 120, 212, 22);
 			lblFreistellung.Name = "lblFreistellung";
 			lblFreistellung.BackColor = lblColor;
 			lblFreistellung.Text = "betriebliche Altersvorsorge";
 			lblFreistellung.TextAlign = ContentAlignment.MiddleLeft;
-			// chkBeitragsfrei
 			chkBeitragsfrei.Bounds = new Rectangle(665, 124, 15, 14);
 			chkBeitragsfrei.Name = "chkBeitragsfrei";
 			chkBeitragsfrei.AutoSize = true;
 			chkBeitragsfrei.XmlTag = "betriebliche_altersvorsorge";
-			// label24
 			label24.Bounds = new Rectangle(0, 148, 212, 22);
 			label24.Name = "label24";
 			label24.BackColor = lblColor;
 			label24.Text = "Rentengarantiezeit";
 			label24.TextAlign = ContentAlignment.MiddleLeft;
-			// chkRentengarantie
 			chkRentengarantie.Bounds = new Rectangle(226, 152, 15, 14);
 			chkRentengarantie.Name = "chkRentengarantie";
 			chkRentengarantie.AutoSize = true;
 			chkRentengarantie.XmlTag = "renten_garantie";
 			chkRentengarantie.CheckedChanged += chkRentengarantie_CheckedChanged;
-			// label8
 			label8.Bounds = new Rectangle(439, 148, 212, 22);
 			label8.Name = "label8";
 			label8.BackColor = lblColor;
 			label8.Text = "Kapitalwahlrecht";
 			label8.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlCheckBox4
 			ctlCheckBox4.Bounds = new Rectangle(665, 152, 15, 14);
 			ctlCheckBox4.Name = "ctlCheckBox4";
 			ctlCheckBox4.AutoSize = true;
 			ctlCheckBox4.XmlTag = "kapitalwahlrecht";
-			// lblBezRentengarantieJahre
 			lblBezRentengarantieJahre.Bounds = new Rectangle(0, 176, 212, 22);
 			lblBezRentengarantieJahre.Name = "lblBezRentengarantieJahre";
 			lblBezRentengarantieJahre.BackColor = lblColor;
 			lblBezRentengarantieJahre.Text = "    Jahre";
 			lblBezRentengarantieJahre.TextAlign = ContentAlignment.MiddleLeft;
-			// updownRentengarantieJahre
 			updownRentengarantieJahre.Bounds = new Rectangle(224, 176, 80, 22);
 			updownRentengarantieJahre.Name = "updownRentengarantieJahre";
 			updownRentengarantieJahre.Maximum = 100;
 			updownRentengarantieJahre.XmlTag = "renten_garantie_jahre";
-			// lblBeitragsrueck
 			lblBeitragsrueck.Bounds = new Rectangle(439, 176, 212, 22);
 			lblBeitragsrueck.Name = "lblBeitragsrueck";
 			lblBeitragsrueck.BackColor = lblColor;
 			lblBeitragsrueck.Text = "Beitragsrück. bei Tod vor Rente";
 			lblBeitragsrueck.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlCheckBox5
 			ctlCheckBox5.Bounds = new Rectangle(665, 180, 15, 14);
 			ctlCheckBox5.Name = "ctlCheckBox5";
 			ctlCheckBox5.AutoSize = true;
 			ctlCheckBox5.XmlTag = "beitragsrueckgewaehr";
-			// lblZahlungRente
 			lblZahlungRente.Bounds = new Rectangle(0, 204, 212, 22);
 			lblZahlungRente.Name = "lblZahlungRente";
 			lblZahlungRente.BackColor = lblColor;
 			lblZahlungRente.Text = "festgelegte Todesfallleistung";
 			lblZahlungRente.TextAlign = ContentAlignment.MiddleLeft;
-			// chkTodesfallleistung
 			chkTodesfallleistung.Bounds = new Rectangle(226, 208, 15, 14);
 			chkTodesfallleistung.Name = "chkTodesfallleistung";
 			chkTodesfallleistung.AutoSize = true;
 			chkTodesfallleistung.XmlTag = "todesfallleistung";
 			chkTodesfallleistung.CheckedChanged += chkTodesfallleistung_CheckedChanged;
-			// lblKapitalRueck
 			lblKapitalRueck.Bounds = new Rectangle(439, 204, 212, 22);
 			lblKapitalRueck.Name = "lblKapitalRueck";
 			lblKapitalRueck.BackColor = lblColor;
 			lblKapitalRueck.Text = "Kapitalrück. bei Tod nach Rente";
 			lblKapitalRueck.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlCheckBox6
 			ctlCheckBox6.Bounds = new Rectangle(665, 208, 15, 14);
 			ctlCheckBox6.Name = "ctlCheckBox6";
 			ctlCheckBox6.AutoSize = true;
 			ctlCheckBox6.XmlTag = "kapitalrueckgewaehr";
-			// lblTodesfallleistung
 			lblTodesfallleistung.Bounds = new Rectangle(0, 232, 212, 22);
 			lblTodesfallleistung.Name = "lblTodesfallleistung";
 			lblTodesfallleistung.BackColor = lblColor;
 			lblTodesfallleistung.Text = "     in Höhe von";
 			lblTodesfallleistung.TextAlign = ContentAlignment.MiddleLeft;
-			// numTodesfallleistung
 			numTodesfallleistung.Bounds = new Rectangle(224, 232, 180, 22);
 			numTodesfallleistung.Name = "numTodesfallleistung";
 			numTodesfallleistung.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numTodesfallleistung.TextAlign = HorizontalAlignment.Right;
 			numTodesfallleistung.XmlTag = "todesfallleistung_betrag";
-			// lblTodenfallleistungCaption
 			lblTodenfallleistungCaption.Bounds = new Rectangle(156, 232, 56, 22);
 			lblTodenfallleistungCaption.Name = "lblTodenfallleistungCaption";
 			lblTodenfallleistungCaption.BackColor = lblColor;
 			lblTodenfallleistungCaption.TextAlign = ContentAlignment.MiddleRight;
-			// lblGarantierteAuszahlung
 			lblGarantierteAuszahlung.Bounds = new Rectangle(439, 232, 212, 22);
 			lblGarantierteAuszahlung.Name = "lblGarantierteAuszahlung";
 			lblGarantierteAuszahlung.BackColor = lblColor;
 			lblGarantierteAuszahlung.Text = "garantierte Auszahl. eing. Beiträge";
 			lblGarantierteAuszahlung.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlCheckBox7
 			ctlCheckBox7.Bounds = new Rectangle(665, 236, 15, 14);
 			ctlCheckBox7.Name = "ctlCheckBox7";
 			ctlCheckBox7.AutoSize = true;
@@ -612,38 +548,32 @@ namespace Mibelix.Vvw.Panels
 			accTarif.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accTarif.TabStop = false;
 			accTarif.Title = "Tarif";
-			// label39
 			label39.Bounds = new Rectangle(0, 8, 212, 22);
 			label39.Name = "label39";
 			label39.BackColor = lblColor;
 			label39.Text = "Versicherungsbeginn";
 			label39.TextAlign = ContentAlignment.MiddleLeft;
-			// datBeginn
 			datBeginn.Bounds = new Rectangle(224, 8, 180, 22);
 			datBeginn.Name = "datBeginn";
 			datBeginn.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datBeginn.CanBeEmpty = true;
 			datBeginn.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datBeginn.XmlTag = "beginn";
-			// label37
 			label37.Bounds = new Rectangle(439, 8, 212, 22);
 			label37.Name = "label37";
 			label37.BackColor = lblColor;
 			label37.Text = "Versicherung ist";
 			label37.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbAktuell
 			cmbAktuell.Bounds = new Rectangle(663, 8, 180, 22);
 			cmbAktuell.Name = "cmbAktuell";
 			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbAktuell.XmlTag = "aktuell";
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
-			// label32
 			label32.Bounds = new Rectangle(0, 36, 212, 22);
 			label32.Name = "label32";
 			label32.BackColor = lblColor;
 			label32.Text = "Spätestes Kündigungsdatum";
 			label32.TextAlign = ContentAlignment.MiddleLeft;
-			// datKuendigung
 			datKuendigung.Bounds = new Rectangle(224, 36, 180, 22);
 			datKuendigung.Name = "datKuendigung";
 			datKuendigung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
@@ -651,7 +581,6 @@ namespace Mibelix.Vvw.Panels
 			datKuendigung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datKuendigung.XmlTag = "kuendigung";
 			datKuendigung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKuendigungstermin;
-			// picAutoTermin
 			picAutoTermin.Bounds = new Rectangle(190, 36, 22, 22);
 			picAutoTermin.Name = "picAutoTermin";
 			picAutoTermin.BackColor = lblColor;
@@ -662,7 +591,6 @@ namespace Mibelix.Vvw.Panels
 			picAutoTermin.noResize = true;
 			toolie.SetToolTip(picAutoTermin, "Erstellt einen Termin zum Kündigungsdatum");
 			picAutoTermin.Click += picAutoTermin_Click;
-			// ctlCalcDate2
 			ctlCalcDate2.Bounds = new Rectangle(140, 36, 22, 22);
 			ctlCalcDate2.Name = "ctlCalcDate2";
 			ctlCalcDate2.BackColor = lblColor;
@@ -676,69 +604,58 @@ namespace Mibelix.Vvw.Panels
 			ctlCalcDate2.Toolie = toolie;
 			ctlCalcDate2.noResize = true;
 			toolie.SetToolTip(ctlCalcDate2, "Berechnet das Datum auf Basis der Vertragsdaten");
-			// label34
 			label34.Bounds = new Rectangle(439, 36, 212, 22);
 			label34.Name = "label34";
 			label34.BackColor = lblColor;
 			label34.Text = "Zahlungsintervall";
 			label34.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbIntervall
 			cmbIntervall.Bounds = new Rectangle(663, 36, 180, 22);
 			cmbIntervall.Name = "cmbIntervall";
 			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbIntervall.XmlTag = "zahlungsintervall";
 			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
-			// label38
 			label38.Bounds = new Rectangle(0, 64, 212, 22);
 			label38.Name = "label38";
 			label38.BackColor = lblColor;
 			label38.Text = "Versicherung gekündigt zum";
 			label38.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlDateEntry3
 			ctlDateEntry3.Bounds = new Rectangle(224, 64, 180, 22);
 			ctlDateEntry3.Name = "ctlDateEntry3";
 			ctlDateEntry3.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			ctlDateEntry3.CanBeEmpty = true;
 			ctlDateEntry3.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			ctlDateEntry3.XmlTag = "kuendigung_zum";
-			// label36
 			label36.Bounds = new Rectangle(439, 64, 212, 22);
 			label36.Name = "label36";
 			label36.BackColor = lblColor;
 			label36.Text = "Versicherungsbeitrag";
 			label36.TextAlign = ContentAlignment.MiddleLeft;
-			// numBeitrag
 			numBeitrag.Bounds = new Rectangle(663, 64, 180, 22);
 			numBeitrag.Name = "numBeitrag";
 			numBeitrag.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numBeitrag.TextAlign = HorizontalAlignment.Right;
 			numBeitrag.XmlTag = "versicherungsbeitrag";
 			numBeitrag.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
-			// label35
 			label35.Bounds = new Rectangle(595, 64, 56, 22);
 			label35.Name = "label35";
 			label35.BackColor = lblColor;
 			label35.TextAlign = ContentAlignment.MiddleRight;
-			// label10
 			label10.Bounds = new Rectangle(0, 92, 212, 22);
 			label10.Name = "label10";
 			label10.BackColor = lblColor;
 			label10.Text = "Beginn der Auszahlphase";
 			label10.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlDateEntry1
 			ctlDateEntry1.Bounds = new Rectangle(224, 92, 180, 22);
 			ctlDateEntry1.Name = "ctlDateEntry1";
 			ctlDateEntry1.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			ctlDateEntry1.CanBeEmpty = true;
 			ctlDateEntry1.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			ctlDateEntry1.XmlTag = "auszahlphase";
-			// label33
 			label33.Bounds = new Rectangle(439, 92, 212, 22);
 			label33.Name = "label33";
 			label33.BackColor = lblColor;
 			label33.Text = "Zahlungsart";
 			label33.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbZahlungsart
 			cmbZahlungsart.Bounds = new Rectangle(663, 92, 180, 22);
 			cmbZahlungsart.Name = "cmbZahlungsart";
 			cmbZahlungsart.DropDownStyle = ComboBoxStyle.DropDownList;

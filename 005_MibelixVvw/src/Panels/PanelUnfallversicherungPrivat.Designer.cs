@@ -196,40 +196,33 @@ namespace Mibelix.Vvw.Panels
 			accBeguenstigter = new CtlAccordion();
 			tab.SuspendLayout();
 			SuspendLayout();
-			// label16
 			label16.Bounds = new Rectangle(0, 8, 212, 22);
 			label16.Name = "label16";
 			label16.BackColor = lblColor;
 			label16.Text = "Versicherungsgesellschaft";
 			label16.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbVersicherungsgesellschaft
 			cmbVersicherungsgesellschaft.Bounds = new Rectangle(224, 8, 180, 22);
 			cmbVersicherungsgesellschaft.Name = "cmbVersicherungsgesellschaft";
 			cmbVersicherungsgesellschaft.XmlTag = "versicherungsgesellschaft";
 			cmbVersicherungsgesellschaft.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
 			cmbVersicherungsgesellschaft.XmlClipboardAttributeType = eXMLClipboardAttributeType.eVertragspartner;
 			cmbVersicherungsgesellschaft.Leave += cmbVersicherungsgesellschaft_Leave;
-			// label17
 			label17.Bounds = new Rectangle(0, 36, 212, 22);
 			label17.Name = "label17";
 			label17.BackColor = lblColor;
 			label17.Text = "Straße";
 			label17.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox1
 			ctlTextBox1.Bounds = new Rectangle(224, 36, 180, 22);
 			ctlTextBox1.Name = "ctlTextBox1";
 			ctlTextBox1.XmlTag = "strasse";
-			// label21
 			label21.Bounds = new Rectangle(439, 36, 212, 22);
 			label21.Name = "label21";
 			label21.BackColor = lblColor;
 			label21.Text = "E-Mail";
 			label21.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox10
 			ctlTextBox10.Bounds = new Rectangle(663, 36, 180, 22);
 			ctlTextBox10.Name = "ctlTextBox10";
 			ctlTextBox10.XmlTag = "email";
-			// picInvokeEmail
 			picInvokeEmail.Bounds = new Rectangle(629, 36, 22, 22);
 			picInvokeEmail.Name = "picInvokeEmail";
 			picInvokeEmail.BackColor = lblColor;
@@ -238,57 +231,46 @@ namespace Mibelix.Vvw.Panels
 			picInvokeEmail.InvokeType = CtlPicInvoke.EnumInvokeType.eEmail;
 			picInvokeEmail.AssociatedTextBox = ctlTextBox10;
 			toolie.SetToolTip(picInvokeEmail, "Ruft Ihren E-Mail Client auf");
-			// label18
 			label18.Bounds = new Rectangle(0, 64, 212, 22);
 			label18.Name = "label18";
 			label18.BackColor = lblColor;
 			label18.Text = "Postleitzahl";
 			label18.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox4
 			ctlTextBox4.Bounds = new Rectangle(224, 64, 180, 22);
 			ctlTextBox4.Name = "ctlTextBox4";
 			ctlTextBox4.XmlTag = "postleitzahl";
-			// label22
 			label22.Bounds = new Rectangle(439, 64, 212, 22);
 			label22.Name = "label22";
 			label22.BackColor = lblColor;
 			label22.Text = "Telefon";
 			label22.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox11
 			ctlTextBox11.Bounds = new Rectangle(663, 64, 180, 22);
 			ctlTextBox11.Name = "ctlTextBox11";
 			ctlTextBox11.XmlTag = "telefon";
-			// label19
 			label19.Bounds = new Rectangle(0, 92, 212, 22);
 			label19.Name = "label19";
 			label19.BackColor = lblColor;
 			label19.Text = "Ort";
 			label19.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox5
 			ctlTextBox5.Bounds = new Rectangle(224, 92, 180, 22);
 			ctlTextBox5.Name = "ctlTextBox5";
 			ctlTextBox5.XmlTag = "ort";
-			// label23
 			label23.Bounds = new Rectangle(439, 92, 212, 22);
 			label23.Name = "label23";
 			label23.BackColor = lblColor;
 			label23.Text = "Telefax";
 			label23.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox12
 			ctlTextBox12.Bounds = new Rectangle(663, 92, 180, 22);
 			ctlTextBox12.Name = "ctlTextBox12";
 			ctlTextBox12.XmlTag = "telefax";
-			// label20
 			label20.Bounds = new Rectangle(0, 120, 212, 22);
 			label20.Name = "label20";
 			label20.BackColor = lblColor;
 			label20.Text = "Homepage";
 			label20.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox9
 			ctlTextBox9.Bounds = new Rectangle(224, 120, 180, 22);
 			ctlTextBox9.Name = "ctlTextBox9";
 			ctlTextBox9.XmlTag = "homepage";
-			// picInvokeHp
 			picInvokeHp.Bounds = new Rectangle(190, 120, 22, 22);
 			picInvokeHp.Name = "picInvokeHp";
 			picInvokeHp.BackColor = lblColor;
@@ -297,7 +279,6 @@ namespace Mibelix.Vvw.Panels
 			picInvokeHp.InvokeType = CtlPicInvoke.EnumInvokeType.eHomepage;
 			picInvokeHp.AssociatedTextBox = ctlTextBox9;
 			toolie.SetToolTip(picInvokeHp, "Startet den Internetbrowser und navigiert zu der eingetragenen Adresse");
-			// txtOwnName
 			txtOwnName.Bounds = new Rectangle(202, 45, 16, 22);
 			txtOwnName.Name = "txtOwnName";
 			txtOwnName.Visible = false;
@@ -320,18 +301,15 @@ namespace Mibelix.Vvw.Panels
 			accGesellschaft.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accGesellschaft.TabStop = false;
 			accGesellschaft.Title = "Versicherungsgesellschaft";
-			// label7
 			label7.Bounds = new Rectangle(0, 8, 212, 22);
 			label7.Name = "label7";
 			label7.BackColor = lblColor;
 			label7.Text = "Benutzername";
 			label7.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlUsername
 			ctlUsername.Bounds = new Rectangle(224, 8, 180, 22);
 			ctlUsername.Name = "ctlUsername";
 			ctlUsername.XmlTag = "benutzername";
 			ctlUsername.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eUsername;
-			// picInvokeUsername
 			picInvokeUsername.Bounds = new Rectangle(190, 8, 22, 22);
 			picInvokeUsername.Name = "picInvokeUsername";
 			picInvokeUsername.BackColor = lblColor;
@@ -340,19 +318,16 @@ namespace Mibelix.Vvw.Panels
 			picInvokeUsername.InvokeType = CtlPicInvoke.EnumInvokeType.eClipboard;
 			picInvokeUsername.AssociatedCtlUsername = ctlUsername;
 			toolie.SetToolTip(picInvokeUsername, "Überträgt den Eintrag in die Zwischenablage");
-			// label10
 			label10.Bounds = new Rectangle(439, 8, 212, 22);
 			label10.Name = "label10";
 			label10.BackColor = lblColor;
 			label10.Text = "Passwort";
 			label10.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlPassword
 			ctlPassword.Bounds = new Rectangle(663, 8, 180, 22);
 			ctlPassword.Name = "ctlPassword";
 			ctlPassword.PasswordChar = '*';
 			ctlPassword.XmlTag = "passwort";
 			ctlPassword.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePassword;
-			// picInvokePassword
 			picInvokePassword.Bounds = new Rectangle(629, 8, 22, 22);
 			picInvokePassword.Name = "picInvokePassword";
 			picInvokePassword.BackColor = lblColor;
@@ -377,155 +352,128 @@ namespace Mibelix.Vvw.Panels
 			accZugangsdaten.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accZugangsdaten.TabStop = false;
 			accZugangsdaten.Title = "Zugangsdaten Kundenportal";
-			// lblVersnummer
 			lblVersnummer.Bounds = new Rectangle(0, 8, 212, 22);
 			lblVersnummer.Name = "lblVersnummer";
 			lblVersnummer.BackColor = lblColor;
 			lblVersnummer.Text = "Versicherungsscheinnummer";
 			lblVersnummer.TextAlign = ContentAlignment.MiddleLeft;
-			// txtVersSchein
 			txtVersSchein.Bounds = new Rectangle(224, 8, 180, 22);
 			txtVersSchein.Name = "txtVersSchein";
 			txtVersSchein.XmlTag = "versicherungsscheinnummer";
 			txtVersSchein.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eVersicherungsschein_nr;
-			// label2
 			label2.Bounds = new Rectangle(439, 8, 212, 22);
 			label2.Name = "label2";
 			label2.BackColor = lblColor;
 			label2.Text = "Tarifbezeichnung";
 			label2.TextAlign = ContentAlignment.MiddleLeft;
-			// txtTarif
 			txtTarif.Bounds = new Rectangle(663, 8, 180, 22);
 			txtTarif.Name = "txtTarif";
 			txtTarif.XmlTag = "tarif";
 			txtTarif.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
 			txtTarif.Leave += txtTarif_Leave;
-			// label1
 			label1.Bounds = new Rectangle(0, 36, 212, 22);
 			label1.Name = "label1";
 			label1.BackColor = lblColor;
 			label1.Text = "Kundennummer";
 			label1.TextAlign = ContentAlignment.MiddleLeft;
-			// txtKundennummer
 			txtKundennummer.Bounds = new Rectangle(224, 36, 180, 22);
 			txtKundennummer.Name = "txtKundennummer";
 			txtKundennummer.XmlTag = "kundennummer";
 			txtKundennummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKunden_nr;
-			// label8
 			label8.Bounds = new Rectangle(439, 36, 212, 22);
 			label8.Name = "label8";
 			label8.BackColor = lblColor;
 			label8.Text = "Grundsumme Invalidität";
 			label8.TextAlign = ContentAlignment.MiddleLeft;
-			// numTransaktionskosten
 			numTransaktionskosten.Bounds = new Rectangle(663, 36, 180, 22);
 			numTransaktionskosten.Name = "numTransaktionskosten";
 			numTransaktionskosten.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numTransaktionskosten.TextAlign = HorizontalAlignment.Right;
 			numTransaktionskosten.XmlTag = "grundsumme";
-			// label6
 			label6.Bounds = new Rectangle(595, 36, 56, 22);
 			label6.Name = "label6";
 			label6.BackColor = lblColor;
 			label6.TextAlign = ContentAlignment.MiddleRight;
-			// label5
 			label5.Bounds = new Rectangle(0, 64, 212, 22);
 			label5.Name = "label5";
 			label5.BackColor = lblColor;
 			label5.Text = "Progression";
 			label5.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumEntry1
 			ctlNumEntry1.Bounds = new Rectangle(224, 64, 180, 22);
 			ctlNumEntry1.Name = "ctlNumEntry1";
 			ctlNumEntry1.Type = CtlNumEntry.NumEntryType.Type_Percent;
 			ctlNumEntry1.TextAlign = HorizontalAlignment.Right;
 			ctlNumEntry1.XmlTag = "progression";
-			// label12
 			label12.Bounds = new Rectangle(156, 64, 56, 22);
 			label12.Name = "label12";
 			label12.BackColor = lblColor;
 			label12.TextAlign = ContentAlignment.MiddleRight;
 			label12.Text = "%";
-			// label13
 			label13.Bounds = new Rectangle(439, 64, 212, 22);
 			label13.Name = "label13";
 			label13.BackColor = lblColor;
 			label13.Text = "Unfallrente";
 			label13.TextAlign = ContentAlignment.MiddleLeft;
-			// chkRente
 			chkRente.Bounds = new Rectangle(665, 68, 15, 14);
 			chkRente.Name = "chkRente";
 			chkRente.AutoSize = true;
 			chkRente.XmlTag = "unfallrente";
-			// lblBuz
 			lblBuz.Bounds = new Rectangle(0, 92, 212, 22);
 			lblBuz.Name = "lblBuz";
 			lblBuz.BackColor = lblColor;
 			lblBuz.Text = "Krankenhaustagegeld";
 			lblBuz.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlCheckBox1
 			ctlCheckBox1.Bounds = new Rectangle(226, 96, 15, 14);
 			ctlCheckBox1.Name = "ctlCheckBox1";
 			ctlCheckBox1.AutoSize = true;
 			ctlCheckBox1.XmlTag = "krankenhaustagegeld";
-			// lblBrueck
 			lblBrueck.Bounds = new Rectangle(439, 92, 212, 22);
 			lblBrueck.Name = "lblBrueck";
 			lblBrueck.BackColor = lblColor;
 			lblBrueck.Text = "Unfallversicherung mit Beitragsrückzahlung";
 			lblBrueck.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlCheckBox3
 			ctlCheckBox3.Bounds = new Rectangle(665, 96, 15, 14);
 			ctlCheckBox3.Name = "ctlCheckBox3";
 			ctlCheckBox3.AutoSize = true;
 			ctlCheckBox3.XmlTag = "beitragsrueckzahlung";
-			// lblKinderZusatz
 			lblKinderZusatz.Bounds = new Rectangle(0, 120, 212, 22);
 			lblKinderZusatz.Name = "lblKinderZusatz";
 			lblKinderZusatz.BackColor = lblColor;
 			lblKinderZusatz.Text = "Kinder-Invaliditäts-Zusatzversicherung";
 			lblKinderZusatz.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlCheckBox4
 			ctlCheckBox4.Bounds = new Rectangle(226, 124, 15, 14);
 			ctlCheckBox4.Name = "ctlCheckBox4";
 			ctlCheckBox4.AutoSize = true;
 			ctlCheckBox4.XmlTag = "kinder_invaliditaet";
-			// label15
 			label15.Bounds = new Rectangle(439, 120, 212, 22);
 			label15.Name = "label15";
 			label15.BackColor = lblColor;
 			label15.Text = "Seniorenunfallversicherung";
 			label15.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlCheckBox5
 			ctlCheckBox5.Bounds = new Rectangle(665, 124, 15, 14);
 			ctlCheckBox5.Name = "ctlCheckBox5";
 			ctlCheckBox5.AutoSize = true;
 			ctlCheckBox5.XmlTag = "senioren";
-			// label29
 			label29.Bounds = new Rectangle(0, 148, 212, 22);
 			label29.Name = "label29";
 			label29.BackColor = lblColor;
 			label29.Text = "Insassenunfallversicherung";
 			label29.TextAlign = ContentAlignment.MiddleLeft;
-			// chkInsassen
 			chkInsassen.Bounds = new Rectangle(226, 152, 15, 14);
 			chkInsassen.Name = "chkInsassen";
 			chkInsassen.AutoSize = true;
 			chkInsassen.XmlTag = "insassen";
 			chkInsassen.CheckedChanged += chkInsassen_CheckedChanged;
-			// lblInsassen
 			lblInsassen.Bounds = new Rectangle(439, 148, 212, 22);
 			lblInsassen.Name = "lblInsassen";
 			lblInsassen.BackColor = lblColor;
 			lblInsassen.Text = "Versicherungssumme Insassen";
 			lblInsassen.TextAlign = ContentAlignment.MiddleLeft;
-			// numInsassen
 			numInsassen.Bounds = new Rectangle(663, 148, 180, 22);
 			numInsassen.Name = "numInsassen";
 			numInsassen.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numInsassen.TextAlign = HorizontalAlignment.Right;
 			numInsassen.XmlTag = "insassen_summe";
-			// lblInsassenEuro
 			lblInsassenEuro.Bounds = new Rectangle(595, 148, 56, 22);
 			lblInsassenEuro.Name = "lblInsassenEuro";
 			lblInsassenEuro.BackColor = lblColor;
@@ -546,69 +494,58 @@ namespace Mibelix.Vvw.Panels
 			accTarif.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accTarif.TabStop = false;
 			accTarif.Title = "Tarif und Leistungen";
-			// label39
 			label39.Bounds = new Rectangle(0, 8, 212, 22);
 			label39.Name = "label39";
 			label39.BackColor = lblColor;
 			label39.Text = "Vertragsbeginn";
 			label39.TextAlign = ContentAlignment.MiddleLeft;
-			// datBeginn
 			datBeginn.Bounds = new Rectangle(224, 8, 180, 22);
 			datBeginn.Name = "datBeginn";
 			datBeginn.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datBeginn.CanBeEmpty = true;
 			datBeginn.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datBeginn.XmlTag = "beginn";
-			// label36
 			label36.Bounds = new Rectangle(439, 8, 212, 22);
 			label36.Name = "label36";
 			label36.BackColor = lblColor;
 			label36.Text = "Versicherungsbeitrag";
 			label36.TextAlign = ContentAlignment.MiddleLeft;
-			// numBeitrag
 			numBeitrag.Bounds = new Rectangle(663, 8, 180, 22);
 			numBeitrag.Name = "numBeitrag";
 			numBeitrag.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numBeitrag.TextAlign = HorizontalAlignment.Right;
 			numBeitrag.XmlTag = "versicherungsbeitrag";
 			numBeitrag.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
-			// label35
 			label35.Bounds = new Rectangle(595, 8, 56, 22);
 			label35.Name = "label35";
 			label35.BackColor = lblColor;
 			label35.TextAlign = ContentAlignment.MiddleRight;
-			// label3
 			label3.Bounds = new Rectangle(0, 36, 212, 22);
 			label3.Name = "label3";
 			label3.BackColor = lblColor;
 			label3.Text = "Hauptfälligkeit";
 			label3.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlDateEntry1
 			ctlDateEntry1.Bounds = new Rectangle(224, 36, 180, 22);
 			ctlDateEntry1.Name = "ctlDateEntry1";
 			ctlDateEntry1.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			ctlDateEntry1.CanBeEmpty = true;
 			ctlDateEntry1.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			ctlDateEntry1.XmlTag = "hauptfaelligkeit";
-			// label34
 			label34.Bounds = new Rectangle(439, 36, 212, 22);
 			label34.Name = "label34";
 			label34.BackColor = lblColor;
 			label34.Text = "Zahlungsintervall";
 			label34.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbIntervall
 			cmbIntervall.Bounds = new Rectangle(663, 36, 180, 22);
 			cmbIntervall.Name = "cmbIntervall";
 			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbIntervall.XmlTag = "zahlungsintervall";
 			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
-			// label32
 			label32.Bounds = new Rectangle(0, 64, 212, 22);
 			label32.Name = "label32";
 			label32.BackColor = lblColor;
 			label32.Text = "Spätestes Kündigungsdatum";
 			label32.TextAlign = ContentAlignment.MiddleLeft;
-			// datKuendigung
 			datKuendigung.Bounds = new Rectangle(224, 64, 180, 22);
 			datKuendigung.Name = "datKuendigung";
 			datKuendigung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
@@ -616,7 +553,6 @@ namespace Mibelix.Vvw.Panels
 			datKuendigung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datKuendigung.XmlTag = "kuendigung";
 			datKuendigung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKuendigungstermin;
-			// picAutoTermin
 			picAutoTermin.Bounds = new Rectangle(190, 64, 22, 22);
 			picAutoTermin.Name = "picAutoTermin";
 			picAutoTermin.BackColor = lblColor;
@@ -627,7 +563,6 @@ namespace Mibelix.Vvw.Panels
 			picAutoTermin.noResize = true;
 			toolie.SetToolTip(picAutoTermin, "Erstellt einen Termin zum Kündigungsdatum");
 			picAutoTermin.Click += picAutoTermin_Click;
-			// ctlCalcDate2
 			ctlCalcDate2.Bounds = new Rectangle(140, 64, 22, 22);
 			ctlCalcDate2.Name = "ctlCalcDate2";
 			ctlCalcDate2.BackColor = lblColor;
@@ -641,38 +576,32 @@ namespace Mibelix.Vvw.Panels
 			ctlCalcDate2.Toolie = toolie;
 			ctlCalcDate2.noResize = true;
 			toolie.SetToolTip(ctlCalcDate2, "Berechnet das Datum auf Basis der Vertragsdaten");
-			// label33
 			label33.Bounds = new Rectangle(439, 64, 212, 22);
 			label33.Name = "label33";
 			label33.BackColor = lblColor;
 			label33.Text = "Zahlungsart";
 			label33.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbZahlungsart
 			cmbZahlungsart.Bounds = new Rectangle(663, 64, 180, 22);
 			cmbZahlungsart.Name = "cmbZahlungsart";
 			cmbZahlungsart.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbZahlungsart.XmlTag = "zahlungsart";
 			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
-			// label38
 			label38.Bounds = new Rectangle(0, 92, 212, 22);
 			label38.Name = "label38";
 			label38.BackColor = lblColor;
 			label38.Text = "Vertrag gekündigt zum";
 			label38.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlDateEntry3
 			ctlDateEntry3.Bounds = new Rectangle(224, 92, 180, 22);
 			ctlDateEntry3.Name = "ctlDateEntry3";
 			ctlDateEntry3.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			ctlDateEntry3.CanBeEmpty = true;
 			ctlDateEntry3.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			ctlDateEntry3.XmlTag = "kuendigung_zum";
-			// label37
 			label37.Bounds = new Rectangle(439, 92, 212, 22);
 			label37.Name = "label37";
 			label37.BackColor = lblColor;
 			label37.Text = "Vertrag ist";
 			label37.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbAktuell
 			cmbAktuell.Bounds = new Rectangle(663, 92, 180, 22);
 			cmbAktuell.Name = "cmbAktuell";
 			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -767,104 +696,84 @@ namespace Mibelix.Vvw.Panels
 			cmdDeleteLeistung.Name = "cmdDeleteLeistung";
 			cmdDeleteLeistung.Text = "Leistung löschen";
 			cmdDeleteLeistung.UseVisualStyleBackColor = true;
-			// label4
 			label4.Bounds = new Rectangle(0, 8, 212, 22);
 			label4.Name = "label4";
 			label4.BackColor = lblColor;
 			label4.Text = "Anrede";
 			label4.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbAnrede
 			cmbAnrede.Bounds = new Rectangle(224, 8, 180, 22);
 			cmbAnrede.Name = "cmbAnrede";
 			cmbAnrede.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbAnrede.XmlTag = "anrede";
-			// label9
 			label9.Bounds = new Rectangle(439, 8, 212, 22);
 			label9.Name = "label9";
 			label9.BackColor = lblColor;
 			label9.Text = "Titel";
 			label9.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbTitel
 			cmbTitel.Bounds = new Rectangle(663, 8, 180, 22);
 			cmbTitel.Name = "cmbTitel";
 			cmbTitel.XmlTag = "titel";
-			// label11
 			label11.Bounds = new Rectangle(0, 36, 212, 22);
 			label11.Name = "label11";
 			label11.BackColor = lblColor;
 			label11.Text = "Vorname";
 			label11.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox7
 			ctlTextBox7.Bounds = new Rectangle(224, 36, 180, 22);
 			ctlTextBox7.Name = "ctlTextBox7";
 			ctlTextBox7.XmlTag = "vorname";
-			// label14
 			label14.Bounds = new Rectangle(439, 36, 212, 22);
 			label14.Name = "label14";
 			label14.BackColor = lblColor;
 			label14.Text = "Name";
 			label14.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox8
 			ctlTextBox8.Bounds = new Rectangle(663, 36, 180, 22);
 			ctlTextBox8.Name = "ctlTextBox8";
 			ctlTextBox8.XmlTag = "name";
-			// label24
 			label24.Bounds = new Rectangle(0, 64, 212, 22);
 			label24.Name = "label24";
 			label24.BackColor = lblColor;
 			label24.Text = "Straße";
 			label24.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox13
 			ctlTextBox13.Bounds = new Rectangle(224, 64, 180, 22);
 			ctlTextBox13.Name = "ctlTextBox13";
 			ctlTextBox13.XmlTag = "strasse";
-			// label27
 			label27.Bounds = new Rectangle(439, 64, 212, 22);
 			label27.Name = "label27";
 			label27.BackColor = lblColor;
 			label27.Text = "Telefon";
 			label27.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox16
 			ctlTextBox16.Bounds = new Rectangle(663, 64, 180, 22);
 			ctlTextBox16.Name = "ctlTextBox16";
 			ctlTextBox16.XmlTag = "telefon";
-			// label25
 			label25.Bounds = new Rectangle(0, 92, 212, 22);
 			label25.Name = "label25";
 			label25.BackColor = lblColor;
 			label25.Text = "Postleitzahl";
 			label25.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox14
 			ctlTextBox14.Bounds = new Rectangle(224, 92, 180, 22);
 			ctlTextBox14.Name = "ctlTextBox14";
 			ctlTextBox14.XmlTag = "postleitzahl";
-			// label40
 			label40.Bounds = new Rectangle(439, 92, 212, 22);
 			label40.Name = "label40";
 			label40.BackColor = lblColor;
 			label40.Text = "Mobil";
 			label40.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox17
 			ctlTextBox17.Bounds = new Rectangle(663, 92, 180, 22);
 			ctlTextBox17.Name = "ctlTextBox17";
 			ctlTextBox17.XmlTag = "mobil";
-			// label26
 			label26.Bounds = new Rectangle(0, 120, 212, 22);
 			label26.Name = "label26";
 			label26.BackColor = lblColor;
 			label26.Text = "Ort";
 			label26.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox15
 			ctlTextBox15.Bounds = new Rectangle(224, 120, 180, 22);
 			ctlTextBox15.Name = "ctlTextBox15";
 			ctlTextBox15.XmlTag = "ort";
-			// label41
 			label41.Bounds = new Rectangle(439, 120, 212, 22);
 			label41.Name = "label41";
 			label41.BackColor = lblColor;
 			label41.Text = "E-Mail";
 			label41.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox18
 			ctlTextBox18.Bounds = new Rectangle(663, 120, 180, 22);
 			ctlTextBox18.Name = "ctlTextBox18";
 			ctlTextBox18.XmlTag = "email";

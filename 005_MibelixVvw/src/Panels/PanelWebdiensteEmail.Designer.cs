@@ -189,40 +189,33 @@ namespace Mibelix.Vvw.Panels
 			ctlLabelUnited1 = new CtlSinglePrintUnited();
 			tab.SuspendLayout();
 			SuspendLayout();
-			// label16
 			label16.Bounds = new Rectangle(0, 8, 212, 22);
 			label16.Name = "label16";
 			label16.BackColor = lblColor;
 			label16.Text = "Anbieter";
 			label16.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbAnbieter
 			cmbAnbieter.Bounds = new Rectangle(224, 8, 180, 22);
 			cmbAnbieter.Name = "cmbAnbieter";
 			cmbAnbieter.XmlTag = "anbieter";
 			cmbAnbieter.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
 			cmbAnbieter.XmlClipboardAttributeType = eXMLClipboardAttributeType.eVertragspartner;
 			cmbAnbieter.Leave += cmbAnbieter_Leave;
-			// label17
 			label17.Bounds = new Rectangle(0, 36, 212, 22);
 			label17.Name = "label17";
 			label17.BackColor = lblColor;
 			label17.Text = "Straße";
 			label17.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox6
 			ctlTextBox6.Bounds = new Rectangle(224, 36, 180, 22);
 			ctlTextBox6.Name = "ctlTextBox6";
 			ctlTextBox6.XmlTag = "strasse";
-			// label21
 			label21.Bounds = new Rectangle(439, 36, 212, 22);
 			label21.Name = "label21";
 			label21.BackColor = lblColor;
 			label21.Text = "E-Mail";
 			label21.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox10
 			ctlTextBox10.Bounds = new Rectangle(663, 36, 180, 22);
 			ctlTextBox10.Name = "ctlTextBox10";
 			ctlTextBox10.XmlTag = "email";
-			// picInvokeEmail
 			picInvokeEmail.Bounds = new Rectangle(629, 36, 22, 22);
 			picInvokeEmail.Name = "picInvokeEmail";
 			picInvokeEmail.BackColor = lblColor;
@@ -231,57 +224,46 @@ namespace Mibelix.Vvw.Panels
 			picInvokeEmail.InvokeType = CtlPicInvoke.EnumInvokeType.eEmail;
 			picInvokeEmail.AssociatedTextBox = ctlTextBox10;
 			toolie.SetToolTip(picInvokeEmail, "Ruft Ihren E-Mail Client auf");
-			// label18
 			label18.Bounds = new Rectangle(0, 64, 212, 22);
 			label18.Name = "label18";
 			label18.BackColor = lblColor;
 			label18.Text = "Postleitzahl";
 			label18.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox7
 			ctlTextBox7.Bounds = new Rectangle(224, 64, 180, 22);
 			ctlTextBox7.Name = "ctlTextBox7";
 			ctlTextBox7.XmlTag = "postleitzahl";
-			// label22
 			label22.Bounds = new Rectangle(439, 64, 212, 22);
 			label22.Name = "label22";
 			label22.BackColor = lblColor;
 			label22.Text = "Telefon";
 			label22.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox11
 			ctlTextBox11.Bounds = new Rectangle(663, 64, 180, 22);
 			ctlTextBox11.Name = "ctlTextBox11";
 			ctlTextBox11.XmlTag = "telefon";
-			// label19
 			label19.Bounds = new Rectangle(0, 92, 212, 22);
 			label19.Name = "label19";
 			label19.BackColor = lblColor;
 			label19.Text = "Ort";
 			label19.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox8
 			ctlTextBox8.Bounds = new Rectangle(224, 92, 180, 22);
 			ctlTextBox8.Name = "ctlTextBox8";
 			ctlTextBox8.XmlTag = "ort";
-			// label23
 			label23.Bounds = new Rectangle(439, 92, 212, 22);
 			label23.Name = "label23";
 			label23.BackColor = lblColor;
 			label23.Text = "Telefax";
 			label23.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox12
 			ctlTextBox12.Bounds = new Rectangle(663, 92, 180, 22);
 			ctlTextBox12.Name = "ctlTextBox12";
 			ctlTextBox12.XmlTag = "telefax";
-			// label20
 			label20.Bounds = new Rectangle(0, 120, 212, 22);
 			label20.Name = "label20";
 			label20.BackColor = lblColor;
 			label20.Text = "Homepage";
 			label20.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlTextBox9
 			ctlTextBox9.Bounds = new Rectangle(224, 120, 180, 22);
 			ctlTextBox9.Name = "ctlTextBox9";
 			ctlTextBox9.XmlTag = "homepage";
-			// picInvokeHp
 			picInvokeHp.Bounds = new Rectangle(190, 120, 22, 22);
 			picInvokeHp.Name = "picInvokeHp";
 			picInvokeHp.BackColor = lblColor;
@@ -290,7 +272,6 @@ namespace Mibelix.Vvw.Panels
 			picInvokeHp.InvokeType = CtlPicInvoke.EnumInvokeType.eHomepage;
 			picInvokeHp.AssociatedTextBox = ctlTextBox9;
 			toolie.SetToolTip(picInvokeHp, "Startet den Internetbrowser und navigiert zu der eingetragenen Adresse");
-			// txtOwnName
 			txtOwnName.Bounds = new Rectangle(202, 45, 16, 22);
 			txtOwnName.Name = "txtOwnName";
 			txtOwnName.Visible = false;
@@ -313,18 +294,15 @@ namespace Mibelix.Vvw.Panels
 			accAnbieter.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accAnbieter.TabStop = false;
 			accAnbieter.Title = "Anbieter";
-			// label38
 			label38.Bounds = new Rectangle(0, 8, 212, 22);
 			label38.Name = "label38";
 			label38.BackColor = lblColor;
 			label38.Text = "Benutzername";
 			label38.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlUsername
 			ctlUsername.Bounds = new Rectangle(224, 8, 180, 22);
 			ctlUsername.Name = "ctlUsername";
 			ctlUsername.XmlTag = "benutzername";
 			ctlUsername.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eUsername;
-			// picInvokeUsername
 			picInvokeUsername.Bounds = new Rectangle(190, 8, 22, 22);
 			picInvokeUsername.Name = "picInvokeUsername";
 			picInvokeUsername.BackColor = lblColor;
@@ -333,19 +311,16 @@ namespace Mibelix.Vvw.Panels
 			picInvokeUsername.InvokeType = CtlPicInvoke.EnumInvokeType.eClipboard;
 			picInvokeUsername.AssociatedCtlUsername = ctlUsername;
 			toolie.SetToolTip(picInvokeUsername, "Überträgt den Eintrag in die Zwischenablage");
-			// label45
 			label45.Bounds = new Rectangle(439, 8, 212, 22);
 			label45.Name = "label45";
 			label45.BackColor = lblColor;
 			label45.Text = "Passwort";
 			label45.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlPassword
 			ctlPassword.Bounds = new Rectangle(663, 8, 180, 22);
 			ctlPassword.Name = "ctlPassword";
 			ctlPassword.PasswordChar = '*';
 			ctlPassword.XmlTag = "passwort";
 			ctlPassword.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.ePassword;
-			// picInvokePassword
 			picInvokePassword.Bounds = new Rectangle(629, 8, 22, 22);
 			picInvokePassword.Name = "picInvokePassword";
 			picInvokePassword.BackColor = lblColor;
@@ -370,58 +345,48 @@ namespace Mibelix.Vvw.Panels
 			accZugangsdaten.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accZugangsdaten.TabStop = false;
 			accZugangsdaten.Title = "Zugangsdaten Kundenportal";
-			// label6
 			label6.Bounds = new Rectangle(0, 8, 212, 22);
 			label6.Name = "label6";
 			label6.BackColor = lblColor;
 			label6.Text = "Tarifbezeichnung";
 			label6.TextAlign = ContentAlignment.MiddleLeft;
-			// txtTarif
 			txtTarif.Bounds = new Rectangle(224, 8, 180, 22);
 			txtTarif.Name = "txtTarif";
 			txtTarif.XmlTag = "tarif";
 			txtTarif.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance1;
 			txtTarif.Leave += txtTarif_Leave;
-			// label4
 			label4.Bounds = new Rectangle(439, 8, 212, 22);
 			label4.Name = "label4";
 			label4.BackColor = lblColor;
 			label4.Text = "Vertragsnummer";
 			label4.TextAlign = ContentAlignment.MiddleLeft;
-			// txtVertragsnummer
 			txtVertragsnummer.Bounds = new Rectangle(663, 8, 180, 22);
 			txtVertragsnummer.Name = "txtVertragsnummer";
 			txtVertragsnummer.XmlTag = "vertragsnummer";
 			txtVertragsnummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eVertrags_nr;
-			// label1
 			label1.Bounds = new Rectangle(0, 36, 212, 22);
 			label1.Name = "label1";
 			label1.BackColor = lblColor;
 			label1.Text = "Kundennummer";
 			label1.TextAlign = ContentAlignment.MiddleLeft;
-			// txtKundennummer
 			txtKundennummer.Bounds = new Rectangle(224, 36, 180, 22);
 			txtKundennummer.Name = "txtKundennummer";
 			txtKundennummer.XmlTag = "kundennummer";
 			txtKundennummer.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKunden_nr;
-			// label7
 			label7.Bounds = new Rectangle(439, 36, 212, 22);
 			label7.Name = "label7";
 			label7.BackColor = lblColor;
 			label7.Text = "Domain inklusive";
 			label7.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlCheckBox4
 			ctlCheckBox4.Bounds = new Rectangle(665, 40, 15, 14);
 			ctlCheckBox4.Name = "ctlCheckBox4";
 			ctlCheckBox4.AutoSize = true;
 			ctlCheckBox4.XmlTag = "domain_inklusive";
-			// label15
 			label15.Bounds = new Rectangle(0, 64, 212, 22);
 			label15.Name = "label15";
 			label15.BackColor = lblColor;
 			label15.Text = "E-Mail-Postfach inklusive";
 			label15.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlCheckBox5
 			ctlCheckBox5.Bounds = new Rectangle(226, 68, 15, 14);
 			ctlCheckBox5.Name = "ctlCheckBox5";
 			ctlCheckBox5.AutoSize = true;
@@ -442,189 +407,155 @@ namespace Mibelix.Vvw.Panels
 			accTarif.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accTarif.TabStop = false;
 			accTarif.Title = "Tarif";
-			// label59
 			label59.Bounds = new Rectangle(0, 8, 212, 22);
 			label59.Name = "label59";
 			label59.BackColor = lblColor;
 			label59.Text = "Speicherplatz";
 			label59.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbDatenvolumen
 			cmbDatenvolumen.Bounds = new Rectangle(224, 8, 180, 22);
 			cmbDatenvolumen.Name = "cmbDatenvolumen";
 			cmbDatenvolumen.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbDatenvolumen.XmlTag = "speicherplatz";
-			// label60
 			label60.Bounds = new Rectangle(439, 8, 212, 22);
 			label60.Name = "label60";
 			label60.BackColor = lblColor;
 			label60.Text = "Arbeitsspeicher";
 			label60.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbRam
 			cmbRam.Bounds = new Rectangle(663, 8, 180, 22);
 			cmbRam.Name = "cmbRam";
 			cmbRam.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbRam.XmlTag = "arbeitsspeicher";
-			// label36
 			label36.Bounds = new Rectangle(0, 36, 212, 22);
 			label36.Name = "label36";
 			label36.BackColor = lblColor;
 			label36.Text = "Domains";
 			label36.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumericUpDown2
 			ctlNumericUpDown2.Bounds = new Rectangle(224, 36, 80, 22);
 			ctlNumericUpDown2.Name = "ctlNumericUpDown2";
 			ctlNumericUpDown2.Maximum = 10000;
 			ctlNumericUpDown2.XmlTag = "anzahl_domains";
-			// label35
 			label35.Bounds = new Rectangle(439, 36, 212, 22);
 			label35.Name = "label35";
 			label35.BackColor = lblColor;
 			label35.Text = "Subdomains";
 			label35.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumericUpDown3
 			ctlNumericUpDown3.Bounds = new Rectangle(663, 36, 80, 22);
 			ctlNumericUpDown3.Name = "ctlNumericUpDown3";
 			ctlNumericUpDown3.Maximum = 10000;
 			ctlNumericUpDown3.XmlTag = "anzahl_subdomains";
-			// label33
 			label33.Bounds = new Rectangle(0, 64, 212, 22);
 			label33.Name = "label33";
 			label33.BackColor = lblColor;
 			label33.Text = "E-Mail-Postfächer";
 			label33.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumericUpDown4
 			ctlNumericUpDown4.Bounds = new Rectangle(224, 64, 80, 22);
 			ctlNumericUpDown4.Name = "ctlNumericUpDown4";
 			ctlNumericUpDown4.Maximum = 10000;
 			ctlNumericUpDown4.XmlTag = "anzahl_postfaecher";
-			// label32
 			label32.Bounds = new Rectangle(439, 64, 212, 22);
 			label32.Name = "label32";
 			label32.BackColor = lblColor;
 			label32.Text = "E-Mail-Adressen";
 			label32.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumericUpDown5
 			ctlNumericUpDown5.Bounds = new Rectangle(663, 64, 80, 22);
 			ctlNumericUpDown5.Name = "ctlNumericUpDown5";
 			ctlNumericUpDown5.Maximum = 10000;
 			ctlNumericUpDown5.XmlTag = "anzahl_emailadressen";
-			// label24
 			label24.Bounds = new Rectangle(0, 92, 212, 22);
 			label24.Name = "label24";
 			label24.BackColor = lblColor;
 			label24.Text = "Datenbanken";
 			label24.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumericUpDown6
 			ctlNumericUpDown6.Bounds = new Rectangle(224, 92, 80, 22);
 			ctlNumericUpDown6.Name = "ctlNumericUpDown6";
 			ctlNumericUpDown6.Maximum = 10000;
 			ctlNumericUpDown6.XmlTag = "anzahl_datenbanken";
-			// label14
 			label14.Bounds = new Rectangle(439, 92, 212, 22);
 			label14.Name = "label14";
 			label14.BackColor = lblColor;
 			label14.Text = "Websites";
 			label14.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumericUpDown7
 			ctlNumericUpDown7.Bounds = new Rectangle(663, 92, 80, 22);
 			ctlNumericUpDown7.Name = "ctlNumericUpDown7";
 			ctlNumericUpDown7.Maximum = 10000;
 			ctlNumericUpDown7.XmlTag = "anzahl_websites";
-			// label3
 			label3.Bounds = new Rectangle(0, 120, 212, 22);
 			label3.Name = "label3";
 			label3.BackColor = lblColor;
 			label3.Text = "Cronjobs";
 			label3.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumericUpDown8
 			ctlNumericUpDown8.Bounds = new Rectangle(224, 120, 80, 22);
 			ctlNumericUpDown8.Name = "ctlNumericUpDown8";
 			ctlNumericUpDown8.Maximum = 10000;
 			ctlNumericUpDown8.XmlTag = "anzahl_cronjobs";
-			// label2
 			label2.Bounds = new Rectangle(439, 120, 212, 22);
 			label2.Name = "label2";
 			label2.BackColor = lblColor;
 			label2.Text = "FTP-Zugänge";
 			label2.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbFtp
 			cmbFtp.Bounds = new Rectangle(663, 120, 180, 22);
 			cmbFtp.Name = "cmbFtp";
 			cmbFtp.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbFtp.XmlTag = "ftp";
-			// label44
 			label44.Bounds = new Rectangle(0, 148, 212, 22);
 			label44.Name = "label44";
 			label44.BackColor = lblColor;
 			label44.Text = "Serverseitige Programmierung";
 			label44.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbServerside
 			cmbServerside.Bounds = new Rectangle(224, 148, 180, 22);
 			cmbServerside.Name = "cmbServerside";
 			cmbServerside.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbServerside.XmlTag = "serverside";
-			// label43
 			label43.Bounds = new Rectangle(439, 148, 212, 22);
 			label43.Name = "label43";
 			label43.BackColor = lblColor;
 			label43.Text = "Server-Betriebssystem";
 			label43.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbServerSystem
 			cmbServerSystem.Bounds = new Rectangle(663, 148, 180, 22);
 			cmbServerSystem.Name = "cmbServerSystem";
 			cmbServerSystem.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbServerSystem.XmlTag = "serversystem";
-			// label42
 			label42.Bounds = new Rectangle(0, 176, 212, 22);
 			label42.Name = "label42";
 			label42.BackColor = lblColor;
 			label42.Text = "SSL-Zertifikat";
 			label42.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlCheckBox1
 			ctlCheckBox1.Bounds = new Rectangle(226, 180, 15, 14);
 			ctlCheckBox1.Name = "ctlCheckBox1";
 			ctlCheckBox1.AutoSize = true;
 			ctlCheckBox1.XmlTag = "ssl";
-			// label41
 			label41.Bounds = new Rectangle(439, 176, 212, 22);
 			label41.Name = "label41";
 			label41.BackColor = lblColor;
 			label41.Text = "Datensicherung";
 			label41.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlCheckBox2
 			ctlCheckBox2.Bounds = new Rectangle(665, 180, 15, 14);
 			ctlCheckBox2.Name = "ctlCheckBox2";
 			ctlCheckBox2.AutoSize = true;
 			ctlCheckBox2.XmlTag = "backup";
-			// label40
 			label40.Bounds = new Rectangle(0, 204, 212, 22);
 			label40.Name = "label40";
 			label40.BackColor = lblColor;
 			label40.Text = "Traffic-Flatrate";
 			label40.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlCheckBox3
 			ctlCheckBox3.Bounds = new Rectangle(226, 208, 15, 14);
 			ctlCheckBox3.Name = "ctlCheckBox3";
 			ctlCheckBox3.AutoSize = true;
 			ctlCheckBox3.XmlTag = "traffic_flatrate";
-			// label39
 			label39.Bounds = new Rectangle(439, 204, 212, 22);
 			label39.Name = "label39";
 			label39.BackColor = lblColor;
 			label39.Text = "Einrichtungsgebühr";
 			label39.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumEntry3
 			ctlNumEntry3.Bounds = new Rectangle(663, 204, 180, 22);
 			ctlNumEntry3.Name = "ctlNumEntry3";
 			ctlNumEntry3.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			ctlNumEntry3.TextAlign = HorizontalAlignment.Right;
 			ctlNumEntry3.XmlTag = "einrichtungsgebuehr";
-			// label37
 			label37.Bounds = new Rectangle(595, 204, 56, 22);
 			label37.Name = "label37";
 			label37.BackColor = lblColor;
 			label37.TextAlign = ContentAlignment.MiddleRight;
-			// label62
 			label62.Bounds = new Rectangle(0, 232, 212, 22);
 			label62.Name = "label62";
 			label62.BackColor = lblColor;
@@ -646,74 +577,62 @@ namespace Mibelix.Vvw.Panels
 			accWebdienste.Status = CtlAccordion.EnumStatus.eOpenedWithoutAnimation;
 			accWebdienste.TabStop = false;
 			accWebdienste.Title = "Leistungsumfang";
-			// label8
 			label8.Bounds = new Rectangle(0, 8, 212, 22);
 			label8.Name = "label8";
 			label8.BackColor = lblColor;
 			label8.Text = "Vertragsbeginn";
 			label8.TextAlign = ContentAlignment.MiddleLeft;
-			// datBeginn
 			datBeginn.Bounds = new Rectangle(224, 8, 180, 22);
 			datBeginn.Name = "datBeginn";
 			datBeginn.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datBeginn.CanBeEmpty = true;
 			datBeginn.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datBeginn.XmlTag = "beginn";
-			// label25
 			label25.Bounds = new Rectangle(439, 8, 212, 22);
 			label25.Name = "label25";
 			label25.BackColor = lblColor;
 			label25.Text = "Zahlbetrag";
 			label25.TextAlign = ContentAlignment.MiddleLeft;
-			// numBeitrag
 			numBeitrag.Bounds = new Rectangle(663, 8, 180, 22);
 			numBeitrag.Name = "numBeitrag";
 			numBeitrag.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numBeitrag.TextAlign = HorizontalAlignment.Right;
 			numBeitrag.XmlTag = "zahlbetrag";
 			numBeitrag.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsbetrag;
-			// label26
 			label26.Bounds = new Rectangle(595, 8, 56, 22);
 			label26.Name = "label26";
 			label26.BackColor = lblColor;
 			label26.TextAlign = ContentAlignment.MiddleRight;
-			// label10
 			label10.Bounds = new Rectangle(0, 36, 212, 22);
 			label10.Name = "label10";
 			label10.BackColor = lblColor;
 			label10.Text = "Mindestlaufzeit (Monate)";
 			label10.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumericUpDown1
 			ctlNumericUpDown1.Bounds = new Rectangle(224, 36, 80, 22);
 			ctlNumericUpDown1.Name = "ctlNumericUpDown1";
 			ctlNumericUpDown1.Maximum = 120;
 			ctlNumericUpDown1.XmlTag = "laufzeit_monate";
-			// label9
 			label9.Bounds = new Rectangle(439, 36, 212, 22);
 			label9.Name = "label9";
 			label9.BackColor = lblColor;
 			label9.Text = "Vertrag ist";
 			label9.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbAktuell
 			cmbAktuell.Bounds = new Rectangle(663, 36, 180, 22);
 			cmbAktuell.Name = "cmbAktuell";
 			cmbAktuell.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbAktuell.XmlTag = "aktuell";
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
-			// label11
 			label11.Bounds = new Rectangle(0, 64, 212, 22);
 			label11.Name = "label11";
 			label11.BackColor = lblColor;
 			label11.Text = "Vertragsbindung bis";
 			label11.TextAlign = ContentAlignment.MiddleLeft;
-			// datBindung
 			datBindung.Bounds = new Rectangle(224, 64, 180, 22);
 			datBindung.Name = "datBindung";
 			datBindung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			datBindung.CanBeEmpty = true;
 			datBindung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datBindung.XmlTag = "bindung";
-			// picBindungTermin
 			picBindungTermin.Bounds = new Rectangle(190, 64, 22, 22);
 			picBindungTermin.Name = "picBindungTermin";
 			picBindungTermin.BackColor = lblColor;
@@ -724,7 +643,6 @@ namespace Mibelix.Vvw.Panels
 			picBindungTermin.noResize = true;
 			toolie.SetToolTip(picBindungTermin, "Erstellt einen Termin zum Ende der Vertragsbindung");
 			picBindungTermin.Click += picBindungTermin_Click;
-			// ctlCalcDate2
 			ctlCalcDate2.Bounds = new Rectangle(140, 64, 22, 22);
 			ctlCalcDate2.Name = "ctlCalcDate2";
 			ctlCalcDate2.BackColor = lblColor;
@@ -738,25 +656,21 @@ namespace Mibelix.Vvw.Panels
 			ctlCalcDate2.Toolie = toolie;
 			ctlCalcDate2.noResize = true;
 			toolie.SetToolTip(ctlCalcDate2, "Berechnet das Datum auf Basis der Vertragsdaten");
-			// label27
 			label27.Bounds = new Rectangle(439, 64, 212, 22);
 			label27.Name = "label27";
 			label27.BackColor = lblColor;
 			label27.Text = "Zahlungsintervall";
 			label27.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbIntervall
 			cmbIntervall.Bounds = new Rectangle(663, 64, 180, 22);
 			cmbIntervall.Name = "cmbIntervall";
 			cmbIntervall.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbIntervall.XmlTag = "zahlungsintervall";
 			cmbIntervall.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsintervall;
-			// label28
 			label28.Bounds = new Rectangle(0, 92, 212, 22);
 			label28.Name = "label28";
 			label28.BackColor = lblColor;
 			label28.Text = "Spätestes Kündigungsdatum";
 			label28.TextAlign = ContentAlignment.MiddleLeft;
-			// datKuendigung
 			datKuendigung.Bounds = new Rectangle(224, 92, 180, 22);
 			datKuendigung.Name = "datKuendigung";
 			datKuendigung.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
@@ -764,7 +678,6 @@ namespace Mibelix.Vvw.Panels
 			datKuendigung.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			datKuendigung.XmlTag = "kuendigung";
 			datKuendigung.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eKuendigungstermin;
-			// picKuendTermin
 			picKuendTermin.Bounds = new Rectangle(190, 92, 22, 22);
 			picKuendTermin.Name = "picKuendTermin";
 			picKuendTermin.BackColor = lblColor;
@@ -775,7 +688,6 @@ namespace Mibelix.Vvw.Panels
 			picKuendTermin.noResize = true;
 			toolie.SetToolTip(picKuendTermin, "Erstellt einen Termin zum Kündigungsdatum");
 			picKuendTermin.Click += picKuendTermin_Click;
-			// ctlCalcDate1
 			ctlCalcDate1.Bounds = new Rectangle(140, 92, 22, 22);
 			ctlCalcDate1.Name = "ctlCalcDate1";
 			ctlCalcDate1.BackColor = lblColor;
@@ -789,90 +701,75 @@ namespace Mibelix.Vvw.Panels
 			ctlCalcDate1.Toolie = toolie;
 			ctlCalcDate1.noResize = true;
 			toolie.SetToolTip(ctlCalcDate1, "Berechnet das Datum auf Basis der Vertragsdaten");
-			// label29
 			label29.Bounds = new Rectangle(439, 92, 212, 22);
 			label29.Name = "label29";
 			label29.BackColor = lblColor;
 			label29.Text = "Zahlungsart";
 			label29.TextAlign = ContentAlignment.MiddleLeft;
-			// cmbZahlungsart
 			cmbZahlungsart.Bounds = new Rectangle(663, 92, 180, 22);
 			cmbZahlungsart.Name = "cmbZahlungsart";
 			cmbZahlungsart.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbZahlungsart.XmlTag = "zahlungsart";
 			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
-			// label12
 			label12.Bounds = new Rectangle(0, 120, 212, 22);
 			label12.Name = "label12";
 			label12.BackColor = lblColor;
 			label12.Text = "Vertrag gekündigt zum";
 			label12.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlDateEntry3
 			ctlDateEntry3.Bounds = new Rectangle(224, 120, 180, 22);
 			ctlDateEntry3.Name = "ctlDateEntry3";
 			ctlDateEntry3.BorderStyle = CtlDateEntry.EnumBorderStyle.FlatStyle;
 			ctlDateEntry3.CanBeEmpty = true;
 			ctlDateEntry3.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			ctlDateEntry3.XmlTag = "kuendigung_zum";
-			// label5
 			label5.Bounds = new Rectangle(439, 120, 212, 22);
 			label5.Name = "label5";
 			label5.BackColor = lblColor;
 			label5.Text = "Rabatt";
 			label5.TextAlign = ContentAlignment.MiddleLeft;
-			// numRabatt
 			numRabatt.Bounds = new Rectangle(663, 120, 180, 22);
 			numRabatt.Name = "numRabatt";
 			numRabatt.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numRabatt.TextAlign = HorizontalAlignment.Right;
 			numRabatt.XmlTag = "rabatt";
-			// lblBonus
 			lblBonus.Bounds = new Rectangle(595, 120, 56, 22);
 			lblBonus.Name = "lblBonus";
 			lblBonus.BackColor = lblColor;
 			lblBonus.TextAlign = ContentAlignment.MiddleRight;
-			// ctlLabelUnited1
 			ctlLabelUnited1.Bounds = new Rectangle(559, 120, 15, 22);
 			ctlLabelUnited1.Name = "ctlLabelUnited1";
 			ctlLabelUnited1.BackColor = Color.PaleGreen;
 			ctlLabelUnited1.CtlUnited = cmbRabatt;
 			ctlLabelUnited1.Visible = false;
-			// cmbRabatt
 			cmbRabatt.Bounds = new Rectangle(579, 120, 70, 22);
 			cmbRabatt.Name = "cmbRabatt";
 			cmbRabatt.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbRabatt.XmlTag = "rabatt_art";
 			cmbRabatt.SelectedIndexChanged += cmbRabatt_SelectedIndexChanged;
-			// label30
 			label30.Bounds = new Rectangle(0, 148, 212, 22);
 			label30.Name = "label30";
 			label30.BackColor = lblColor;
 			label30.Text = "Einmalige Kosten";
 			label30.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumEntry1
 			ctlNumEntry1.Bounds = new Rectangle(224, 148, 180, 22);
 			ctlNumEntry1.Name = "ctlNumEntry1";
 			ctlNumEntry1.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			ctlNumEntry1.TextAlign = HorizontalAlignment.Right;
 			ctlNumEntry1.XmlTag = "einmalige_kosten";
-			// label31
 			label31.Bounds = new Rectangle(156, 148, 56, 22);
 			label31.Name = "label31";
 			label31.BackColor = lblColor;
 			label31.TextAlign = ContentAlignment.MiddleRight;
-			// label34
 			label34.Bounds = new Rectangle(439, 148, 212, 22);
 			label34.Name = "label34";
 			label34.BackColor = lblColor;
 			label34.Text = "Domainkosten";
 			label34.TextAlign = ContentAlignment.MiddleLeft;
-			// ctlNumEntry2
 			ctlNumEntry2.Bounds = new Rectangle(663, 148, 180, 22);
 			ctlNumEntry2.Name = "ctlNumEntry2";
 			ctlNumEntry2.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			ctlNumEntry2.TextAlign = HorizontalAlignment.Right;
 			ctlNumEntry2.XmlTag = "domainkosten";
-			// label13
 			label13.Bounds = new Rectangle(595, 148, 56, 22);
 			label13.Name = "label13";
 			label13.BackColor = lblColor;

@@ -33,6 +33,7 @@ namespace Mibelix.Vvw.PanelsWizzards
         #region Methoden
         private void fillListAnsprechpartner(XmlNode nodeVertrag)
         {
+            lstAnsprechpartner.XmlTag = "liste";
             lstAnsprechpartner.clear();
             XmlNode liste = nodeVertrag == null ? null : nodeVertrag.SelectSingleNode("./ansprechpartner/liste");
             if (liste != null)
@@ -76,6 +77,9 @@ namespace Mibelix.Vvw.PanelsWizzards
 
         public override bool plausi()
         {
+            // Die Liste selbst wird nicht ins Dokument geschrieben, nur der gewählte
+            // Ansprechpartner; fillListAnsprechpartner setzt den Tag wieder.
+            lstAnsprechpartner.XmlTag = "";
             lblSelectedAnsprechpartner.Text = "";
             if (optAnsprech.Checked)
             {
@@ -196,9 +200,8 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lstAnsprechpartner.TabIndex = 2;
             this.lstAnsprechpartner.Visible = false;
             this.lstAnsprechpartner.WatermarkText = "Zu diesem Vertrag sind keine Ansprechpartner erfasst.";
-            // die Liste selbst wird nicht ins Dokument geschrieben, nur der gewählte Ansprechpartner
             this.lstAnsprechpartner.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
-            this.lstAnsprechpartner.XmlTag = null;
+            this.lstAnsprechpartner.XmlTag = "liste";
             // 
             // lblSelectedAnsprechpartner
             // 

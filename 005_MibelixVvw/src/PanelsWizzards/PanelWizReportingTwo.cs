@@ -95,6 +95,7 @@ namespace Mibelix.Vvw.PanelsWizzards
                 }
             }
 
+            lstPersonen.XmlTag = "personen";
             lstPersonen.clear();
             lstPersonen.setXmlValue(pNode.InnerXml);
             if (selNode != null)
@@ -143,6 +144,9 @@ namespace Mibelix.Vvw.PanelsWizzards
 
         public override bool plausi()
         {
+            // Die Liste selbst wird nicht ins Dokument geschrieben, nur die gewählte Person;
+            // fillListPersonen setzt den Tag wieder.
+            lstPersonen.XmlTag = "";
             lblSelectedPerson.Text = "";
             if (optSpecial.Checked)
             {
@@ -286,9 +290,8 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lstPersonen.TabIndex = 1;
             this.lstPersonen.Visible = false;
             this.lstPersonen.WatermarkText = null;
-            // die Liste selbst wird nicht ins Dokument geschrieben, nur die gewählte Person
             this.lstPersonen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
-            this.lstPersonen.XmlTag = null;
+            this.lstPersonen.XmlTag = "personen";
             // 
             // lblSelectedPerson
             // 
