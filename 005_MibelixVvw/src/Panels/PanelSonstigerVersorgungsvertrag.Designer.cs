@@ -271,7 +271,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)pnlBasisdaten).Padding = new System.Windows.Forms.Padding(16, 10, 16, 10);
             ((System.Windows.Forms.Control)pnlBasisdaten).Size = new System.Drawing.Size(875, 493);
             ((System.Windows.Forms.Control)pnlBasisdaten).TabIndex = 4;
-            pnlBasisdaten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            pnlBasisdaten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlBasisdaten.XmlTag = "basisdaten";
             // 
             // pnlContainerBemerkung
@@ -284,7 +284,7 @@ namespace Mibelix.Vvw.Panels
             pnlContainerBemerkung.noResize = false;
             ((System.Windows.Forms.Control)pnlContainerBemerkung).Size = new System.Drawing.Size(843, 0);
             ((System.Windows.Forms.Control)pnlContainerBemerkung).TabIndex = 41;
-            pnlContainerBemerkung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            pnlContainerBemerkung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlContainerBemerkung.XmlTag = null;
             // 
             // pnlBemerkung
@@ -297,7 +297,7 @@ namespace Mibelix.Vvw.Panels
             pnlBemerkung.noResize = false;
             ((System.Windows.Forms.Control)pnlBemerkung).Size = new System.Drawing.Size(843, 0);
             ((System.Windows.Forms.Control)pnlBemerkung).TabIndex = 0;
-            pnlBemerkung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            pnlBemerkung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlBemerkung.XmlTag = null;
             // 
             // txtBemerkungStammdaten
@@ -315,7 +315,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtBemerkungStammdaten).TabIndex = 42;
             txtBemerkungStammdaten.ToolTipText = "";
             txtBemerkungStammdaten.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            txtBemerkungStammdaten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            txtBemerkungStammdaten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtBemerkungStammdaten.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtBemerkungStammdaten.XmlTag = "bemerkung";
             // 
@@ -382,7 +382,7 @@ namespace Mibelix.Vvw.Panels
             pnlContainerTermine.noResize = false;
             ((System.Windows.Forms.Control)pnlContainerTermine).Size = new System.Drawing.Size(843, 150);
             ((System.Windows.Forms.Control)pnlContainerTermine).TabIndex = 29;
-            pnlContainerTermine.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            pnlContainerTermine.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlContainerTermine.XmlTag = null;
             // 
             // ctlLabelUnited1
@@ -406,7 +406,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)cmbGrundpreis).Size = new System.Drawing.Size(122, 24);
             ((System.Windows.Forms.Control)cmbGrundpreis).TabIndex = 35;
             cmbGrundpreis.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            cmbGrundpreis.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            cmbGrundpreis.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             cmbGrundpreis.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             cmbGrundpreis.XmlTag = "grundpreis_intervall";
             // 
@@ -449,7 +449,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)datBeginn).TabIndex = 31;
             datBeginn.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             datBeginn.ValueAsInteger = 0;
-            datBeginn.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            datBeginn.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             datBeginn.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             datBeginn.XmlTag = "beginn";
             datBeginn.Year = 0;
@@ -472,7 +472,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)datBindung).TabIndex = 32;
             datBindung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             datBindung.ValueAsInteger = 0;
-            datBindung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            datBindung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             datBindung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             datBindung.XmlTag = "bindung";
             datBindung.Year = 0;
@@ -534,7 +534,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)datKuendigung).TabIndex = 33;
             datKuendigung.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             datKuendigung.ValueAsInteger = 0;
-            datKuendigung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            datKuendigung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             datKuendigung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKuendigungstermin;
             datKuendigung.XmlTag = "kuendigung";
             datKuendigung.Year = 0;
@@ -579,7 +579,7 @@ namespace Mibelix.Vvw.Panels
             ctlNumEntry5.ValueAsInteger = 0;
             ctlNumEntry5.ValueAsShort = 0;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry5).XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry5).XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry5).XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry5).XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry5).XmlTag = "grundpreis";
             // 
@@ -604,7 +604,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)cmbAktuell).Size = new System.Drawing.Size(180, 24);
             ((System.Windows.Forms.Control)cmbAktuell).TabIndex = 37;
             cmbAktuell.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            cmbAktuell.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            cmbAktuell.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             cmbAktuell.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eLaufend;
             cmbAktuell.XmlTag = "aktuell";
             // 
@@ -618,7 +618,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)cmbZahlungsart).Size = new System.Drawing.Size(180, 24);
             ((System.Windows.Forms.Control)cmbZahlungsart).TabIndex = 40;
             cmbZahlungsart.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            cmbZahlungsart.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            cmbZahlungsart.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             cmbZahlungsart.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsart;
             cmbZahlungsart.XmlTag = "zahlungsart";
             // 
@@ -643,7 +643,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)cmbIntervall).Size = new System.Drawing.Size(180, 24);
             ((System.Windows.Forms.Control)cmbIntervall).TabIndex = 38;
             cmbIntervall.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            cmbIntervall.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            cmbIntervall.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             cmbIntervall.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsintervall;
             cmbIntervall.XmlTag = "zahlungsintervall";
             // 
@@ -679,7 +679,7 @@ namespace Mibelix.Vvw.Panels
             numBeitrag.ValueAsInteger = 0;
             numBeitrag.ValueAsShort = 0;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)numBeitrag).XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)numBeitrag).XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)numBeitrag).XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)numBeitrag).XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eZahlungsbetrag;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)numBeitrag).XmlTag = "zahlbetrag";
             // 
@@ -750,7 +750,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)datGarantie).TabIndex = 30;
             datGarantie.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             datGarantie.ValueAsInteger = 0;
-            datGarantie.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            datGarantie.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             datGarantie.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             datGarantie.XmlTag = "garantie";
             datGarantie.Year = 0;
@@ -803,7 +803,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlDateEntry3).TabIndex = 34;
             ctlDateEntry3.Type = Mibelix.Vvw.Misc.CtlDateEntry.CtlDateEntry.EnumDateEntryType.Type_Real;
             ctlDateEntry3.ValueAsInteger = 0;
-            ctlDateEntry3.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            ctlDateEntry3.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlDateEntry3.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlDateEntry3.XmlTag = "kuendigung_zum";
             ctlDateEntry3.Year = 0;
@@ -872,7 +872,7 @@ namespace Mibelix.Vvw.Panels
             pnlContainerTarif.noResize = false;
             ((System.Windows.Forms.Control)pnlContainerTarif).Size = new System.Drawing.Size(843, 70);
             ((System.Windows.Forms.Control)pnlContainerTarif).TabIndex = 24;
-            pnlContainerTarif.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            pnlContainerTarif.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlContainerTarif.XmlTag = null;
             // 
             // ctlCheckBox1
@@ -884,7 +884,7 @@ namespace Mibelix.Vvw.Panels
             ctlCheckBox1.Size = new System.Drawing.Size(15, 14);
             ((System.Windows.Forms.Control)ctlCheckBox1).TabIndex = 28;
             ((System.Windows.Forms.ButtonBase)ctlCheckBox1).UseVisualStyleBackColor = true;
-            ctlCheckBox1.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            ctlCheckBox1.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlCheckBox1.XmlTag = "oekogas";
             // 
             // label13
@@ -919,7 +919,7 @@ namespace Mibelix.Vvw.Panels
             ctlNumEntry3.ValueAsInteger = 0;
             ctlNumEntry3.ValueAsShort = 0;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry3).XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry3).XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry3).XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry3).XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)ctlNumEntry3).XmlTag = "jahresverbrauch";
             // 
@@ -934,7 +934,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtTarif).TabIndex = 25;
             txtTarif.TooltipForEntry = null;
             txtTarif.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            txtTarif.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            txtTarif.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtTarif.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtTarif.XmlTag = "tarif";
             // 
@@ -959,7 +959,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtKundennummer).TabIndex = 26;
             txtKundennummer.TooltipForEntry = null;
             txtKundennummer.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            txtKundennummer.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            txtKundennummer.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtKundennummer.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eKunden_nr;
             txtKundennummer.XmlTag = "kundennummer";
             // 
@@ -1034,7 +1034,7 @@ namespace Mibelix.Vvw.Panels
             pnlContainerVerbrauchsstelle.noResize = false;
             ((System.Windows.Forms.Control)pnlContainerVerbrauchsstelle).Size = new System.Drawing.Size(843, 70);
             ((System.Windows.Forms.Control)pnlContainerVerbrauchsstelle).TabIndex = 20;
-            pnlContainerVerbrauchsstelle.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            pnlContainerVerbrauchsstelle.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlContainerVerbrauchsstelle.XmlTag = null;
             // 
             // picGet
@@ -1066,7 +1066,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtVerbrauchsstelleStrasse).TabIndex = 21;
             txtVerbrauchsstelleStrasse.TooltipForEntry = null;
             txtVerbrauchsstelleStrasse.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            txtVerbrauchsstelleStrasse.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            txtVerbrauchsstelleStrasse.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtVerbrauchsstelleStrasse.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtVerbrauchsstelleStrasse.XmlTag = "verbrauchsstelle_strasse";
             // 
@@ -1091,7 +1091,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtVerbrauchsstellePlz).TabIndex = 22;
             txtVerbrauchsstellePlz.TooltipForEntry = null;
             txtVerbrauchsstellePlz.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            txtVerbrauchsstellePlz.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            txtVerbrauchsstellePlz.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtVerbrauchsstellePlz.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtVerbrauchsstellePlz.XmlTag = "verbrauchsstelle_plz";
             // 
@@ -1116,7 +1116,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtVerbrauchsstelleOrt).TabIndex = 23;
             txtVerbrauchsstelleOrt.TooltipForEntry = null;
             txtVerbrauchsstelleOrt.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            txtVerbrauchsstelleOrt.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            txtVerbrauchsstelleOrt.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtVerbrauchsstelleOrt.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtVerbrauchsstelleOrt.XmlTag = "verbrauchsstelle_ort";
             // 
@@ -1171,7 +1171,7 @@ namespace Mibelix.Vvw.Panels
             pnlContainerZugangsdaten.noResize = false;
             ((System.Windows.Forms.Control)pnlContainerZugangsdaten).Size = new System.Drawing.Size(843, 40);
             ((System.Windows.Forms.Control)pnlContainerZugangsdaten).TabIndex = 17;
-            pnlContainerZugangsdaten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            pnlContainerZugangsdaten.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlContainerZugangsdaten.XmlTag = null;
             // 
             // ctlUsername
@@ -1182,7 +1182,7 @@ namespace Mibelix.Vvw.Panels
             ctlUsername.Name = "ctlUsername";
             ctlUsername.Size = new System.Drawing.Size(180, 22);
             ctlUsername.TabIndex = 18;
-            ctlUsername.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            ctlUsername.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlUsername.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eUsername;
             ctlUsername.XmlTag = "benutzername";
             // 
@@ -1239,7 +1239,7 @@ namespace Mibelix.Vvw.Panels
             ctlPassword.PasswordChar = '*';
             ctlPassword.Size = new System.Drawing.Size(180, 24);
             ctlPassword.TabIndex = 19;
-            ctlPassword.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            ctlPassword.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlPassword.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.ePassword;
             ctlPassword.XmlTag = "passwort";
             // 
@@ -1308,7 +1308,7 @@ namespace Mibelix.Vvw.Panels
             pnlContainerMeldungen.noResize = false;
             ((System.Windows.Forms.Control)pnlContainerMeldungen).Size = new System.Drawing.Size(843, 70);
             ((System.Windows.Forms.Control)pnlContainerMeldungen).TabIndex = 12;
-            pnlContainerMeldungen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            pnlContainerMeldungen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlContainerMeldungen.XmlTag = null;
             // 
             // ctlPicInvoke2
@@ -1343,7 +1343,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtMeldung_Email).TabIndex = 13;
             txtMeldung_Email.TooltipForEntry = null;
             txtMeldung_Email.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            txtMeldung_Email.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            txtMeldung_Email.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtMeldung_Email.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtMeldung_Email.XmlTag = "meldung_email";
             // 
@@ -1379,7 +1379,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtMeldung_Homepage).TabIndex = 14;
             txtMeldung_Homepage.TooltipForEntry = null;
             txtMeldung_Homepage.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            txtMeldung_Homepage.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            txtMeldung_Homepage.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtMeldung_Homepage.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtMeldung_Homepage.XmlTag = "meldung_homepage";
             // 
@@ -1404,7 +1404,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtMeldung_Telefax).TabIndex = 16;
             txtMeldung_Telefax.TooltipForEntry = null;
             txtMeldung_Telefax.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            txtMeldung_Telefax.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            txtMeldung_Telefax.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtMeldung_Telefax.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtMeldung_Telefax.XmlTag = "meldung_telefax";
             // 
@@ -1419,7 +1419,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtMeldung_Telefon).TabIndex = 15;
             txtMeldung_Telefon.TooltipForEntry = null;
             txtMeldung_Telefon.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            txtMeldung_Telefon.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            txtMeldung_Telefon.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtMeldung_Telefon.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtMeldung_Telefon.XmlTag = "meldung_telefon";
             // 
@@ -1506,7 +1506,7 @@ namespace Mibelix.Vvw.Panels
             pnlContainerAnbieter.noResize = false;
             ((System.Windows.Forms.Control)pnlContainerAnbieter).Size = new System.Drawing.Size(843, 157);
             ((System.Windows.Forms.Control)pnlContainerAnbieter).TabIndex = 3;
-            pnlContainerAnbieter.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            pnlContainerAnbieter.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlContainerAnbieter.XmlTag = null;
             // 
             // txtAnbieter
@@ -1520,7 +1520,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtAnbieter).TabIndex = 4;
             txtAnbieter.TooltipForEntry = null;
             txtAnbieter.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eVertragspartner;
-            txtAnbieter.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            txtAnbieter.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtAnbieter.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance2;
             txtAnbieter.XmlTag = "anbieter";
             // 
@@ -1556,7 +1556,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlTextBox10).TabIndex = 9;
             ctlTextBox10.TooltipForEntry = null;
             ctlTextBox10.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ctlTextBox10.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            ctlTextBox10.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlTextBox10.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox10.XmlTag = "email";
             // 
@@ -1592,7 +1592,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlTextBox9).TabIndex = 8;
             ctlTextBox9.TooltipForEntry = null;
             ctlTextBox9.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ctlTextBox9.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            ctlTextBox9.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlTextBox9.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox9.XmlTag = "homepage";
             // 
@@ -1617,7 +1617,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlTextBox6).TabIndex = 5;
             ctlTextBox6.TooltipForEntry = null;
             ctlTextBox6.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ctlTextBox6.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            ctlTextBox6.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlTextBox6.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox6.XmlTag = "strasse";
             // 
@@ -1642,7 +1642,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlTextBox12).TabIndex = 11;
             ctlTextBox12.TooltipForEntry = null;
             ctlTextBox12.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ctlTextBox12.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            ctlTextBox12.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlTextBox12.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox12.XmlTag = "telefax";
             // 
@@ -1677,7 +1677,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlTextBox7).TabIndex = 6;
             ctlTextBox7.TooltipForEntry = null;
             ctlTextBox7.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ctlTextBox7.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            ctlTextBox7.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlTextBox7.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox7.XmlTag = "postleitzahl";
             // 
@@ -1692,7 +1692,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlTextBox11).TabIndex = 10;
             ctlTextBox11.TooltipForEntry = null;
             ctlTextBox11.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ctlTextBox11.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            ctlTextBox11.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlTextBox11.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox11.XmlTag = "telefon";
             // 
@@ -1727,7 +1727,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)ctlTextBox8).TabIndex = 7;
             ctlTextBox8.TooltipForEntry = null;
             ctlTextBox8.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ctlTextBox8.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            ctlTextBox8.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             ctlTextBox8.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             ctlTextBox8.XmlTag = "ort";
             // 
@@ -1791,7 +1791,7 @@ namespace Mibelix.Vvw.Panels
             pnlContainerArt.noResize = false;
             ((System.Windows.Forms.Control)pnlContainerArt).Size = new System.Drawing.Size(843, 70);
             ((System.Windows.Forms.Control)pnlContainerArt).TabIndex = 0;
-            pnlContainerArt.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            pnlContainerArt.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlContainerArt.XmlTag = null;
             // 
             // txtOwnName
@@ -1807,7 +1807,7 @@ namespace Mibelix.Vvw.Panels
             txtOwnName.TooltipForEntry = null;
             ((System.Windows.Forms.Control)txtOwnName).Visible = false;
             txtOwnName.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            txtOwnName.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            txtOwnName.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtOwnName.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eOwnName;
             txtOwnName.XmlTag = "own_name";
             // 
@@ -1822,7 +1822,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtArt).TabIndex = 1;
             txtArt.TooltipForEntry = null;
             txtArt.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            txtArt.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            txtArt.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtArt.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eImportance1;
             txtArt.XmlTag = "art";
             txtArt.Leave += new System.EventHandler(txtArt_Leave);
@@ -1838,7 +1838,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtBezeichnung).TabIndex = 2;
             txtBezeichnung.TooltipForEntry = null;
             txtBezeichnung.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            txtBezeichnung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            txtBezeichnung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtBezeichnung.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtBezeichnung.XmlTag = "bezeichnung";
             // 
@@ -1910,7 +1910,7 @@ namespace Mibelix.Vvw.Panels
             pnlAnsprechpartner.noResize = false;
             ((System.Windows.Forms.Control)pnlAnsprechpartner).Size = new System.Drawing.Size(875, 493);
             ((System.Windows.Forms.Control)pnlAnsprechpartner).TabIndex = 0;
-            pnlAnsprechpartner.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            pnlAnsprechpartner.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlAnsprechpartner.XmlTag = "ansprechpartner";
             // 
             // lstAnsprechpartner
@@ -1992,7 +1992,7 @@ namespace Mibelix.Vvw.Panels
             pnlKommunikation.noResize = false;
             ((System.Windows.Forms.Control)pnlKommunikation).Size = new System.Drawing.Size(875, 493);
             ((System.Windows.Forms.Control)pnlKommunikation).TabIndex = 0;
-            pnlKommunikation.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            pnlKommunikation.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlKommunikation.XmlTag = "kommunikation";
             // 
             // lstKommunikation
@@ -2075,7 +2075,7 @@ namespace Mibelix.Vvw.Panels
             pnlZaehlerstaende.noResize = false;
             ((System.Windows.Forms.Control)pnlZaehlerstaende).Size = new System.Drawing.Size(875, 493);
             ((System.Windows.Forms.Control)pnlZaehlerstaende).TabIndex = 0;
-            pnlZaehlerstaende.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            pnlZaehlerstaende.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlZaehlerstaende.XmlTag = "zaehlerstaende";
             // 
             // chartVerbrauch
@@ -2172,7 +2172,7 @@ namespace Mibelix.Vvw.Panels
             pnlDokumente.noResize = false;
             ((System.Windows.Forms.Control)pnlDokumente).Size = new System.Drawing.Size(875, 493);
             ((System.Windows.Forms.Control)pnlDokumente).TabIndex = 0;
-            pnlDokumente.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            pnlDokumente.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlDokumente.XmlTag = "dokumente";
             // 
             // lstDokumente
@@ -2255,7 +2255,7 @@ namespace Mibelix.Vvw.Panels
             pnlTermine.noResize = false;
             ((System.Windows.Forms.Control)pnlTermine).Size = new System.Drawing.Size(875, 493);
             ((System.Windows.Forms.Control)pnlTermine).TabIndex = 1;
-            pnlTermine.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            pnlTermine.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlTermine.XmlTag = "termine";
             // 
             // lstTermine
@@ -2348,7 +2348,7 @@ namespace Mibelix.Vvw.Panels
             pnlPreisentwicklung.noResize = false;
             ((System.Windows.Forms.Control)pnlPreisentwicklung).Size = new System.Drawing.Size(875, 493);
             ((System.Windows.Forms.Control)pnlPreisentwicklung).TabIndex = 3;
-            pnlPreisentwicklung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            pnlPreisentwicklung.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlPreisentwicklung.XmlTag = "preisentwicklung";
             // 
             // ctlChart
@@ -2443,7 +2443,7 @@ namespace Mibelix.Vvw.Panels
             pnlNotizen.noResize = false;
             ((System.Windows.Forms.Control)pnlNotizen).Size = new System.Drawing.Size(875, 493);
             ((System.Windows.Forms.Control)pnlNotizen).TabIndex = 0;
-            pnlNotizen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            pnlNotizen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             pnlNotizen.XmlTag = "notizen";
             // 
             // txtNotizen
@@ -2460,7 +2460,7 @@ namespace Mibelix.Vvw.Panels
             ((System.Windows.Forms.Control)txtNotizen).TabIndex = 1;
             txtNotizen.ToolTipText = "";
             txtNotizen.XmlClipboardAttributeType = Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            txtNotizen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eAttribute;
+            txtNotizen.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             txtNotizen.XmlIdentifierAttributeType = Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
             txtNotizen.XmlTag = "notiz";
             // 
