@@ -77,10 +77,10 @@ namespace Mibelix.Vvw.Classes
         // anwendungspath
         public static string getApplicationPath()
         {
-            // Location is upper-cased, so every path built from it, and the data-path fallback,
-            // comes back in capitals; callers comparing paths must compare case-insensitively.
+            // Location is kept as it is: upper-cased it names another folder on a case-sensitive
+            // file system.
             string path = Assembly.GetExecutingAssembly().Location;
-            return Path.GetDirectoryName(path).ToUpper();
+            return Path.GetDirectoryName(path);
         }
 
         /// <summary>

@@ -67,7 +67,7 @@ namespace TalmeZa.Classes
             {
                 throw new Exception("Falsche Versionsnummer in datapath.xml");
             }
-            // An empty first child falls back to the upper-cased application folder, not the
+            // An empty first child falls back to the application folder, not the
             // installation folder.
             return string.IsNullOrEmpty(node.ChildNodes[0].InnerText) ? getApplicationPath() : node.ChildNodes[0].InnerText;
         }
@@ -76,7 +76,7 @@ namespace TalmeZa.Classes
         {
             string executeFile;
             executeFile = System.Reflection.Assembly.GetExecutingAssembly().Location;
-            return System.IO.Path.GetDirectoryName(executeFile).ToUpper();
+            return System.IO.Path.GetDirectoryName(executeFile);
         }
     }
 }
