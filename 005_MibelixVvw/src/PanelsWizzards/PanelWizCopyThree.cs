@@ -293,7 +293,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lblSelectedPerson.TabIndex = 12;
             this.lblSelectedPerson.Text = "ctlLabel1";
             this.lblSelectedPerson.Visible = false;
-            this.lblSelectedPerson.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.lblSelectedPerson.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lblSelectedPerson.XmlTag = "selected_person";
             // 
             // lstPersonen

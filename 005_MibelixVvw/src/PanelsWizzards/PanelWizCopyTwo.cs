@@ -159,7 +159,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             this.lblSelectedVertrag.TabIndex = 14;
             this.lblSelectedVertrag.Text = "ctlLabel1";
             this.lblSelectedVertrag.Visible = false;
-            this.lblSelectedVertrag.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.lblSelectedVertrag.XmlElementType = Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             this.lblSelectedVertrag.XmlTag = "selected_vertrag";
             // 
             // lstVertraege
