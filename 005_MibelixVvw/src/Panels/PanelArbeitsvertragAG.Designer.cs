@@ -477,7 +477,7 @@ namespace Mibelix.Vvw.Panels
             this.cmbBefristet.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.cmbBefristet.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.cmbBefristet.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
-            this.cmbBefristet.XmlTag = "arbeitszeit_intervall";
+            this.cmbBefristet.XmlTag = "laufzeit";
             this.cmbBefristet.SelectedIndexChanged += new System.EventHandler(this.cmbBefristet_SelectedIndexChanged);
             // 
             // ctlDateEntry2
