@@ -176,7 +176,7 @@ namespace Mibelix.Vvw.Panels
 			txtOwnName.XmlTag = "own_name";
 			txtOwnName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eOwnName;
 			// pnlContainerArbeitnehmer
-			pnlContainerArbeitnehmer.Controls.AddRange(new Control[] { label16, txtArbeitnehmer, label17, txtStrasse, label21, txtEmail, picInvokeEmail, label18, txtPlz, label22, txtTelefon, label19, txtOrt, label23, txtTelefax, label20, txtHomepage, picInvokeHp, txtOwnName });
+			pnlContainerArbeitnehmer.Controls.AddRange(new Control[] { txtArbeitnehmer, txtStrasse, txtEmail, picInvokeEmail, txtPlz, txtTelefon, txtOrt, txtTelefax, txtHomepage, picInvokeHp, txtOwnName, label16, label17, label21, label18, label22, label19, label23, label20 });
 			pnlContainerArbeitnehmer.Dock = DockStyle.Top;
 			pnlContainerArbeitnehmer.Name = "pnlContainerArbeitnehmer";
 			pnlContainerArbeitnehmer.Size = new Size(843, 150);
@@ -322,7 +322,7 @@ namespace Mibelix.Vvw.Panels
 			ctlCheckBox3.AutoSize = true;
 			ctlCheckBox3.XmlTag = "aufenthaltsgenehmigung";
 			// pnlZusatzangaben
-			pnlZusatzangaben.Controls.AddRange(new Control[] { label7, txtPersonalnummer, label8, ctlDateEntry4, label9, ctlTextBox1, label10, cmbStaatsangehoerigkeit, label12, cmbFamilienstand, label13, upDownJahreVon, label14, ctlTextBox4, ctlPicInvoke1, label15, ctlTextBox7, label24, ctlTextBox9, label26, ctlTextBox3, label28, ctlTextBox5, label30, ctlTextBox8, label31, ctlCheckBox1, label32, ctlCheckBox3 });
+			pnlZusatzangaben.Controls.AddRange(new Control[] { txtPersonalnummer, ctlDateEntry4, ctlTextBox1, cmbStaatsangehoerigkeit, cmbFamilienstand, upDownJahreVon, ctlTextBox4, ctlPicInvoke1, ctlTextBox7, ctlTextBox9, ctlTextBox3, ctlTextBox5, ctlTextBox8, ctlCheckBox1, ctlCheckBox3, label7, label8, label9, label10, label12, label13, label14, label15, label24, label26, label28, label30, label31, label32 });
 			pnlZusatzangaben.Dock = DockStyle.Top;
 			pnlZusatzangaben.Name = "pnlZusatzangaben";
 			pnlZusatzangaben.Size = new Size(843, 206);
@@ -423,7 +423,7 @@ namespace Mibelix.Vvw.Panels
 			ctlPicInvoke6.AssociatedTextBox = ctlTextBox28;
 			toolie.SetToolTip(ctlPicInvoke6, "Startet den Internetbrowser und navigiert zu der eingetragenen Adresse");
 			// pnlContainerKrankenkasse
-			pnlContainerKrankenkasse.Controls.AddRange(new Control[] { label11, cmbKrankenkasse, label34, ctlTextBox29, label38, ctlTextBox10, ctlPicInvoke5, label36, ctlTextBox31, label35, ctlTextBox32, label40, ctlTextBox33, label33, ctlTextBox30, label41, ctlTextBox28, ctlPicInvoke6 });
+			pnlContainerKrankenkasse.Controls.AddRange(new Control[] { cmbKrankenkasse, ctlTextBox29, ctlTextBox10, ctlPicInvoke5, ctlTextBox31, ctlTextBox32, ctlTextBox33, ctlTextBox30, ctlTextBox28, ctlPicInvoke6, label11, label34, label38, label36, label35, label40, label33, label41 });
 			pnlContainerKrankenkasse.Dock = DockStyle.Top;
 			pnlContainerKrankenkasse.Name = "pnlContainerKrankenkasse";
 			pnlContainerKrankenkasse.Size = new Size(843, 150);
@@ -474,7 +474,7 @@ namespace Mibelix.Vvw.Panels
 			picInvokePassword.AssociatedCtlPassword = ctlPassword;
 			toolie.SetToolTip(picInvokePassword, "Überträgt den Eintrag in die Zwischenablage");
 			// pnlContainerZugangsdaten
-			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { label42, ctlUsername, picInvokeUsername, label43, ctlPassword, picInvokePassword });
+			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { ctlUsername, picInvokeUsername, ctlPassword, picInvokePassword, label42, label43 });
 			pnlContainerZugangsdaten.Dock = DockStyle.Top;
 			pnlContainerZugangsdaten.Name = "pnlContainerZugangsdaten";
 			pnlContainerZugangsdaten.Size = new Size(843, 38);
@@ -587,6 +587,7 @@ namespace Mibelix.Vvw.Panels
 			label44.Name = "label44";
 			label44.BackColor = lblColor;
 			label44.TextAlign = ContentAlignment.MiddleRight;
+			label44.Text = "EUR";
 			label63.Bounds = new Rectangle(439, 148, 212, 22);
 			label63.Name = "label63";
 			label63.BackColor = lblColor;
@@ -598,7 +599,7 @@ namespace Mibelix.Vvw.Panels
 			ctlNumEntry4.TextAlign = HorizontalAlignment.Right;
 			ctlNumEntry4.XmlTag = "zuschuss";
 			// pnlContainerEntgelt
-			pnlContainerEntgelt.Controls.AddRange(new Control[] { label50, cmbSteuerklasse, label51, cmbKirchensteuer, label52, ctlTextBox11, label53, cmbPersonengruppe, label55, ctlTextBox12, label56, txtIban, label57, ctlTextBox15, label58, ctlTextBox16, label59, ctlTextBox17, label61, ctlTextBox6, label62, ctlNumEntry3, label44, label63, ctlNumEntry4 });
+			pnlContainerEntgelt.Controls.AddRange(new Control[] { cmbSteuerklasse, cmbKirchensteuer, ctlTextBox11, cmbPersonengruppe, ctlTextBox12, txtIban, ctlTextBox15, ctlTextBox16, ctlTextBox17, ctlTextBox6, ctlNumEntry3, label44, ctlNumEntry4, label50, label51, label52, label53, label55, label56, label57, label58, label59, label61, label62, label63 });
 			pnlContainerEntgelt.Dock = DockStyle.Top;
 			pnlContainerEntgelt.Name = "pnlContainerEntgelt";
 			pnlContainerEntgelt.Size = new Size(843, 178);

@@ -274,7 +274,7 @@ namespace Mibelix.Vvw.Panels
 			txtOwnName.XmlTag = "own_name";
 			txtOwnName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eOwnName;
 			// pnlContainerAnbieter
-			pnlContainerAnbieter.Controls.AddRange(new Control[] { label16, cmbAnbieter, label17, ctlTextBox6, label21, ctlTextBox10, picInvokeEmail, label18, ctlTextBox7, label22, ctlTextBox11, label19, ctlTextBox8, label23, ctlTextBox12, label20, ctlTextBox9, picInvokeHp, txtOwnName });
+			pnlContainerAnbieter.Controls.AddRange(new Control[] { cmbAnbieter, ctlTextBox6, ctlTextBox10, picInvokeEmail, ctlTextBox7, ctlTextBox11, ctlTextBox8, ctlTextBox12, ctlTextBox9, picInvokeHp, txtOwnName, label16, label17, label21, label18, label22, label19, label23, label20 });
 			pnlContainerAnbieter.Dock = DockStyle.Top;
 			pnlContainerAnbieter.Name = "pnlContainerAnbieter";
 			pnlContainerAnbieter.Size = new Size(843, 150);
@@ -339,7 +339,7 @@ namespace Mibelix.Vvw.Panels
 			txtMeldung_Telefax.Name = "txtMeldung_Telefax";
 			txtMeldung_Telefax.XmlTag = "meldung_telefax";
 			// pnlContainerMeldungen
-			pnlContainerMeldungen.Controls.AddRange(new Control[] { label37, txtMeldung_Email, ctlPicInvoke2, label35, txtMeldung_Telefon, label36, txtMeldung_Homepage, ctlPicInvoke1, label38, txtMeldung_Telefax });
+			pnlContainerMeldungen.Controls.AddRange(new Control[] { txtMeldung_Email, ctlPicInvoke2, txtMeldung_Telefon, txtMeldung_Homepage, ctlPicInvoke1, txtMeldung_Telefax, label37, label35, label36, label38 });
 			pnlContainerMeldungen.Dock = DockStyle.Top;
 			pnlContainerMeldungen.Name = "pnlContainerMeldungen";
 			pnlContainerMeldungen.Size = new Size(843, 66);
@@ -390,7 +390,7 @@ namespace Mibelix.Vvw.Panels
 			picInvokePassword.AssociatedCtlPassword = ctlPassword;
 			toolie.SetToolTip(picInvokePassword, "Überträgt den Eintrag in die Zwischenablage");
 			// pnlContainerZugangsdaten
-			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { label39, ctlUsername, picInvokeUsername, label40, ctlPassword, picInvokePassword });
+			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { ctlUsername, picInvokeUsername, ctlPassword, picInvokePassword, label39, label40 });
 			pnlContainerZugangsdaten.Dock = DockStyle.Top;
 			pnlContainerZugangsdaten.Name = "pnlContainerZugangsdaten";
 			pnlContainerZugangsdaten.Size = new Size(843, 38);
@@ -440,7 +440,7 @@ namespace Mibelix.Vvw.Panels
 			txtVerbrauchsstellePlz.Name = "txtVerbrauchsstellePlz";
 			txtVerbrauchsstellePlz.XmlTag = "verbrauchsstelle_plz";
 			// pnlContainerVerbrauchsstelle
-			pnlContainerVerbrauchsstelle.Controls.AddRange(new Control[] { label24, txtVerbrauchsstelleStrasse, picGet, label34, txtVerbrauchsstelleOrt, label30, txtVerbrauchsstellePlz });
+			pnlContainerVerbrauchsstelle.Controls.AddRange(new Control[] { txtVerbrauchsstelleStrasse, picGet, txtVerbrauchsstelleOrt, txtVerbrauchsstellePlz, label24, label34, label30 });
 			pnlContainerVerbrauchsstelle.Dock = DockStyle.Top;
 			pnlContainerVerbrauchsstelle.Name = "pnlContainerVerbrauchsstelle";
 			pnlContainerVerbrauchsstelle.Size = new Size(843, 66);
@@ -478,6 +478,7 @@ namespace Mibelix.Vvw.Panels
 			label32.Name = "label32";
 			label32.BackColor = lblColor;
 			label32.TextAlign = ContentAlignment.MiddleRight;
+			label32.Text = "kWh";
 			label1.Bounds = new Rectangle(0, 36, 212, 22);
 			label1.Name = "label1";
 			label1.BackColor = lblColor;
@@ -498,7 +499,7 @@ namespace Mibelix.Vvw.Panels
 			ctlCheckBox1.AutoSize = true;
 			ctlCheckBox1.XmlTag = "oekogas";
 			// pnlContainerTarif
-			pnlContainerTarif.Controls.AddRange(new Control[] { label6, txtTarif, label3, ctlNumEntry3, label32, label1, txtKundennummer, label13, ctlCheckBox1 });
+			pnlContainerTarif.Controls.AddRange(new Control[] { txtTarif, ctlNumEntry3, label32, txtKundennummer, ctlCheckBox1, label6, label3, label1, label13 });
 			pnlContainerTarif.Dock = DockStyle.Top;
 			pnlContainerTarif.Name = "pnlContainerTarif";
 			pnlContainerTarif.Size = new Size(843, 66);
@@ -544,12 +545,12 @@ namespace Mibelix.Vvw.Panels
 			ctlNumEntry5.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			ctlNumEntry5.TextAlign = HorizontalAlignment.Right;
 			ctlNumEntry5.XmlTag = "grundpreis";
-			ctlLabelUnited1.Bounds = new Rectangle(559, 8, 15, 22);
+			ctlLabelUnited1.Bounds = new Rectangle(519, 8, 15, 22);
 			ctlLabelUnited1.Name = "ctlLabelUnited1";
 			ctlLabelUnited1.BackColor = Color.PaleGreen;
 			ctlLabelUnited1.CtlUnited = cmbGrundpreis;
 			ctlLabelUnited1.Visible = false;
-			cmbGrundpreis.Bounds = new Rectangle(579, 8, 70, 22);
+			cmbGrundpreis.Bounds = new Rectangle(539, 8, 55, 22);
 			cmbGrundpreis.Name = "cmbGrundpreis";
 			cmbGrundpreis.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbGrundpreis.XmlTag = "grundpreis_intervall";
@@ -668,6 +669,7 @@ namespace Mibelix.Vvw.Panels
 			label26.Name = "label26";
 			label26.BackColor = lblColor;
 			label26.TextAlign = ContentAlignment.MiddleRight;
+			label26.Text = "EUR";
 			label8.Bounds = new Rectangle(0, 120, 212, 22);
 			label8.Name = "label8";
 			label8.BackColor = lblColor;
@@ -703,6 +705,7 @@ namespace Mibelix.Vvw.Panels
 			label10.Name = "label10";
 			label10.BackColor = lblColor;
 			label10.TextAlign = ContentAlignment.MiddleRight;
+			label10.Text = "ct/kWh";
 			label5.Bounds = new Rectangle(439, 148, 212, 22);
 			label5.Name = "label5";
 			label5.BackColor = lblColor;
@@ -717,7 +720,7 @@ namespace Mibelix.Vvw.Panels
 			lblBonus.Name = "lblBonus";
 			lblBonus.BackColor = lblColor;
 			lblBonus.TextAlign = ContentAlignment.MiddleRight;
-			cmbBonus.Bounds = new Rectangle(579, 148, 70, 22);
+			cmbBonus.Bounds = new Rectangle(539, 148, 55, 22);
 			cmbBonus.Name = "cmbBonus";
 			cmbBonus.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbBonus.XmlTag = "bonus_art";
@@ -736,13 +739,14 @@ namespace Mibelix.Vvw.Panels
 			label33.Name = "label33";
 			label33.BackColor = lblColor;
 			label33.TextAlign = ContentAlignment.MiddleRight;
+			label33.Text = "EUR";
 			label31.Bounds = new Rectangle(439, 176, 212, 22);
 			label31.Name = "label31";
 			label31.BackColor = lblColor;
 			label31.Text = "";
 			label31.TextAlign = ContentAlignment.MiddleLeft;
 			// pnlContainerTermine
-			pnlContainerTermine.Controls.AddRange(new Control[] { label15, datGarantie, picGarantieTermin, label14, ctlNumEntry5, ctlLabelUnited1, cmbGrundpreis, label7, datBeginn, label9, cmbAktuell, label2, datBindung, picBindungTermin, picCalcBindung, label27, cmbIntervall, label28, datKuendigung, picKuendTermin, picCalcKuendDatum, label25, numBeitrag, label26, label8, ctlDateEntry3, label29, cmbZahlungsart, label4, ctlNumEntry2, label10, label5, numBonus, lblBonus, cmbBonus, label11, ctlNumEntry4, label33, label31 });
+			pnlContainerTermine.Controls.AddRange(new Control[] { datGarantie, picGarantieTermin, ctlNumEntry5, ctlLabelUnited1, cmbGrundpreis, datBeginn, cmbAktuell, datBindung, picBindungTermin, picCalcBindung, cmbIntervall, datKuendigung, picKuendTermin, picCalcKuendDatum, numBeitrag, label26, ctlDateEntry3, cmbZahlungsart, ctlNumEntry2, label10, numBonus, lblBonus, cmbBonus, ctlNumEntry4, label33, label15, label14, label7, label9, label2, label27, label28, label25, label8, label29, label4, label5, label11, label31 });
 			pnlContainerTermine.Dock = DockStyle.Top;
 			pnlContainerTermine.Name = "pnlContainerTermine";
 			pnlContainerTermine.Size = new Size(843, 206);

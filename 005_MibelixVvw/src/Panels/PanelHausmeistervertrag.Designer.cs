@@ -198,7 +198,7 @@ namespace Mibelix.Vvw.Panels
 			txtOwnName.XmlTag = "own_name";
 			txtOwnName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eOwnName;
 			// pnlContainerMieterVermieter
-			pnlContainerMieterVermieter.Controls.AddRange(new Control[] { lblBezVertragsnehmerIst, cmbVertragsnehmerIst, txtOwnName });
+			pnlContainerMieterVermieter.Controls.AddRange(new Control[] { cmbVertragsnehmerIst, txtOwnName, lblBezVertragsnehmerIst });
 			pnlContainerMieterVermieter.Dock = DockStyle.Top;
 			pnlContainerMieterVermieter.Name = "pnlContainerMieterVermieter";
 			pnlContainerMieterVermieter.Size = new Size(843, 38);
@@ -323,7 +323,7 @@ namespace Mibelix.Vvw.Panels
 			picInvokeHp.AssociatedTextBox = ctlTextBox9;
 			toolie.SetToolTip(picInvokeHp, "Startet den Internetbrowser und navigiert zu der eingetragenen Adresse");
 			// pnlContainerPerson
-			pnlContainerPerson.Controls.AddRange(new Control[] { label2, cmbAnrede, lblTitel, cmbTitel, lblVorname, txtVorname, lblName, txtName, label17, ctlTextBox6, label21, ctlTextBox10, picInvokeEmail, label18, ctlTextBox7, label22, ctlTextBox11, label19, ctlTextBox8, label23, ctlTextBox12, label20, ctlTextBox9, picInvokeHp });
+			pnlContainerPerson.Controls.AddRange(new Control[] { cmbAnrede, cmbTitel, txtVorname, txtName, ctlTextBox6, ctlTextBox10, picInvokeEmail, ctlTextBox7, ctlTextBox11, ctlTextBox8, ctlTextBox12, ctlTextBox9, picInvokeHp, label2, lblTitel, lblVorname, lblName, label17, label21, label18, label22, label19, label23, label20 });
 			pnlContainerPerson.Dock = DockStyle.Top;
 			pnlContainerPerson.Name = "pnlContainerPerson";
 			pnlContainerPerson.Size = new Size(843, 178);
@@ -375,7 +375,7 @@ namespace Mibelix.Vvw.Panels
 			ctlNumericUpDown1.Maximum = 10000;
 			ctlNumericUpDown1.XmlTag = "wohneinheiten";
 			// pnlContaierObjekt
-			pnlContaierObjekt.Controls.AddRange(new Control[] { label4, txtObjektStrasse, label6, txtObjektOrt, label5, txtObjektPlz, label7, ctlNumericUpDown1 });
+			pnlContaierObjekt.Controls.AddRange(new Control[] { txtObjektStrasse, txtObjektOrt, txtObjektPlz, ctlNumericUpDown1, label4, label6, label5, label7 });
 			pnlContaierObjekt.Dock = DockStyle.Top;
 			pnlContaierObjekt.Name = "pnlContaierObjekt";
 			pnlContaierObjekt.Size = new Size(843, 66);
@@ -448,7 +448,7 @@ namespace Mibelix.Vvw.Panels
 			toolie.SetToolTip(ctlCheckBox4, "Abnahmeprotokoll vorhanden");
 			ctlCheckBox4.XmlTag = "abnahmeprotokoll";
 			// pnlContainerHausmeistervertrag
-			pnlContainerHausmeistervertrag.Controls.AddRange(new Control[] { label13, cmbArtAnstellung, lblMonatlich, chkMonatlich, lblArbeitszeit, numArbeitszeit, lblArbeitszeitCaption, lblUrlaub, numUrlaub, label1, cmbAbnahme, ctlCheckBox4 });
+			pnlContainerHausmeistervertrag.Controls.AddRange(new Control[] { cmbArtAnstellung, chkMonatlich, numArbeitszeit, lblArbeitszeitCaption, numUrlaub, cmbAbnahme, ctlCheckBox4, label13, lblMonatlich, lblArbeitszeit, lblUrlaub, label1 });
 			pnlContainerHausmeistervertrag.Dock = DockStyle.Top;
 			pnlContainerHausmeistervertrag.Name = "pnlContainerHausmeistervertrag";
 			pnlContainerHausmeistervertrag.Size = new Size(843, 94);
@@ -496,6 +496,7 @@ namespace Mibelix.Vvw.Panels
 			lblPersonenCurrency.Name = "lblPersonenCurrency";
 			lblPersonenCurrency.BackColor = lblColor;
 			lblPersonenCurrency.TextAlign = ContentAlignment.MiddleRight;
+			lblPersonenCurrency.Text = "EUR";
 			lblDeckungVermoegen.Bounds = new Rectangle(439, 36, 212, 22);
 			lblDeckungVermoegen.Name = "lblDeckungVermoegen";
 			lblDeckungVermoegen.BackColor = lblColor;
@@ -510,6 +511,7 @@ namespace Mibelix.Vvw.Panels
 			lblVermoegenCurrency.Name = "lblVermoegenCurrency";
 			lblVermoegenCurrency.BackColor = lblColor;
 			lblVermoegenCurrency.TextAlign = ContentAlignment.MiddleRight;
+			lblVermoegenCurrency.Text = "EUR";
 			lblDeckungSchluessel.Bounds = new Rectangle(0, 64, 212, 22);
 			lblDeckungSchluessel.Name = "lblDeckungSchluessel";
 			lblDeckungSchluessel.BackColor = lblColor;
@@ -524,8 +526,9 @@ namespace Mibelix.Vvw.Panels
 			lblSchluesselCurrency.Name = "lblSchluesselCurrency";
 			lblSchluesselCurrency.BackColor = lblColor;
 			lblSchluesselCurrency.TextAlign = ContentAlignment.MiddleRight;
+			lblSchluesselCurrency.Text = "EUR";
 			// pnlContainerHaftung
-			pnlContainerHaftung.Controls.AddRange(new Control[] { lblHaftung, chkHaftung, lblBerufshaftpflicht, chkBerufshaftpflicht, lblDeckungPersonen, numDeckungPersonen, lblPersonenCurrency, lblDeckungVermoegen, numDeckungVermoegen, lblVermoegenCurrency, lblDeckungSchluessel, numDeckungSchluessel, lblSchluesselCurrency });
+			pnlContainerHaftung.Controls.AddRange(new Control[] { chkHaftung, chkBerufshaftpflicht, numDeckungPersonen, lblPersonenCurrency, numDeckungVermoegen, lblVermoegenCurrency, numDeckungSchluessel, lblSchluesselCurrency, lblHaftung, lblBerufshaftpflicht, lblDeckungPersonen, lblDeckungVermoegen, lblDeckungSchluessel });
 			pnlContainerHaftung.Dock = DockStyle.Top;
 			pnlContainerHaftung.Name = "pnlContainerHaftung";
 			pnlContainerHaftung.Size = new Size(843, 94);
@@ -576,7 +579,7 @@ namespace Mibelix.Vvw.Panels
 			picInvokePassword.AssociatedCtlPassword = ctlPassword;
 			toolie.SetToolTip(picInvokePassword, "Überträgt den Eintrag in die Zwischenablage");
 			// pnlContainerZugangsdaten
-			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { label3, ctlUsername, picInvokeUsername, label15, ctlPassword, picInvokePassword });
+			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { ctlUsername, picInvokeUsername, ctlPassword, picInvokePassword, label3, label15 });
 			pnlContainerZugangsdaten.Dock = DockStyle.Top;
 			pnlContainerZugangsdaten.Name = "pnlContainerZugangsdaten";
 			pnlContainerZugangsdaten.Size = new Size(843, 38);
@@ -617,6 +620,7 @@ namespace Mibelix.Vvw.Panels
 			label26.Name = "label26";
 			label26.BackColor = lblColor;
 			label26.TextAlign = ContentAlignment.MiddleRight;
+			label26.Text = "EUR";
 			label11.Bounds = new Rectangle(0, 36, 212, 22);
 			label11.Name = "label11";
 			label11.BackColor = lblColor;
@@ -714,7 +718,7 @@ namespace Mibelix.Vvw.Panels
 			cmbAktuell.XmlTag = "aktuell";
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
 			// pnlContainerTermine
-			pnlContainerTermine.Controls.AddRange(new Control[] { label9, datBeginn, lblHonorar, numVerguetung, label26, label11, cmbLaufzeit, label27, cmbIntervall, lblBefristet, datBefristung, picBefristetTermin, calcDateBefristet, label29, cmbZahlungsart, label12, datKuendigung, picKuendTermin, label25, cmbAktuell });
+			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, numVerguetung, label26, cmbLaufzeit, cmbIntervall, datBefristung, picBefristetTermin, calcDateBefristet, cmbZahlungsart, datKuendigung, picKuendTermin, cmbAktuell, label9, lblHonorar, label11, label27, lblBefristet, label29, label12, label25 });
 			pnlContainerTermine.Dock = DockStyle.Top;
 			pnlContainerTermine.Name = "pnlContainerTermine";
 			pnlContainerTermine.Size = new Size(843, 122);

@@ -431,7 +431,7 @@ namespace Mibelix.Vvw.Panels
 			ctlPicInvoke10.AssociatedTextBox = ctlTextBox26;
 			toolie.SetToolTip(ctlPicInvoke10, "Startet den Internetbrowser und navigiert zu der eingetragenen Adresse");
 			// pnlContainerGrundbuchamt
-			pnlContainerGrundbuchamt.Controls.AddRange(new Control[] { label64, ctlTextBox24, label73, ctlTextBox27, label76, ctlTextBox25, ctlPicInvoke9, label75, ctlTextBox29, label74, ctlTextBox30, label77, ctlTextBox31, label65, ctlTextBox28, label78, ctlTextBox26, ctlPicInvoke10 });
+			pnlContainerGrundbuchamt.Controls.AddRange(new Control[] { ctlTextBox24, ctlTextBox27, ctlTextBox25, ctlPicInvoke9, ctlTextBox29, ctlTextBox30, ctlTextBox31, ctlTextBox28, ctlTextBox26, ctlPicInvoke10, label64, label73, label76, label75, label74, label77, label65, label78 });
 			pnlContainerGrundbuchamt.Dock = DockStyle.Top;
 			pnlContainerGrundbuchamt.Name = "pnlContainerGrundbuchamt";
 			pnlContainerGrundbuchamt.Size = new Size(843, 150);
@@ -552,7 +552,7 @@ namespace Mibelix.Vvw.Panels
 			txtOwnName.XmlTag = "own_name";
 			txtOwnName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eOwnName;
 			// pnlContainerVerkaeufer
-			pnlContainerVerkaeufer.Controls.AddRange(new Control[] { label16, txtVerkaeufer, label17, txtStrasse, label21, txtEmail, picInvokeEmail, label18, txtPlz, label22, txtTelefon, label19, txtOrt, label23, txtTelefax, label20, txtHomepage, picInvokeHp, txtOwnName });
+			pnlContainerVerkaeufer.Controls.AddRange(new Control[] { txtVerkaeufer, txtStrasse, txtEmail, picInvokeEmail, txtPlz, txtTelefon, txtOrt, txtTelefax, txtHomepage, picInvokeHp, txtOwnName, label16, label17, label21, label18, label22, label19, label23, label20 });
 			pnlContainerVerkaeufer.Dock = DockStyle.Top;
 			pnlContainerVerkaeufer.Name = "pnlContainerVerkaeufer";
 			pnlContainerVerkaeufer.Size = new Size(843, 150);
@@ -604,7 +604,7 @@ namespace Mibelix.Vvw.Panels
 			picInvokePasswordV.AssociatedCtlPassword = ctlPasswordV;
 			toolie.SetToolTip(picInvokePasswordV, "Überträgt den Eintrag in die Zwischenablage");
 			// pnlContainerZugangsdaten
-			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { label13, ctlUsernameV, picInvokeUsernameV, label2, ctlPasswordV, picInvokePasswordV });
+			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { ctlUsernameV, picInvokeUsernameV, ctlPasswordV, picInvokePasswordV, label13, label2 });
 			pnlContainerZugangsdaten.Dock = DockStyle.Top;
 			pnlContainerZugangsdaten.Name = "pnlContainerZugangsdaten";
 			pnlContainerZugangsdaten.Size = new Size(843, 38);
@@ -701,7 +701,7 @@ namespace Mibelix.Vvw.Panels
 			label11.Text = "";
 			label11.TextAlign = ContentAlignment.MiddleLeft;
 			// pnlContainerObjekt
-			pnlContainerObjekt.Controls.AddRange(new Control[] { label38, cmbObjektArt, label27, ctlTextBox5, label37, ctlNumericUpDown1, label1, ctlTextBox7, label41, ctlNumericUpDown2, label14, label5, txtObjektOrt, label12, chkKapitalLv, label8, cmbLandO, label11 });
+			pnlContainerObjekt.Controls.AddRange(new Control[] { cmbObjektArt, ctlTextBox5, ctlNumericUpDown1, ctlTextBox7, ctlNumericUpDown2, label14, txtObjektOrt, chkKapitalLv, cmbLandO, label38, label27, label37, label1, label41, label5, label12, label8, label11 });
 			pnlContainerObjekt.Dock = DockStyle.Top;
 			pnlContainerObjekt.Name = "pnlContainerObjekt";
 			pnlContainerObjekt.Size = new Size(843, 150);
@@ -738,6 +738,7 @@ namespace Mibelix.Vvw.Panels
 			label15.Name = "label15";
 			label15.BackColor = lblColor;
 			label15.TextAlign = ContentAlignment.MiddleRight;
+			label15.Text = "EUR";
 			label24.Bounds = new Rectangle(0, 36, 212, 22);
 			label24.Name = "label24";
 			label24.BackColor = lblColor;
@@ -750,7 +751,7 @@ namespace Mibelix.Vvw.Panels
 			ctlDateEntry6.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			ctlDateEntry6.XmlTag = "grunderwerbsteuer_gezahlt";
 			// pnlContainerGegenstand
-			pnlContainerGegenstand.Controls.AddRange(new Control[] { label30, txtBezeichnung, label28, ctlNumEntry1, label15, label24, ctlDateEntry6 });
+			pnlContainerGegenstand.Controls.AddRange(new Control[] { txtBezeichnung, ctlNumEntry1, label15, ctlDateEntry6, label30, label28, label24 });
 			pnlContainerGegenstand.Dock = DockStyle.Top;
 			pnlContainerGegenstand.Name = "pnlContainerGegenstand";
 			pnlContainerGegenstand.Size = new Size(843, 66);
@@ -780,6 +781,7 @@ namespace Mibelix.Vvw.Panels
 			label26.Name = "label26";
 			label26.BackColor = lblColor;
 			label26.TextAlign = ContentAlignment.MiddleRight;
+			label26.Text = "EUR";
 			label7.Bounds = new Rectangle(439, 8, 212, 22);
 			label7.Name = "label7";
 			label7.BackColor = lblColor;
@@ -876,7 +878,7 @@ namespace Mibelix.Vvw.Panels
 			toolie.SetToolTip(picTerminGewaehrleistung, "Erstellt einen Termin zum Ende der Gewährleistung");
 			picTerminGewaehrleistung.Click += picTerminGewaehrleistung_Click;
 			// pnlContainerTermine
-			pnlContainerTermine.Controls.AddRange(new Control[] { lblZahlbetrag, numKaufpreis, label26, label7, datKaufpreisFaellig, picTerminKaufpreis, label10, datKaufpreisUeberwiesen, label4, datSchluessel, picTerminSchluessel, label9, datFertigstellung, picTerminFertigstellung, lblAnzahl, datGewaehrleistung, picTerminGewaehrleistung });
+			pnlContainerTermine.Controls.AddRange(new Control[] { numKaufpreis, label26, datKaufpreisFaellig, picTerminKaufpreis, datKaufpreisUeberwiesen, datSchluessel, picTerminSchluessel, datFertigstellung, picTerminFertigstellung, datGewaehrleistung, picTerminGewaehrleistung, lblZahlbetrag, label7, label10, label4, label9, lblAnzahl });
 			pnlContainerTermine.Dock = DockStyle.Top;
 			pnlContainerTermine.Name = "pnlContainerTermine";
 			pnlContainerTermine.Size = new Size(843, 94);
@@ -961,6 +963,7 @@ namespace Mibelix.Vvw.Panels
 			label47.Name = "label47";
 			label47.BackColor = lblColor;
 			label47.TextAlign = ContentAlignment.MiddleRight;
+			label47.Text = "EUR";
 			label48.Bounds = new Rectangle(0, 36, 212, 22);
 			label48.Name = "label48";
 			label48.BackColor = lblColor;
@@ -994,7 +997,7 @@ namespace Mibelix.Vvw.Panels
 			ctlDateEntry7.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			ctlDateEntry7.XmlTag = "notarkosten_kauf_gezahlt";
 			// pnlContainerBeurkundungKaufvertrag
-			pnlContainerBeurkundungKaufvertrag.Controls.AddRange(new Control[] { label66, ctlTextBox22, label29, ctlNumEntry3, label47, label48, datBeurkundungKauf, picTerminBeurkundungKauf, label71, ctlDateEntry7 });
+			pnlContainerBeurkundungKaufvertrag.Controls.AddRange(new Control[] { ctlTextBox22, ctlNumEntry3, label47, datBeurkundungKauf, picTerminBeurkundungKauf, ctlDateEntry7, label66, label29, label48, label71 });
 			pnlContainerBeurkundungKaufvertrag.Dock = DockStyle.Top;
 			pnlContainerBeurkundungKaufvertrag.Name = "pnlContainerBeurkundungKaufvertrag";
 			pnlContainerBeurkundungKaufvertrag.Size = new Size(843, 66);
@@ -1031,6 +1034,7 @@ namespace Mibelix.Vvw.Panels
 			label69.Name = "label69";
 			label69.BackColor = lblColor;
 			label69.TextAlign = ContentAlignment.MiddleRight;
+			label69.Text = "EUR";
 			label70.Bounds = new Rectangle(0, 36, 212, 22);
 			label70.Name = "label70";
 			label70.BackColor = lblColor;
@@ -1064,7 +1068,7 @@ namespace Mibelix.Vvw.Panels
 			ctlDateEntry8.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			ctlDateEntry8.XmlTag = "notarkosten_bau_gezahlt";
 			// pnlContainerBeurkundungBautraeger
-			pnlContainerBeurkundungBautraeger.Controls.AddRange(new Control[] { label67, ctlTextBox23, label68, ctlNumEntry5, label69, label70, datBeurkundungBau, picTerminBeurkundungBau, label72, ctlDateEntry8 });
+			pnlContainerBeurkundungBautraeger.Controls.AddRange(new Control[] { ctlTextBox23, ctlNumEntry5, label69, datBeurkundungBau, picTerminBeurkundungBau, ctlDateEntry8, label67, label68, label70, label72 });
 			pnlContainerBeurkundungBautraeger.Dock = DockStyle.Top;
 			pnlContainerBeurkundungBautraeger.Name = "pnlContainerBeurkundungBautraeger";
 			pnlContainerBeurkundungBautraeger.Size = new Size(843, 66);
@@ -1174,7 +1178,7 @@ namespace Mibelix.Vvw.Panels
 			ctlPicInvoke4.AssociatedTextBox = ctlTextBox11;
 			toolie.SetToolTip(ctlPicInvoke4, "Startet den Internetbrowser und navigiert zu der eingetragenen Adresse");
 			// pnlContainerMakler
-			pnlContainerMakler.Controls.AddRange(new Control[] { label34, ctlTextBox3, label36, ctlTextBox12, label44, ctlTextBox10, ctlPicInvoke3, label43, ctlTextBox14, label42, ctlTextBox15, label45, ctlTextBox16, label35, ctlTextBox13, label46, ctlTextBox11, ctlPicInvoke4 });
+			pnlContainerMakler.Controls.AddRange(new Control[] { ctlTextBox3, ctlTextBox12, ctlTextBox10, ctlPicInvoke3, ctlTextBox14, ctlTextBox15, ctlTextBox16, ctlTextBox13, ctlTextBox11, ctlPicInvoke4, label34, label36, label44, label43, label42, label45, label35, label46 });
 			pnlContainerMakler.Dock = DockStyle.Top;
 			pnlContainerMakler.Name = "pnlContainerMakler";
 			pnlContainerMakler.Size = new Size(843, 150);
@@ -1225,7 +1229,7 @@ namespace Mibelix.Vvw.Panels
 			ctlPicInvoke2.AssociatedCtlPassword = ctlPassword1;
 			toolie.SetToolTip(ctlPicInvoke2, "Überträgt den Eintrag in die Zwischenablage");
 			// pnlContainerZugangsdatenMakler
-			pnlContainerZugangsdatenMakler.Controls.AddRange(new Control[] { label31, ctlUsername1, ctlPicInvoke1, label32, ctlPassword1, ctlPicInvoke2 });
+			pnlContainerZugangsdatenMakler.Controls.AddRange(new Control[] { ctlUsername1, ctlPicInvoke1, ctlPassword1, ctlPicInvoke2, label31, label32 });
 			pnlContainerZugangsdatenMakler.Dock = DockStyle.Top;
 			pnlContainerZugangsdatenMakler.Name = "pnlContainerZugangsdatenMakler";
 			pnlContainerZugangsdatenMakler.Size = new Size(843, 38);
@@ -1254,6 +1258,7 @@ namespace Mibelix.Vvw.Panels
 			label53.Name = "label53";
 			label53.BackColor = lblColor;
 			label53.TextAlign = ContentAlignment.MiddleRight;
+			label53.Text = "EUR";
 			label52.Bounds = new Rectangle(439, 8, 212, 22);
 			label52.Name = "label52";
 			label52.BackColor = lblColor;
@@ -1266,7 +1271,7 @@ namespace Mibelix.Vvw.Panels
 			ctlDateEntry11.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			ctlDateEntry11.XmlTag = "provision_gezahlt";
 			// pnlContainerTermineMakler
-			pnlContainerTermineMakler.Controls.AddRange(new Control[] { label55, ctlNumEntry2, label53, label52, ctlDateEntry11 });
+			pnlContainerTermineMakler.Controls.AddRange(new Control[] { ctlNumEntry2, label53, ctlDateEntry11, label55, label52 });
 			pnlContainerTermineMakler.Dock = DockStyle.Top;
 			pnlContainerTermineMakler.Name = "pnlContainerTermineMakler";
 			pnlContainerTermineMakler.Size = new Size(843, 38);

@@ -298,7 +298,7 @@ namespace Mibelix.Vvw.Panels
 			txtOwnName.XmlTag = "own_name";
 			txtOwnName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eOwnName;
 			// pnlContainerGesellschaft
-			pnlContainerGesellschaft.Controls.AddRange(new Control[] { label16, cmbVersicherungsgesellschaft, label17, ctlTextBox6, label21, ctlTextBox10, picInvokeEmail, label18, ctlTextBox7, label22, ctlTextBox11, label19, ctlTextBox8, label23, ctlTextBox12, label20, ctlTextBox9, picInvokeHp, txtOwnName });
+			pnlContainerGesellschaft.Controls.AddRange(new Control[] { cmbVersicherungsgesellschaft, ctlTextBox6, ctlTextBox10, picInvokeEmail, ctlTextBox7, ctlTextBox11, ctlTextBox8, ctlTextBox12, ctlTextBox9, picInvokeHp, txtOwnName, label16, label17, label21, label18, label22, label19, label23, label20 });
 			pnlContainerGesellschaft.Dock = DockStyle.Top;
 			pnlContainerGesellschaft.Name = "pnlContainerGesellschaft";
 			pnlContainerGesellschaft.Size = new Size(843, 150);
@@ -350,7 +350,7 @@ namespace Mibelix.Vvw.Panels
 			picInvokePassword.AssociatedCtlPassword = ctlPassword;
 			toolie.SetToolTip(picInvokePassword, "Überträgt den Eintrag in die Zwischenablage");
 			// pnlContainerZugangsdaten
-			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { label31, ctlUsername, picInvokeUsername, label34, ctlPassword, picInvokePassword });
+			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { ctlUsername, picInvokeUsername, ctlPassword, picInvokePassword, label31, label34 });
 			pnlContainerZugangsdaten.Dock = DockStyle.Top;
 			pnlContainerZugangsdaten.Name = "pnlContainerZugangsdaten";
 			pnlContainerZugangsdaten.Size = new Size(843, 38);
@@ -468,7 +468,7 @@ namespace Mibelix.Vvw.Panels
 			label14.TextAlign = ContentAlignment.MiddleRight;
 			label14.Text = "%";
 			// pnlContainerTarif
-			pnlContainerTarif.Controls.AddRange(new Control[] { lblVersnummer, txtVersSchein, label6, txtTarif, label1, txtKundennummer, label9, cmbAktuell, label2, txtKennzeichen, label3, cmbFahrzeugart, label4, cmbHersteller, label10, ctlTextBox3, label11, ctlTextBox4, label12, ctlTextBox5, label13, ctlNumericUpDown1, label14 });
+			pnlContainerTarif.Controls.AddRange(new Control[] { txtVersSchein, txtTarif, txtKundennummer, cmbAktuell, txtKennzeichen, cmbFahrzeugart, cmbHersteller, ctlTextBox3, ctlTextBox4, ctlTextBox5, ctlNumericUpDown1, label14, lblVersnummer, label6, label1, label9, label2, label3, label4, label10, label11, label12, label13 });
 			pnlContainerTarif.Dock = DockStyle.Top;
 			pnlContainerTarif.Name = "pnlContainerTarif";
 			pnlContainerTarif.Size = new Size(843, 178);
@@ -498,6 +498,7 @@ namespace Mibelix.Vvw.Panels
 			label24.Name = "label24";
 			label24.BackColor = lblColor;
 			label24.TextAlign = ContentAlignment.MiddleRight;
+			label24.Text = "EUR";
 			label15.Bounds = new Rectangle(439, 8, 212, 22);
 			label15.Name = "label15";
 			label15.BackColor = lblColor;
@@ -605,6 +606,7 @@ namespace Mibelix.Vvw.Panels
 			lblVkSbBez.Name = "lblVkSbBez";
 			lblVkSbBez.BackColor = lblColor;
 			lblVkSbBez.TextAlign = ContentAlignment.MiddleRight;
+			lblVkSbBez.Text = "EUR";
 			lblTkSb.Bounds = new Rectangle(439, 176, 212, 22);
 			lblTkSb.Name = "lblTkSb";
 			lblTkSb.BackColor = lblColor;
@@ -619,6 +621,7 @@ namespace Mibelix.Vvw.Panels
 			lblTkSbBez.Name = "lblTkSbBez";
 			lblTkSbBez.BackColor = lblColor;
 			lblTkSbBez.TextAlign = ContentAlignment.MiddleRight;
+			lblTkSbBez.Text = "EUR";
 			lblVkBeitrag.Bounds = new Rectangle(0, 204, 212, 22);
 			lblVkBeitrag.Name = "lblVkBeitrag";
 			lblVkBeitrag.BackColor = lblColor;
@@ -634,6 +637,7 @@ namespace Mibelix.Vvw.Panels
 			lblVkBeitragBez.Name = "lblVkBeitragBez";
 			lblVkBeitragBez.BackColor = lblColor;
 			lblVkBeitragBez.TextAlign = ContentAlignment.MiddleRight;
+			lblVkBeitragBez.Text = "EUR";
 			lblTkBeitrag.Bounds = new Rectangle(439, 204, 212, 22);
 			lblTkBeitrag.Name = "lblTkBeitrag";
 			lblTkBeitrag.BackColor = lblColor;
@@ -649,8 +653,9 @@ namespace Mibelix.Vvw.Panels
 			lblTkBeitragBez.Name = "lblTkBeitragBez";
 			lblTkBeitragBez.BackColor = lblColor;
 			lblTkBeitragBez.TextAlign = ContentAlignment.MiddleRight;
+			lblTkBeitragBez.Text = "EUR";
 			// pnlContainerKasko
-			pnlContainerKasko.Controls.AddRange(new Control[] { label30, numHaftpflichtBeitrag, label24, label15, label32, chkVollkasko, label33, chkTeilkasko, lblVkTyp, txtVkTyp, lblTkTyp, txtTkTyp, lblVkRk, txtVkRk, lblTkRk, txtTkRk, lblVkSf, txtVkSf, lblVkSatz, upVkSatz, lblVkSatzBez, lblTkSatz, upTkSatz, lblTkSatzBez, lblVkSb, numVkSb, lblVkSbBez, lblTkSb, numTkSb, lblTkSbBez, lblVkBeitrag, numVkBeitrag, lblVkBeitragBez, lblTkBeitrag, numTkBeitrag, lblTkBeitragBez });
+			pnlContainerKasko.Controls.AddRange(new Control[] { numHaftpflichtBeitrag, label24, chkVollkasko, chkTeilkasko, txtVkTyp, txtTkTyp, txtVkRk, txtTkRk, txtVkSf, upVkSatz, lblVkSatzBez, upTkSatz, lblTkSatzBez, numVkSb, lblVkSbBez, numTkSb, lblTkSbBez, numVkBeitrag, lblVkBeitragBez, numTkBeitrag, lblTkBeitragBez, label30, label15, label32, label33, lblVkTyp, lblTkTyp, lblVkRk, lblTkRk, lblVkSf, lblVkSatz, lblTkSatz, lblVkSb, lblTkSb, lblVkBeitrag, lblTkBeitrag });
 			pnlContainerKasko.Dock = DockStyle.Top;
 			pnlContainerKasko.Name = "pnlContainerKasko";
 			pnlContainerKasko.Size = new Size(843, 234);
@@ -691,6 +696,7 @@ namespace Mibelix.Vvw.Panels
 			label26.Name = "label26";
 			label26.BackColor = lblColor;
 			label26.TextAlign = ContentAlignment.MiddleRight;
+			label26.Text = "EUR";
 			label5.Bounds = new Rectangle(0, 36, 212, 22);
 			label5.Name = "label5";
 			label5.BackColor = lblColor;
@@ -769,7 +775,7 @@ namespace Mibelix.Vvw.Panels
 			ctlDateEntry3.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			ctlDateEntry3.XmlTag = "kuendigung_zum";
 			// pnlContainerTermine
-			pnlContainerTermine.Controls.AddRange(new Control[] { label7, datBeginn, label25, numBeitrag, label26, label5, ctlDateEntry1, label27, cmbIntervall, label28, datKuendigung, picAutoTermin, ctlCalcDate2, label29, cmbZahlungsart, label8, ctlDateEntry3 });
+			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, numBeitrag, label26, ctlDateEntry1, cmbIntervall, datKuendigung, picAutoTermin, ctlCalcDate2, cmbZahlungsart, ctlDateEntry3, label7, label25, label5, label27, label28, label29, label8 });
 			pnlContainerTermine.Dock = DockStyle.Top;
 			pnlContainerTermine.Name = "pnlContainerTermine";
 			pnlContainerTermine.Size = new Size(843, 122);

@@ -206,7 +206,7 @@ namespace Mibelix.Vvw.Panels
 			txtOwnName.XmlTag = "own_name";
 			txtOwnName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eOwnName;
 			// pnlContainerMieterVermieter
-			pnlContainerMieterVermieter.Controls.AddRange(new Control[] { lblBezVertragsnehmerIst, cmbVertragsnehmerIst, txtOwnName });
+			pnlContainerMieterVermieter.Controls.AddRange(new Control[] { cmbVertragsnehmerIst, txtOwnName, lblBezVertragsnehmerIst });
 			pnlContainerMieterVermieter.Dock = DockStyle.Top;
 			pnlContainerMieterVermieter.Name = "pnlContainerMieterVermieter";
 			pnlContainerMieterVermieter.Size = new Size(843, 38);
@@ -331,7 +331,7 @@ namespace Mibelix.Vvw.Panels
 			picInvokeHp.AssociatedTextBox = ctlTextBox9;
 			toolie.SetToolTip(picInvokeHp, "Startet den Internetbrowser und navigiert zu der eingetragenen Adresse");
 			// pnlContainerPerson
-			pnlContainerPerson.Controls.AddRange(new Control[] { label2, cmbAnrede, lblTitel, cmbTitel, lblVorname, txtVorname, lblName, txtName, label17, ctlTextBox6, label21, ctlTextBox10, picInvokeEmail, label18, ctlTextBox7, label22, ctlTextBox11, label19, ctlTextBox8, label23, ctlTextBox12, label20, ctlTextBox9, picInvokeHp });
+			pnlContainerPerson.Controls.AddRange(new Control[] { cmbAnrede, cmbTitel, txtVorname, txtName, ctlTextBox6, ctlTextBox10, picInvokeEmail, ctlTextBox7, ctlTextBox11, ctlTextBox8, ctlTextBox12, ctlTextBox9, picInvokeHp, label2, lblTitel, lblVorname, lblName, label17, label21, label18, label22, label19, label23, label20 });
 			pnlContainerPerson.Dock = DockStyle.Top;
 			pnlContainerPerson.Name = "pnlContainerPerson";
 			pnlContainerPerson.Size = new Size(843, 178);
@@ -413,7 +413,7 @@ namespace Mibelix.Vvw.Panels
 			txtObjektOrt.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eImportance2;
 			txtObjektOrt.Leave += txtObjektOrt_Leave;
 			// pnlContaierObjekt
-			pnlContaierObjekt.Controls.AddRange(new Control[] { label10, txtObjekt, label7, ctlNumericUpDown1, label4, txtObjektStrasse, label38, ctlNumericUpDown2, label5, txtObjektPlz, label13, ctlTextBox1, label14, label6, txtObjektOrt });
+			pnlContaierObjekt.Controls.AddRange(new Control[] { txtObjekt, ctlNumericUpDown1, txtObjektStrasse, ctlNumericUpDown2, txtObjektPlz, ctlTextBox1, label14, txtObjektOrt, label10, label7, label4, label38, label5, label13, label6 });
 			pnlContaierObjekt.Dock = DockStyle.Top;
 			pnlContaierObjekt.Name = "pnlContaierObjekt";
 			pnlContaierObjekt.Size = new Size(843, 122);
@@ -458,7 +458,7 @@ namespace Mibelix.Vvw.Panels
 			numStunden.TextAlign = HorizontalAlignment.Right;
 			numStunden.XmlTag = "stunden";
 			// pnlContainerReinigungsvertrag
-			pnlContainerReinigungsvertrag.Controls.AddRange(new Control[] { label37, cmbLeistungserbringung, label8, cmbReinigungsleistung, lblStunden, numStunden });
+			pnlContainerReinigungsvertrag.Controls.AddRange(new Control[] { cmbLeistungserbringung, cmbReinigungsleistung, numStunden, label37, label8, lblStunden });
 			pnlContainerReinigungsvertrag.Dock = DockStyle.Top;
 			pnlContainerReinigungsvertrag.Name = "pnlContainerReinigungsvertrag";
 			pnlContainerReinigungsvertrag.Size = new Size(843, 66);
@@ -506,6 +506,7 @@ namespace Mibelix.Vvw.Panels
 			lblPersonenCurrency.Name = "lblPersonenCurrency";
 			lblPersonenCurrency.BackColor = lblColor;
 			lblPersonenCurrency.TextAlign = ContentAlignment.MiddleRight;
+			lblPersonenCurrency.Text = "EUR";
 			lblDeckungVermoegen.Bounds = new Rectangle(439, 36, 212, 22);
 			lblDeckungVermoegen.Name = "lblDeckungVermoegen";
 			lblDeckungVermoegen.BackColor = lblColor;
@@ -520,6 +521,7 @@ namespace Mibelix.Vvw.Panels
 			lblVermoegenCurrency.Name = "lblVermoegenCurrency";
 			lblVermoegenCurrency.BackColor = lblColor;
 			lblVermoegenCurrency.TextAlign = ContentAlignment.MiddleRight;
+			lblVermoegenCurrency.Text = "EUR";
 			lblDeckungSchluessel.Bounds = new Rectangle(0, 64, 212, 22);
 			lblDeckungSchluessel.Name = "lblDeckungSchluessel";
 			lblDeckungSchluessel.BackColor = lblColor;
@@ -534,8 +536,9 @@ namespace Mibelix.Vvw.Panels
 			lblSchluesselCurrency.Name = "lblSchluesselCurrency";
 			lblSchluesselCurrency.BackColor = lblColor;
 			lblSchluesselCurrency.TextAlign = ContentAlignment.MiddleRight;
+			lblSchluesselCurrency.Text = "EUR";
 			// pnlContainerHaftung
-			pnlContainerHaftung.Controls.AddRange(new Control[] { lblHaftung, ctlCheckBox4, lblBerufshaftpflicht, chkBerufshaftpflicht, lblDeckungPersonen, numDeckungPersonen, lblPersonenCurrency, lblDeckungVermoegen, numDeckungVermoegen, lblVermoegenCurrency, lblDeckungSchluessel, numDeckungSchluessel, lblSchluesselCurrency });
+			pnlContainerHaftung.Controls.AddRange(new Control[] { ctlCheckBox4, chkBerufshaftpflicht, numDeckungPersonen, lblPersonenCurrency, numDeckungVermoegen, lblVermoegenCurrency, numDeckungSchluessel, lblSchluesselCurrency, lblHaftung, lblBerufshaftpflicht, lblDeckungPersonen, lblDeckungVermoegen, lblDeckungSchluessel });
 			pnlContainerHaftung.Dock = DockStyle.Top;
 			pnlContainerHaftung.Name = "pnlContainerHaftung";
 			pnlContainerHaftung.Size = new Size(843, 94);
@@ -586,7 +589,7 @@ namespace Mibelix.Vvw.Panels
 			picInvokePassword.AssociatedCtlPassword = ctlPassword;
 			toolie.SetToolTip(picInvokePassword, "Überträgt den Eintrag in die Zwischenablage");
 			// pnlContainerZugangsdaten
-			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { label3, ctlUsername, picInvokeUsername, label15, ctlPassword, picInvokePassword });
+			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { ctlUsername, picInvokeUsername, ctlPassword, picInvokePassword, label3, label15 });
 			pnlContainerZugangsdaten.Dock = DockStyle.Top;
 			pnlContainerZugangsdaten.Name = "pnlContainerZugangsdaten";
 			pnlContainerZugangsdaten.Size = new Size(843, 38);
@@ -627,6 +630,7 @@ namespace Mibelix.Vvw.Panels
 			label26.Name = "label26";
 			label26.BackColor = lblColor;
 			label26.TextAlign = ContentAlignment.MiddleRight;
+			label26.Text = "EUR";
 			label11.Bounds = new Rectangle(0, 36, 212, 22);
 			label11.Name = "label11";
 			label11.BackColor = lblColor;
@@ -724,7 +728,7 @@ namespace Mibelix.Vvw.Panels
 			cmbAktuell.XmlTag = "aktuell";
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
 			// pnlContainerTermine
-			pnlContainerTermine.Controls.AddRange(new Control[] { label9, datBeginn, label25, numVerguetung, label26, label11, cmbLaufzeit, label27, cmbIntervall, lblBefristet, datBefristung, picBefristetTermin, calcDateBefristet, label29, cmbZahlungsart, label12, datKuendigung, picKuendTermin, label1, cmbAktuell });
+			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, numVerguetung, label26, cmbLaufzeit, cmbIntervall, datBefristung, picBefristetTermin, calcDateBefristet, cmbZahlungsart, datKuendigung, picKuendTermin, cmbAktuell, label9, label25, label11, label27, lblBefristet, label29, label12, label1 });
 			pnlContainerTermine.Dock = DockStyle.Top;
 			pnlContainerTermine.Name = "pnlContainerTermine";
 			pnlContainerTermine.Size = new Size(843, 122);

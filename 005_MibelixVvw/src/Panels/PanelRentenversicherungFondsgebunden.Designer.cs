@@ -284,7 +284,7 @@ namespace Mibelix.Vvw.Panels
 			txtOwnName.XmlTag = "own_name";
 			txtOwnName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eOwnName;
 			// pnlContainerGesellschaft
-			pnlContainerGesellschaft.Controls.AddRange(new Control[] { label16, cmbVersicherungsgesellschaft, label17, ctlTextBox1, label21, ctlTextBox10, picInvokeEmail, label18, ctlTextBox4, label22, ctlTextBox11, label19, ctlTextBox5, label23, ctlTextBox12, label20, ctlTextBox9, picInvokeHp, txtOwnName });
+			pnlContainerGesellschaft.Controls.AddRange(new Control[] { cmbVersicherungsgesellschaft, ctlTextBox1, ctlTextBox10, picInvokeEmail, ctlTextBox4, ctlTextBox11, ctlTextBox5, ctlTextBox12, ctlTextBox9, picInvokeHp, txtOwnName, label16, label17, label21, label18, label22, label19, label23, label20 });
 			pnlContainerGesellschaft.Dock = DockStyle.Top;
 			pnlContainerGesellschaft.Name = "pnlContainerGesellschaft";
 			pnlContainerGesellschaft.Size = new Size(843, 150);
@@ -336,7 +336,7 @@ namespace Mibelix.Vvw.Panels
 			picInvokePassword.AssociatedCtlPassword = ctlPassword;
 			toolie.SetToolTip(picInvokePassword, "Überträgt den Eintrag in die Zwischenablage");
 			// pnlContainerZugangsdaten
-			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { label13, ctlUsername, picInvokeUsername, label5, ctlPassword, picInvokePassword });
+			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { ctlUsername, picInvokeUsername, ctlPassword, picInvokePassword, label13, label5 });
 			pnlContainerZugangsdaten.Dock = DockStyle.Top;
 			pnlContainerZugangsdaten.Name = "pnlContainerZugangsdaten";
 			pnlContainerZugangsdaten.Size = new Size(843, 38);
@@ -444,6 +444,7 @@ namespace Mibelix.Vvw.Panels
 			lblBezRente.Name = "lblBezRente";
 			lblBezRente.BackColor = lblColor;
 			lblBezRente.TextAlign = ContentAlignment.MiddleRight;
+			lblBezRente.Text = "EUR";
 			lblFreistellung.Bounds = new Rectangle(439, 120, 212, 22);
 			lblFreistellung.Name = "lblFreistellung";
 			lblFreistellung.BackColor = lblColor;
@@ -523,6 +524,7 @@ namespace Mibelix.Vvw.Panels
 			lblTodenfallleistungCaption.Name = "lblTodenfallleistungCaption";
 			lblTodenfallleistungCaption.BackColor = lblColor;
 			lblTodenfallleistungCaption.TextAlign = ContentAlignment.MiddleRight;
+			lblTodenfallleistungCaption.Text = "EUR";
 			lblGarantierteAuszahlung.Bounds = new Rectangle(439, 232, 212, 22);
 			lblGarantierteAuszahlung.Name = "lblGarantierteAuszahlung";
 			lblGarantierteAuszahlung.BackColor = lblColor;
@@ -533,7 +535,7 @@ namespace Mibelix.Vvw.Panels
 			ctlCheckBox7.AutoSize = true;
 			ctlCheckBox7.XmlTag = "garantierte_auszahlung";
 			// pnlContainerTarif
-			pnlContainerTarif.Controls.AddRange(new Control[] { label1, txtTarif, label15, ctlCheckBox1, lblVersnummer, txtVersSchein, label29, ctlCheckBox2, label2, txtKundennummer, lblGarantie, chkRiester, label4, ctlNumEntry1, label3, lblBuz, chkBuz, lblRente, ctlNumEntry2, lblBezRente, lblFreistellung, chkBeitragsfrei, label24, chkRentengarantie, label8, ctlCheckBox4, lblBezRentengarantieJahre, updownRentengarantieJahre, lblBeitragsrueck, ctlCheckBox5, lblZahlungRente, chkTodesfallleistung, lblKapitalRueck, ctlCheckBox6, lblTodesfallleistung, numTodesfallleistung, lblTodenfallleistungCaption, lblGarantierteAuszahlung, ctlCheckBox7 });
+			pnlContainerTarif.Controls.AddRange(new Control[] { txtTarif, ctlCheckBox1, txtVersSchein, ctlCheckBox2, txtKundennummer, chkRiester, ctlNumEntry1, label3, chkBuz, ctlNumEntry2, lblBezRente, chkBeitragsfrei, chkRentengarantie, ctlCheckBox4, updownRentengarantieJahre, ctlCheckBox5, chkTodesfallleistung, ctlCheckBox6, numTodesfallleistung, lblTodenfallleistungCaption, ctlCheckBox7, label1, label15, lblVersnummer, label29, label2, lblGarantie, label4, lblBuz, lblRente, lblFreistellung, label24, label8, lblBezRentengarantieJahre, lblBeitragsrueck, lblZahlungRente, lblKapitalRueck, lblTodesfallleistung, lblGarantierteAuszahlung });
 			pnlContainerTarif.Dock = DockStyle.Top;
 			pnlContainerTarif.Name = "pnlContainerTarif";
 			pnlContainerTarif.Size = new Size(843, 262);
@@ -640,6 +642,7 @@ namespace Mibelix.Vvw.Panels
 			label35.Name = "label35";
 			label35.BackColor = lblColor;
 			label35.TextAlign = ContentAlignment.MiddleRight;
+			label35.Text = "EUR";
 			label10.Bounds = new Rectangle(0, 92, 212, 22);
 			label10.Name = "label10";
 			label10.BackColor = lblColor;
@@ -662,7 +665,7 @@ namespace Mibelix.Vvw.Panels
 			cmbZahlungsart.XmlTag = "zahlungsart";
 			cmbZahlungsart.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eZahlungsart;
 			// pnlContainerTermine
-			pnlContainerTermine.Controls.AddRange(new Control[] { label39, datBeginn, label37, cmbAktuell, label32, datKuendigung, picAutoTermin, ctlCalcDate2, label34, cmbIntervall, label38, ctlDateEntry3, label36, numBeitrag, label35, label10, ctlDateEntry1, label33, cmbZahlungsart });
+			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, cmbAktuell, datKuendigung, picAutoTermin, ctlCalcDate2, cmbIntervall, ctlDateEntry3, numBeitrag, label35, ctlDateEntry1, cmbZahlungsart, label39, label37, label32, label34, label38, label36, label10, label33 });
 			pnlContainerTermine.Dock = DockStyle.Top;
 			pnlContainerTermine.Name = "pnlContainerTermine";
 			pnlContainerTermine.Size = new Size(843, 122);

@@ -285,7 +285,7 @@ namespace Mibelix.Vvw.Panels
 			txtOwnName.XmlTag = "own_name";
 			txtOwnName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eOwnName;
 			// pnlContainerGesellschaft
-			pnlContainerGesellschaft.Controls.AddRange(new Control[] { label16, cmbVersicherungsgesellschaft, label17, ctlTextBox1, label21, ctlTextBox10, picInvokeEmail, label18, ctlTextBox4, label22, ctlTextBox11, label19, ctlTextBox5, label23, ctlTextBox12, label20, ctlTextBox9, picInvokeHp, txtOwnName });
+			pnlContainerGesellschaft.Controls.AddRange(new Control[] { cmbVersicherungsgesellschaft, ctlTextBox1, ctlTextBox10, picInvokeEmail, ctlTextBox4, ctlTextBox11, ctlTextBox5, ctlTextBox12, ctlTextBox9, picInvokeHp, txtOwnName, label16, label17, label21, label18, label22, label19, label23, label20 });
 			pnlContainerGesellschaft.Dock = DockStyle.Top;
 			pnlContainerGesellschaft.Name = "pnlContainerGesellschaft";
 			pnlContainerGesellschaft.Size = new Size(843, 150);
@@ -337,7 +337,7 @@ namespace Mibelix.Vvw.Panels
 			picInvokePassword.AssociatedCtlPassword = ctlPassword;
 			toolie.SetToolTip(picInvokePassword, "Überträgt den Eintrag in die Zwischenablage");
 			// pnlContainerZugangsdaten
-			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { label7, ctlUsername, picInvokeUsername, label10, ctlPassword, picInvokePassword });
+			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { ctlUsername, picInvokeUsername, ctlPassword, picInvokePassword, label7, label10 });
 			pnlContainerZugangsdaten.Dock = DockStyle.Top;
 			pnlContainerZugangsdaten.Name = "pnlContainerZugangsdaten";
 			pnlContainerZugangsdaten.Size = new Size(843, 38);
@@ -394,6 +394,7 @@ namespace Mibelix.Vvw.Panels
 			label6.Name = "label6";
 			label6.BackColor = lblColor;
 			label6.TextAlign = ContentAlignment.MiddleRight;
+			label6.Text = "EUR";
 			label5.Bounds = new Rectangle(0, 64, 212, 22);
 			label5.Name = "label5";
 			label5.BackColor = lblColor;
@@ -478,8 +479,9 @@ namespace Mibelix.Vvw.Panels
 			lblInsassenEuro.Name = "lblInsassenEuro";
 			lblInsassenEuro.BackColor = lblColor;
 			lblInsassenEuro.TextAlign = ContentAlignment.MiddleRight;
+			lblInsassenEuro.Text = "EUR";
 			// pnlContainerTarif
-			pnlContainerTarif.Controls.AddRange(new Control[] { lblVersnummer, txtVersSchein, label2, txtTarif, label1, txtKundennummer, label8, numTransaktionskosten, label6, label5, ctlNumEntry1, label12, label13, chkRente, lblBuz, ctlCheckBox1, lblBrueck, ctlCheckBox3, lblKinderZusatz, ctlCheckBox4, label15, ctlCheckBox5, label29, chkInsassen, lblInsassen, numInsassen, lblInsassenEuro });
+			pnlContainerTarif.Controls.AddRange(new Control[] { txtVersSchein, txtTarif, txtKundennummer, numTransaktionskosten, label6, ctlNumEntry1, label12, chkRente, ctlCheckBox1, ctlCheckBox3, ctlCheckBox4, ctlCheckBox5, chkInsassen, numInsassen, lblInsassenEuro, lblVersnummer, label2, label1, label8, label5, label13, lblBuz, lblBrueck, lblKinderZusatz, label15, label29, lblInsassen });
 			pnlContainerTarif.Dock = DockStyle.Top;
 			pnlContainerTarif.Name = "pnlContainerTarif";
 			pnlContainerTarif.Size = new Size(843, 178);
@@ -520,6 +522,7 @@ namespace Mibelix.Vvw.Panels
 			label35.Name = "label35";
 			label35.BackColor = lblColor;
 			label35.TextAlign = ContentAlignment.MiddleRight;
+			label35.Text = "EUR";
 			label3.Bounds = new Rectangle(0, 36, 212, 22);
 			label3.Name = "label3";
 			label3.BackColor = lblColor;
@@ -608,7 +611,7 @@ namespace Mibelix.Vvw.Panels
 			cmbAktuell.XmlTag = "aktuell";
 			cmbAktuell.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eLaufend;
 			// pnlContainerTermine
-			pnlContainerTermine.Controls.AddRange(new Control[] { label39, datBeginn, label36, numBeitrag, label35, label3, ctlDateEntry1, label34, cmbIntervall, label32, datKuendigung, picAutoTermin, ctlCalcDate2, label33, cmbZahlungsart, label38, ctlDateEntry3, label37, cmbAktuell });
+			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, numBeitrag, label35, ctlDateEntry1, cmbIntervall, datKuendigung, picAutoTermin, ctlCalcDate2, cmbZahlungsart, ctlDateEntry3, cmbAktuell, label39, label36, label3, label34, label32, label33, label38, label37 });
 			pnlContainerTermine.Dock = DockStyle.Top;
 			pnlContainerTermine.Name = "pnlContainerTermine";
 			pnlContainerTermine.Size = new Size(843, 122);
@@ -778,7 +781,7 @@ namespace Mibelix.Vvw.Panels
 			ctlTextBox18.Name = "ctlTextBox18";
 			ctlTextBox18.XmlTag = "email";
 			// pnlContainerBeguenstigter
-			pnlContainerBeguenstigter.Controls.AddRange(new Control[] { label4, cmbAnrede, label9, cmbTitel, label11, ctlTextBox7, label14, ctlTextBox8, label24, ctlTextBox13, label27, ctlTextBox16, label25, ctlTextBox14, label40, ctlTextBox17, label26, ctlTextBox15, label41, ctlTextBox18 });
+			pnlContainerBeguenstigter.Controls.AddRange(new Control[] { cmbAnrede, cmbTitel, ctlTextBox7, ctlTextBox8, ctlTextBox13, ctlTextBox16, ctlTextBox14, ctlTextBox17, ctlTextBox15, ctlTextBox18, label4, label9, label11, label14, label24, label27, label25, label40, label26, label41 });
 			pnlContainerBeguenstigter.Dock = DockStyle.Top;
 			pnlContainerBeguenstigter.Name = "pnlContainerBeguenstigter";
 			pnlContainerBeguenstigter.Size = new Size(843, 150);

@@ -278,7 +278,7 @@ namespace Mibelix.Vvw.Panels
 			txtOwnName.XmlTag = "own_name";
 			txtOwnName.XmlIdentifierAttributeType = eXMLIdentifierAttributeType.eOwnName;
 			// pnlContainerAnbieter
-			pnlContainerAnbieter.Controls.AddRange(new Control[] { label16, cmbAnbieter, label17, ctlTextBox6, label21, ctlTextBox10, picInvokeEmail, label18, ctlTextBox7, label22, ctlTextBox11, label19, ctlTextBox8, label23, ctlTextBox12, label20, ctlTextBox9, picInvokeHp, txtOwnName });
+			pnlContainerAnbieter.Controls.AddRange(new Control[] { cmbAnbieter, ctlTextBox6, ctlTextBox10, picInvokeEmail, ctlTextBox7, ctlTextBox11, ctlTextBox8, ctlTextBox12, ctlTextBox9, picInvokeHp, txtOwnName, label16, label17, label21, label18, label22, label19, label23, label20 });
 			pnlContainerAnbieter.Dock = DockStyle.Top;
 			pnlContainerAnbieter.Name = "pnlContainerAnbieter";
 			pnlContainerAnbieter.Size = new Size(843, 150);
@@ -330,7 +330,7 @@ namespace Mibelix.Vvw.Panels
 			picInvokePassword.AssociatedCtlPassword = ctlPassword;
 			toolie.SetToolTip(picInvokePassword, "Überträgt den Eintrag in die Zwischenablage");
 			// pnlContainerZugangsdaten
-			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { label38, ctlUsername, picInvokeUsername, label45, ctlPassword, picInvokePassword });
+			pnlContainerZugangsdaten.Controls.AddRange(new Control[] { ctlUsername, picInvokeUsername, ctlPassword, picInvokePassword, label38, label45 });
 			pnlContainerZugangsdaten.Dock = DockStyle.Top;
 			pnlContainerZugangsdaten.Name = "pnlContainerZugangsdaten";
 			pnlContainerZugangsdaten.Size = new Size(843, 38);
@@ -392,7 +392,7 @@ namespace Mibelix.Vvw.Panels
 			ctlCheckBox5.AutoSize = true;
 			ctlCheckBox5.XmlTag = "email_inklusive";
 			// pnlContainerTarif
-			pnlContainerTarif.Controls.AddRange(new Control[] { label6, txtTarif, label4, txtVertragsnummer, label1, txtKundennummer, label7, ctlCheckBox4, label15, ctlCheckBox5 });
+			pnlContainerTarif.Controls.AddRange(new Control[] { txtTarif, txtVertragsnummer, txtKundennummer, ctlCheckBox4, ctlCheckBox5, label6, label4, label1, label7, label15 });
 			pnlContainerTarif.Dock = DockStyle.Top;
 			pnlContainerTarif.Name = "pnlContainerTarif";
 			pnlContainerTarif.Size = new Size(843, 94);
@@ -556,13 +556,14 @@ namespace Mibelix.Vvw.Panels
 			label37.Name = "label37";
 			label37.BackColor = lblColor;
 			label37.TextAlign = ContentAlignment.MiddleRight;
+			label37.Text = "EUR";
 			label62.Bounds = new Rectangle(0, 232, 212, 22);
 			label62.Name = "label62";
 			label62.BackColor = lblColor;
 			label62.Text = "";
 			label62.TextAlign = ContentAlignment.MiddleLeft;
 			// pnlContainerWebdienste
-			pnlContainerWebdienste.Controls.AddRange(new Control[] { label59, cmbDatenvolumen, label60, cmbRam, label36, ctlNumericUpDown2, label35, ctlNumericUpDown3, label33, ctlNumericUpDown4, label32, ctlNumericUpDown5, label24, ctlNumericUpDown6, label14, ctlNumericUpDown7, label3, ctlNumericUpDown8, label2, cmbFtp, label44, cmbServerside, label43, cmbServerSystem, label42, ctlCheckBox1, label41, ctlCheckBox2, label40, ctlCheckBox3, label39, ctlNumEntry3, label37, label62 });
+			pnlContainerWebdienste.Controls.AddRange(new Control[] { cmbDatenvolumen, cmbRam, ctlNumericUpDown2, ctlNumericUpDown3, ctlNumericUpDown4, ctlNumericUpDown5, ctlNumericUpDown6, ctlNumericUpDown7, ctlNumericUpDown8, cmbFtp, cmbServerside, cmbServerSystem, ctlCheckBox1, ctlCheckBox2, ctlCheckBox3, ctlNumEntry3, label37, label59, label60, label36, label35, label33, label32, label24, label14, label3, label2, label44, label43, label42, label41, label40, label39, label62 });
 			pnlContainerWebdienste.Dock = DockStyle.Top;
 			pnlContainerWebdienste.Name = "pnlContainerWebdienste";
 			pnlContainerWebdienste.Size = new Size(843, 262);
@@ -603,6 +604,7 @@ namespace Mibelix.Vvw.Panels
 			label26.Name = "label26";
 			label26.BackColor = lblColor;
 			label26.TextAlign = ContentAlignment.MiddleRight;
+			label26.Text = "EUR";
 			label10.Bounds = new Rectangle(0, 36, 212, 22);
 			label10.Name = "label10";
 			label10.BackColor = lblColor;
@@ -722,26 +724,22 @@ namespace Mibelix.Vvw.Panels
 			ctlDateEntry3.CanBeEmpty = true;
 			ctlDateEntry3.Type = CtlDateEntry.EnumDateEntryType.Type_Real;
 			ctlDateEntry3.XmlTag = "kuendigung_zum";
-			label5.Bounds = new Rectangle(439, 120, 212, 22);
-			label5.Name = "label5";
-			label5.BackColor = lblColor;
-			label5.Text = "Rabatt";
-			label5.TextAlign = ContentAlignment.MiddleLeft;
+			lblBonus.Bounds = new Rectangle(439, 120, 212, 22);
+			lblBonus.Name = "lblBonus";
+			lblBonus.BackColor = lblColor;
+			lblBonus.Text = "Rabatt";
+			lblBonus.TextAlign = ContentAlignment.MiddleLeft;
 			numRabatt.Bounds = new Rectangle(663, 120, 180, 22);
 			numRabatt.Name = "numRabatt";
 			numRabatt.Type = CtlNumEntry.NumEntryType.Type_Currency;
 			numRabatt.TextAlign = HorizontalAlignment.Right;
 			numRabatt.XmlTag = "rabatt";
-			lblBonus.Bounds = new Rectangle(595, 120, 56, 22);
-			lblBonus.Name = "lblBonus";
-			lblBonus.BackColor = lblColor;
-			lblBonus.TextAlign = ContentAlignment.MiddleRight;
-			ctlLabelUnited1.Bounds = new Rectangle(559, 120, 15, 22);
+			ctlLabelUnited1.Bounds = new Rectangle(519, 120, 15, 22);
 			ctlLabelUnited1.Name = "ctlLabelUnited1";
 			ctlLabelUnited1.BackColor = Color.PaleGreen;
 			ctlLabelUnited1.CtlUnited = cmbRabatt;
 			ctlLabelUnited1.Visible = false;
-			cmbRabatt.Bounds = new Rectangle(579, 120, 70, 22);
+			cmbRabatt.Bounds = new Rectangle(539, 120, 55, 22);
 			cmbRabatt.Name = "cmbRabatt";
 			cmbRabatt.DropDownStyle = ComboBoxStyle.DropDownList;
 			cmbRabatt.XmlTag = "rabatt_art";
@@ -760,6 +758,7 @@ namespace Mibelix.Vvw.Panels
 			label31.Name = "label31";
 			label31.BackColor = lblColor;
 			label31.TextAlign = ContentAlignment.MiddleRight;
+			label31.Text = "EUR";
 			label34.Bounds = new Rectangle(439, 148, 212, 22);
 			label34.Name = "label34";
 			label34.BackColor = lblColor;
@@ -774,14 +773,20 @@ namespace Mibelix.Vvw.Panels
 			label13.Name = "label13";
 			label13.BackColor = lblColor;
 			label13.TextAlign = ContentAlignment.MiddleRight;
+			label13.Text = "EUR";
+			label5.Bounds = new Rectangle(0, 176, 212, 22);
+			label5.Name = "label5";
+			label5.BackColor = lblColor;
+			label5.Text = "";
+			label5.TextAlign = ContentAlignment.MiddleLeft;
 			// pnlContainerTermine
-			pnlContainerTermine.Controls.AddRange(new Control[] { label8, datBeginn, label25, numBeitrag, label26, label10, ctlNumericUpDown1, label9, cmbAktuell, label11, datBindung, picBindungTermin, ctlCalcDate2, label27, cmbIntervall, label28, datKuendigung, picKuendTermin, ctlCalcDate1, label29, cmbZahlungsart, label12, ctlDateEntry3, label5, numRabatt, lblBonus, ctlLabelUnited1, cmbRabatt, label30, ctlNumEntry1, label31, label34, ctlNumEntry2, label13 });
+			pnlContainerTermine.Controls.AddRange(new Control[] { datBeginn, numBeitrag, label26, ctlNumericUpDown1, cmbAktuell, datBindung, picBindungTermin, ctlCalcDate2, cmbIntervall, datKuendigung, picKuendTermin, ctlCalcDate1, cmbZahlungsart, ctlDateEntry3, numRabatt, ctlLabelUnited1, cmbRabatt, ctlNumEntry1, label31, ctlNumEntry2, label13, label8, label25, label10, label9, label11, label27, label28, label29, label12, lblBonus, label30, label34, label5 });
 			pnlContainerTermine.Dock = DockStyle.Top;
 			pnlContainerTermine.Name = "pnlContainerTermine";
-			pnlContainerTermine.Size = new Size(843, 178);
+			pnlContainerTermine.Size = new Size(843, 206);
 			// accTermine
 			accTermine.AssociatedPanel = pnlContainerTermine;
-			accTermine.AssociatedPanelHeight = 178;
+			accTermine.AssociatedPanelHeight = 206;
 			accTermine.BackColor = Color.LightGray;
 			accTermine.Dock = DockStyle.Top;
 			accTermine.Name = "accTermine";
