@@ -71,7 +71,10 @@ namespace Mibelix.Vvw.Controls
         private bool _isInLeave = false;
         private String _title = "";
 
-        public Dictionary<string, string> ExtraData { get; set; } = new Dictionary<string, string>();
+        private Dictionary<string, string> _extraData = new Dictionary<string, string>();
+        // The designer code reads ExtraData from the form's resources, which are not in the tree: a
+        // missing entry (null) keeps the empty dictionary.
+        public Dictionary<string, string> ExtraData { get { return _extraData; } set { _extraData = value ?? _extraData; } }
 
         public CtlSpecialList()
         {
