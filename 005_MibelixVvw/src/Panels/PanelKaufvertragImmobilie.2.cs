@@ -956,7 +956,7 @@ namespace Mibelix.Vvw.Panels {
             this.ctlUsername3.Name = "ctlUsername3";
             this.ctlUsername3.Size = new System.Drawing.Size(180, 22);
             this.ctlUsername3.TabIndex = 11;
-            this.ctlUsername3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+            this.ctlUsername3.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
         }
 
 
