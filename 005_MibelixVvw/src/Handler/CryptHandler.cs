@@ -72,8 +72,9 @@ namespace Mibelix.Vvw.Handler
                 }
                 else
                 {
-                    int iLaenge = sText.Length;
-                    // Rounds the length up to a multiple of four, e.g. 10 characters give (10 + 3)
+                    // The length in bytes of the text as the library receives it (UTF-8 under Mono).
+                    int iLaenge = Encoding.UTF8.GetByteCount(sText);
+                    // Rounds the length up to a multiple of four, e.g. 10 bytes give (10 + 3)
                     // / 4 = 3, times 4 = 12.
                     int iLaenge2 = (iLaenge + 3) / 4;
                     iLaenge2 *= 4;
@@ -97,7 +98,7 @@ namespace Mibelix.Vvw.Handler
                     sOUT2 = GetString(Marshal.PtrToStringAnsi(pCBF, iLaenge2).ToString());
                     // GetString stops at the first NUL, so a decrypted value holding an embedded
                     // NUL is read on past it and the two pieces are joined with a '\0'.
-                    if (Action == 975812 && sOUT2.Length <= iLaenge2 - 4)
+                    if (Action == 975812 && Encoding.UTF8.GetByteCount(sOUT2) <= iLaenge2 - 4)
                     {
                         sOUT2.Trim();
                         pCBF += sOUT2.Length + 1;
