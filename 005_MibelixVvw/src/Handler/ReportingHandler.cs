@@ -616,6 +616,7 @@ namespace Mibelix.Vvw.Handler
                             if (mb.Picture != null)
                             {
                                 Table ti = pd.CreateImageTable(MyConst.TABLE_PICTURE);
+                                ti.AutoRowHeight = true;
                                 ti.Header = false;
                                 ti.Columns.Add("bild", "", w);
                                 TableCell bild = ti.Rows.Add().Cells[0];

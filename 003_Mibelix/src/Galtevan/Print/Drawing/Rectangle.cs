@@ -45,9 +45,9 @@ namespace Mibelix.Vvw.Print.Drawing
 
     public virtual void Draw(PdfContentByte cb, DrawBase dbase)
     {
-      // Point1 goes through the flipped-y mapping, so the PDF rectangle is anchored at that
-      // converted point while height grows upward. The printer version grows downward from Point1.
-      PointF point = TensMMToPdfPoint(Point1);
+      // The PDF's y axis points up, so the rectangle is anchored at its lower edge (as in
+      // FilledRectangle) and covers the same area as the printer version.
+      PointF point = TensMMToPdfPoint(new PointF(Point1.X, Point1.Y + Size.Height));
       float width = TensMMToPdfPoints(Size.Width);
       float height = TensMMToPdfPoints(Size.Height);
 
