@@ -416,7 +416,7 @@ namespace Mibelix.Vvw
 							{
 								//nur wenn der vorhandene Proxy auch genutzt worden ist und keine config-Daten vorliegen
 								if (MyGlobal.config.createProxyConfig() == null && maxHandler.ProxyConfig != null &&
-									maxHandler.ProxyConfig.ProxyType != Misc.InternetUpdater.ProxyConfig.EnumProxyType.eNONE)
+									maxHandler.ProxyConfig.ProxyType != Misc.HttpRequest.ProxyConfig.EnumProxyType.eNone)
 								{
 									// ProxyType 1 is the stored value the config uses for a manual
 									// proxy taken from the report.

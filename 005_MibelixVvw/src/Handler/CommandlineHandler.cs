@@ -166,7 +166,7 @@ namespace Mibelix.Vvw.Handler
       });
 
       // The authentication URL is tested only for licence types other than SINGLEPLATZ.
-      if (MyGlobal.liz.Lizenz.LizType != Mibelix.Vvw.Misc.LicenceInfoMessage.LicenceInfoMessage.enumLizType.SINGLEPLATZ)
+      if (MyGlobal.liz.Lizenz.LizType != Classes.MyEnums.EnumLizenzType.eEinzellizenz)
       {
         handler.addConnection(new InternetConnectionsCheckHandler.ConnectionToTest()
         {
