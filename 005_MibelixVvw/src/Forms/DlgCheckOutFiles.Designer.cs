@@ -89,7 +89,7 @@ namespace Mibelix.Vvw.Forms
             this.Name = "DlgCheckOutFiles";
             this.Padding = new System.Windows.Forms.Padding(10);
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "MIBELIX-VVW Vertragsverwaltung - Ausgecheckte Dokumente";
             this.pnlBottom.ResumeLayout(false);
             this.ResumeLayout(false);

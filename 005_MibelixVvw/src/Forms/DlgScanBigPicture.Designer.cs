@@ -32,14 +32,13 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill = new System.Windows.Forms.Panel();
             this.picImage = new System.Windows.Forms.PictureBox();
             this.pnlBottom = new System.Windows.Forms.Panel();
-            this.picRotate = new System.Windows.Forms.PictureBox();
+            this.cmdRotate = new System.Windows.Forms.Button();
             this.cmdOk = new System.Windows.Forms.Button();
             this.cmdCancel = new System.Windows.Forms.Button();
             this.toolie = new System.Windows.Forms.ToolTip(this.components);
             this.pnlFill.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picImage)).BeginInit();
             this.pnlBottom.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.picRotate)).BeginInit();
             this.SuspendLayout();
             // 
             // pnlFill
@@ -64,7 +63,7 @@ namespace Mibelix.Vvw.Forms
             // 
             // pnlBottom
             // 
-            this.pnlBottom.Controls.Add(this.picRotate);
+            this.pnlBottom.Controls.Add(this.cmdRotate);
             this.pnlBottom.Controls.Add(this.cmdOk);
             this.pnlBottom.Controls.Add(this.cmdCancel);
             this.pnlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -73,18 +72,16 @@ namespace Mibelix.Vvw.Forms
             this.pnlBottom.Size = new System.Drawing.Size(594, 42);
             this.pnlBottom.TabIndex = 1;
             // 
-            // picRotate
+            // cmdRotate
             // 
-            this.picRotate.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.picRotate.Image = global::Mibelix.Vvw.Properties.Resources.rotate;
-            this.picRotate.Location = new System.Drawing.Point(0, 11);
-            this.picRotate.Name = "picRotate";
-            this.picRotate.Size = new System.Drawing.Size(24, 24);
-            this.picRotate.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
-            this.picRotate.TabIndex = 2;
-            this.picRotate.TabStop = false;
-            this.toolie.SetToolTip(this.picRotate, "Bild im Uhrzeigersinn drehen");
-            this.picRotate.Click += new System.EventHandler(this.picRotate_Click);
+            this.cmdRotate.Location = new System.Drawing.Point(0, 10);
+            this.cmdRotate.Name = "cmdRotate";
+            this.cmdRotate.Size = new System.Drawing.Size(120, 26);
+            this.cmdRotate.TabIndex = 2;
+            this.cmdRotate.Text = "Drehen";
+            this.cmdRotate.UseVisualStyleBackColor = true;
+            this.toolie.SetToolTip(this.cmdRotate, "Bild im Uhrzeigersinn drehen");
+            this.cmdRotate.Click += new System.EventHandler(this.cmdRotate_Click);
             // 
             // cmdOk
             // 
@@ -129,7 +126,6 @@ namespace Mibelix.Vvw.Forms
             this.pnlFill.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.picImage)).EndInit();
             this.pnlBottom.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.picRotate)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -139,7 +135,7 @@ namespace Mibelix.Vvw.Forms
         private System.Windows.Forms.Panel pnlFill;
         private System.Windows.Forms.PictureBox picImage;
         private System.Windows.Forms.Panel pnlBottom;
-        private System.Windows.Forms.PictureBox picRotate;
+        private System.Windows.Forms.Button cmdRotate;
         private System.Windows.Forms.Button cmdOk;
         private System.Windows.Forms.Button cmdCancel;
         private System.Windows.Forms.ToolTip toolie;

@@ -33,7 +33,7 @@ namespace Mibelix.Vvw.Forms
         #endregion
 
         #region Events
-        private void picRotate_Click(object sender, EventArgs e)
+        private void cmdRotate_Click(object sender, EventArgs e)
         {
             if (picImage.Image == null) return;
 
