@@ -1,0 +1,151 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using Mibelix.Vvw.Classes;
+using Mibelix.Vvw.Controls;
+using Mibelix.Vvw.Forms;
+using Mibelix.Vvw.Handler;
+using Xunit;
+
+namespace Mibelix.Vvw.Tests
+{
+    /// <summary>
+    /// Documents, scanning and encryption levels: CryptHandler at each level (level 1 through the native
+    /// stand-in stubs/native/cbf7.c), a level change of the database, the encrypted document store and
+    /// a scanned two-page document (stand-in stubs/Saraff.Twain).
+    /// </summary>
+    public class DokumenteTests : IDisposable
+    {
+        private const string PERSON = "<person><name>Jürgen Größe</name><ort>Köln-Mülheim, Übergasse</ort><betrag>12,50 €</betrag></person>";
+        private readonly string _datenpfad;
+
+        // a data folder of its own (datenbk/alfvvw.mdb from the shipped schema) as the program's data path
+        public DokumenteTests()
+        {
+            _datenpfad = Path.Combine(Path.GetTempPath(), "vvw-dok-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(_datenpfad, "datenbk"));
+            string schema = Path.GetDirectoryName(typeof(DokumenteTests).Assembly.Location);
+            while (!File.Exists(Path.Combine(schema, "005_MibelixVvw", "datenbk", "alfvvw.sql"))) schema = Path.GetDirectoryName(schema);
+            var p = Process.Start(new ProcessStartInfo("sqlite3", "\"" + Path.Combine(_datenpfad, "datenbk", "alfvvw.mdb") + "\"")
+                { RedirectStandardInput = true, UseShellExecute = false });
+            p.StandardInput.Write(File.ReadAllText(Path.Combine(schema, "005_MibelixVvw", "datenbk", "alfvvw.sql")));
+            p.StandardInput.Close();
+            p.WaitForExit();
+            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, _datenpfad);
+            MyGlobal.dbFilename = Path.Combine(_datenpfad, "datenbk\\alfvvw.mdb");
+            MyGlobal.cryptTypeDb = CryptHandler.EnumCryptType.eNone;
+            MyGlobal.cryptTypeDs = DokumentCryptChangeHandler.EnumCryptType.eNone;
+        }
+
+        public void Dispose()
+        {
+            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            MyGlobal.cryptTypeDb = CryptHandler.EnumCryptType.eSecure;
+            MyGlobal.cryptTypeDs = DokumentCryptChangeHandler.EnumCryptType.eNone;
+            MyGlobal.config = null;
+            Directory.Delete(_datenpfad, true);
+        }
+
+        [Theory]
+        [InlineData(CryptHandler.EnumCryptType.eNone)]
+        [InlineData(CryptHandler.EnumCryptType.eSecure)]
+        [InlineData(CryptHandler.EnumCryptType.eHighSecure)]
+        public void CryptHandlerGibtDenTextAufJederStufeZurueck(CryptHandler.EnumCryptType stufe)
+        {
+            var crypt = new CryptHandler();
+            string verschluesselt = crypt.doEncrypt(PERSON, stufe);
+            Assert.Equal(stufe == CryptHandler.EnumCryptType.eNone, verschluesselt == PERSON);
+            // many characters beyond ASCII: Mono hands the text to the native library as UTF-8
+            Assert.Equal(PERSON, crypt.doDecrypt(verschluesselt, stufe));
+        }
+
+        [Fact]
+        public void DatenbankAufStufeEinsUndZurueckBehaeltLesbarePersonen()
+        {
+            var db = new DbHandler(MyGlobal.dbFilename);
+            var doc = new XmlDocument();
+            doc.LoadXml(PERSON);
+            db.savePerson(doc, null);
+
+            foreach (var stufe in new[] { CryptHandler.EnumCryptType.eSecure, CryptHandler.EnumCryptType.eNone })
+            {
+                var hdl = new DbCryptChangeHandler();
+                hdl.changeTo(MyGlobal.cryptTypeDb, stufe);
+                hdl.commit(stufe);
+                MyGlobal.cryptTypeDb = db.readDbCryptType();
+                Assert.Equal(stufe, MyGlobal.cryptTypeDb);
+                var personen = db.getAllPersonen();
+                Assert.Single(personen);
+                Assert.Equal(PERSON, personen[0].Document.OuterXml);
+            }
+            Assert.False(File.Exists(Path.Combine(_datenpfad, "datenbk", "temp_crypt_change.mdb")));
+        }
+
+        [Fact]
+        public void DokumentspeicherVerschluesseltUndEntschluesseltDieDatei()
+        {
+            MyGlobal.cryptTypeDs = DokumentCryptChangeHandler.EnumCryptType.eHighSecure;
+            string original = Path.Combine(_datenpfad, "Vertrag.txt");
+            File.WriteAllText(original, "Mietvertrag Müllerstraße 5");
+
+            var neu = new DokumentHandler().doInsert(original);
+            string gespeichert = Path.Combine(_datenpfad, "documentstore", neu.FilenameNew);
+            Assert.NotEqual(File.ReadAllBytes(original), File.ReadAllBytes(gespeichert));
+            Assert.Empty(Directory.GetFiles(Path.Combine(_datenpfad, "documentstore"), DokumentCryptChangeHandler.CRYPTED_FILE_PREFIX + "*"));
+
+            new DokumentCryptChangeHandler().doChangeFile(gespeichert, DokumentCryptChangeHandler.EnumCryptType.eHighSecure, DokumentCryptChangeHandler.EnumCryptType.eNone);
+            string entschluesselt = Path.Combine(_datenpfad, "documentstore", DokumentCryptChangeHandler.CRYPTED_FILE_PREFIX + neu.FilenameNew);
+            Assert.Equal(File.ReadAllBytes(original), File.ReadAllBytes(entschluesselt));
+        }
+
+        [Fact]
+        public void ZweiSeitenGescanntWerdenEinPdfImDokumentspeicher()
+        {
+            MyGlobal.config = new ConfigHandler();
+            MyGlobal.actualUser = "Administrator";
+            MyGlobal.lfObj = new Misc.CtlMiscThings.LargeFontsChecker.LargeFontsObject();
+            string[] seiten = { Path.Combine(_datenpfad, "seite1.png"), Path.Combine(_datenpfad, "seite2.png") };
+            foreach (var seite in seiten)
+                using (var bild = new System.Drawing.Bitmap(210, 297))
+                    bild.Save(seite, System.Drawing.Imaging.ImageFormat.Png);
+            Environment.SetEnvironmentVariable(Saraff.Twain.Twain32.BILDDATEIEN_VARIABLE, string.Join(Path.PathSeparator.ToString(), seiten));
+            try
+            {
+                var form = new Form();
+                var ctl = new CtlFileAssign();
+                form.Controls.Add(ctl);
+                // in the scanning dialog: "Scannen" twice (one page each), then "Übernehmen"
+                var timer = new Timer { Interval = 300 };
+                int schritt = 0;
+                timer.Tick += (s, e) =>
+                {
+                    var dlg = Application.OpenForms.OfType<DlgScanning>().FirstOrDefault();
+                    if (dlg == null) return;
+                    schritt++;
+                    typeof(DlgScanning).GetMethod(schritt <= 2 ? "cmdScann_Click" : "cmdOk_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
+                    if (schritt > 2) timer.Stop();
+                };
+                form.Shown += (s, e) =>
+                {
+                    timer.Start();
+                    typeof(CtlFileAssign).GetMethod("cmdFileScan_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctl, new object[] { null, EventArgs.Empty });
+                    form.Close();
+                };
+                Application.Run(form);
+
+                var gespeichert = Directory.GetFiles(Path.Combine(_datenpfad, "documentstore"));
+                Assert.Single(gespeichert);
+                Assert.EndsWith(".PDF", gespeichert[0]);
+                Assert.Equal(2, new iTextSharp.text.pdf.PdfReader(File.ReadAllBytes(gespeichert[0])).NumberOfPages);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable(Saraff.Twain.Twain32.BILDDATEIEN_VARIABLE, null);
+            }
+        }
+    }
+}
