@@ -171,7 +171,7 @@ namespace Mibelix.Vvw.Handler
         handler.addConnection(new InternetConnectionsCheckHandler.ConnectionToTest()
         {
           Title = "URL zur Onlineauthentifizierung",
-          Url = "https://www.cloudservice.example/ccheck/ccheck.asmx",
+          Url = System.Configuration.ConfigurationManager.AppSettings["CcheckUrl"] ?? "https://www.cloudservice.example/ccheck/ccheck.asmx",
           ServerAnswersWithConfirm = false,
           InvestigateHtml = true,
           SearchTerm = "doCheck"
