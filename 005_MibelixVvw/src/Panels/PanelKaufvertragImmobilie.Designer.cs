@@ -447,12 +447,12 @@ namespace Mibelix.Vvw.Panels
 			accGrundbuchamt.TabStop = false;
 			accGrundbuchamt.Title = "Grundbuchamt";
 			// tab
+			tab.Size = new Size(889, 537);
 			tab.Controls.AddRange(new Control[] { tpBasisdaten, tpNotar, tpGrundbuch, tpMakler, tpZubehoer, tpAnsprechpartner, tpKommunikation, tpDokumente, tpTermine, tpNotizen });
 			tab.Dock = DockStyle.Fill;
 			tab.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
 			tab.ItemSize = new Size(80, 30);
 			tab.Name = "tab";
-			tab.Size = new Size(889, 537);
 			// PanelKaufvertragImmobilie
 			AutoScaleMode = AutoScaleMode.None;
 			Controls.Add(tab);

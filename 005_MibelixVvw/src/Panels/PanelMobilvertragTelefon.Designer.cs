@@ -1126,12 +1126,12 @@ namespace Mibelix.Vvw.Panels
 			txtNotizen.Name = "txtNotizen";
 			txtNotizen.XmlTag = "notiz";
 			// tab
+			tab.Size = new Size(889, 537);
 			tab.Controls.AddRange(new Control[] { tpBasisdaten, tpTelefonnummern, tpSimkarten, tpAnsprechpartner, tpKommunikation, tpDokumente, tpTermine, tpPreisentwicklung, tpNotizen });
 			tab.Dock = DockStyle.Fill;
 			tab.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
 			tab.ItemSize = new Size(80, 30);
 			tab.Name = "tab";
-			tab.Size = new Size(889, 537);
 			// PanelMobilvertragTelefon
 			AutoScaleMode = AutoScaleMode.None;
 			Controls.Add(tab);

@@ -728,12 +728,12 @@ namespace Mibelix.Vvw.Panels
 			txtNotizen.BackColor = Color.Transparent;
 			txtNotizen.Bounds = new Rectangle(16, 21, 844, 460);
 			txtNotizen.XmlTag = "notiz";
+			tab.Size = new Size(889, 537);
 			tab.Controls.AddRange(new Control[] { tpBasisdaten, tpVersichertePersonen, tpGruende, tpLeistungsfaelle, tpAnsprechpartner, tpKommunikation, tpDokumente, tpTermine, tpPreisentwicklung, tpNotizen });
 			tab.Dock = DockStyle.Fill;
 			tab.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
 			tab.ItemSize = new Size(80, 30);
 			tab.SelectedIndex = 0;
-			tab.Size = new Size(889, 537);
 			Controls.Add(tab);
 			Name = "PanelReiseversicherung";
 			tab.ResumeLayout(false);

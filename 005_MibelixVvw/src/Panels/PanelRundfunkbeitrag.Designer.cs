@@ -213,12 +213,12 @@ namespace Mibelix.Vvw.Panels
 			pnlNotizen.SuspendLayout();
 			SuspendLayout();
 			// tab
+			tab.Size = new Size(889, 537);
 			tab.Controls.AddRange(new Control[] { tpBasisdaten, tpAnsprechpartner, tpKommunikation, tpPreisentwicklung, tpDokumente, tpTermine, tpNotizen });
 			tab.Dock = DockStyle.Fill;
 			tab.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
 			tab.ItemSize = new Size(80, 30);
 			tab.Name = "tab";
-			tab.Size = new Size(889, 537);
 			// tpBasisdaten
 			tpBasisdaten.Controls.Add(pnlBasisdaten);
 			tpBasisdaten.Name = "tpBasisdaten";

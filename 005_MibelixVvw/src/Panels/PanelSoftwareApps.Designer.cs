@@ -202,12 +202,12 @@ namespace Mibelix.Vvw.Panels
 			pnlNotizen.SuspendLayout();
 			SuspendLayout();
 			// tab
+			tab.Size = new Size(889, 537);
 			tab.Controls.AddRange(new Control[] { tpBasisdaten, tpAnsprechpartner, tpKommunikation, tpPreisentwicklung, tpDokumente, tpTermine, tpNotizen });
 			tab.Dock = DockStyle.Fill;
 			tab.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
 			tab.ItemSize = new Size(80, 30);
 			tab.Name = "tab";
-			tab.Size = new Size(889, 537);
 			// pnlContainerAnbieter
 			pnlContainerAnbieter.Controls.AddRange(new Control[] { txtAnbieter, new Label { BackColor = lblColor, Bounds = new Rectangle(0, 8, 212, 22), Text = "Anbieter", TextAlign = ContentAlignment.MiddleLeft }, txtTelefon, new Label { BackColor = lblColor, Bounds = new Rectangle(439, 8, 212, 22), Text = "Telefon", TextAlign = ContentAlignment.MiddleLeft }, txtStrasse, new Label { BackColor = lblColor, Bounds = new Rectangle(0, 36, 212, 22), Text = "Straße", TextAlign = ContentAlignment.MiddleLeft }, txtTelefax, new Label { BackColor = lblColor, Bounds = new Rectangle(439, 36, 212, 22), Text = "Telefax", TextAlign = ContentAlignment.MiddleLeft }, txtPlz, new Label { BackColor = lblColor, Bounds = new Rectangle(0, 64, 212, 22), Text = "Postleitzahl", TextAlign = ContentAlignment.MiddleLeft }, txtEmail, new Label { BackColor = lblColor, Bounds = new Rectangle(439, 64, 212, 22), Text = "E-Mail", TextAlign = ContentAlignment.MiddleLeft }, txtOrt, new Label { BackColor = lblColor, Bounds = new Rectangle(0, 92, 212, 22), Text = "Ort", TextAlign = ContentAlignment.MiddleLeft }, txtHomepage, new Label { BackColor = lblColor, Bounds = new Rectangle(439, 92, 212, 22), Text = "Homepage", TextAlign = ContentAlignment.MiddleLeft }, txtOwnName });
 			pnlContainerAnbieter.Dock = DockStyle.Top;

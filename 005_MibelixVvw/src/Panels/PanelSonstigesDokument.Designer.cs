@@ -117,12 +117,12 @@ namespace Mibelix.Vvw.Panels
             pnlNotizen.SuspendLayout();
             SuspendLayout();
             // tab
+            tab.Size = new Size(889, 537);
             tab.Controls.AddRange(new Control[] { tpDokumente, tpAnsprechpartner, tpKommunikation, tpTermine, tpNotizen });
             tab.Dock = DockStyle.Fill;
             tab.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
             tab.ItemSize = new Size(80, 30);
             tab.Name = "tab";
-            tab.Size = new Size(889, 537);
             // tpDokumente
             tpDokumente.Controls.Add(pnlDokumente);
             tpDokumente.Name = "tpDokumente";

@@ -215,12 +215,12 @@ namespace Mibelix.Vvw.Panels
 			pnlNotizen.SuspendLayout();
 			SuspendLayout();
 			// tab
+			tab.Size = new Size(889, 537);
 			tab.Controls.AddRange(new Control[] { tpBasisdaten, tpAnsprechpartner, tpKommunikation, tpPreisentwicklung, tpDokumente, tpTermine, tpNotizen });
 			tab.Dock = DockStyle.Fill;
 			tab.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
 			tab.ItemSize = new Size(80, 30);
 			tab.Name = "tab";
-			tab.Size = new Size(889, 537);
 			// pnlContainerArt
 			pnlContainerArt.Controls.AddRange(new Control[] { txtArt, new Label { BackColor = lblColor, Bounds = new Rectangle(0, 8, 212, 22), Text = "Abo-Bezeichnung", TextAlign = ContentAlignment.MiddleLeft }, txtBezeichnung, new Label { BackColor = lblColor, Bounds = new Rectangle(0, 36, 212, 22), Text = "Nummer", TextAlign = ContentAlignment.MiddleLeft }, txtOwnName });
 			pnlContainerArt.Dock = DockStyle.Top;
