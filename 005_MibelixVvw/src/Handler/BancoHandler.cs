@@ -301,9 +301,9 @@ namespace Mibelix.Vvw.Handler
         {
             string filePath = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, dllName);
             string tmpFilePath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), dllName);
-            string driveName = System.Windows.Forms.Application.StartupPath.Substring(0,3);
+            string driveName = System.IO.Path.GetPathRoot(System.Windows.Forms.Application.StartupPath);
 
-            // Only the drive root (the first three characters, e.g. "C:\\") is checked.
+            // Only the drive root (e.g. "C:\\", or "/" on Linux) is checked.
             // FirstOrDefault returns null for a UNC start path such as "\\\\server", so the
             // chained DriveType access throws.
             if (System.IO.DriveInfo.GetDrives().Where(x => x.Name.Equals(driveName)).FirstOrDefault().DriveType.Equals(System.IO.DriveType.Network))

@@ -2508,9 +2508,6 @@ namespace Mibelix.Vvw.Kategorien {
             else if (kategorie.ToLower().Equals("gas")) {
                 itemType = EnumItemType.eGasvertrag;
             }
-            else if (kategorie.ToLower().IndexOf("versicherung") != -1) {
-                categoryType = EnumCategoryType.eVersicherungen;
-            }
             else if (kategorie.ToLower().Equals("kfzleasing")) {
                 itemType = EnumItemType.eKfzLeasingvertrag;
             }
@@ -2669,6 +2666,9 @@ namespace Mibelix.Vvw.Kategorien {
             }
             else if (kategorie.ToLower().Equals("inhaltsversicherung")) {
                 itemType = EnumItemType.eInhaltsversicherung;
+            }
+            else if (kategorie.ToLower().IndexOf("versicherung") != -1) {
+                categoryType = EnumCategoryType.eVersicherungen;
             }
 
             if (itemType != EnumItemType.eNone) {

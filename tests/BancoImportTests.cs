@@ -1,0 +1,246 @@
+using System;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using Mibelix.Vvw.Classes;
+using Mibelix.Vvw.Forms;
+using Mibelix.Vvw.Handler;
+using Xunit;
+
+namespace Mibelix.Vvw.Tests
+{
+    /// <summary>
+    /// Import aus MIBELIX-BanCo: the CSV pair that BanCo exports into its folder under ProgramData
+    /// (BancoFileImportHandler, started by FrmMain after its checks), the rules that map a transaction
+    /// to a contract type (BancoHandler, MapHelper, KategorienVvw) and the BanCo 7 API's key check.
+    /// </summary>
+    public class BancoImportTests : IDisposable
+    {
+        private readonly string _datenpfad;
+        private readonly string _exportOrdner = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "MIBELIXBanCo9");
+
+        // a data folder of its own from the shipped schema; MyGlobal as MyStarter leaves it after its checks
+        public BancoImportTests()
+        {
+            _datenpfad = Path.Combine(Path.GetTempPath(), "vvw-banco-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(_datenpfad, "datenbk"));
+            string schema = Path.GetDirectoryName(typeof(BancoImportTests).Assembly.Location);
+            while (!File.Exists(Path.Combine(schema, "005_MibelixVvw", "datenbk", "alfvvw.sql"))) schema = Path.GetDirectoryName(schema);
+            var p = Process.Start(new ProcessStartInfo("sqlite3", "\"" + Path.Combine(_datenpfad, "datenbk", "alfvvw.mdb") + "\"")
+                { RedirectStandardInput = true, UseShellExecute = false });
+            p.StandardInput.Write(File.ReadAllText(Path.Combine(schema, "005_MibelixVvw", "datenbk", "alfvvw.sql")));
+            p.StandardInput.Close();
+            p.WaitForExit();
+            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, _datenpfad);
+            // MyStarter.checkNumberFormats: German number and date formats
+            Thread.CurrentThread.CurrentCulture = (CultureInfo)CultureInfo.GetCultureInfo("de-DE").Clone();
+            MyGlobal.lfObj = new Misc.CtlMiscThings.LargeFontsChecker.LargeFontsObject();
+            MyGlobal.dbFilename = Path.Combine(_datenpfad, "datenbk\\alfvvw.mdb");
+            MyGlobal.cryptTypeDb = new DbHandler(MyGlobal.dbFilename).readDbCryptType();
+            MyGlobal.cryptTypeDs = new DbHandler(MyGlobal.dbFilename).readDsCryptType();
+            MyGlobal.liz = new LizenzHandler();
+            MyGlobal.config = new ConfigHandler();
+            MyGlobal.actualUser = "Administrator";
+        }
+
+        public void Dispose()
+        {
+            if (MyGlobal.frmMain != null) MyGlobal.frmMain.Dispose();
+            MyGlobal.frmMain = null;
+            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            MyGlobal.cryptTypeDb = CryptHandler.EnumCryptType.eSecure;
+            MyGlobal.cryptTypeDs = DokumentCryptChangeHandler.EnumCryptType.eNone;
+            MyGlobal.config = null;
+            if (Directory.Exists(_exportOrdner)) Directory.Delete(_exportOrdner, true);
+            Directory.Delete(_datenpfad, true);
+        }
+
+        // closes the message box that the code shows at the end of its run (the main window stays)
+        private static void schliesseMeldungen(Action lauf)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close();
+            };
+            timer.Start();
+            try { lauf(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        [Fact]
+        public void CsvPaarImExportordnerLegtVertraegeBeimGeladenenVertragsnehmerAn()
+        {
+            var frm = new FrmMain();
+            // the window's tree exists as on screen (a node selected there opens its panel)
+            Assert.NotEqual(IntPtr.Zero, ((Control)typeof(FrmMain).GetField("treeView", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm)).Handle);
+            frm.addPerson(null, null, true);
+            frm.savePerson();
+
+            // BanCo's export: one account, an electricity bill (monthly) and an insurance debit (yearly)
+            Directory.CreateDirectory(_exportOrdner);
+            File.WriteAllText(Path.Combine(_exportOrdner, "vvw_konten.csv"),
+                "konto_id;umsatz_turnus;konto_aktiv;bezeichnung;name;number;bank;iban;betrag\n" +
+                "3;1;1;Girokonto;Girokonto;0123456789;Musterbank;DE02100200300123456789;\n");
+            File.WriteAllText(Path.Combine(_exportOrdner, "vvw_umsaetze.csv"),
+                "umsatz_id;umsatz_turnus;umsatz_aktiv;vertrags_kategorie;einordungs_nummer;name;verwendungszweck;zahlungsart;betrag\n" +
+                "11;1;1;Stromvertrag;123456789;Stadtwerke Musterstadt GmbH;Abschlag Strom Vertragsnr. 123456789;Lastschrift;45,50\n" +
+                "12;12;1;Haftpflichtversicherung Privat;4711471147;Muster Versicherung AG;Beitrag Haftpflicht Vers.-Nr. 4711471147;Lastschrift;79,00\n");
+
+            var hdl = new BancoFileImportHandler();
+            Assert.True(hdl.isExportAvailable());
+            schliesseMeldungen(() => hdl.doImportFromFiles(frm));
+
+            // the export is consumed; the person is saved with the account and the two contracts, amounts and intervals
+            Assert.False(hdl.isExportAvailable());
+            var personen = new DbHandler(MyGlobal.dbFilename).getAllPersonen();
+            Assert.Single(personen);
+            XmlDocument doc = personen[0].Document;
+            Assert.Equal(3, doc.SelectNodes("//person/vertrag").Count);
+            XmlNode strom = doc.SelectSingleNode("//vertrag[@art='eStromvertrag']/basisdaten");
+            Assert.Equal("45,50", strom.SelectSingleNode("zahlbetrag").InnerText);
+            Assert.Equal("monatlich", strom.SelectSingleNode("zahlungsintervall/@item").Value);
+            Assert.Equal("123456789", strom.SelectSingleNode("kundennummer").InnerText);
+            Assert.Equal("Stadtwerke Musterstadt GmbH", strom.SelectSingleNode("anbieter").InnerText);
+            XmlNode haftpflicht = doc.SelectSingleNode("//vertrag[@art='eHaftpflichtversicherungPrivat']/basisdaten");
+            Assert.Equal("79,00", haftpflicht.SelectSingleNode("versicherungsbeitrag").InnerText);
+            Assert.Equal("jährlich", haftpflicht.SelectSingleNode("zahlungsintervall/@item").Value);
+            Assert.Equal("Muster Versicherung AG", haftpflicht.SelectSingleNode("versicherungsgesellschaft").InnerText);
+            XmlNode giro = doc.SelectSingleNode("//vertrag[@art='eGirokonto']/basisdaten");
+            Assert.Equal("DE02100200300123456789", giro.SelectSingleNode("iban").InnerText);
+            Assert.Equal("Musterbank", giro.SelectSingleNode("institut").InnerText);
+        }
+
+        [Fact]
+        public void UnbekannteVertragsartImExportBrichtAbUndDerExportBleibtLiegen()
+        {
+            var frm = new FrmMain();
+            Assert.NotEqual(IntPtr.Zero, ((Control)typeof(FrmMain).GetField("treeView", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm)).Handle);
+            frm.addPerson(null, null, true);
+            frm.savePerson();
+            Directory.CreateDirectory(_exportOrdner);
+            File.WriteAllText(Path.Combine(_exportOrdner, "vvw_umsaetze.csv"),
+                "umsatz_id;umsatz_turnus;umsatz_aktiv;vertrags_kategorie;einordungs_nummer;name;verwendungszweck;zahlungsart;betrag\n" +
+                "13;1;1;Lieferdienst;;Pizza Muster;Bestellung;Lastschrift;\n");
+
+            var hdl = new BancoFileImportHandler();
+            // the label names no contract type: Enum.Parse refuses it, nothing is saved and the files stay
+            Assert.Throws<ArgumentException>(() => hdl.doImportFromFiles(frm));
+            Assert.True(hdl.isExportAvailable());
+            Assert.Empty(new DbHandler(MyGlobal.dbFilename).getAllPersonen()[0].Document.SelectNodes("//vertrag"));
+        }
+
+        [Fact]
+        public void BezeichnungUndTurnusDesExportsWerdenVertragsartUndIntervall()
+        {
+            var m = new Helper.MapHelper();
+            // every contract type comes back from its label (labels with spaces, dashes and umlauts by their
+            // own branch, the rest through the enum name); ePerson's label "Vertragsnehmer" is one way only
+            foreach (MyEnums.EnumItemType typ in Enum.GetValues(typeof(MyEnums.EnumItemType)))
+            {
+                if (typ == MyEnums.EnumItemType.ePerson || !typ.ToString().StartsWith("e")) continue;
+                Assert.Equal(typ, m.mapStringToItemType(m.mapItemTypeToString(typ)));
+            }
+            Assert.Equal(MyEnums.EnumItemType.eStromvertrag, m.mapStringToItemType("eStromvertrag"));
+            Assert.Throws<ArgumentException>(() => m.mapStringToItemType("stromvertrag"));
+
+            // umsatz_turnus counts months
+            Assert.Equal("monatlich", m.mapBancoTurnusToIntervall("1"));
+            Assert.Equal("vierteljährlich", m.mapBancoTurnusToIntervall("3"));
+            Assert.Equal("halbjährlich", m.mapBancoTurnusToIntervall("6"));
+            Assert.Equal("jährlich", m.mapBancoTurnusToIntervall("12"));
+            Assert.Equal("", m.mapBancoTurnusToIntervall("2"));
+            Assert.Throws<FormatException>(() => m.mapBancoTurnusToIntervall("m"));
+        }
+
+        // the categorizer's own database in <data>/categorize (only the table its constructor reads)
+        private Kategorien.KategorienVvw kategorisierer()
+        {
+            string verzeichnis = Path.Combine(_datenpfad, MyConst.DB_PATH_CATEGORIZE) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(verzeichnis);
+            var p = Process.Start(new ProcessStartInfo("sqlite3", "\"" + verzeichnis + "DB_Kategorien.mdb\"") { RedirectStandardInput = true, UseShellExecute = false });
+            p.StandardInput.Write("CREATE TABLE Dtbl_Verwaltung (ID INTEGER PRIMARY KEY, LetzterAbruf DATETIME); INSERT INTO Dtbl_Verwaltung VALUES (1, '2024-01-01 00:00:00');");
+            p.StandardInput.Close();
+            p.WaitForExit();
+            return new Kategorien.KategorienVvw(verzeichnis, verzeichnis + "kategorien.log");
+        }
+
+        [Fact]
+        public void KategorieDesUmsatzesWirdVertragsartOderNurKategorie()
+        {
+            var kat = kategorisierer();
+            MethodInfo preselection = typeof(Kategorien.KategorienVvw).GetMethod("findPreselection", BindingFlags.NonPublic | BindingFlags.Instance);
+            Func<string, string> finde = k => (string)preselection.Invoke(kat, new object[] { k });
+
+            // a contract type by its label, in any letter case
+            Assert.Equal("Stromvertrag", finde("Strom"));
+            Assert.Equal("Haftpflichtversicherung Privat", finde("haftpflichtversicherung"));
+            // insurances named after the generic rule keep their own type (the substring rule stood before them)
+            Assert.Equal("Rechtsschutzversicherung", finde("rechtsschutzversicherung"));
+            Assert.Equal("Sonstige Versicherung", finde("tierversicherung"));
+            // only a category: the plain word, a category word, an unnamed insurance
+            Assert.Equal("only_category|Versicherungen", finde("versicherung"));
+            Assert.Equal("only_category|Kommunikation", finde("telekommunikation"));
+            Assert.Equal("only_category|Versicherungen", finde("glasversicherung"));
+            // nothing recognised
+            Assert.Equal("", finde("lieferdienst"));
+        }
+
+        [Fact]
+        public void ErkannteUmsaetzeGehenAlsVertraegeAnBanco()
+        {
+            var kat = kategorisierer();
+            var umsaetze = new System.Collections.Generic.List<BancoHandler.UmsatzObject>
+            {
+                new BancoHandler.UmsatzObject { Buchungsdatum = "20240115", Name = "Stadtwerke", Verwendungszweck = "Abschlag", Betrag = 45.5, Preselection = "Stromvertrag", Zahlungsintervall = "monatlich", FoundedNumber = "123456789" },
+                new BancoHandler.UmsatzObject { Buchungsdatum = "20240215", Name = "Versicherer", Verwendungszweck = "Beitrag", Betrag = 79, Preselection = "only_category|Versicherungen", Zahlungsintervall = "jährlich" },
+                new BancoHandler.UmsatzObject { Buchungsdatum = "20240301", Name = "Pizza", Verwendungszweck = "Bestellung", Betrag = 12, Preselection = "" },
+            };
+            var vertraege = kat.TabelleBanco(umsaetze);
+            Assert.Equal("15.01.2024", vertraege[0].Buchungsdatum);
+            Assert.Equal((int)MyEnums.EnumItemType.eStromvertrag, vertraege[0].Vertragsart);
+            Assert.Equal(12, vertraege[0].Turnus);
+            Assert.False(vertraege[0].Onlycategory);
+            Assert.True(vertraege[1].Onlycategory);
+            Assert.Equal("Versicherungen", vertraege[1].VertragsartText);
+            Assert.Equal(1, vertraege[1].Turnus);
+            Assert.Equal("nicht erkannt", vertraege[2].VertragsartText);
+            Assert.Equal(0, vertraege[2].Turnus);
+
+            // the CSV for BanCo: type or category, the amount as written, the interval as a word
+            string[] csv = kat.WandleBanCoinCsv(vertraege).Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+            Assert.Equal("Stromvertrag;Abschlag;Stadtwerke;45,50;monatlich;123456789", csv[1]);
+            Assert.Equal("only_category|Versicherungen;Beitrag;Versicherer;79,00;jährlich;", csv[2]);
+            Assert.Equal(";Bestellung;Pizza;12,00;unbekannt;", csv[3]);
+
+            // a preselection that names no contract type stops the conversion
+            umsaetze[0].Preselection = "Lieferdienst";
+            Assert.Contains("Fehler in TabelleBanco", Assert.Throws<Exception>(() => kat.TabelleBanco(umsaetze)).Message);
+        }
+
+        [Fact]
+        public void Banco7SchnittstelleWeistDenApiSchluesselAb()
+        {
+            // BancoHandler(eBanco7) loads MibelixBanCoNetApi7.dll by its file name from the program's folder
+            // (Application.StartupPath; its drive is found on Linux too); the test runner's folder has none
+            var fehlt = Assert.Throws<FileNotFoundException>(() => new BancoHandler(BancoHandler.EnumModus.eBanco7));
+            Assert.Contains("MibelixBanCoNetApi7.dll", fehlt.Message + fehlt.FileName);
+            // so the API is joined the same way from MibelixVvw's folder
+            var hdl = (BancoHandler)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(BancoHandler));
+            Assembly api = Assembly.LoadFrom(Path.Combine(Path.GetDirectoryName(typeof(BancoHandler).Assembly.Location), "MibelixBanCoNetApi7.dll"));
+            Action<string, object> setze = (feld, wert) => typeof(BancoHandler).GetField(feld, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(hdl, wert);
+            setze("_modus", BancoHandler.EnumModus.eBanco7);
+            setze("_bancoType", api.GetType("Mibelix.Banco.NetApi7.MibelixApi"));
+            setze("_banco", Activator.CreateInstance(api.GetType("Mibelix.Banco.NetApi7.MibelixApi")));
+
+            // FrmMain.doBancoImport calls setApiKey before the wizard: the version 7 key is refused and the
+            // import ends with the API's error text
+            Assert.Equal("KeyInvalid", Assert.Throws<Exception>(() => hdl.setApiKey()).Message);
+        }
+    }
+}
