@@ -1,9 +1,12 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using Mibelix.Vvw.Calendar.Google.Classes;
 using Mibelix.Vvw.Calendar.Outlook.Classes;
+using Mibelix.Vvw.Classes;
+using Mibelix.Vvw.Handler;
 using Xunit;
 
 namespace Mibelix.Vvw.Tests
@@ -141,6 +144,89 @@ namespace Mibelix.Vvw.Tests
             cal.insertOrUpdateTermin(googleTermin(id, "08:00", "3 Monate vorher"), kalender);
             Assert.Equal(4 * 7 * 24 * 60, service.Get(kalender, id).ReminderMinutes);
             cal.deleteTermin(new GoogleTermin { EventId = id }, kalender);
+        }
+
+        /// <summary>
+        /// An appointment of a contract's Termine list as the program enters, changes and deletes it
+        /// (PanelBase.NewTermin/EditTermin with DlgTermin, PanelBase.DeleteInList), with the calendar
+        /// of the logged-in user switched on in its settings (DlgParameter, tab "Termine").
+        /// </summary>
+        private static void terminEintragenAendernLoeschen(string idTag, Func<string, DateTime?> start, Func<string, string> text)
+        {
+            var frm = DialogTests.hauptfensterMitReisepass();
+            var panel = (Mibelix.Vvw.Panels.PanelReisepass)DialogTests.feld<System.Windows.Forms.Panel>(frm, "pnlWork").Controls[0];
+            var liste = DialogTests.feld<Mibelix.Vvw.Controls.CtlSpecialList>(panel, "lstTermine");
+
+            DialogTests.imDialog<Mibelix.Vvw.Forms.DlgTermin>(dlg =>
+            {
+                DialogTests.feld<Misc.CtlDateEntry.CtlDateEntry>(dlg, "dateTermin").Text = "24.12.2030";
+                DialogTests.feld<Misc.CtlTimeEntry.CtlTimeEntry>(dlg, "timeUm").Text = "10:30";
+                DialogTests.feld<System.Windows.Forms.TextBox>(dlg, "txtBezeichnung").Text = "Pass verlängern";
+                DialogTests.feld<System.Windows.Forms.Control>(dlg, "txtBemerkung").Text = "Lichtbild mitnehmen";
+                DialogTests.klick(dlg, "cmdOk_Click");
+            });
+            DialogTests.aufruf(panel, "NewTermin", liste, null);
+            string id = ((System.Xml.XmlNode)liste.getRows().Single().Tag).SelectSingleNode(idTag).InnerText;
+            Assert.Equal(new DateTime(2030, 12, 24, 10, 30, 0), start(id));
+            Assert.Equal("Pass verlängern" + Environment.NewLine + "Lichtbild mitnehmen", text(id));
+
+            // changed in the dialog: the id kept in the list entry changes the same calendar entry
+            DialogTests.imDialog<Mibelix.Vvw.Forms.DlgTermin>(dlg =>
+            {
+                DialogTests.feld<Misc.CtlTimeEntry.CtlTimeEntry>(dlg, "timeUm").Text = "14:00";
+                DialogTests.klick(dlg, "cmdOk_Click");
+            });
+            DialogTests.aufruf(panel, "EditTermin", liste);
+            Assert.Equal(id, ((System.Xml.XmlNode)liste.getRows().Single().Tag).SelectSingleNode(idTag).InnerText);
+            Assert.Equal(new DateTime(2030, 12, 24, 14, 0, 0), start(id));
+
+            panel.DeleteInList(liste, false);
+            Assert.Empty(liste.getRows());
+            Assert.Null(start(id));
+        }
+
+        [Fact]
+        public void OutlookTerminAusDemVertragGespeichertGeaendertUndGeloescht()
+        {
+            string datenpfad = DialogTests.anmelden();
+            try
+            {
+                // the stand-in's assembly beside the program lets DlgParameter switch the Outlook calendar on
+                Assert.True(Sys.isOutlookCalendarAvailable());
+                Assert.True(new CalendarHandlerOutlook().isOutlookInstalled());
+                MyGlobal.config.Config.getUserObject4ActualUser().OutlookCalendar = true;
+                var store = new Office.Outlook.CalendarStore(Office.Outlook.CalendarStore.DefaultFileName);
+                terminEintragenAendernLoeschen("outlook_id",
+                    id => store.Find(id) == null ? (DateTime?)null : store.Find(id).Start,
+                    id => store.Find(id).Body);
+            }
+            finally
+            {
+                DialogTests.abmelden(datenpfad, _culture);
+            }
+        }
+
+        [Fact]
+        public void GoogleTerminAusDemVertragGespeichertGeaendertUndGeloescht()
+        {
+            string datenpfad = DialogTests.anmelden();
+            try
+            {
+                Assert.True(Sys.isGoogleCalendarAvailable());
+                var cuo = MyGlobal.config.Config.getUserObject4ActualUser();
+                cuo.GoogleCalendar = true;
+                cuo.GoogleKontoName = KONTO;
+                cuo.GoogleCalendarName = new CalendarHandlerGoogle(MyGlobal.actualUser, Sys.getDataPath(), KONTO).availableGoolgeCalendars()[0];
+                var cal = new GoogleCalendar(KONTO, _authPath);
+                var service = new GoogleKalender.CalendarService(GoogleKalender.CalendarService.DefaultFileName, KONTO);
+                terminEintragenAendernLoeschen("google_id",
+                    id => cal.findTerminById(id, cuo.GoogleCalendarName) == null ? (DateTime?)null : service.Get(cuo.GoogleCalendarName, id).Start,
+                    id => service.Get(cuo.GoogleCalendarName, id).Description);
+            }
+            finally
+            {
+                DialogTests.abmelden(datenpfad, _culture);
+            }
         }
     }
 }

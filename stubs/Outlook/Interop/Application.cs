@@ -1,7 +1,7 @@
-// Stand-in for Microsoft Outlook (stubs/Office): the missing embedded interop types Application,
+// Stand-in for Microsoft Outlook (stubs/Outlook): the missing embedded interop types Application,
 // NameSpace, Items and AppointmentItem with the members OutlookCalendar calls, compiled into
 // Mibelix.Vvw.Calendar (001) beside MAPIFolder and the enums in OutlookTypeWrappers.cs. The CoClass
-// ApplicationClass (ApplicationClass.cs) works on the Office stand-in's calendar store instead of
+// ApplicationClass (ApplicationClass.cs) works on the Outlook stand-in's calendar store instead of
 // starting Outlook.
 namespace Microsoft.Office.Interop.Outlook
 {

@@ -1,4 +1,4 @@
-// Stand-in for Microsoft Outlook (stubs/Office): instead of starting Outlook, these classes implement
+// Stand-in for Microsoft Outlook (stubs/Outlook): instead of starting Outlook, these classes implement
 // the Outlook interop interfaces (Application, NameSpace, MAPIFolder, Items, AppointmentItem) over
 // Office.Outlook.CalendarStore, the calendar file of the stand-in. Only the default calendar holds
 // items; every other default folder is empty. Compiled into Mibelix.Vvw.Calendar (001).

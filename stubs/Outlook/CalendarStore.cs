@@ -1,4 +1,4 @@
-// Stand-in for Microsoft Outlook (stubs/Office): the default calendar folder, kept as an XML file
+// Stand-in for Microsoft Outlook (stubs/Outlook): the default calendar folder, kept as an XML file
 // (Kalender.xml in the user's local application data folder, Office/Outlook). It keeps, finds,
 // changes and deletes appointments by their EntryID; a new appointment gets its EntryID when it is
 // first saved, as in Outlook.

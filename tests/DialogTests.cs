@@ -1,0 +1,202 @@
+using System;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using Mibelix.Vvw.Classes;
+using Mibelix.Vvw.Controls;
+using Mibelix.Vvw.Forms;
+using Mibelix.Vvw.Handler;
+using Mibelix.Vvw.Panels;
+using Xunit;
+
+namespace Mibelix.Vvw.Tests
+{
+    /// <summary>
+    /// The dialogs of issue 10 as the main window opens them: a Visum of a Reisepass (PanelBase.createDialog),
+    /// the own name of a contract (DlgOwnName) and the full-text search of the database (DlgSearchDb).
+    /// MyGlobal is set up as MyStarter leaves it after the login, on a data folder made from the shipped schema.
+    /// </summary>
+    public class DialogTests : IDisposable
+    {
+        private const BindingFlags PRIVAT = BindingFlags.NonPublic | BindingFlags.Instance;
+        private readonly string _datenpfad;
+        private readonly CultureInfo _culture = Thread.CurrentThread.CurrentCulture;
+
+        public DialogTests()
+        {
+            _datenpfad = anmelden();
+        }
+
+        public void Dispose()
+        {
+            abmelden(_datenpfad, _culture);
+        }
+
+        /// <summary>
+        /// A data folder from the shipped schema, and MyGlobal as MyStarter leaves it after its checks and
+        /// the login of the Administrator; gives the data folder.
+        /// </summary>
+        internal static string anmelden()
+        {
+            string datenpfad = Path.Combine(Path.GetTempPath(), "vvw-dlg-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(datenpfad, "datenbk"));
+            string schema = Path.GetDirectoryName(typeof(DialogTests).Assembly.Location);
+            while (!File.Exists(Path.Combine(schema, "005_MibelixVvw", "datenbk", "alfvvw.sql"))) schema = Path.GetDirectoryName(schema);
+            var p = Process.Start(new ProcessStartInfo("sqlite3", "\"" + Path.Combine(datenpfad, "datenbk", "alfvvw.mdb") + "\"")
+                { RedirectStandardInput = true, UseShellExecute = false });
+            p.StandardInput.Write(File.ReadAllText(Path.Combine(schema, "005_MibelixVvw", "datenbk", "alfvvw.sql")));
+            p.StandardInput.Close();
+            p.WaitForExit();
+            Thread.CurrentThread.CurrentCulture = (CultureInfo)CultureInfo.GetCultureInfo("de-DE").Clone();
+            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, datenpfad);
+            MyGlobal.dbFilename = Path.Combine(datenpfad, "datenbk\\alfvvw.mdb");
+            MyGlobal.cryptTypeDb = new DbHandler(MyGlobal.dbFilename).readDbCryptType();
+            MyGlobal.cryptTypeDs = new DbHandler(MyGlobal.dbFilename).readDsCryptType();
+            MyGlobal.liz = new LizenzHandler();
+            MyGlobal.config = new ConfigHandler();
+            MyGlobal.actualUser = "Administrator";
+            MyGlobal.lfObj = new Misc.CtlMiscThings.LargeFontsChecker.LargeFontsObject();
+            return datenpfad;
+        }
+
+        internal static void abmelden(string datenpfad, CultureInfo culture)
+        {
+            if (MyGlobal.frmMain != null) MyGlobal.frmMain.Dispose();
+            MyGlobal.frmMain = null;
+            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            MyGlobal.cryptTypeDb = CryptHandler.EnumCryptType.eSecure;
+            MyGlobal.config = null;
+            Thread.CurrentThread.CurrentCulture = culture;
+            Directory.Delete(datenpfad, true);
+        }
+
+        internal static T feld<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, PRIVAT).GetValue(o);
+        }
+
+        internal static object aufruf(object o, string methode, params object[] args)
+        {
+            return o.GetType().GetMethod(methode, PRIVAT).Invoke(o, args);
+        }
+
+        internal static void klick(object o, string methode)
+        {
+            aufruf(o, methode, null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Handles the modal dialog of type T as soon as it is open (from its own message loop).
+        /// </summary>
+        internal static void imDialog<T>(Action<T> bedienen) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dlg == null) return;
+                timer.Stop();
+                bedienen(dlg);
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// The main window with a new person and a new Reisepass, the contract selected in the tree.
+        /// </summary>
+        internal static FrmMain hauptfensterMitReisepass()
+        {
+            var frm = new FrmMain();
+            // shown without its Shown checks: only the tree gets its window
+            frm.CreateControl();
+            feld<TreeView>(frm, "treeView").CreateControl();
+            IntPtr h = feld<TreeView>(frm, "treeView").Handle;
+            frm.addPerson(null, null, true);
+            // as showVertragSelection adds the chosen contract
+            frm.addVertrag(MyEnums.EnumItemType.eReisepass, null, true, frm.getOrInsertCategory(MyEnums.EnumItemType.eReisepass));
+            return frm;
+        }
+
+        [Fact]
+        public void VisumImReisepassWirdGespeichertUndGelistet()
+        {
+            var frm = hauptfensterMitReisepass();
+            var panel = (PanelReisepass)feld<Panel>(frm, "pnlWork").Controls[0];
+
+            string landName = null;
+            imDialog<DlgVisum>(dlg =>
+            {
+                var land = feld<ComboBox>(dlg, "cmbLand");
+                land.SelectedIndex = 1;
+                landName = land.Text;
+                feld<Misc.CtlDateEntry.CtlDateEntry>(dlg, "dteGueltigBis").Text = "31.12.2030";
+                klick(dlg, "cmdOk_Click");
+            });
+            klick(panel, "cmdNewVisum_Click");
+            frm.savePerson();
+
+            var person = new DbHandler(MyGlobal.dbFilename).getAllPersonen().Single();
+            var visum = person.Document.SelectSingleNode("//vertrag/visa/liste/visum");
+            Assert.Equal(landName, visum.SelectSingleNode("land").InnerText);
+            Assert.Equal("31.12.2030", visum.SelectSingleNode("gueltig_bis").InnerText);
+
+            // loaded again, the contract lists the Visum
+            frm.loadPersonFromXml(person.Document, person.DatabaseId, true);
+            frm.TreeHandler.selectVertrag(frm.TreeHandler.collectVertraege().Single(n => !n.isCategoryNode));
+            var liste = feld<CtlSpecialList>((PanelReisepass)feld<Panel>(frm, "pnlWork").Controls[0], "lstVisa");
+            var spalten = liste.getRows().Single().getColumns().Select(c => c.Text).ToList();
+            Assert.Contains(landName, spalten);
+            Assert.Contains(spalten, t => t != null && t.Contains("31.12.2030"));
+        }
+
+        [Fact]
+        public void EigenerNameBenenntDenVertragImBaumUm()
+        {
+            var frm = hauptfensterMitReisepass();
+
+            imDialog<DlgOwnName>(dlg =>
+            {
+                Assert.Equal(new Helper.MapHelper().mapItemTypeToString(MyEnums.EnumItemType.eReisepass), dlg.OwnName);
+                dlg.OwnName = "Pass für Kanada";
+                klick(dlg, "cmdOk_Click");
+            });
+            aufruf(frm, "showOwnNameDialog", new System.Drawing.Point(10, 10));
+
+            Assert.StartsWith("Pass für Kanada", frm.TreeHandler.getSelectedVertrag().Text);
+            var person = new DbHandler(MyGlobal.dbFilename).getAllPersonen().Single();
+            Assert.Equal("Pass für Kanada", person.Document.SelectSingleNode("//vertrag//own_name").InnerText);
+        }
+
+        [Fact]
+        public void DatenbanksucheFindetDiePersonZumWortUndSpringtHin()
+        {
+            var frm = hauptfensterMitReisepass();
+            var panel = (PanelReisepass)feld<Panel>(frm, "pnlWork").Controls[0];
+            feld<TextBox>(panel, "txtBehoerde").Text = "Stadtamt Wolkenheim";
+            frm.savePerson();
+            string gesucht = frm.TreeHandler.getSelectedPerson().DatabaseId;
+            string vertrag = frm.TreeHandler.getSelectedVertrag().DatabaseId;
+            // a second person is open when the search starts
+            frm.addPerson(null, null, true);
+            frm.savePerson();
+            Assert.NotEqual(gesucht, frm.TreeHandler.getSelectedPerson().DatabaseId);
+
+            imDialog<DlgSearchDb>(dlg =>
+            {
+                feld<TextBox>(dlg, "txtSearch").Text = "wolkenheim";
+                klick(dlg, "cmdSearch_Click");
+                klick(dlg, "cmdShow_Click");
+            });
+            aufruf(frm, "doSearchDb");
+
+            Assert.Equal(gesucht, ((MyTreeNode)feld<TreeView>(frm, "treeView").Nodes[0]).DatabaseId);
+            Assert.Equal(vertrag, frm.TreeHandler.getSelectedVertrag().DatabaseId);
+            Assert.IsType<PanelReisepass>(feld<Panel>(frm, "pnlWork").Controls[0]);
+        }
+    }
+}
