@@ -60,17 +60,23 @@ namespace Mibelix.Vvw.Tests
             Directory.Delete(_datenpfad, true);
         }
 
-        // closes the message box that the code shows at the end of its run (the main window stays)
-        private static void schliesseMeldungen(Action lauf)
+        // closes the message boxes that the code shows while it runs (the main window stays); gives their captions
+        private static System.Collections.Generic.List<string> schliesseMeldungen(Action lauf)
         {
+            var titel = new System.Collections.Generic.List<string>();
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close();
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    titel.Add(f.Text);
+                    f.Close();
+                }
             };
             timer.Start();
             try { lauf(); }
             finally { timer.Stop(); timer.Dispose(); }
+            return titel;
         }
 
         [Fact]
@@ -94,7 +100,8 @@ namespace Mibelix.Vvw.Tests
 
             var hdl = new BancoFileImportHandler();
             Assert.True(hdl.isExportAvailable());
-            schliesseMeldungen(() => hdl.doImportFromFiles(frm));
+            // no question on the way, only the closing notice
+            Assert.Equal(new[] { "MIBELIX-VVW Vertragsverwaltung" }, schliesseMeldungen(() => hdl.doImportFromFiles(frm)));
 
             // the export is consumed; the person is saved with the account and the two contracts, amounts and intervals
             Assert.False(hdl.isExportAvailable());
