@@ -170,6 +170,36 @@ namespace Mibelix.Vvw.Tests
             Assert.StartsWith("Pass für Kanada", frm.TreeHandler.getSelectedVertrag().Text);
             var person = new DbHandler(MyGlobal.dbFilename).getAllPersonen().Single();
             Assert.Equal("Pass für Kanada", person.Document.SelectSingleNode("//vertrag//own_name").InnerText);
+
+            // the type's own name again is kept as no own name
+            imDialog<DlgOwnName>(dlg =>
+            {
+                Assert.Equal("Pass für Kanada", dlg.OwnName);
+                dlg.OwnName = "Reisepass";
+                klick(dlg, "cmdOk_Click");
+            });
+            aufruf(frm, "showOwnNameDialog", new System.Drawing.Point(10, 10));
+            Assert.StartsWith("Reisepass", frm.TreeHandler.getSelectedVertrag().Text);
+            Assert.Equal("", new DbHandler(MyGlobal.dbFilename).getAllPersonen().Single().Document.SelectSingleNode("//vertrag//own_name").InnerText);
+        }
+
+        [Fact]
+        public void EigenerNameBenenntDieKategorieUm()
+        {
+            var frm = hauptfensterMitReisepass();
+            var kategorie = (MyTreeNode)frm.TreeHandler.getSelectedVertrag().Parent;
+            feld<TreeView>(frm, "treeView").SelectedNode = kategorie;
+
+            imDialog<DlgOwnName>(dlg =>
+            {
+                Assert.Equal(kategorie.Text, dlg.OwnName);
+                dlg.OwnName = "Meine Ausweise";
+                klick(dlg, "cmdOk_Click");
+            });
+            aufruf(frm, "showOwnNameDialog", new System.Drawing.Point(10, 10));
+
+            Assert.Equal("Meine Ausweise", kategorie.Text);
+            Assert.Equal("Meine Ausweise", MyGlobal.config.getOwnNameForCategoryOrDefault(kategorie.CategoryType));
         }
 
         [Fact]
@@ -177,7 +207,17 @@ namespace Mibelix.Vvw.Tests
         {
             var frm = hauptfensterMitReisepass();
             var panel = (PanelReisepass)feld<Panel>(frm, "pnlWork").Controls[0];
-            feld<TextBox>(panel, "txtBehoerde").Text = "Stadtamt Wolkenheim";
+            // the word stands in the second Visum of the contract
+            foreach (string bemerkung in new[] { "Touristenvisum", "Arbeitsvisum Wolkenheim" })
+            {
+                imDialog<DlgVisum>(dlg =>
+                {
+                    feld<ComboBox>(dlg, "cmbLand").SelectedIndex = 1;
+                    feld<Control>(dlg, "txtBemerkung").Text = bemerkung;
+                    klick(dlg, "cmdOk_Click");
+                });
+                klick(panel, "cmdNewVisum_Click");
+            }
             frm.savePerson();
             string gesucht = frm.TreeHandler.getSelectedPerson().DatabaseId;
             string vertrag = frm.TreeHandler.getSelectedVertrag().DatabaseId;
@@ -196,7 +236,10 @@ namespace Mibelix.Vvw.Tests
 
             Assert.Equal(gesucht, ((MyTreeNode)feld<TreeView>(frm, "treeView").Nodes[0]).DatabaseId);
             Assert.Equal(vertrag, frm.TreeHandler.getSelectedVertrag().DatabaseId);
-            Assert.IsType<PanelReisepass>(feld<Panel>(frm, "pnlWork").Controls[0]);
+            panel = (PanelReisepass)feld<Panel>(frm, "pnlWork").Controls[0];
+            Assert.Equal("Visa", ((TabControl)panel.Controls[0]).SelectedTab.Text);
+            var liste = feld<CtlSpecialList>(panel, "lstVisa");
+            Assert.Equal(1, liste.getRowIndex(liste.getSelectedRow()));
         }
     }
 }
