@@ -344,11 +344,11 @@ namespace Mibelix.Vvw.Forms
 					// beim Entfernen keine neue Knotenauswahl auslösen
 					_noNodeSelection = true;
 				}
-				treeView.Nodes.Remove(n);
+				n.Remove();
 
                 if (nCategory != null) {
                     if (nCategory.Nodes.Count == 0) {
-                        treeView.Nodes.Remove(nCategory);
+                        nCategory.Remove();
                     }
                 }
 
@@ -437,13 +437,14 @@ namespace Mibelix.Vvw.Forms
 			var categoryType = _chlp.getCategory4Item(itemType);
 			MyTreeNode node = TreeHandler.findCategory(categoryType);
 			if (node == null) {
-				int pos = _chlp.getCategoryPosition(categoryType);
+				int catPos = _chlp.getCategoryPosition(categoryType);
+				int pos = int.MinValue;
 				// Finds the index of the first existing category whose configured position is
 				// greater, and inserts before it. For example, existing categories with positions
 				// 1 and 5 and a new one with position 3 give index 1.
 				for (int i = 0; i < treeView.Nodes[0].Nodes.Count; i++) {
 					int p = _chlp.getCategoryPosition(((MyTreeNode)treeView.Nodes[0].Nodes[i]).CategoryType);
-					if (p > pos) {
+					if (p > catPos) {
 						pos = i;
 						break;
 					}
