@@ -130,6 +130,10 @@ namespace Mibelix.Vvw.Tests
                     ((CheckBox)c).Checked = !((CheckBox)c).Checked;
                 else if (c is Misc.CtlBemerkung.CtlBemerkung)
                     ((IXmlTag)c).setXmlValue("Notiz" + n);
+                else if (c is Controls.CtlUsername || c is Controls.CtlPassword)
+                    ((IXmlTag)c).setXmlValue("Zugang" + n);
+                else if (c is NumericUpDown)
+                    ((NumericUpDown)c).Value = Math.Min(((NumericUpDown)c).Maximum, ((NumericUpDown)c).Minimum + 2);
                 else
                     continue;
                 werte[f.Key] = ((IXmlTag)c).getXmlValue();
@@ -199,6 +203,9 @@ namespace Mibelix.Vvw.Tests
                 frm.savePerson();
             }
             Assert.Empty(dbh.getPerson(id).SelectNodes("//vertrag").Cast<XmlNode>());
+            // mit dem letzten Vertrag verschwindet auch seine Kategorie
+            Assert.Empty(tree(frm).Nodes[0].Nodes.Cast<TreeNode>());
+            Assert.False(frm.hasSomethingToStore());
             frm.Close();
             frm.Dispose();
             Assert.True(fehler.Count == 0, string.Join("\n", fehler));
