@@ -76,7 +76,16 @@ namespace Mibelix.Vvw.Tests
 </design></designs>";
     }
 
-    public class PrintTests : IClassFixture<DruckerFixture>
+    /// <summary>
+    /// One printer daemon for all test classes that print (libcups keeps the first server it was pointed at).
+    /// </summary>
+    [CollectionDefinition("Drucker")]
+    public class DruckerSammlung : ICollectionFixture<DruckerFixture>
+    {
+    }
+
+    [Collection("Drucker")]
+    public class PrintTests
     {
         private readonly DruckerFixture _fx;
 

@@ -903,8 +903,12 @@ namespace Mibelix.Vvw.Handler
         //--------------------------------------------------------------------------------
         private void showInWordProcessing(string filename)
         {
-            // The file is opened with whatever application Windows associates with its extension.
-            Process.Start(filename);
+            // The file is opened with whatever application the system associates with its extension;
+            // Mono on Linux starts programs only, there xdg-open finds the application.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", "\"" + filename + "\"");
+            else
+                Process.Start(filename);
         }
 
         //--------------------------------------------------------------------------------

@@ -272,7 +272,7 @@ namespace Mibelix.Vvw.PanelsWizzards
                     // E.g. old path "C:\Daten" and folder "C:\Daten\datenbk\sub": the remainder
                     // "\datenbk\sub" splits into "", "datenbk" and "sub". dirNames[1] is then the
                     // top folder "datenbk", which is deleted with all its content.
-                    String[] dirNames = fi.DirectoryName.Substring(_oldDataPath.Length).Split('\\');
+                    String[] dirNames = fi.DirectoryName.Substring(_oldDataPath.Length).Split('\\', '/');
                     String delDir = Path.Combine(_oldDataPath, dirNames[1]);         // das sind zuerst Verzeichnisse relativ zum alten Datenpfad (z.B. Datenbk. usw)
                     // Many files share one top folder. After its first deletion the later files
                     // find it gone and skip it.

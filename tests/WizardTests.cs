@@ -1,0 +1,423 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using Mibelix.Vvw.Classes;
+using Mibelix.Vvw.Forms;
+using Mibelix.Vvw.Handler;
+using Mibelix.Vvw.PanelsWizzards;
+using Xunit;
+
+namespace Mibelix.Vvw.Tests
+{
+    /// <summary>
+    /// The wizards as FrmMain starts them (WizzardHandler.createAndShowWizzard with the extra data FrmMain
+    /// gives), on a data folder made from the shipped schema and MyGlobal set up as MyStarter does after
+    /// the login. A timer plays the user: it sets up the page shown, clicks "Weiter"/"Fertigstellen" and
+    /// answers the message boxes.
+    /// </summary>
+    [Collection("Drucker")]
+    public class WizardTests : IDisposable
+    {
+        private readonly string _dataPath;
+        private readonly List<string> _meldungen = new List<string>();
+
+        public WizardTests(DruckerFixture drucker)
+        {
+            _dataPath = Path.Combine(Path.GetTempPath(), "vvw-wiz-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(_dataPath, "datenbk"));
+            Directory.CreateDirectory(Path.Combine(_dataPath, "documentstore"));
+            string dir = Path.GetDirectoryName(typeof(WizardTests).Assembly.Location);
+            while (!File.Exists(Path.Combine(dir, "005_MibelixVvw", "datenbk", "alfvvw.sql")))
+                dir = Path.GetDirectoryName(dir);
+            var p = Process.Start(new ProcessStartInfo("sqlite3", "\"" + Path.Combine(_dataPath, "datenbk", "alfvvw.mdb") + "\"")
+                { UseShellExecute = false, RedirectStandardInput = true });
+            p.StandardInput.Write(File.ReadAllText(Path.Combine(dir, "005_MibelixVvw", "datenbk", "alfvvw.sql")));
+            p.StandardInput.Close();
+            p.WaitForExit();
+            // the print design the installation brings along in its data folder
+            foreach (string f in Directory.GetFiles(Path.Combine(Sys.getApplicationPath(), "MibelixPrint"), "*", SearchOption.AllDirectories))
+            {
+                string ziel = Path.Combine(_dataPath, f.Substring(Sys.getApplicationPath().Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(ziel));
+                File.Copy(f, ziel);
+            }
+
+            // as MyStarter after its checks and the login
+            Thread.CurrentThread.CurrentCulture = (CultureInfo)CultureInfo.GetCultureInfo("de-DE").Clone();
+            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, _dataPath);
+            MyGlobal.lfObj = new Misc.CtlMiscThings.LargeFontsChecker.LargeFontsObject();
+            MyGlobal.dbFilename = Path.Combine(_dataPath, "datenbk\\alfvvw.mdb");
+            MyGlobal.cryptTypeDb = new DbHandler(MyGlobal.dbFilename).readDbCryptType();
+            MyGlobal.cryptTypeDs = new DbHandler(MyGlobal.dbFilename).readDsCryptType();
+            MyGlobal.liz = new LizenzHandler();
+            MyGlobal.config = new ConfigHandler();
+            MyGlobal.actualUser = "Administrator";
+        }
+
+        public void Dispose()
+        {
+            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            MyGlobal.config = null;
+            MyGlobal.frmMain = null;
+            Directory.Delete(_dataPath, true);
+        }
+
+        private static string person(string vorname, string name, string vertraege)
+        {
+            return "<MIBELIX-VVWVertragsverwaltung version=\"2.01\" release=\"1\"><person><basisdaten><art>0</art><anrede item=\"Herr\">1</anrede>"
+                + "<vorname>" + vorname + "</vorname><name>" + name + "</name><ort>Musterstadt</ort><firma></firma><titel></titel><strasse>Musterweg 1</strasse>"
+                + "<postleitzahl>12345</postleitzahl><postfach></postfach><postleitzahl_postfach></postleitzahl_postfach><telefon>0123 456</telefon><mobil></mobil>"
+                + "<telefax></telefax><email>max@example.invalid</email><homepage></homepage></basisdaten><termine/><notizen/>" + vertraege + "</person></MIBELIX-VVWVertragsverwaltung>";
+        }
+
+        private static string vertrag(int pos, MyEnums.EnumItemType typ, string anbieter, string intervall, int index, string betrag)
+        {
+            return "<vertrag id=\"" + Guid.NewGuid() + "\" art=\"" + typ + "\" itemtype=\"" + (int)typ + "\" pos=\"" + pos + "\" last_change=\"01.12.2026 10:00:00\">"
+                + "<basisdaten><anbieter identifier=\"eImportance1\">" + anbieter + "</anbieter><institut><firma clipboard=\"eVertragspartner\">" + anbieter + " GmbH</firma>"
+                + "<strasse>Werkstr. 5</strasse><postleitzahl>54321</postleitzahl><ort>Werkstadt</ort></institut>"
+                + "<zahlungsintervall item=\"" + intervall + "\" identifier=\"eZahlungsintervall\">" + index + "</zahlungsintervall>"
+                + "<beitrag identifier=\"eZahlungsbetrag\">" + betrag + "</beitrag></basisdaten></vertrag>";
+        }
+
+        private static string speichere(string xml)
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml(xml);
+            return new DbHandler(MyGlobal.dbFilename).savePerson(doc, null);
+        }
+
+        private static T feld<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        private static T control<T>(Control c, string name) where T : Control
+        {
+            return (T)c.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// Shows the wizard on the handler as FrmMain does and plays the user through it.
+        /// </summary>
+        private XmlDocument fuehre(WizzardHandler wh, WizzardHandler.EnumWizzardType typ, Action<PanelWizBase> seite)
+        {
+            XmlDocument doc = null;
+            fuehre(seite, () => doc = wh.createAndShowWizzard(typ, WizzardHandler.EnumWizzardSubType.eNone));
+            return doc;
+        }
+
+        /// <summary>
+        /// Runs start (which shows a wizard) and plays the user: each page shown is handed to seite and
+        /// then "Weiter"/"Fertigstellen" is clicked; message boxes are noted and answered with OK/Ja.
+        /// </summary>
+        private void fuehre(Action<PanelWizBase> seite, Action start)
+        {
+            bool wartet = false;
+            int klicks = 0;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box != null)
+                    {
+                        if (box.DialogResult == DialogResult.None)
+                        {
+                            _meldungen.Add(feld<string>(box, "msgbox_text"));
+                            MessageBoxButtons knoepfe = feld<MessageBoxButtons>(box, "msgbox_buttons");
+                            box.DialogResult = knoepfe == MessageBoxButtons.YesNo || knoepfe == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
+                        }
+                        return;
+                    }
+                    // the page format and the notes "zeige nicht mehr": OK
+                    Form hinweis = Application.OpenForms.Cast<Form>().LastOrDefault(f => f is DlgPageFormat || f is DlgShowNeverMore);
+                    if (hinweis != null)
+                    {
+                        if (hinweis.DialogResult == DialogResult.None)
+                            hinweis.BeginInvoke(new MethodInvoker(() => feld<Button>(hinweis, "cmdOk").PerformClick()));
+                        return;
+                    }
+                    DlgWizzard dlg = Application.OpenForms.OfType<DlgWizzard>().LastOrDefault();
+                    if (wartet || dlg == null || !dlg.Visible || !feld<Panel>(dlg, "pnlBottom").Enabled)
+                        return;
+                    PanelWizBase page = feld<Panel>(dlg, "pnlFill").Controls.OfType<PanelWizBase>().FirstOrDefault(x => x.Visible);
+                    if (page == null)
+                        return;
+                    if (++klicks > 30)
+                    {
+                        dlg.DialogResult = DialogResult.Cancel;
+                        return;
+                    }
+                    wartet = true;
+                    dlg.BeginInvoke(new MethodInvoker(() =>
+                    {
+                        seite(page);
+                        feld<Button>(dlg, "cmdNext").PerformClick();
+                        wartet = false;
+                    }));
+                };
+                timer.Start();
+                start();
+            }
+        }
+
+        private static object rufe(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
+        }
+
+        /// <summary>
+        /// Issue 19: "Vertrag kopieren" (FrmMain.doCopy) with the person loaded in the main window puts a
+        /// copy of the contract to another person.
+        /// </summary>
+        [Fact]
+        public void KopieDesVertragsBeimAnderenVertragsnehmer()
+        {
+            string idMax = speichere(person("Max", "Mustermann", vertrag(1, MyEnums.EnumItemType.eStromvertrag, "Stadtwerke", "monatlich", 1, "45,50")));
+            string idErika = speichere(person("Erika", "Musterfrau", ""));
+            var db = new DbHandler(MyGlobal.dbFilename);
+            using (var frm = new FrmMain())
+            {
+                rufe(frm, "showGesamtliste");
+                frm.loadPersonFromXml(db.getPerson(idMax), idMax, true);
+                fuehre(page =>
+                {
+                    if (page is PanelWizCopyThree)
+                        control<RadioButton>(page, "optKopie").Checked = true;
+                }, () => rufe(frm, "doCopy"));
+            }
+            Assert.Single(db.getPerson(idMax).SelectNodes("//person/vertrag"));
+            XmlNode kopie = db.getPerson(idErika).SelectSingleNode("//person/vertrag");
+            Assert.Equal("Stadtwerke", kopie.SelectSingleNode("./basisdaten/anbieter").InnerText);
+        }
+
+        /// <summary>
+        /// Issue 19: "Vertrag verschieben" (FrmMain.doAssign from the menu) moves the selected contract
+        /// of the loaded person to another person.
+        /// </summary>
+        [Fact]
+        public void VerschobenerVertragStehtBeimAnderenVertragsnehmer()
+        {
+            string idMax = speichere(person("Max", "Mustermann", vertrag(1, MyEnums.EnumItemType.eStromvertrag, "Stadtwerke", "monatlich", 1, "45,50")
+                + vertrag(2, MyEnums.EnumItemType.eGasvertrag, "Gaswerk", "monatlich", 1, "30,00")));
+            string idErika = speichere(person("Erika", "Musterfrau", ""));
+            var db = new DbHandler(MyGlobal.dbFilename);
+            using (var frm = new FrmMain())
+            {
+                rufe(frm, "showGesamtliste");
+                frm.loadPersonFromXml(db.getPerson(idMax), idMax, true);
+                fuehre(page => { }, () => frm.doAssign(FrmMain.EnumAssignCameFrom.eMenu, null, null));
+            }
+            Assert.Equal("Gaswerk", db.getPerson(idMax).SelectSingleNode("//person/vertrag/basisdaten/anbieter").InnerText);
+            Assert.Single(db.getPerson(idMax).SelectNodes("//person/vertrag"));
+            Assert.Equal("Stadtwerke", db.getPerson(idErika).SelectSingleNode("//person/vertrag/basisdaten/anbieter").InnerText);
+        }
+
+        /// <summary>
+        /// Issue 19: "Datenpfad ändern" (as DlgParameter starts it) moves the data folder; the program
+        /// then reads its persons from the new one.
+        /// </summary>
+        [Fact]
+        public void NeuerDatenpfadHaeltDieDaten()
+        {
+            string id = speichere(person("Max", "Mustermann", ""));
+            string neu = Path.Combine(_dataPath, "neu");
+            Directory.CreateDirectory(neu);
+            string datapathXml = Path.Combine(Sys.getApplicationPath(), "datapath.xml");
+            Assert.False(File.Exists(datapathXml));
+            try
+            {
+                using (var frm = new FrmMain())
+                {
+                    IntPtr h = frm.Handle;
+                    fuehre(new WizzardHandler(), WizzardHandler.EnumWizzardType.eChageDatapath, page =>
+                    {
+                        if (page is PanelWizChangeDatapathTwo)
+                            control<Control>(page, "txtPath").Text = neu;
+                    });
+                }
+                Assert.Equal(neu, Sys.getDataPath().TrimEnd('\\'));
+                Assert.True(File.Exists(Path.Combine(neu, "datenbk", "alfvvw.mdb")));
+                Assert.False(File.Exists(Path.Combine(_dataPath, "datenbk", "alfvvw.mdb")));
+                Assert.Equal("Mustermann", new DbHandler(MyGlobal.dbFilename).getPerson(id).SelectSingleNode("//person/basisdaten/name").InnerText);
+            }
+            finally
+            {
+                File.Delete(datapathXml);
+            }
+        }
+
+        /// <summary>
+        /// Saves the open preview of the print library as PDF (its own PrintToPDF, as its PDF button), and
+        /// gives the PDF's text (pdftotext).
+        /// </summary>
+        private string vorschauAlsPdf(string datei)
+        {
+            for (int i = 0; i < 40; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            var frm = Application.OpenForms.OfType<Print.Forms.frmPrintPreview>().Single();
+            frm.GetType().GetMethod("PrintToPDF", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(string) }, null).Invoke(frm, new object[] { datei });
+            frm.Close();
+            var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + datei + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+            string text = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return text;
+        }
+
+        /// <summary>
+        /// Issue 20: "Auswerten" (FrmMain's ribbon button) with "Kostenübersicht pro Monat" for all
+        /// persons: each person's sum and the total are the contracts' amounts per month.
+        /// </summary>
+        [Fact]
+        public void KostenuebersichtProMonatSummiertDieVertraegeZweierVertragsnehmer()
+        {
+            speichere(person("Max", "Mustermann", vertrag(1, MyEnums.EnumItemType.eStromvertrag, "Stadtwerke", "vierteljährlich", 2, "120,00")
+                + vertrag(2, MyEnums.EnumItemType.eGasvertrag, "Gaswerk", "monatlich", 1, "45,50")));
+            speichere(person("Erika", "Musterfrau", vertrag(1, MyEnums.EnumItemType.eKfzVersicherung, "Autoversicherer", "jährlich", 4, "1.234,80")));
+            string text;
+            using (var frm = new FrmMain())
+            {
+                fuehre(page =>
+                {
+                    if (page is PanelWizReportingOne)
+                        control<ComboBox>(page, "cmbAuswertung").SelectedIndex = 1;
+                }, () => rufe(frm, "rbAuswertenCmdAuswerten_ItemClick", null, null));
+                text = vorschauAlsPdf(Path.Combine(_dataPath, "kosten.pdf"));
+            }
+            Assert.Contains("Kostenübersicht pro Monat", text);
+            // 120,00 vierteljährlich = 40,00 und 45,50 monatlich; 1.234,80 jährlich = 102,90
+            Assert.Matches(@"Summe\s+85,50", text);
+            Assert.Matches(@"Summe\s+102,90", text);
+            Assert.Contains("188,40", text);
+        }
+
+        /// <summary>
+        /// Issue 20: "Daten des aktuellen Vertrags ausgeben" prints the contract selected in the tree.
+        /// </summary>
+        [Fact]
+        public void AktuellerVertragAlsPdf()
+        {
+            string xml = vertrag(1, MyEnums.EnumItemType.eStromvertrag, "Stadtwerke", "monatlich", 1, "45,50");
+            string idVertrag = XDocumentId(xml);
+            string id = speichere(person("Max", "Mustermann", xml));
+            string text;
+            using (var frm = new FrmMain())
+            {
+                rufe(frm, "showGesamtliste");
+                frm.loadPersonFromXml(new DbHandler(MyGlobal.dbFilename).getPerson(id), id, true);
+                IntPtr baum = feld<TreeView>(frm, "treeView").Handle;
+                frm.TreeHandler.selectVertrag(idVertrag);
+                // the user enters the amount in the contract's page
+                ((Misc.CtlNumentry.CtlNumEntry)frm.TreeHandler.getSelectedVertrag().Uc.Controls.Find("numBeitrag", true)[0]).setXmlValue("45,50");
+                fuehre(page => { }, () => rufe(frm, "rbAuswertenCmdSingle_ItemClick", null, null));
+                text = vorschauAlsPdf(Path.Combine(_dataPath, "vertrag.pdf"));
+            }
+            Assert.Contains("Stadtwerke", text);
+            Assert.Contains("45,50", text);
+        }
+
+        private static string XDocumentId(string vertragXml)
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml(vertragXml);
+            return doc.DocumentElement.GetAttribute("id");
+        }
+
+        /// <summary>
+        /// Issue 20: the communication manager (FrmMain.doCommunicate) writes a letter to the partner of
+        /// the selected contract from the user's own template as a text file and opens it.
+        /// </summary>
+        [Fact]
+        public void BriefAnDenVertragspartnerAlsTextdatei()
+        {
+            string xml = vertrag(1, MyEnums.EnumItemType.eStromvertrag, "Stadtwerke", "monatlich", 1, "45,50");
+            string id = speichere(person("Max", "Mustermann", xml));
+            string vorlage = Path.Combine(_dataPath, "vorlage.txt");
+            File.WriteAllText(vorlage, "An <<EMPF_FIRMA>>\n\nSehr geehrte Damen und Herren,\nhiermit kündige ich meinen Vertrag.\n");
+            MyGlobal.config.Config.getUserObject4ActualUser().CommunicationOwnTemplateFilename = vorlage;
+            // the desktop's opener (xdg-open) notes the file it is to show
+            string oeffner = Path.Combine(_dataPath, "bin");
+            Directory.CreateDirectory(oeffner);
+            File.WriteAllText(Path.Combine(oeffner, "xdg-open"), "#!/bin/sh\necho \"$1\" > \"" + Path.Combine(_dataPath, "geoeffnet") + "\"\n");
+            Process.Start("chmod", "+x \"" + Path.Combine(oeffner, "xdg-open") + "\"").WaitForExit();
+            string pfad = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", oeffner + ":" + pfad);
+            try
+            {
+            using (var frm = new FrmMain())
+            {
+                rufe(frm, "showGesamtliste");
+                frm.loadPersonFromXml(new DbHandler(MyGlobal.dbFilename).getPerson(id), id, true);
+                // the contract opened in the main window (its page writes all its fields back)
+                IntPtr baum = feld<TreeView>(frm, "treeView").Handle;
+                frm.TreeHandler.selectVertrag(XDocumentId(xml));
+                fuehre(page =>
+                {
+                    if (page is PanelWizCommunicateSix)
+                        control<RadioButton>(page, "optText").Checked = true;
+                }, () => rufe(frm, "doCommunicate"));
+            }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", pfad);
+            }
+            string[] briefe = Directory.GetFiles(Path.Combine(_dataPath, "communication"), "*.txt", SearchOption.AllDirectories);
+            string brief = Assert.Single(briefe);
+            Assert.StartsWith("An Stadtwerke\n\nSehr geehrte Damen und Herren,\nhiermit kündige ich meinen Vertrag.", File.ReadAllText(brief));
+            for (int i = 0; i < 50 && !File.Exists(Path.Combine(_dataPath, "geoeffnet")); i++)
+                Thread.Sleep(100);
+            Assert.Equal(brief, File.ReadAllText(Path.Combine(_dataPath, "geoeffnet")).Trim());
+            // and the letter is noted in the contract's communication list
+            Assert.Equal(brief, new DbHandler(MyGlobal.dbFilename).getPerson(id).SelectSingleNode("//vertrag/kommunikation/liste/vorgang/file_original").InnerText);
+        }
+
+        /// <summary>
+        /// Issue 18: "Daten sichern" writes the backup, the person is deleted, "Daten wiederherstellen"
+        /// brings it back.
+        /// </summary>
+        [Fact]
+        public void SicherungUndWiederherstellungBringenDenGeloeschtenVertragsnehmerZurueck()
+        {
+            string id = speichere(person("Max", "Mustermann", vertrag(1, MyEnums.EnumItemType.eStromvertrag, "Stadtwerke", "monatlich", 1, "45,50")));
+            string datei = Path.Combine(_dataPath, "sicherung.vw1");
+
+            // FrmMain.doBackup
+            var wh = new WizzardHandler();
+            wh.DicExtraData.Add("bhdl", new BackupHandler());
+            fuehre(wh, WizzardHandler.EnumWizzardType.eBackup, page =>
+            {
+                if (page is PanelWizBackupTwo)
+                    control<Control>(page, "txtFilename").Text = datei;
+            });
+            Assert.True(File.Exists(datei), string.Join(" | ", _meldungen));
+
+            new DbHandler(MyGlobal.dbFilename).deletePerson(id);
+            Assert.Null(new DbHandler(MyGlobal.dbFilename).getPerson(id));
+
+            // FrmMain.doRestore
+            wh = new WizzardHandler();
+            wh.DicExtraData.Add("bhdl", new BackupHandler());
+            XmlDocument doc = fuehre(wh, WizzardHandler.EnumWizzardType.eRestore, page =>
+            {
+                if (page is PanelWizRestoreTwo)
+                    control<Control>(page, "txtFilename").Text = datei;
+                if (page is PanelWizRestoreThree)
+                    control<CheckBox>(page, "chkConfirm").Checked = true;
+            });
+            Assert.NotNull(doc);
+            Assert.Equal("Mustermann", new DbHandler(MyGlobal.dbFilename).getPerson(id).SelectSingleNode("//person/basisdaten/name").InnerText);
+            Assert.Contains(_meldungen, m => m.StartsWith("Die Daten wurden erfolgreich aus der Sicherung"));
+        }
+    }
+}
