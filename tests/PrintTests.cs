@@ -272,7 +272,8 @@ namespace Mibelix.Vvw.Tests
 
                 Control preview = Feld<Control>(frm, "preview");
                 Rectangle area = preview.ClientRectangle;
-                int white = 0, dark = 0;
+                int white = 0, dark = 0, darkUntenLinks = 0;
+                int left = area.Width, right = 0, top = area.Height, bottom = 0;
                 using (var shot = new Bitmap(area.Width, area.Height))
                 {
                     preview.DrawToBitmap(shot, area);
@@ -280,14 +281,26 @@ namespace Mibelix.Vvw.Tests
                         for (int y = 0; y < area.Height; y += 2)
                         {
                             Color c = shot.GetPixel(x, y);
-                            if (c.R > 245 && c.G > 245 && c.B > 245) white++;
+                            if (c.R > 245 && c.G > 245 && c.B > 245)
+                            {
+                                white++;
+                                left = Math.Min(left, x); right = Math.Max(right, x); top = Math.Min(top, y); bottom = Math.Max(bottom, y);
+                            }
                             else if (c.R < 100 && c.G < 100 && c.B < 100) dark++;
+                        }
+                    // the content is drawn at the page's scale: the table's rows and lines reach into the lower left quarter of the page
+                    for (int x = left + 4; x < (left + right) / 2; x += 2)
+                        for (int y = (top + bottom) / 2; y < bottom - 4; y += 2)
+                        {
+                            Color c = shot.GetPixel(x, y);
+                            if (c.R < 160 && c.G < 160 && c.B < 160) darkUntenLinks++;
                         }
                 }
                 int all = (area.Width / 2) * (area.Height / 2);
                 // the page fills a good part of the preview; its text makes some pixels dark
                 Assert.True(white > all / 5, "weiß " + white + " von " + all);
                 Assert.True(dark > 50, "dunkel " + dark);
+                Assert.True(darkUntenLinks > 50, "dunkel unten links " + darkUntenLinks);
                 frm.Close();
             }
         }

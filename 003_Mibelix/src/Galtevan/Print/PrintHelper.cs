@@ -102,10 +102,10 @@ namespace Mibelix.Vvw.Print
             if (ps.PrintTo != ePrintDestination.PDF)
             {
                 // arrange graphics (0,0) at the canon margin
-                g.PageUnit = GraphicsUnit.Millimeter;
-                // Millimetre units with a scale of 0.1 make one drawing unit equal 0.1 mm, so 150
-                // units equal 15 mm.
-                g.PageScale = 0.1f;
+                g.PageUnit = GraphicsUnit.Pixel;
+                // Device pixels scaled by dpi / 254 make one drawing unit equal 0.1 mm, so 150
+                // units equal 15 mm (Mono ignores PageScale).
+                g.ScaleTransform(g.DpiX / 254f, g.DpiY / 254f);
                 g.CompositingQuality = CompositingQuality.HighQuality;
                 g.InterpolationMode = InterpolationMode.HighQualityBilinear;
                 g.SmoothingMode = SmoothingMode.None;

@@ -27,7 +27,8 @@ namespace Mibelix.Vvw.Print.Drawing
 			{
 				sf.Alignment = m_HAlign == eHorizontalAlignment.Left ? StringAlignment.Near : m_HAlign == eHorizontalAlignment.Center ? StringAlignment.Center : StringAlignment.Far;
 				sf.LineAlignment = m_VAlign == eVerticalAlignment.Top ? StringAlignment.Near : m_VAlign == eVerticalAlignment.Center ? StringAlignment.Center : StringAlignment.Far;
-				g.DrawString(s, Font, Brush, new RectangleF(Point1, Size), sf);
+				using (System.Drawing.Font fnt = new System.Drawing.Font(Font.FontFamily, Font.SizeInPoints * 254f / 72f, Font.Style, GraphicsUnit.World))
+					g.DrawString(s, fnt, Brush, new RectangleF(Point1, Size), sf);
 			}
 		}
 

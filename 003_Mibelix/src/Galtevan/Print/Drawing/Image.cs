@@ -31,7 +31,7 @@ namespace Mibelix.Vvw.Print.Drawing
       // The point constructor leaves m_Rect empty, and that is how the natural size mode is
       // chosen; a rectangle with zero size also falls back to it.
       if (m_Rect.IsEmpty)
-        g.DrawImage(m_Image, Point1);
+        g.DrawImage(m_Image, new RectangleF(Point1, new SizeF(m_Image.Width * 254f / m_Image.HorizontalResolution, m_Image.Height * 254f / m_Image.VerticalResolution)));
       else
         g.DrawImage(m_Image, m_Rect);
     }

@@ -38,7 +38,9 @@ namespace Mibelix.Vvw.Print.Drawing {
 			PointF pt1 = (PointF)Point1;
 			// Zeichne Text
 			String s = ReplacePlaceholders(m_Content,dbase);
-			g.DrawString(s, Font, Brush, pt1);
+			// Schrift in Zeichnungseinheiten (0,1 mm), damit sie wie die Seite skaliert wird
+			using (System.Drawing.Font fnt = new System.Drawing.Font(Font.FontFamily, Font.SizeInPoints * 254f / 72f, Font.Style, GraphicsUnit.World))
+				g.DrawString(s, fnt, Brush, pt1);
 		}
 		/// <summary>
 		/// Writes the text into a PDF with iTextSharp, always in Arial, copying the bold, italic

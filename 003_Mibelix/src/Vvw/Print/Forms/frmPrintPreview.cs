@@ -315,11 +315,11 @@ namespace Mibelix.Vvw.Print.Forms
 
             if (pset.PrintTo != ePrintDestination.PDF)
             {
-                // Drawing units become tenths of a millimetre (millimetre unit times 0.1), so
-                // every offset below is in 0.1 mm. 150, 135 in the preview is 15 mm by 13.5 mm;
-                // 200, 200 for images is 20 mm on each side.
-                g.PageUnit = GraphicsUnit.Millimeter;
-                g.PageScale = 0.1f;
+                // Drawing units become tenths of a millimetre (device pixels scaled by dpi / 254;
+                // Mono ignores PageScale), so every offset below is in 0.1 mm. 150, 135 in the
+                // preview is 15 mm by 13.5 mm; 200, 200 for images is 20 mm on each side.
+                g.PageUnit = GraphicsUnit.Pixel;
+                g.ScaleTransform(g.DpiX / 254f, g.DpiY / 254f);
 
                 g.CompositingQuality = CompositingQuality.HighQuality;
                 g.InterpolationMode = InterpolationMode.HighQualityBilinear;
