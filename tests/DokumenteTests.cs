@@ -1,8 +1,10 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using Mibelix.Vvw.Classes;
@@ -103,8 +105,11 @@ namespace Mibelix.Vvw.Tests
         }
 
         [Fact]
-        public void ZweiSeitenGescanntWerdenEinPdfImDokumentspeicher()
+        public void ZweiSeitenGescanntHaengenAlsPdfAmVertrag()
         {
+            var kultur = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = (CultureInfo)CultureInfo.GetCultureInfo("de-DE").Clone();
+            MyGlobal.liz = new LizenzHandler();
             MyGlobal.config = new ConfigHandler();
             MyGlobal.actualUser = "Administrator";
             MyGlobal.lfObj = new Misc.CtlMiscThings.LargeFontsChecker.LargeFontsObject();
@@ -113,37 +118,47 @@ namespace Mibelix.Vvw.Tests
                 using (var bild = new System.Drawing.Bitmap(210, 297))
                     bild.Save(seite, System.Drawing.Imaging.ImageFormat.Png);
             Environment.SetEnvironmentVariable(Saraff.Twain.Twain32.BILDDATEIEN_VARIABLE, string.Join(Path.PathSeparator.ToString(), seiten));
+            var frm = new FrmMain();
             try
             {
-                var form = new Form();
-                var ctl = new CtlFileAssign();
-                form.Controls.Add(ctl);
-                // in the scanning dialog: "Scannen" twice (one page each), then "Übernehmen"
-                var timer = new Timer { Interval = 300 };
-                int schritt = 0;
-                timer.Tick += (s, e) =>
-                {
-                    var dlg = Application.OpenForms.OfType<DlgScanning>().FirstOrDefault();
-                    if (dlg == null) return;
-                    schritt++;
-                    typeof(DlgScanning).GetMethod(schritt <= 2 ? "cmdScann_Click" : "cmdOk_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
-                    if (schritt > 2) timer.Stop();
-                };
-                form.Shown += (s, e) =>
-                {
-                    timer.Start();
-                    typeof(CtlFileAssign).GetMethod("cmdFileScan_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctl, new object[] { null, EventArgs.Empty });
-                    form.Close();
-                };
-                Application.Run(form);
+                // the main window without its demo check (FrmMain_Shown); a person with a "Sonstiges Dokument",
+                // as the main window adds a chosen contract
+                typeof(Form).GetEvent("Shown").RemoveEventHandler(frm, Delegate.CreateDelegate(typeof(EventHandler), frm, "FrmMain_Shown"));
+                frm.Show();
+                Application.DoEvents();
+                frm.addPerson(null, null, true);
+                var panel = frm.addVertrag(MyEnums.EnumItemType.eSonstigesDokument, null, true, frm.getOrInsertCategory(MyEnums.EnumItemType.eSonstigesDokument)).Uc;
 
-                var gespeichert = Directory.GetFiles(Path.Combine(_datenpfad, "documentstore"));
-                Assert.Single(gespeichert);
-                Assert.EndsWith(".PDF", gespeichert[0]);
-                Assert.Equal(2, new iTextSharp.text.pdf.PdfReader(File.ReadAllBytes(gespeichert[0])).NumberOfPages);
+                // "Neues Dokument zuordnen": a name, "Scannen" (in the scanning dialog "Scannen" twice, one
+                // page each, then "Übernehmen"), "Ok"
+                DialogTests.imDialog<DlgDokument>(dlg =>
+                {
+                    DialogTests.feld<Control>(dlg, "txtBezeichnung").Text = "Vertrag unterschrieben";
+                    DialogTests.imDialog<DlgScanning>(scan =>
+                    {
+                        DialogTests.klick(scan, "cmdScann_Click");
+                        DialogTests.klick(scan, "cmdScann_Click");
+                        DialogTests.klick(scan, "cmdOk_Click");
+                    });
+                    DialogTests.klick(DialogTests.feld<CtlFileAssign>(dlg, "ctlFile"), "cmdFileScan_Click");
+                    DialogTests.klick(dlg, "cmdOk_Click");
+                });
+                ((Button)panel.Controls.Find("cmdNewDokument", true)[0]).PerformClick();
+                frm.savePerson();
+
+                var dokument = new DbHandler(MyGlobal.dbFilename).getAllPersonen().Single().Document.SelectSingleNode("//vertrag//dokument");
+                Assert.Equal("Vertrag unterschrieben", dokument.SelectSingleNode(".//bezeichnung").InnerText);
+                string pdf = Path.Combine(_datenpfad, "documentstore", dokument.SelectSingleNode(".//file_document_store").InnerText);
+                Assert.EndsWith(".PDF", pdf);
+                var info = Process.Start(new ProcessStartInfo("pdfinfo", "\"" + pdf + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+                Assert.Matches(@"(?m)^Pages:\s+2$", info.StandardOutput.ReadToEnd());
             }
             finally
             {
+                // no closing question: the form goes without FormClosing
+                frm.Dispose();
+                MyGlobal.frmMain = null;
+                Thread.CurrentThread.CurrentCulture = kultur;
                 Environment.SetEnvironmentVariable(Saraff.Twain.Twain32.BILDDATEIEN_VARIABLE, null);
             }
         }
