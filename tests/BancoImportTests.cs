@@ -51,6 +51,8 @@ namespace Mibelix.Vvw.Tests
         public void Dispose()
         {
             if (MyGlobal.frmMain != null) MyGlobal.frmMain.Dispose();
+            // a main window left open (a test that failed before closing it) is disposed without its closing question
+            foreach (var f in Application.OpenForms.OfType<FrmMain>().ToList()) f.Dispose();
             MyGlobal.frmMain = null;
             typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             MyGlobal.cryptTypeDb = CryptHandler.EnumCryptType.eSecure;

@@ -67,6 +67,8 @@ namespace Mibelix.Vvw.Tests
         internal static void abmelden(string datenpfad, CultureInfo culture)
         {
             if (MyGlobal.frmMain != null) MyGlobal.frmMain.Dispose();
+            // a main window left open (a test that failed before closing it) is disposed without its closing question
+            foreach (var f in Application.OpenForms.OfType<FrmMain>().ToList()) f.Dispose();
             MyGlobal.frmMain = null;
             typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             MyGlobal.cryptTypeDb = CryptHandler.EnumCryptType.eSecure;

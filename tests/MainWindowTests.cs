@@ -52,6 +52,8 @@ namespace Mibelix.Vvw.Tests
 
         public void Dispose()
         {
+            // a main window left open (a test that failed before closing it) is disposed without its closing question
+            foreach (var f in Application.OpenForms.OfType<FrmMain>().ToList()) f.Dispose();
             MyGlobal.frmMain = null;
             Directory.Delete(_dataPath, true);
         }
@@ -204,6 +206,8 @@ namespace Mibelix.Vvw.Tests
             Assert.Equal(datum.ToString("dd.MM.yyyy"), termin.SelectSingleNode("./datum").InnerText);
             Assert.Equal("1 Woche vorher", termin.SelectSingleNode("./erinnerung").Attributes["item"].Value);
             Assert.Equal(datum.AddDays(-7).ToString("yyyyMMdd"), termin.SelectSingleNode("./datum_reminder").InnerText);
+            // nothing changed since loading: closing asks nothing
+            Assert.False(frm.hasSomethingToStore());
             frm.Close();
         }
     }

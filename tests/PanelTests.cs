@@ -59,6 +59,8 @@ namespace Mibelix.Vvw.Tests
 
         public void Dispose()
         {
+            // a main window left open (a test that failed before closing it) is disposed without its closing question
+            foreach (var f in Application.OpenForms.OfType<FrmMain>().ToList()) f.Dispose();
             MyGlobal.frmMain = null;
             Directory.Delete(_dataPath, true);
         }

@@ -43,16 +43,18 @@ namespace Mibelix.Vvw.Tests
             _cupsd = Process.Start(new ProcessStartInfo("cupsd", "-f -c " + Dir + "/cupsd.conf -s " + Dir + "/cups-files.conf") { UseShellExecute = false });
             for (int i = 0; i < 100 && !File.Exists(sock); i++) Thread.Sleep(100);
             Environment.SetEnvironmentVariable("CUPS_SERVER", sock);
-            Run("lpadmin", "-p Testdrucker -E -v file:///dev/null -P " + Dir + "/test.ppd");
-            Run("lpadmin", "-d Testdrucker");
+            // the socket exists before the daemon answers on it: the queue is set up again until lpadmin succeeds
+            for (int i = 0; i < 100 && Run("lpadmin", "-p Testdrucker -E -v file:///dev/null -P " + Dir + "/test.ppd") != 0; i++) Thread.Sleep(100);
+            Assert.Equal(0, Run("lpadmin", "-d Testdrucker"));
 
             File.WriteAllText(Path.Combine(Dir, "design.xml"), Design);
         }
 
-        static void Run(string cmd, string args)
+        static int Run(string cmd, string args)
         {
             var p = Process.Start(new ProcessStartInfo(cmd, args) { UseShellExecute = false });
             p.WaitForExit();
+            return p.ExitCode;
         }
 
         public void Dispose()
