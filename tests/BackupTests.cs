@@ -1,8 +1,6 @@
 using System;
-using System.Diagnostics;
 using System.Globalization;
 using System.IO;
-using System.Reflection;
 using System.Threading;
 using System.Xml;
 using Mibelix.Vvw.Classes;
@@ -18,43 +16,25 @@ namespace Mibelix.Vvw.Tests
     /// </summary>
     public class BackupTests : IDisposable
     {
+        private readonly Programmstand _stand = Programmstand.datenordner("backup");
         private readonly string _dataPath;
         private readonly string _file;
         private readonly string _backup;
 
         public BackupTests()
         {
-            _dataPath = Path.Combine(Path.GetTempPath(), "vvw-backup-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(_dataPath, "datenbk"));
+            _dataPath = _stand.Datenpfad;
             Directory.CreateDirectory(Path.Combine(_dataPath, "documentstore"));
             _file = Path.Combine(_dataPath, "datenbk\\alfvvw.mdb");
             _backup = Path.Combine(_dataPath, "VVW_Backup_test.vw1");
-            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, _dataPath);
             MyGlobal.dbFilename = _file;
             MyGlobal.cryptTypeDb = CryptHandler.EnumCryptType.eNone;
             Thread.CurrentThread.CurrentCulture = (CultureInfo)CultureInfo.GetCultureInfo("de-DE").Clone();
-
-            var psi = new ProcessStartInfo("sqlite3", "\"" + Path.Combine(_dataPath, "datenbk", "alfvvw.mdb") + "\"")
-            { UseShellExecute = false, RedirectStandardInput = true };
-            using (var p = Process.Start(psi))
-            {
-                p.StandardInput.Write(File.ReadAllText(schema()));
-                p.StandardInput.Close();
-                p.WaitForExit();
-            }
         }
 
         public void Dispose()
         {
-            Directory.Delete(_dataPath, true);
-        }
-
-        private static string schema()
-        {
-            string dir = Path.GetDirectoryName(typeof(BackupTests).Assembly.Location);
-            while (!File.Exists(Path.Combine(dir, "005_MibelixVvw", "datenbk", "alfvvw.sql")))
-                dir = Path.GetDirectoryName(dir);
-            return Path.Combine(dir, "005_MibelixVvw", "datenbk", "alfvvw.sql");
+            _stand.Dispose();
         }
 
         private string savePerson(string name)

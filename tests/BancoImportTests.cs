@@ -1,10 +1,8 @@
 using System;
 using System.Diagnostics;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using Mibelix.Vvw.Classes;
@@ -21,45 +19,14 @@ namespace Mibelix.Vvw.Tests
     /// </summary>
     public class BancoImportTests : IDisposable
     {
-        private readonly string _datenpfad;
         private readonly string _exportOrdner = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "MIBELIXBanCo9");
-
         // a data folder of its own from the shipped schema; MyGlobal as MyStarter leaves it after its checks
-        public BancoImportTests()
-        {
-            _datenpfad = Path.Combine(Path.GetTempPath(), "vvw-banco-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(_datenpfad, "datenbk"));
-            string schema = Path.GetDirectoryName(typeof(BancoImportTests).Assembly.Location);
-            while (!File.Exists(Path.Combine(schema, "005_MibelixVvw", "datenbk", "alfvvw.sql"))) schema = Path.GetDirectoryName(schema);
-            var p = Process.Start(new ProcessStartInfo("sqlite3", "\"" + Path.Combine(_datenpfad, "datenbk", "alfvvw.mdb") + "\"")
-                { RedirectStandardInput = true, UseShellExecute = false });
-            p.StandardInput.Write(File.ReadAllText(Path.Combine(schema, "005_MibelixVvw", "datenbk", "alfvvw.sql")));
-            p.StandardInput.Close();
-            p.WaitForExit();
-            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, _datenpfad);
-            // MyStarter.checkNumberFormats: German number and date formats
-            Thread.CurrentThread.CurrentCulture = (CultureInfo)CultureInfo.GetCultureInfo("de-DE").Clone();
-            MyGlobal.lfObj = new Misc.CtlMiscThings.LargeFontsChecker.LargeFontsObject();
-            MyGlobal.dbFilename = Path.Combine(_datenpfad, "datenbk\\alfvvw.mdb");
-            MyGlobal.cryptTypeDb = new DbHandler(MyGlobal.dbFilename).readDbCryptType();
-            MyGlobal.cryptTypeDs = new DbHandler(MyGlobal.dbFilename).readDsCryptType();
-            MyGlobal.liz = new LizenzHandler();
-            MyGlobal.config = new ConfigHandler();
-            MyGlobal.actualUser = "Administrator";
-        }
+        private readonly Programmstand _stand = Programmstand.anmelden("banco");
 
         public void Dispose()
         {
-            if (MyGlobal.frmMain != null) MyGlobal.frmMain.Dispose();
-            // a main window left open (a test that failed before closing it) is disposed without its closing question
-            foreach (var f in Application.OpenForms.OfType<FrmMain>().ToList()) f.Dispose();
-            MyGlobal.frmMain = null;
-            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            MyGlobal.cryptTypeDb = CryptHandler.EnumCryptType.eSecure;
-            MyGlobal.cryptTypeDs = DokumentCryptChangeHandler.EnumCryptType.eNone;
-            MyGlobal.config = null;
             if (Directory.Exists(_exportOrdner)) Directory.Delete(_exportOrdner, true);
-            Directory.Delete(_datenpfad, true);
+            _stand.Dispose();
         }
 
         // closes the message boxes that the code shows while it runs (the main window stays); gives their captions
@@ -170,7 +137,7 @@ namespace Mibelix.Vvw.Tests
         // the categorizer's own database in <data>/categorize (only the table its constructor reads)
         private Kategorien.KategorienVvw kategorisierer()
         {
-            string verzeichnis = Path.Combine(_datenpfad, MyConst.DB_PATH_CATEGORIZE) + Path.DirectorySeparatorChar;
+            string verzeichnis = Path.Combine(_stand.Datenpfad, MyConst.DB_PATH_CATEGORIZE) + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(verzeichnis);
             var p = Process.Start(new ProcessStartInfo("sqlite3", "\"" + verzeichnis + "DB_Kategorien.mdb\"") { RedirectStandardInput = true, UseShellExecute = false });
             p.StandardInput.Write("CREATE TABLE Dtbl_Verwaltung (ID INTEGER PRIMARY KEY, LetzterAbruf DATETIME); INSERT INTO Dtbl_Verwaltung VALUES (1, '2024-01-01 00:00:00');");

@@ -188,7 +188,7 @@ namespace Mibelix.Vvw.Tests
         [Fact]
         public void OutlookTerminAusDemVertragGespeichertGeaendertUndGeloescht()
         {
-            string datenpfad = DialogTests.anmelden();
+            var stand = Programmstand.anmelden("kal");
             try
             {
                 // the stand-in's assembly beside the program lets DlgParameter switch the Outlook calendar on
@@ -202,14 +202,14 @@ namespace Mibelix.Vvw.Tests
             }
             finally
             {
-                DialogTests.abmelden(datenpfad, _culture);
+                stand.Dispose();
             }
         }
 
         [Fact]
         public void GoogleTerminAusDemVertragGespeichertGeaendertUndGeloescht()
         {
-            string datenpfad = DialogTests.anmelden();
+            var stand = Programmstand.anmelden("kal");
             try
             {
                 Assert.True(Sys.isGoogleCalendarAvailable());
@@ -225,7 +225,7 @@ namespace Mibelix.Vvw.Tests
             }
             finally
             {
-                DialogTests.abmelden(datenpfad, _culture);
+                stand.Dispose();
             }
         }
     }

@@ -54,10 +54,7 @@ namespace Mibelix.Vvw.Tests
 
         private static string schema()
         {
-            string dir = Path.GetDirectoryName(typeof(DbTests).Assembly.Location);
-            while (!File.Exists(Path.Combine(dir, "005_MibelixVvw", "datenbk", "alfvvw.sql")))
-                dir = Path.GetDirectoryName(dir);
-            return File.ReadAllText(Path.Combine(dir, "005_MibelixVvw", "datenbk", "alfvvw.sql"));
+            return File.ReadAllText(Programmstand.schema());
         }
 
         private static XmlDocument person(string name)

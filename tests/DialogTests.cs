@@ -1,10 +1,6 @@
 using System;
-using System.Diagnostics;
-using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using Mibelix.Vvw.Classes;
@@ -24,57 +20,11 @@ namespace Mibelix.Vvw.Tests
     public class DialogTests : IDisposable
     {
         private const BindingFlags PRIVAT = BindingFlags.NonPublic | BindingFlags.Instance;
-        private readonly string _datenpfad;
-        private readonly CultureInfo _culture = Thread.CurrentThread.CurrentCulture;
-
-        public DialogTests()
-        {
-            _datenpfad = anmelden();
-        }
+        private readonly Programmstand _stand = Programmstand.anmelden("dlg");
 
         public void Dispose()
         {
-            abmelden(_datenpfad, _culture);
-        }
-
-        /// <summary>
-        /// A data folder from the shipped schema, and MyGlobal as MyStarter leaves it after its checks and
-        /// the login of the Administrator; gives the data folder.
-        /// </summary>
-        internal static string anmelden()
-        {
-            string datenpfad = Path.Combine(Path.GetTempPath(), "vvw-dlg-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(datenpfad, "datenbk"));
-            string schema = Path.GetDirectoryName(typeof(DialogTests).Assembly.Location);
-            while (!File.Exists(Path.Combine(schema, "005_MibelixVvw", "datenbk", "alfvvw.sql"))) schema = Path.GetDirectoryName(schema);
-            var p = Process.Start(new ProcessStartInfo("sqlite3", "\"" + Path.Combine(datenpfad, "datenbk", "alfvvw.mdb") + "\"")
-                { RedirectStandardInput = true, UseShellExecute = false });
-            p.StandardInput.Write(File.ReadAllText(Path.Combine(schema, "005_MibelixVvw", "datenbk", "alfvvw.sql")));
-            p.StandardInput.Close();
-            p.WaitForExit();
-            Thread.CurrentThread.CurrentCulture = (CultureInfo)CultureInfo.GetCultureInfo("de-DE").Clone();
-            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, datenpfad);
-            MyGlobal.dbFilename = Path.Combine(datenpfad, "datenbk\\alfvvw.mdb");
-            MyGlobal.cryptTypeDb = new DbHandler(MyGlobal.dbFilename).readDbCryptType();
-            MyGlobal.cryptTypeDs = new DbHandler(MyGlobal.dbFilename).readDsCryptType();
-            MyGlobal.liz = new LizenzHandler();
-            MyGlobal.config = new ConfigHandler();
-            MyGlobal.actualUser = "Administrator";
-            MyGlobal.lfObj = new Misc.CtlMiscThings.LargeFontsChecker.LargeFontsObject();
-            return datenpfad;
-        }
-
-        internal static void abmelden(string datenpfad, CultureInfo culture)
-        {
-            if (MyGlobal.frmMain != null) MyGlobal.frmMain.Dispose();
-            // a main window left open (a test that failed before closing it) is disposed without its closing question
-            foreach (var f in Application.OpenForms.OfType<FrmMain>().ToList()) f.Dispose();
-            MyGlobal.frmMain = null;
-            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            MyGlobal.cryptTypeDb = CryptHandler.EnumCryptType.eSecure;
-            MyGlobal.config = null;
-            Thread.CurrentThread.CurrentCulture = culture;
-            Directory.Delete(datenpfad, true);
+            _stand.Dispose();
         }
 
         internal static T feld<T>(object o, string name)

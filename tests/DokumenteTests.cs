@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
@@ -24,20 +23,12 @@ namespace Mibelix.Vvw.Tests
     {
         private const string PERSON = "<person><name>Jürgen Größe</name><ort>Köln-Mülheim, Übergasse</ort><betrag>12,50 €</betrag></person>";
         private readonly string _datenpfad;
+        private readonly Programmstand _stand = Programmstand.datenordner("dok");
 
         // a data folder of its own (datenbk/alfvvw.mdb from the shipped schema) as the program's data path
         public DokumenteTests()
         {
-            _datenpfad = Path.Combine(Path.GetTempPath(), "vvw-dok-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(_datenpfad, "datenbk"));
-            string schema = Path.GetDirectoryName(typeof(DokumenteTests).Assembly.Location);
-            while (!File.Exists(Path.Combine(schema, "005_MibelixVvw", "datenbk", "alfvvw.sql"))) schema = Path.GetDirectoryName(schema);
-            var p = Process.Start(new ProcessStartInfo("sqlite3", "\"" + Path.Combine(_datenpfad, "datenbk", "alfvvw.mdb") + "\"")
-                { RedirectStandardInput = true, UseShellExecute = false });
-            p.StandardInput.Write(File.ReadAllText(Path.Combine(schema, "005_MibelixVvw", "datenbk", "alfvvw.sql")));
-            p.StandardInput.Close();
-            p.WaitForExit();
-            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, _datenpfad);
+            _datenpfad = _stand.Datenpfad;
             MyGlobal.dbFilename = Path.Combine(_datenpfad, "datenbk\\alfvvw.mdb");
             MyGlobal.cryptTypeDb = CryptHandler.EnumCryptType.eNone;
             MyGlobal.cryptTypeDs = DokumentCryptChangeHandler.EnumCryptType.eNone;
@@ -45,11 +36,7 @@ namespace Mibelix.Vvw.Tests
 
         public void Dispose()
         {
-            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            MyGlobal.cryptTypeDb = CryptHandler.EnumCryptType.eSecure;
-            MyGlobal.cryptTypeDs = DokumentCryptChangeHandler.EnumCryptType.eNone;
-            MyGlobal.config = null;
-            Directory.Delete(_datenpfad, true);
+            _stand.Dispose();
         }
 
         [Theory]

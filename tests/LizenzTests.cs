@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -25,46 +23,12 @@ namespace Mibelix.Vvw.Tests
     /// </summary>
     public class LizenzTests : IDisposable
     {
-        private readonly string _dataPath;
-
-        public LizenzTests()
-        {
-            _dataPath = Path.Combine(Path.GetTempPath(), "vvw-liz-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(_dataPath, "datenbk"));
-            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, _dataPath);
-            Thread.CurrentThread.CurrentCulture = (CultureInfo)CultureInfo.GetCultureInfo("de-DE").Clone();
-            var psi = new ProcessStartInfo("sqlite3", "\"" + Path.Combine(_dataPath, "datenbk", "alfvvw.mdb") + "\"")
-            { UseShellExecute = false, RedirectStandardInput = true };
-            using (var p = Process.Start(psi))
-            {
-                p.StandardInput.Write(File.ReadAllText(schema()));
-                p.StandardInput.Close();
-                p.WaitForExit();
-            }
-            // as MyStarter.startProgram up to its computer-count check
-            MyGlobal.lfObj = Misc.CtlMiscThings.LargeFontsChecker.getInstance().check4LargeFonts();
-            MyGlobal.dbFilename = Path.Combine(_dataPath, "datenbk\\alfvvw.mdb");
-            MyGlobal.cryptTypeDb = new DbHandler(MyGlobal.dbFilename).readDbCryptType();
-            MyGlobal.cryptTypeDs = new DbHandler(MyGlobal.dbFilename).readDsCryptType();
-            MyGlobal.liz = new LizenzHandler();
-            MyGlobal.config = new ConfigHandler();
-            MyGlobal.actualUser = new DbHandler(MyGlobal.dbFilename).getAllUsers()[0].Document.DocumentElement.SelectSingleNode("./user/name").InnerText;
-        }
+        // as MyStarter.startProgram up to its computer-count check
+        private readonly Programmstand _stand = Programmstand.anmelden("liz");
 
         public void Dispose()
         {
-            // a main window left open (a test that failed before closing it) is disposed without its closing question
-            foreach (var f in Application.OpenForms.OfType<FrmMain>().ToList()) f.Dispose();
-            MyGlobal.frmMain = null;
-            Directory.Delete(_dataPath, true);
-        }
-
-        private static string schema()
-        {
-            string dir = Path.GetDirectoryName(typeof(LizenzTests).Assembly.Location);
-            while (!File.Exists(Path.Combine(dir, "005_MibelixVvw", "datenbk", "alfvvw.sql")))
-                dir = Path.GetDirectoryName(dir);
-            return Path.Combine(dir, "005_MibelixVvw", "datenbk", "alfvvw.sql");
+            _stand.Dispose();
         }
 
         private static T field<T>(object o, string name)

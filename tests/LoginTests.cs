@@ -1,7 +1,5 @@
 using System;
-using System.Globalization;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Mibelix.Vvw.Classes;
 using Mibelix.Vvw.Forms;
@@ -16,18 +14,16 @@ namespace Mibelix.Vvw.Tests
     /// </summary>
     public class LoginTests : IDisposable
     {
-        private readonly string _datenpfad;
-        private readonly CultureInfo _culture = Thread.CurrentThread.CurrentCulture;
+        private readonly Programmstand _stand = Programmstand.anmelden("login");
 
         public LoginTests()
         {
-            _datenpfad = DialogTests.anmelden();
             MyGlobal.actualUser = null;
         }
 
         public void Dispose()
         {
-            DialogTests.abmelden(_datenpfad, _culture);
+            _stand.Dispose();
         }
 
         [Fact]

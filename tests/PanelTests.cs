@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using Mibelix.Vvw.Classes;
@@ -28,41 +24,12 @@ namespace Mibelix.Vvw.Tests
     /// </summary>
     public class PanelTests : IDisposable
     {
-        private readonly string _dataPath;
-
-        public PanelTests()
-        {
-            _dataPath = Path.Combine(Path.GetTempPath(), "vvw-panel-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(_dataPath, "datenbk"));
-            typeof(Mibelix.Vvw.Classes.Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, _dataPath);
-            Thread.CurrentThread.CurrentCulture = (CultureInfo)CultureInfo.GetCultureInfo("de-DE").Clone();
-            string dir = Path.GetDirectoryName(typeof(PanelTests).Assembly.Location);
-            while (!File.Exists(Path.Combine(dir, "005_MibelixVvw", "datenbk", "alfvvw.sql")))
-                dir = Path.GetDirectoryName(dir);
-            var psi = new ProcessStartInfo("sqlite3", "\"" + Path.Combine(_dataPath, "datenbk", "alfvvw.mdb") + "\"")
-            { UseShellExecute = false, RedirectStandardInput = true };
-            using (var p = Process.Start(psi))
-            {
-                p.StandardInput.Write(File.ReadAllText(Path.Combine(dir, "005_MibelixVvw", "datenbk", "alfvvw.sql")));
-                p.StandardInput.Close();
-                p.WaitForExit();
-            }
-            // as MyStarter.startProgram after the computer-count check and DlgLogin
-            MyGlobal.lfObj = Misc.CtlMiscThings.LargeFontsChecker.getInstance().check4LargeFonts();
-            MyGlobal.dbFilename = Path.Combine(_dataPath, "datenbk\\alfvvw.mdb");
-            MyGlobal.cryptTypeDb = new DbHandler(MyGlobal.dbFilename).readDbCryptType();
-            MyGlobal.cryptTypeDs = new DbHandler(MyGlobal.dbFilename).readDsCryptType();
-            MyGlobal.liz = new LizenzHandler();
-            MyGlobal.config = new ConfigHandler();
-            MyGlobal.actualUser = new DbHandler(MyGlobal.dbFilename).getAllUsers()[0].Document.DocumentElement.SelectSingleNode("./user/name").InnerText;
-        }
+        // as MyStarter.startProgram after the computer-count check and DlgLogin
+        private readonly Programmstand _stand = Programmstand.anmelden("panel");
 
         public void Dispose()
         {
-            // a main window left open (a test that failed before closing it) is disposed without its closing question
-            foreach (var f in Application.OpenForms.OfType<FrmMain>().ToList()) f.Dispose();
-            MyGlobal.frmMain = null;
-            Directory.Delete(_dataPath, true);
+            _stand.Dispose();
         }
 
         /// <summary>FrmMain shown with its Load, without the Shown handler (demo/licence checks).</summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -27,20 +26,12 @@ namespace Mibelix.Vvw.Tests
     {
         private readonly string _dataPath;
         private readonly List<string> _meldungen = new List<string>();
+        private readonly Programmstand _stand = Programmstand.datenordner("wiz");
 
         public WizardTests(DruckerFixture drucker)
         {
-            _dataPath = Path.Combine(Path.GetTempPath(), "vvw-wiz-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(_dataPath, "datenbk"));
+            _dataPath = _stand.Datenpfad;
             Directory.CreateDirectory(Path.Combine(_dataPath, "documentstore"));
-            string dir = Path.GetDirectoryName(typeof(WizardTests).Assembly.Location);
-            while (!File.Exists(Path.Combine(dir, "005_MibelixVvw", "datenbk", "alfvvw.sql")))
-                dir = Path.GetDirectoryName(dir);
-            var p = Process.Start(new ProcessStartInfo("sqlite3", "\"" + Path.Combine(_dataPath, "datenbk", "alfvvw.mdb") + "\"")
-                { UseShellExecute = false, RedirectStandardInput = true });
-            p.StandardInput.Write(File.ReadAllText(Path.Combine(dir, "005_MibelixVvw", "datenbk", "alfvvw.sql")));
-            p.StandardInput.Close();
-            p.WaitForExit();
             // the print design the installation brings along in its data folder
             foreach (string f in Directory.GetFiles(Path.Combine(Sys.getApplicationPath(), "MibelixPrint"), "*", SearchOption.AllDirectories))
             {
@@ -50,23 +41,12 @@ namespace Mibelix.Vvw.Tests
             }
 
             // as MyStarter after its checks and the login
-            Thread.CurrentThread.CurrentCulture = (CultureInfo)CultureInfo.GetCultureInfo("de-DE").Clone();
-            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, _dataPath);
-            MyGlobal.lfObj = new Misc.CtlMiscThings.LargeFontsChecker.LargeFontsObject();
-            MyGlobal.dbFilename = Path.Combine(_dataPath, "datenbk\\alfvvw.mdb");
-            MyGlobal.cryptTypeDb = new DbHandler(MyGlobal.dbFilename).readDbCryptType();
-            MyGlobal.cryptTypeDs = new DbHandler(MyGlobal.dbFilename).readDsCryptType();
-            MyGlobal.liz = new LizenzHandler();
-            MyGlobal.config = new ConfigHandler();
-            MyGlobal.actualUser = "Administrator";
+            _stand.nachDerAnmeldung();
         }
 
         public void Dispose()
         {
-            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            MyGlobal.config = null;
-            MyGlobal.frmMain = null;
-            Directory.Delete(_dataPath, true);
+            _stand.Dispose();
         }
 
         private static string person(string vorname, string name, string vertraege)

@@ -1,0 +1,94 @@
+using System;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Mibelix.Vvw.Classes;
+using Mibelix.Vvw.Forms;
+using Mibelix.Vvw.Handler;
+
+namespace Mibelix.Vvw.Tests
+{
+    /// <summary>
+    /// The program's state a test begins from: a data folder of its own with datenbk/alfvvw.mdb made from the
+    /// shipped schema (005_MibelixVvw/datenbk/alfvvw.sql, with sqlite3) as the program's data path, and MyGlobal
+    /// as MyStarter.startProgram leaves it after its checks and the login. Dispose closes what the test left
+    /// open, puts MyGlobal and the culture back and deletes the data folder.
+    /// </summary>
+    internal sealed class Programmstand : IDisposable
+    {
+        private readonly CultureInfo _culture = Thread.CurrentThread.CurrentCulture;
+
+        /// <summary>The data folder, the program's data path.</summary>
+        internal string Datenpfad { get; }
+
+        private Programmstand(string kennung)
+        {
+            Datenpfad = Path.Combine(Path.GetTempPath(), "vvw-" + kennung + "-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(Datenpfad, "datenbk"));
+            var psi = new ProcessStartInfo("sqlite3", "\"" + Path.Combine(Datenpfad, "datenbk", "alfvvw.mdb") + "\"")
+            { UseShellExecute = false, RedirectStandardInput = true };
+            using (var p = Process.Start(psi))
+            {
+                p.StandardInput.Write(File.ReadAllText(schema()));
+                p.StandardInput.Close();
+                p.WaitForExit();
+            }
+            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, Datenpfad);
+        }
+
+        /// <summary>The shipped schema, found above the tests' assembly.</summary>
+        internal static string schema()
+        {
+            string dir = Path.GetDirectoryName(typeof(Programmstand).Assembly.Location);
+            while (!File.Exists(Path.Combine(dir, "005_MibelixVvw", "datenbk", "alfvvw.sql")))
+                dir = Path.GetDirectoryName(dir);
+            return Path.Combine(dir, "005_MibelixVvw", "datenbk", "alfvvw.sql");
+        }
+
+        /// <summary>A new data folder (vvw-&lt;kennung&gt;-...) from the shipped schema as the program's data path.</summary>
+        internal static Programmstand datenordner(string kennung)
+        {
+            return new Programmstand(kennung);
+        }
+
+        /// <summary>A new data folder from the shipped schema and MyGlobal after the login.</summary>
+        internal static Programmstand anmelden(string kennung)
+        {
+            return new Programmstand(kennung).nachDerAnmeldung();
+        }
+
+        /// <summary>MyGlobal on the data folder as MyStarter.startProgram leaves it after its checks and DlgLogin.</summary>
+        internal Programmstand nachDerAnmeldung()
+        {
+            // MyStarter.checkNumberFormats: German number and date formats
+            Thread.CurrentThread.CurrentCulture = (CultureInfo)CultureInfo.GetCultureInfo("de-DE").Clone();
+            MyGlobal.lfObj = Misc.CtlMiscThings.LargeFontsChecker.getInstance().check4LargeFonts();
+            MyGlobal.dbFilename = Path.Combine(Datenpfad, "datenbk\\alfvvw.mdb");
+            MyGlobal.cryptTypeDb = new DbHandler(MyGlobal.dbFilename).readDbCryptType();
+            MyGlobal.cryptTypeDs = new DbHandler(MyGlobal.dbFilename).readDsCryptType();
+            MyGlobal.liz = new LizenzHandler();
+            MyGlobal.config = new ConfigHandler();
+            // the user DlgLogin offers on a fresh data folder (empty tbl_users)
+            MyGlobal.actualUser = "Administrator";
+            return this;
+        }
+
+        public void Dispose()
+        {
+            if (MyGlobal.frmMain != null) MyGlobal.frmMain.Dispose();
+            // a main window left open (a test that failed before closing it) is disposed without its closing question
+            foreach (var f in Application.OpenForms.OfType<FrmMain>().ToList()) f.Dispose();
+            MyGlobal.frmMain = null;
+            typeof(Sys).GetField("_dataPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            MyGlobal.cryptTypeDb = CryptHandler.EnumCryptType.eSecure;
+            MyGlobal.cryptTypeDs = DokumentCryptChangeHandler.EnumCryptType.eNone;
+            MyGlobal.config = null;
+            Thread.CurrentThread.CurrentCulture = _culture;
+            Directory.Delete(Datenpfad, true);
+        }
+    }
+}
