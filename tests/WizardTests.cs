@@ -248,7 +248,8 @@ namespace Mibelix.Vvw.Tests
             var frm = Application.OpenForms.OfType<Print.Forms.frmPrintPreview>().Single();
             frm.GetType().GetMethod("PrintToPDF", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(string) }, null).Invoke(frm, new object[] { datei });
             frm.Close();
-            var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + datei + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+            // in the order the page was drawn, so the centred "Demoversion" mark drawn last splits no line
+            var p = Process.Start(new ProcessStartInfo("pdftotext", "-raw \"" + datei + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
             string text = p.StandardOutput.ReadToEnd();
             p.WaitForExit();
             return text;
