@@ -90,7 +90,8 @@ namespace Mibelix.Vvw.Tests
             t.Start();
         }
 
-        private static void newVertrag(FrmMain frm, MyEnums.EnumItemType itemType, string tag, string value)
+        /// <summary>Chooses the contract type in the next DlgVertragSelection.</summary>
+        private static void vertragsart(MyEnums.EnumItemType itemType)
         {
             onDialog<DlgVertragSelection>(dlg =>
             {
@@ -98,6 +99,11 @@ namespace Mibelix.Vvw.Tests
                     ctl.IsSelected = ctl.EntryType == CtlVertrag.EnumEntryType.eItem && ctl.ItemType == itemType;
                 field<Button>(dlg, "cmdOk").PerformClick();
             });
+        }
+
+        private static void newVertrag(FrmMain frm, MyEnums.EnumItemType itemType, string tag, string value)
+        {
+            vertragsart(itemType);
             call(frm, "rbStartCmdNewVertrag_ItemClick", null, null);
             var tn = (MyTreeNode)field<TreeView>(frm, "treeView").SelectedNode;
             Assert.Equal(itemType, tn.ItemType);
@@ -105,6 +111,22 @@ namespace Mibelix.Vvw.Tests
             // the panel's fields stand inside the work area after its resize
             Assert.True(entry.Right < tn.Uc.Width);
             entry.Text = value;
+        }
+
+        /// <summary>Issue 33: "Vertrag Schnellerfassung" (DlgVertragQuick): the new contract's node shows its text at once.</summary>
+        [Fact]
+        public void QuickEntryNodeShowsItsTextAtOnce()
+        {
+            var frm = openMain();
+            call(frm, "rbStartCmdNewPerson_ItemClick", null, null);
+            vertragsart(MyEnums.EnumItemType.eStromvertrag);
+            onDialog<DlgVertragQuick>(dlg =>
+            {
+                field<Control>(dlg, "txtTarif").Text = "Naturstrom 24";
+                call(dlg, "cmdOk_Click", null, EventArgs.Empty);
+            });
+            call(frm, "rbStartCmdNewVertragQuick_ItemClick", null, null);
+            Assert.Equal("Stromvertrag - Naturstrom 24", field<TreeView>(frm, "treeView").SelectedNode.Text);
         }
 
         [Fact]

@@ -403,6 +403,7 @@ namespace Mibelix.Vvw.Forms
 
 				if (tn.Uc is IQuickVertrag) {
 					((IQuickVertrag)tn.Uc).fillWithQuickVertragData(dlg2.Node);
+					createXml();
 				}
 			}
 			dlg2.Dispose();
