@@ -153,6 +153,35 @@ namespace Mibelix.Vvw.Tests
             return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
         }
 
+        /// <summary>"Vertrag kopieren" (FrmMain.doCopy) of the loaded person's contract to the other person, as a copy.</summary>
+        private void kopiere(string id)
+        {
+            using (var frm = new FrmMain())
+            {
+                rufe(frm, "showGesamtliste");
+                frm.loadPersonFromXml(new DbHandler(MyGlobal.dbFilename).getPerson(id), id, true);
+                fuehre(page =>
+                {
+                    if (page is PanelWizCopyThree)
+                        control<RadioButton>(page, "optKopie").Checked = true;
+                }, () => rufe(frm, "doCopy"));
+            }
+        }
+
+        /// <summary>"Datenpfad ändern" as DlgParameter starts it, to the folder neu.</summary>
+        private void datenpfadAendern(string neu)
+        {
+            using (var frm = new FrmMain())
+            {
+                IntPtr h = frm.Handle;
+                fuehre(new WizzardHandler(), WizzardHandler.EnumWizzardType.eChageDatapath, page =>
+                {
+                    if (page is PanelWizChangeDatapathTwo)
+                        control<Control>(page, "txtPath").Text = neu;
+                });
+            }
+        }
+
         /// <summary>
         /// Issue 19: "Vertrag kopieren" (FrmMain.doCopy) with the person loaded in the main window puts a
         /// copy of the contract to another person.
@@ -163,16 +192,7 @@ namespace Mibelix.Vvw.Tests
             string idMax = speichere(person("Max", "Mustermann", vertrag(1, MyEnums.EnumItemType.eStromvertrag, "Stadtwerke", "monatlich", 1, "45,50")));
             string idErika = speichere(person("Erika", "Musterfrau", ""));
             var db = new DbHandler(MyGlobal.dbFilename);
-            using (var frm = new FrmMain())
-            {
-                rufe(frm, "showGesamtliste");
-                frm.loadPersonFromXml(db.getPerson(idMax), idMax, true);
-                fuehre(page =>
-                {
-                    if (page is PanelWizCopyThree)
-                        control<RadioButton>(page, "optKopie").Checked = true;
-                }, () => rufe(frm, "doCopy"));
-            }
+            kopiere(idMax);
             Assert.Single(db.getPerson(idMax).SelectNodes("//person/vertrag"));
             XmlNode kopie = db.getPerson(idErika).SelectSingleNode("//person/vertrag");
             Assert.Equal("Stadtwerke", kopie.SelectSingleNode("./basisdaten/anbieter").InnerText);
@@ -214,15 +234,7 @@ namespace Mibelix.Vvw.Tests
             Assert.False(File.Exists(datapathXml));
             try
             {
-                using (var frm = new FrmMain())
-                {
-                    IntPtr h = frm.Handle;
-                    fuehre(new WizzardHandler(), WizzardHandler.EnumWizzardType.eChageDatapath, page =>
-                    {
-                        if (page is PanelWizChangeDatapathTwo)
-                            control<Control>(page, "txtPath").Text = neu;
-                    });
-                }
+                datenpfadAendern(neu);
                 Assert.Equal(neu, Sys.getDataPath().TrimEnd('\\'));
                 Assert.True(File.Exists(Path.Combine(neu, "datenbk", "alfvvw.mdb")));
                 Assert.False(File.Exists(Path.Combine(_dataPath, "datenbk", "alfvvw.mdb")));
@@ -232,6 +244,34 @@ namespace Mibelix.Vvw.Tests
             {
                 File.Delete(datapathXml);
             }
+        }
+
+        /// <summary>
+        /// Issue 33: the copied contract keeps its document as the others do, by name inside documentstore,
+        /// so that it still opens after "Datenpfad ändern".
+        /// </summary>
+        [Fact]
+        public void DokumentDesKopiertenVertragsNachDemDatenpfadwechsel()
+        {
+            File.WriteAllText(Path.Combine(_dataPath, "documentstore", "rechnung.pdf"), "%PDF-1.4");
+            string idMax = speichere(person("Max", "Mustermann", vertrag(1, MyEnums.EnumItemType.eStromvertrag, "Stadtwerke", "monatlich", 1, "45,50")
+                .Replace("</vertrag>", "<dokumente><liste><dokument pos=\"1\"><bezeichnung>Rechnung</bezeichnung><bemerkung/><file_original>rechnung.pdf</file_original><file_document_store>rechnung.pdf</file_document_store></dokument></liste></dokumente></vertrag>")));
+            string idErika = speichere(person("Erika", "Musterfrau", ""));
+            kopiere(idMax);
+            string neu = Path.Combine(_dataPath, "neu");
+            Directory.CreateDirectory(neu);
+            try
+            {
+                datenpfadAendern(neu);
+            }
+            finally
+            {
+                File.Delete(Path.Combine(Sys.getApplicationPath(), "datapath.xml"));
+            }
+            // where PanelBase.ShowDocument looks for it
+            string datei = Path.Combine(Sys.getDataPath(), "documentstore", new DbHandler(MyGlobal.dbFilename).getPerson(idErika).SelectSingleNode("//file_document_store").InnerText);
+            Assert.StartsWith(neu, datei);
+            Assert.True(File.Exists(datei));
         }
 
         /// <summary>

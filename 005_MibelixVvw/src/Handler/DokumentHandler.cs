@@ -121,8 +121,8 @@ namespace Mibelix.Vvw.Handler
             // This overwrites an existing file, but with a new GUID name a collision is not
             // expected.
             System.IO.File.Copy(sourcePath, newFilename, true);
-            // This returns the full path, while workerInsert_DoWork hands back only the file name.
-            return newFilename;
+            // Only the file name, as workerInsert_DoWork hands back: records store it inside documentstore.
+            return Path.GetFileName(newFilename);
         }
         /// <summary>
         /// Löscht im Dateisystem das ReadOnly Attrib einer bestimmten Datei.
