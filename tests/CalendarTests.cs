@@ -206,6 +206,38 @@ namespace Mibelix.Vvw.Tests
             }
         }
 
+        /// <summary>
+        /// Issue 33: "Google-Kalender wählen ..." in the settings (DlgParameter, from the main window) signs in
+        /// the first time and keeps the credentials in the data folder, also when its name has capitals.
+        /// </summary>
+        [Fact]
+        public void GoogleAnmeldungImDatenordnerMitGrossbuchstaben()
+        {
+            var stand = Programmstand.anmelden("Kalender");
+            try
+            {
+                var frm = new Mibelix.Vvw.Forms.FrmMain();
+                DialogTests.imDialog<Mibelix.Vvw.Forms.DlgParameter>(dlg =>
+                {
+                    DialogTests.imDialog<Mibelix.Vvw.Forms.DlgGoogleCalendarInfo>(info => DialogTests.klick(info, "cmdYes_Click"));
+                    DialogTests.imDialog<Mibelix.Vvw.Forms.DlgSelectCalendar>(wahl =>
+                    {
+                        DialogTests.feld<System.Windows.Forms.ListBox>(wahl, "lstCalendars").SelectedIndex = 0;
+                        DialogTests.klick(wahl, "cmdOk_Click");
+                    });
+                    DialogTests.feld<System.Windows.Forms.TextBox>(dlg, "txtGoogleKonto").Text = KONTO;
+                    DialogTests.klick(dlg, "cmdSelectGoogleCalendar_Click");
+                    DialogTests.klick(dlg, "cmdCancel_Click");
+                });
+                DialogTests.aufruf(frm, "rbOptionenCmdParameter_ItemClick", null, null);
+                Assert.True(File.Exists(Path.Combine(stand.Datenpfad, "calendar", "administrator_auth", KONTO)));
+            }
+            finally
+            {
+                stand.Dispose();
+            }
+        }
+
         [Fact]
         public void GoogleTerminAusDemVertragGespeichertGeaendertUndGeloescht()
         {

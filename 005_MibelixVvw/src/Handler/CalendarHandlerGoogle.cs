@@ -30,9 +30,9 @@ namespace Mibelix.Vvw.Handler
             {
                 Directory.CreateDirectory(directory);
             }
-            // The auth path is a directory, not a file, and is lower-cased. User names that differ
-            // only in case therefore share one credentials folder.
-            this._googleAuthPath = Path.Combine(directory, userName + GOOGLE_AUTH_PATH_SUFFIX).ToLower();
+            // The auth path is a directory, not a file, whose name is lower-cased. User names that
+            // differ only in case therefore share one credentials folder.
+            this._googleAuthPath = Path.Combine(directory, (userName + GOOGLE_AUTH_PATH_SUFFIX).ToLower());
             this._googleKonto = googleKonto;
         }
 
