@@ -10,9 +10,10 @@ namespace TalmeZa.Classes
         public static string getInstallationPath()
         {
             string ret = null;
-            // GetValue gives null only for a missing key; a missing "Root" value yields the ""
-            // default, turned into null below.
-            object installationPath = Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\WOW6432Node\\MIBELIX AG\\MIBELIX-VVW\\Path", "Root", "");
+            // null only for a missing key (Mono's Registry.GetValue would give the default for it too);
+            // a missing "Root" value yields the "" default, turned into null below.
+            Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\WOW6432Node\\MIBELIX AG\\MIBELIX-VVW\\Path");
+            object installationPath = key == null ? null : key.GetValue("Root", "");
             if (installationPath == null)
             {
                 // Without the key, the application folder counts only if the remote-support
