@@ -27,28 +27,7 @@ namespace Mibelix.Vvw.Tests
             Registry.SetValue(KEY, "Root", dir);
             try
             {
-                string text = null;
-                using (var frm = new TalmeZa.Forms.FrmMain())
-                using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
-                {
-                    frm.Show();
-                    Application.DoEvents();
-                    timer.Tick += (s, e) =>
-                    {
-                        Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == dlgType);
-                        if (dlg == null)
-                        {
-                            return;
-                        }
-                        timer.Stop();
-                        text = dlg.Controls.Find("rtb", true)[0].Text;
-                        ((Button)dlg.Controls.Find("cmdStart", true)[0]).PerformClick();
-                    };
-                    timer.Start();
-                    // FrmMain's own CheckedChanged handler opens the follow-up dialog modally.
-                    ((RadioButton)frm.Controls.Find(option, true)[0]).PerformClick();
-                    Assert.True(frm.IsDisposed);
-                }
+                string text = chooseAndClickStart(option, dlgType);
                 for (int i = 0; i < 50 && !File.Exists(marker); i++)
                 {
                     Thread.Sleep(100);
@@ -61,6 +40,34 @@ namespace Mibelix.Vvw.Tests
                 Registry.LocalMachine.DeleteSubKeyTree("SOFTWARE\\WOW6432Node\\MIBELIX AG\\MIBELIX-VVW\\Path");
                 Directory.Delete(dir, true);
             }
+        }
+
+        // TalmeZa's FrmMain: the option chosen, "Fernwartung starten" clicked in the follow-up dialog; the dialog's text.
+        private static string chooseAndClickStart(string option, Type dlgType)
+        {
+            string text = null;
+            using (var frm = new TalmeZa.Forms.FrmMain())
+            using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                frm.Show();
+                Application.DoEvents();
+                timer.Tick += (s, e) =>
+                {
+                    Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == dlgType);
+                    if (dlg == null)
+                    {
+                        return;
+                    }
+                    timer.Stop();
+                    text = dlg.Controls.Find("rtb", true)[0].Text;
+                    ((Button)dlg.Controls.Find("cmdStart", true)[0]).PerformClick();
+                };
+                timer.Start();
+                // FrmMain's own CheckedChanged handler opens the follow-up dialog modally.
+                ((RadioButton)frm.Controls.Find(option, true)[0]).PerformClick();
+                Assert.True(frm.IsDisposed);
+            }
+            return text;
         }
 
         [Fact]
@@ -82,6 +89,33 @@ namespace Mibelix.Vvw.Tests
             Assert.Contains(support.Telefax, text);
             Assert.Contains(support.Email, text);
             Assert.True(gestartet);
+        }
+
+        [Fact]
+        public void WithoutInstallationKeyStartsClientBesideTalmeZa()
+        {
+            // no installation key: Sys.getInstallationPath takes TalmeZa's own folder, where the build puts the client
+            string client = Path.Combine(Path.GetDirectoryName(typeof(TalmeZa.Forms.FrmMain).Assembly.Location), TalmeZa.Classes.MyConst.FERNWARTUNG_FILE);
+            // (checked first: without it the start button's "nicht gefunden" notice would wait for its OK)
+            Assert.Equal(Path.GetDirectoryName(client), TalmeZa.Classes.Sys.getInstallationPath());
+            chooseAndClickStart("optEigene", typeof(TalmeZa.Forms.FrmEigene));
+            // the started client, found by its command line (mono runs it) and ended by its id
+            int pid = 0;
+            for (int i = 0; i < 50 && pid == 0; i++, Thread.Sleep(100))
+            {
+                foreach (var p in System.Diagnostics.Process.GetProcesses())
+                {
+                    try
+                    {
+                        if (File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains(client)) pid = p.Id;
+                    }
+                    catch (IOException)
+                    {
+                    }
+                }
+            }
+            Assert.NotEqual(0, pid);
+            System.Diagnostics.Process.GetProcessById(pid).Kill();
         }
     }
 }
