@@ -84,7 +84,7 @@ namespace Mibelix.Vvw.Controls
 
         private void dateiÖffnenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process.Start(FilenameComplete);
+            Misc.Classes.ShellStarter.open(FilenameComplete);
         }
         #endregion
 

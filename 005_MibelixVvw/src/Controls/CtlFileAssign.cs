@@ -170,7 +170,7 @@ namespace Mibelix.Vvw.Controls
 						}
 						else
 						{
-							Process.Start(text);
+							Misc.Classes.ShellStarter.open(text);
 						}
 					}
 					catch (Exception)

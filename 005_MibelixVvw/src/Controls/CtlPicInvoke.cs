@@ -105,11 +105,11 @@ namespace Mibelix.Vvw.Controls
 					{
 					case EnumInvokeType.eEmail:
 						text = "mailto:" + text;
-						Process.Start(text);
+						Misc.Classes.ShellStarter.open(text);
 						break;
 					// The homepage type lands here, and the shell opens the text as given.
 					default:
-						Process.Start(text);
+						Misc.Classes.ShellStarter.open(text);
 						break;
 					case EnumInvokeType.eClipboard:
 						Clipboard.SetText(text);

@@ -87,7 +87,7 @@ namespace Mibelix.Vvw.Forms
         {
             try
             {
-                System.Diagnostics.Process.Start(URL_DOWNLOAD);
+                Misc.Classes.ShellStarter.open(URL_DOWNLOAD);
             }
             catch (Exception)
             {

@@ -56,7 +56,7 @@ namespace Mibelix.Vvw.Forms
             try
             {
                 // Direkt zur empfohlenen Version, sonst zum Shop
-                System.Diagnostics.Process.Start(string.IsNullOrEmpty(_bestChoice.DirectLink) ? MyConst.URL_VVW_SHOP : _bestChoice.DirectLink);
+                Misc.Classes.ShellStarter.open(string.IsNullOrEmpty(_bestChoice.DirectLink) ? MyConst.URL_VVW_SHOP : _bestChoice.DirectLink);
             }
             catch (Exception)
             {

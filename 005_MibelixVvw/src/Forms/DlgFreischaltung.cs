@@ -158,7 +158,7 @@ namespace Mibelix.Vvw.Forms
                     else
                     {
                         // Navigate to online order
-                        System.Diagnostics.Process.Start("https://www.vertragsshop.example/vvw/shop/");
+                        Misc.Classes.ShellStarter.open("https://www.vertragsshop.example/vvw/shop/");
                         // Set Return to False
                         retVal = false;
                     }//end if
@@ -265,7 +265,7 @@ namespace Mibelix.Vvw.Forms
                     if (y == DialogResult.Yes)
                     {
                         // Weiterleitung zum Online-Shop
-                        System.Diagnostics.Process.Start("https://www.vertragsshop.example/vvw/shop/");
+                        Misc.Classes.ShellStarter.open("https://www.vertragsshop.example/vvw/shop/");
                     }//end if
                 }
                 else if (ret.returnType == LizenzHandler.EnumReturnType.eOnlyForDemoversion)

@@ -69,9 +69,8 @@ namespace Mibelix.Vvw.Forms
 
         private void link_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // On .NET Framework, Process.Start opens a URL through the shell, so it launches the
-            // default browser.
-            System.Diagnostics.Process.Start("https://developers.google.com/terms/api-services-user-data-policy#additional_requirements_for_specific_api_scopes");
+            // The address opens in the default browser.
+            Misc.Classes.ShellStarter.open("https://developers.google.com/terms/api-services-user-data-policy#additional_requirements_for_specific_api_scopes");
         }
 
         private void cmdYes_Click(object sender, EventArgs e)

@@ -158,7 +158,7 @@ namespace Mibelix.Vvw.Forms
             {
                 TreeNode node = tree.SelectedNode;
                 MessageHandler.VvwMessageOnClient msg = (MessageHandler.VvwMessageOnClient)node.Tag;
-                System.Diagnostics.Process.Start(msg.Url);
+                Misc.Classes.ShellStarter.open(msg.Url);
                 msg.AlreadyRead = true;
                 node.NodeFont = tree.Font;
                 if (tree.Nodes[0].Nodes.Contains(node))

@@ -40,7 +40,7 @@ namespace Mibelix.Vvw.Forms
         {
             try
             {
-                System.Diagnostics.Process.Start(_message.Url);
+                Misc.Classes.ShellStarter.open(_message.Url);
                 _message.AlreadyRead = true;
             }
             catch (Exception)

@@ -786,7 +786,7 @@ namespace Mibelix.Vvw.Forms
                 if (doc.DocumentElement.SelectSingleNode("./values/page_three/opt_no").InnerTextAsBool())
                 {//soll mitgeteilt werden
 
-                    System.Diagnostics.Process.Start("https://www.contracts-vendor.example/vvw/neue-vertragsart/" + createQueryParams(doc));
+                    Misc.Classes.ShellStarter.open("https://www.contracts-vendor.example/vvw/neue-vertragsart/" + createQueryParams(doc));
                 }
                 else
                 {//soll aufgenommen werden, da ich sie schon kenne

@@ -358,7 +358,7 @@ namespace Mibelix.Vvw.Forms
                     else
                     {
                         //starten des Webbrowsers auf der Shopseite
-                        System.Diagnostics.Process.Start("https://www.vendor.example/vvw/shop/");
+                        Misc.Classes.ShellStarter.open("https://www.vendor.example/vvw/shop/");
                         Starter.endProgram();
 
 
@@ -633,7 +633,7 @@ namespace Mibelix.Vvw.Forms
                 if (dr == DialogResult.Yes)
                 {
                     //starten des Webbrowsers auf der Homepage
-                    System.Diagnostics.Process.Start("https://www.banking-vendor.example");
+                    Misc.Classes.ShellStarter.open("https://www.banking-vendor.example");
                 }
             }
             else

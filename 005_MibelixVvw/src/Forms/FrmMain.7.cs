@@ -89,7 +89,7 @@ namespace Mibelix.Vvw.Forms
 
         private void openUrl(string url)
         {
-            System.Diagnostics.Process.Start(url);
+            Misc.Classes.ShellStarter.open(url);
         }
 
         private void doNewPerson()
@@ -526,7 +526,7 @@ namespace Mibelix.Vvw.Forms
                 MessageBox.Show(this, "Das Handbuch \"" + filename + "\" wurde nicht gefunden.", "MIBELIX-VVW Vertragsverwaltung", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            System.Diagnostics.Process.Start(filename);
+            Misc.Classes.ShellStarter.open(filename);
         }
 
         private void rbHilfeCmdProdukt_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -475,7 +475,7 @@ namespace Mibelix.Vvw.Handler
 
                         if (MessageBox.Show(Classes.MyGlobal.frmMain, msg, "MIBELIX-VVW Vertragsverwaltung", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                         {
-                            System.Diagnostics.Process.Start("https://banking-software.example/shop.html");
+                            Misc.Classes.ShellStarter.open("https://banking-software.example/shop.html");
                         }
                         return false;
                     }

@@ -318,7 +318,7 @@ namespace Mibelix.Vvw.Handler
                 {
                     // Errors from starting the browser are swallowed, so a missing browser does
                     // not stop the licence dialog from opening.
-                    System.Diagnostics.Process.Start("https://www.vendor.example/vvw/");
+                    Misc.Classes.ShellStarter.open("https://www.vendor.example/vvw/");
                 }
                 catch
                 {
@@ -360,7 +360,7 @@ namespace Mibelix.Vvw.Handler
             {
                 try
                 {
-                    System.Diagnostics.Process.Start("https://www.vendor.example/vvw/shop/");
+                    Misc.Classes.ShellStarter.open("https://www.vendor.example/vvw/shop/");
                 }
                 catch
                 {

@@ -897,18 +897,14 @@ namespace Mibelix.Vvw.Handler
             // Subject and body are percent-escaped so that line breaks, umlauts and "&" survive
             // inside the mailto link. The recipient address is inserted unescaped.
             string strAuskunft = "mailto:" + data.Recipient.EMail + "?subject=" + Uri.EscapeDataString(data.Subject) + "&body=" + Uri.EscapeDataString(data.Text);
-            Process.Start(strAuskunft);
+            Misc.Classes.ShellStarter.open(strAuskunft);
         }
 
         //--------------------------------------------------------------------------------
         private void showInWordProcessing(string filename)
         {
-            // The file is opened with whatever application the system associates with its extension;
-            // Mono on Linux starts programs only, there xdg-open finds the application.
-            if (Environment.OSVersion.Platform == PlatformID.Unix)
-                Process.Start("xdg-open", "\"" + filename + "\"");
-            else
-                Process.Start(filename);
+            // The file is opened with whatever application the system associates with its extension.
+            Misc.Classes.ShellStarter.open(filename);
         }
 
         //--------------------------------------------------------------------------------
@@ -984,7 +980,6 @@ namespace Mibelix.Vvw.Handler
             SmtpClient client = new SmtpClient();
             MailMessage m = new MailMessage(data.Sender.EMail, data.Recipient.EMail, data.Subject, data.Text);
 
-            client.UseDefaultCredentials = true;
             // With SpecifiedPickupDirectory, Send writes the message as a file into tmpPath
             // instead of contacting a server. That file is what gets logged and assigned to the
             // contract.

@@ -1801,7 +1801,7 @@ namespace Mibelix.Vvw.Handler
                 strMsg += "Dürfen wir Sie direkt zu den Erläuterungen weiterleiten?";
                 if (MessageBox.Show(strMsg, "MIBELIX-VVW Vertragsverwaltung", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
                 {
-                    System.Diagnostics.Process.Start("https://www.vendor.example/vvw/business-ist-mandant/");
+                    Misc.Classes.ShellStarter.open("https://www.vendor.example/vvw/business-ist-mandant/");
                 }
             }
         }

@@ -41,7 +41,7 @@ namespace Mibelix.Vvw.Handler
             showInfoMessage();
             if (checkout(fi))
             {
-                Process.Start(Path.Combine(_checkoutPath, fi.Name));
+                Misc.Classes.ShellStarter.open(Path.Combine(_checkoutPath, fi.Name));
                 bool doAdd = false;
                 // A closed checkout window is disposed and rebuilt; a visible one is only
                 // refreshed, so at most one window is shown.

@@ -293,7 +293,7 @@ namespace Mibelix.Vvw.Handler
                 str2 += "Möchten Sie zur MIBELIX-VVW Homepage weitergeleitet werden um einen gültigen Lizenzschlüssel zu erwerben?";
                 if (MessageBox.Show(MyGlobal.frmMain, str2, "Fehler", MessageBoxButtons.YesNo, MessageBoxIcon.Hand) == DialogResult.Yes)
                 {
-                    Process.Start("https://shop.example/vvw/shop/");
+                    Misc.Classes.ShellStarter.open("https://shop.example/vvw/shop/");
                 }
                 str2 = "Bitte geben Sie im nachfolgenden Dialog Ihren neuen Lizenzschlüssel ein.";
                 MessageBox.Show(MyGlobal.frmMain, str2, "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

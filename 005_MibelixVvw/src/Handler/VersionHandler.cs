@@ -76,7 +76,7 @@ namespace Mibelix.Vvw.Handler
                 try
                 {
                     // A failure to open the browser is ignored, so the shop prompt never throws.
-                    Process.Start("https://www.vendor.example/vvw/shop/");
+                    Misc.Classes.ShellStarter.open("https://www.vendor.example/vvw/shop/");
                 }
                 catch (Exception) { }
             }

@@ -1311,7 +1311,7 @@ namespace Mibelix.Vvw.Panels
             {
               // Opens the file with its associated application; any failure shows one generic
               // message.
-              System.Diagnostics.Process.Start(filePath);
+              Misc.Classes.ShellStarter.open(filePath);
             }
           }
           catch (Exception)

@@ -83,7 +83,7 @@ namespace Mibelix.Vvw.Panels
 
         private void lblLnk_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("https://de.wikipedia.org/wiki/Drag_and_Drop");
+            Misc.Classes.ShellStarter.open("https://de.wikipedia.org/wiki/Drag_and_Drop");
         }
     }
 }

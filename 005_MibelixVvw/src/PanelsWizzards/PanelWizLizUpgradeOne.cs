@@ -59,7 +59,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             {
                 // Opens the address in the default browser. Any failure is ignored and the page
                 // stays open.
-                System.Diagnostics.Process.Start("https://www.vendor.example/contracts/");
+                Misc.Classes.ShellStarter.open("https://www.vendor.example/contracts/");
             }
             catch (Exception)
             {

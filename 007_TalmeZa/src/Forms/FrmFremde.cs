@@ -64,7 +64,7 @@ namespace TalmeZa.Forms
                     MessageBox.Show(this, "Die Vereinbarung \"" + MyConst.DSGVO_FILENAME + "\" wurde nicht gefunden.", MyConst.APP_NAME, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
-                Process.Start(filename);
+                Mibelix.Vvw.Misc.Classes.ShellStarter.open(filename);
             }
             catch (Exception ex)
             {

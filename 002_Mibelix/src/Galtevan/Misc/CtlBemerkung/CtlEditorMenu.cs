@@ -146,7 +146,7 @@ namespace Mibelix.Vvw.Misc.CtlBemerkung
             {
                 string file = Path.Combine(Path.GetTempPath(), "Text_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".txt");
                 File.WriteAllText(file, this.AssociatedTextBox.Text, Encoding.UTF8);
-                Process.Start(file);
+                Classes.ShellStarter.open(file);
             }
             catch (Exception ex)
             {

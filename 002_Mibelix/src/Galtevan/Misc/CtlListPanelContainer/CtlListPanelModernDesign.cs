@@ -130,7 +130,7 @@ namespace Mibelix.Vvw.Misc.CtlListPanelContainer
                 return;
             try
             {
-                Process.Start(url);
+                Classes.ShellStarter.open(url);
             }
             catch (Exception ex)
             {

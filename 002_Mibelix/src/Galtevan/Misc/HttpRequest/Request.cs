@@ -79,7 +79,7 @@ namespace Mibelix.Vvw.Misc.HttpRequest
             {
                 string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString() + ".html");
                 File.WriteAllText(file, resp.Data, Encoding.UTF8);
-                Process.Start(file);
+                Classes.ShellStarter.open(file);
             }
             return resp;
         }

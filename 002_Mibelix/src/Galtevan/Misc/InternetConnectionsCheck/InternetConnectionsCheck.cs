@@ -675,7 +675,7 @@ namespace Mibelix.Vvw.Misc.InternetConnectionsCheck
         {
             string li = createAndFillTempFile(".html");
             // Starting a file path opens it with the program registered for .html.
-            System.Diagnostics.Process.Start(li);
+            Classes.ShellStarter.open(li);
             // Files are recorded so the dialog can delete them when it closes.
             _lstFilesToDelete.Add(li);
         }

@@ -80,7 +80,7 @@ namespace Mibelix.Vvw.Misc.UpdateCheck
 
 		private void cmdBrowser_Click(object sender, System.EventArgs e) {
 			
-			System.Diagnostics.Process.Start(this._conf.Url);
+			Classes.ShellStarter.open(this._conf.Url);
 			
 			this.Close();
 		}
@@ -117,7 +117,7 @@ namespace Mibelix.Vvw.Misc.UpdateCheck
                   Uri.TryCreate("http://" + s, UriKind.Absolute, out target);
 
                if( isWebUri(target) )
-                  Process.Start(target.AbsoluteUri);
+                  Classes.ShellStarter.open(target.AbsoluteUri);
 			   e.Cancel = true;
 			}
 		}
