@@ -36,6 +36,8 @@ namespace Mibelix.Vvw.Tests
 
         public void Dispose()
         {
+            MyGlobal.dlgCheckOut?.Dispose();
+            MyGlobal.dlgCheckOut = null;
             _stand.Dispose();
         }
 
@@ -91,6 +93,84 @@ namespace Mibelix.Vvw.Tests
             Assert.Equal(File.ReadAllBytes(original), File.ReadAllBytes(entschluesselt));
         }
 
+        /// <summary>
+        /// The main window without its demo check (FrmMain_Shown); a person with a "Sonstiges Dokument", as the
+        /// main window adds a chosen contract. Gives the contract's page.
+        /// </summary>
+        private static Control sonstigesDokument(FrmMain frm)
+        {
+            typeof(Form).GetEvent("Shown").RemoveEventHandler(frm, Delegate.CreateDelegate(typeof(EventHandler), frm, "FrmMain_Shown"));
+            frm.Show();
+            Application.DoEvents();
+            frm.addPerson(null, null, true);
+            return frm.addVertrag(MyEnums.EnumItemType.eSonstigesDokument, null, true, frm.getOrInsertCategory(MyEnums.EnumItemType.eSonstigesDokument)).Uc;
+        }
+
+        /// <summary>
+        /// After the login with documents stored at the given level, the desktop's opener the stand-in: in the
+        /// main window "Neues Dokument zuordnen" of a "Sonstiges Dokument", a file dropped on the dialog,
+        /// "Datei anzeigen", "Ok". Gives the document's name in the store.
+        /// </summary>
+        private string zuordnenUndAnzeigen(DokumentCryptChangeHandler.EnumCryptType stufe)
+        {
+            _stand.nachDerAnmeldung();
+            MyGlobal.cryptTypeDs = stufe;
+            _stand.oeffnerNotiert();
+            string original = Path.Combine(_datenpfad, "Mietvertrag.txt");
+            File.WriteAllText(original, "Mietvertrag Müllerstraße 5");
+            var panel = sonstigesDokument(new FrmMain());
+            string gespeichert = null;
+            DialogTests.imDialog<DlgDokument>(dlg =>
+            {
+                DialogTests.feld<Control>(dlg, "txtBezeichnung").Text = "Mietvertrag";
+                var ctlFile = DialogTests.feld<CtlFileAssign>(dlg, "ctlFile");
+                gespeichert = ctlFile.doAcceptFile(original);
+                DialogTests.klick(ctlFile, "cmdFileShow_Click");
+                DialogTests.klick(dlg, "cmdOk_Click");
+            });
+            // a message box ("kann leider nicht angezeigt werden") is answered; the test fails on what was opened
+            var meldung = new System.Windows.Forms.Timer { Interval = 200 };
+            meldung.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList().ForEach(f => f.DialogResult = DialogResult.OK);
+            meldung.Start();
+            ((Button)panel.Controls.Find("cmdNewDokument", true)[0]).PerformClick();
+            meldung.Dispose();
+            return gespeichert;
+        }
+
+        /// <summary>Issue 30: "Datei anzeigen" opens the contract's document in the store with the desktop's application.</summary>
+        [Fact]
+        public void DateiAnzeigenOeffnetDasDokumentImSpeicher()
+        {
+            string gespeichert = zuordnenUndAnzeigen(DokumentCryptChangeHandler.EnumCryptType.eNone);
+            Assert.Equal(Path.Combine(_datenpfad, "documentstore", gespeichert), _stand.geoeffnet());
+        }
+
+        /// <summary>
+        /// Issue 30: an encrypted document: "Datei anzeigen" opens a decrypted copy in checkout/ and lists it
+        /// in DlgCheckOutFiles; "Kopie einchecken" puts the changed copy encrypted back into the store.
+        /// </summary>
+        [Fact]
+        public void VerschluesseltesDokumentWirdAusgechecktUndEingecheckt()
+        {
+            // the check-out information: "Ok"
+            DialogTests.imDialog<DlgShowNeverMore>(info => DialogTests.klick(info, "cmdOk_Click"));
+            string gespeichert = zuordnenUndAnzeigen(DokumentCryptChangeHandler.EnumCryptType.eHighSecure);
+            string kopie = Path.Combine(_datenpfad, "checkout", gespeichert);
+            Assert.Equal(kopie, _stand.geoeffnet());
+            Assert.Equal("Mietvertrag Müllerstraße 5", File.ReadAllText(kopie));
+            DlgCheckOutFiles liste = MyGlobal.dlgCheckOut;
+            Assert.True(liste.Visible);
+
+            File.WriteAllText(kopie, "Mietvertrag Müllerstraße 7");
+            DialogTests.klick(DialogTests.feld<Panel>(liste, "pnlFiles").Controls.OfType<CtlCheckOut>().Single(), "cmdCheckIn_Click");
+            Assert.True(liste.IsDisposed);
+            Assert.False(File.Exists(kopie));
+            string imSpeicher = Path.Combine(_datenpfad, "documentstore", gespeichert);
+            Assert.NotEqual("Mietvertrag Müllerstraße 7", File.ReadAllText(imSpeicher));
+            new DokumentCryptChangeHandler().doChangeFile(imSpeicher, DokumentCryptChangeHandler.EnumCryptType.eHighSecure, DokumentCryptChangeHandler.EnumCryptType.eNone);
+            Assert.Equal("Mietvertrag Müllerstraße 7", File.ReadAllText(Path.Combine(_datenpfad, "documentstore", DokumentCryptChangeHandler.CRYPTED_FILE_PREFIX + gespeichert)));
+        }
+
         [Fact]
         public void ZweiSeitenGescanntHaengenAlsPdfAmVertrag()
         {
@@ -108,13 +188,7 @@ namespace Mibelix.Vvw.Tests
             var frm = new FrmMain();
             try
             {
-                // the main window without its demo check (FrmMain_Shown); a person with a "Sonstiges Dokument",
-                // as the main window adds a chosen contract
-                typeof(Form).GetEvent("Shown").RemoveEventHandler(frm, Delegate.CreateDelegate(typeof(EventHandler), frm, "FrmMain_Shown"));
-                frm.Show();
-                Application.DoEvents();
-                frm.addPerson(null, null, true);
-                var panel = frm.addVertrag(MyEnums.EnumItemType.eSonstigesDokument, null, true, frm.getOrInsertCategory(MyEnums.EnumItemType.eSonstigesDokument)).Uc;
+                var panel = sonstigesDokument(frm);
 
                 // "Neues Dokument zuordnen": a name, "Scannen" (in the scanning dialog "Scannen" twice, one
                 // page each, then "Übernehmen"), "Ok"

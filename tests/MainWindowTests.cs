@@ -172,5 +172,16 @@ namespace Mibelix.Vvw.Tests
             Assert.False(frm.hasSomethingToStore());
             frm.Close();
         }
+
+        /// <summary>Issue 30: Hilfe's "Updateinfo im Internet" hands its address to the desktop's opener (the stand-in xdg-open).</summary>
+        [Fact]
+        public void UpdateinfoImInternetGehtAnXdgOpen()
+        {
+            _stand.oeffnerNotiert();
+            var frm = openMain();
+            call(frm, "rbHilfeCmdUpdateInet_ItemClick", null, null);
+            Assert.Equal(MyConst.URL_UPDATE_INFO, _stand.geoeffnet());
+            frm.Close();
+        }
     }
 }

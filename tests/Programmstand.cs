@@ -77,8 +77,35 @@ namespace Mibelix.Vvw.Tests
             return this;
         }
 
+        private string _pfad;
+
+        /// <summary>
+        /// The desktop's opener on the tests' PATH: a stand-in xdg-open that notes what it is given in the
+        /// data folder's file "geoeffnet". Dispose puts PATH back.
+        /// </summary>
+        internal void oeffnerNotiert()
+        {
+            string bin = Path.Combine(Datenpfad, "bin");
+            Directory.CreateDirectory(bin);
+            string notiz = Path.Combine(Datenpfad, "geoeffnet");
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > \"" + notiz + ".neu\" && mv \"" + notiz + ".neu\" \"" + notiz + "\"\n");
+            Process.Start("chmod", "+x \"" + Path.Combine(bin, "xdg-open") + "\"").WaitForExit();
+            _pfad = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + _pfad);
+        }
+
+        /// <summary>What the stand-in xdg-open was given (waits for it up to five seconds).</summary>
+        internal string geoeffnet()
+        {
+            string notiz = Path.Combine(Datenpfad, "geoeffnet");
+            for (int i = 0; i < 50 && !File.Exists(notiz); i++)
+                Thread.Sleep(100);
+            return File.ReadAllText(notiz).Trim();
+        }
+
         public void Dispose()
         {
+            if (_pfad != null) Environment.SetEnvironmentVariable("PATH", _pfad);
             if (MyGlobal.frmMain != null) MyGlobal.frmMain.Dispose();
             // a main window left open (a test that failed before closing it) is disposed without its closing question
             foreach (var f in Application.OpenForms.OfType<FrmMain>().ToList()) f.Dispose();

@@ -314,52 +314,66 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// Issue 20: the communication manager (FrmMain.doCommunicate) writes a letter to the partner of
-        /// the selected contract from the user's own template as a text file and opens it.
+        /// The communication manager (FrmMain.doCommunicate) on the selected contract of the person saved with
+        /// it, from the user's own template, by the output checked on its page six; the desktop's opener
+        /// (xdg-open) is the stand-in that notes what it is given. Gives the person's id.
         /// </summary>
-        [Fact]
-        public void BriefAnDenVertragspartnerAlsTextdatei()
+        private string kommuniziere(string vertragXml, string ausgabe)
         {
-            string xml = vertrag(1, MyEnums.EnumItemType.eStromvertrag, "Stadtwerke", "monatlich", 1, "45,50");
-            string id = speichere(person("Max", "Mustermann", xml));
+            string id = speichere(person("Max", "Mustermann", vertragXml));
             string vorlage = Path.Combine(_dataPath, "vorlage.txt");
             File.WriteAllText(vorlage, "An <<EMPF_FIRMA>>\n\nSehr geehrte Damen und Herren,\nhiermit kündige ich meinen Vertrag.\n");
             MyGlobal.config.Config.getUserObject4ActualUser().CommunicationOwnTemplateFilename = vorlage;
-            // the desktop's opener (xdg-open) notes the file it is to show
-            string oeffner = Path.Combine(_dataPath, "bin");
-            Directory.CreateDirectory(oeffner);
-            File.WriteAllText(Path.Combine(oeffner, "xdg-open"), "#!/bin/sh\necho \"$1\" > \"" + Path.Combine(_dataPath, "geoeffnet") + "\"\n");
-            Process.Start("chmod", "+x \"" + Path.Combine(oeffner, "xdg-open") + "\"").WaitForExit();
-            string pfad = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", oeffner + ":" + pfad);
-            try
-            {
+            _stand.oeffnerNotiert();
             using (var frm = new FrmMain())
             {
                 rufe(frm, "showGesamtliste");
                 frm.loadPersonFromXml(new DbHandler(MyGlobal.dbFilename).getPerson(id), id, true);
                 // the contract opened in the main window (its page writes all its fields back)
                 IntPtr baum = feld<TreeView>(frm, "treeView").Handle;
-                frm.TreeHandler.selectVertrag(XDocumentId(xml));
+                frm.TreeHandler.selectVertrag(XDocumentId(vertragXml));
                 fuehre(page =>
                 {
                     if (page is PanelWizCommunicateSix)
-                        control<RadioButton>(page, "optText").Checked = true;
+                        control<RadioButton>(page, ausgabe).Checked = true;
                 }, () => rufe(frm, "doCommunicate"));
             }
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("PATH", pfad);
-            }
+            return id;
+        }
+
+        /// <summary>
+        /// Issue 20: the communication manager writes a letter to the partner of the selected contract from
+        /// the user's own template as a text file and opens it.
+        /// </summary>
+        [Fact]
+        public void BriefAnDenVertragspartnerAlsTextdatei()
+        {
+            string id = kommuniziere(vertrag(1, MyEnums.EnumItemType.eStromvertrag, "Stadtwerke", "monatlich", 1, "45,50"), "optText");
             string[] briefe = Directory.GetFiles(Path.Combine(_dataPath, "communication"), "*.txt", SearchOption.AllDirectories);
             string brief = Assert.Single(briefe);
             Assert.StartsWith("An Stadtwerke\n\nSehr geehrte Damen und Herren,\nhiermit kündige ich meinen Vertrag.", File.ReadAllText(brief));
-            for (int i = 0; i < 50 && !File.Exists(Path.Combine(_dataPath, "geoeffnet")); i++)
-                Thread.Sleep(100);
-            Assert.Equal(brief, File.ReadAllText(Path.Combine(_dataPath, "geoeffnet")).Trim());
+            Assert.Equal(brief, _stand.geoeffnet());
             // and the letter is noted in the contract's communication list
             Assert.Equal(brief, new DbHandler(MyGlobal.dbFilename).getPerson(id).SelectSingleNode("//vertrag/kommunikation/liste/vorgang/file_original").InnerText);
+        }
+
+        /// <summary>
+        /// Issue 30: the communication manager's e-mail channel writes the message to the partner's address
+        /// as an .eml (SmtpClient's pickup directory), notes it in the contract's communication list and
+        /// hands the mailto address to the desktop's e-mail program.
+        /// </summary>
+        [Fact]
+        public void EmailAnDenVertragspartnerStehtInDerKommunikation()
+        {
+            string xml = vertrag(1, MyEnums.EnumItemType.eStromvertrag, "Stadtwerke", "monatlich", 1, "45,50")
+                .Replace("</basisdaten>", "<email>kuendigung@stadtwerke.invalid</email></basisdaten>");
+            string id = kommuniziere(xml, "optEmail");
+            XmlNode vorgang = new DbHandler(MyGlobal.dbFilename).getPerson(id).SelectSingleNode("//vertrag/kommunikation/liste/vorgang");
+            Assert.Equal("kuendigung@stadtwerke.invalid", vorgang.SelectSingleNode("./email").InnerText);
+            string eml = File.ReadAllText(Path.Combine(_dataPath, "documentstore", vorgang.SelectSingleNode("./file_document_store").InnerText));
+            Assert.Contains("To: kuendigung@stadtwerke.invalid", eml);
+            Assert.Contains("From: max@example.invalid", eml);
+            Assert.StartsWith("mailto:kuendigung@stadtwerke.invalid?subject=", _stand.geoeffnet());
         }
 
         /// <summary>
