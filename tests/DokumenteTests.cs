@@ -107,9 +107,9 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// After the login with documents stored at the given level, the desktop's opener the stand-in: in the
-        /// main window "Neues Dokument zuordnen" of a "Sonstiges Dokument", a file dropped on the dialog,
-        /// "Datei anzeigen", "Ok". Gives the document's name in the store.
+        /// After the login, with documents stored at the given level and the stand-in xdg-open: in the main window
+        /// "Neues Dokument zuordnen" of a "Sonstiges Dokument", a file dropped on the dialog, "Datei anzeigen",
+        /// "Ok". Gives the document's name in the store.
         /// </summary>
         private string zuordnenUndAnzeigen(DokumentCryptChangeHandler.EnumCryptType stufe)
         {
