@@ -350,6 +350,11 @@ namespace Mibelix.Vvw.Forms
             if (dlg.ShowDialog(this) == DialogResult.OK)
             {
                 this.Cursor = Cursors.WaitCursor;
+                // Nach "Datenpfad ändern" liegt die Datenbank im neuen Datenpfad (MyGlobal.dbFilename).
+                if (dlg.HasChangedDatapath)
+                {
+                    _dbhdl = new DbHandler(MyGlobal.dbFilename);
+                }
                 _dbhdl.writeAllUsers(dlg.Users);
 
                 MandantenHandler mh = new MandantenHandler();

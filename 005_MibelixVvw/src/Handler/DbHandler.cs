@@ -527,6 +527,7 @@ namespace Mibelix.Vvw.Handler
                 rightsNode.AppendChild(userDoc.CreateXmlNodeEx("backup", "true", false));
                 rightsNode.AppendChild(userDoc.CreateXmlNodeEx("restore", "true", false));
                 rightsNode.AppendChild(userDoc.CreateXmlNodeEx("see_all", "true", false));
+                rightsNode.AppendChild(userDoc.CreateXmlNodeEx("move_to_new_pc", "true", false));
                 // A null DatabaseId makes writeAllUsers assign a new GUID when it saves this user.
                 retList.Add(new DbResultObject() { DatabaseId = null, Document = userDoc });
             }
