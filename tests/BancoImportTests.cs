@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -134,15 +133,10 @@ namespace Mibelix.Vvw.Tests
             Assert.Throws<FormatException>(() => m.mapBancoTurnusToIntervall("m"));
         }
 
-        // the categorizer's own database in <data>/categorize (only the table its constructor reads)
+        // the categorizer's own database in <data>/categorize as the build ships it
         private Kategorien.KategorienVvw kategorisierer()
         {
-            string verzeichnis = Path.Combine(_stand.Datenpfad, MyConst.DB_PATH_CATEGORIZE) + Path.DirectorySeparatorChar;
-            Directory.CreateDirectory(verzeichnis);
-            var p = Process.Start(new ProcessStartInfo("sqlite3", "\"" + verzeichnis + "DB_Kategorien.mdb\"") { RedirectStandardInput = true, UseShellExecute = false });
-            p.StandardInput.Write("CREATE TABLE Dtbl_Verwaltung (ID INTEGER PRIMARY KEY, LetzterAbruf DATETIME); INSERT INTO Dtbl_Verwaltung VALUES (1, '2024-01-01 00:00:00');");
-            p.StandardInput.Close();
-            p.WaitForExit();
+            string verzeichnis = Path.Combine(_stand.mitgeliefert(MyConst.DB_PATH_CATEGORIZE).Datenpfad, MyConst.DB_PATH_CATEGORIZE) + Path.DirectorySeparatorChar;
             return new Kategorien.KategorienVvw(verzeichnis, verzeichnis + "kategorien.log");
         }
 

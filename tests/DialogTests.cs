@@ -59,6 +59,17 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
+        /// Clicks the button as the user does: its tab page shown first.
+        /// </summary>
+        internal static void klickAufSeite(Button knopf)
+        {
+            for (Control c = knopf; c != null; c = c.Parent)
+                if (c is TabPage seite)
+                    ((TabControl)seite.Parent).SelectedTab = seite;
+            knopf.PerformClick();
+        }
+
+        /// <summary>
         /// The main window with a new person and a new Reisepass, the contract selected in the tree.
         /// </summary>
         internal static FrmMain hauptfensterMitReisepass()
@@ -192,6 +203,65 @@ namespace Mibelix.Vvw.Tests
             Assert.Equal("Visa", ((TabControl)panel.Controls[0]).SelectedTab.Text);
             var liste = feld<CtlSpecialList>(panel, "lstVisa");
             Assert.Equal(1, liste.getRowIndex(liste.getSelectedRow()));
+        }
+
+        /// <summary>
+        /// Issue 29: Extras → Benutzer / Parameter → "Datensicherheit" on a fresh data folder: level 1 is ticked,
+        /// the change to level 2 and back re-encrypts the saved person, who stays readable.
+        /// </summary>
+        [Fact]
+        public void SicherheitslevelWechseltAufZweiUndZurueck()
+        {
+            _stand.mitgeliefert("documentstore");
+            var frm = hauptfensterMitReisepass();
+            frm.savePerson();
+            string id = frm.TreeHandler.getSelectedPerson().DatabaseId;
+            var gesehen = new System.Collections.Generic.List<object>();
+            int schritt = 0;
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form oben = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible
+                    && (schritt % 3 == 0 ? f is DlgParameter : schritt % 3 == 1 ? f is DlgCryptLevelChange : f.GetType().Name == "MessageBoxForm"));
+                if (oben is DlgParameter dlg)
+                {
+                    if (schritt == 6)
+                    {
+                        dlg.BeginInvoke(new MethodInvoker(() => feld<Button>(dlg, "cmdOk").PerformClick()));
+                        timer.Stop();
+                        return;
+                    }
+                    // the level in effect is ticked; the other one enables the change
+                    gesehen.Add(feld<RadioButton>(dlg, schritt == 0 ? "optLevelOne" : "optLevelTwo").Checked);
+                    feld<RadioButton>(dlg, schritt == 0 ? "optLevelTwo" : "optLevelOne").Checked = true;
+                    Button aendern = feld<Button>(dlg, "cmdChangeLevel");
+                    if (!aendern.Enabled)
+                    {
+                        dlg.DialogResult = DialogResult.Cancel;
+                        timer.Stop();
+                        return;
+                    }
+                    dlg.BeginInvoke(new MethodInvoker(() => klickAufSeite(aendern)));
+                }
+                else if (oben is DlgCryptLevelChange wechsel)
+                    wechsel.BeginInvoke(new MethodInvoker(() => feld<Button>(wechsel, "cmdOk").PerformClick()));
+                else if (oben != null && oben.DialogResult == DialogResult.None)
+                {
+                    // "Der Sicherheitslevel wurde erfolgreich umgestellt."
+                    gesehen.Add(new DbHandler(MyGlobal.dbFilename).readDbCryptType());
+                    oben.DialogResult = DialogResult.OK;
+                }
+                else
+                    return;
+                schritt++;
+            };
+            timer.Start();
+            aufruf(frm, "rbOptionenCmdParameter_ItemClick", null, null);
+            timer.Dispose();
+
+            Assert.Equal(new object[] { true, CryptHandler.EnumCryptType.eHighSecure, true, CryptHandler.EnumCryptType.eSecure }, gesehen);
+            Assert.Equal(CryptHandler.EnumCryptType.eSecure, MyGlobal.cryptTypeDb);
+            Assert.NotNull(new DbHandler(MyGlobal.dbFilename).getPerson(id).SelectSingleNode("//person/vertrag"));
         }
     }
 }

@@ -49,6 +49,24 @@ namespace Mibelix.Vvw.Tests
             return Path.Combine(dir, "005_MibelixVvw", "datenbk", "alfvvw.sql");
         }
 
+        /// <summary>
+        /// Copies a folder of the data folder that the build makes beside MibelixVvw.exe (005's output folder,
+        /// e.g. communication or categorize) into this data folder.
+        /// </summary>
+        internal Programmstand mitgeliefert(string ordner)
+        {
+            string konfiguration = Path.GetFileName(Path.GetDirectoryName(Path.GetDirectoryName(typeof(Programmstand).Assembly.Location)));
+            string quelle = Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(schema())), "bin", konfiguration, "net48", ordner);
+            Directory.CreateDirectory(Path.Combine(Datenpfad, ordner));
+            foreach (string f in Directory.GetFiles(quelle, "*", SearchOption.AllDirectories))
+            {
+                string ziel = Path.Combine(Datenpfad, ordner, f.Substring(quelle.Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(ziel));
+                File.Copy(f, ziel);
+            }
+            return this;
+        }
+
         /// <summary>A new data folder (vvw-&lt;kennung&gt;-...) from the shipped schema as the program's data path.</summary>
         internal static Programmstand datenordner(string kennung)
         {

@@ -314,6 +314,32 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
+        /// Runs start with the desktop's opener (xdg-open) on PATH noting the file it is to show; gives that file.
+        /// </summary>
+        private string oeffne(Action start)
+        {
+            string oeffner = Path.Combine(_dataPath, "bin");
+            string notiz = Path.Combine(_dataPath, "geoeffnet");
+            File.Delete(notiz);
+            Directory.CreateDirectory(oeffner);
+            File.WriteAllText(Path.Combine(oeffner, "xdg-open"), "#!/bin/sh\necho \"$1\" > \"" + notiz + "\"\n");
+            Process.Start("chmod", "+x \"" + Path.Combine(oeffner, "xdg-open") + "\"").WaitForExit();
+            string pfad = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", oeffner + ":" + pfad);
+            try
+            {
+                start();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", pfad);
+            }
+            for (int i = 0; i < 50 && !File.Exists(notiz); i++)
+                Thread.Sleep(100);
+            return File.Exists(notiz) ? File.ReadAllText(notiz).Trim() : null;
+        }
+
+        /// <summary>
         /// Issue 20: the communication manager (FrmMain.doCommunicate) writes a letter to the partner of
         /// the selected contract from the user's own template as a text file and opens it.
         /// </summary>
@@ -325,14 +351,7 @@ namespace Mibelix.Vvw.Tests
             string vorlage = Path.Combine(_dataPath, "vorlage.txt");
             File.WriteAllText(vorlage, "An <<EMPF_FIRMA>>\n\nSehr geehrte Damen und Herren,\nhiermit kündige ich meinen Vertrag.\n");
             MyGlobal.config.Config.getUserObject4ActualUser().CommunicationOwnTemplateFilename = vorlage;
-            // the desktop's opener (xdg-open) notes the file it is to show
-            string oeffner = Path.Combine(_dataPath, "bin");
-            Directory.CreateDirectory(oeffner);
-            File.WriteAllText(Path.Combine(oeffner, "xdg-open"), "#!/bin/sh\necho \"$1\" > \"" + Path.Combine(_dataPath, "geoeffnet") + "\"\n");
-            Process.Start("chmod", "+x \"" + Path.Combine(oeffner, "xdg-open") + "\"").WaitForExit();
-            string pfad = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", oeffner + ":" + pfad);
-            try
+            string geoeffnet = oeffne(() =>
             {
             using (var frm = new FrmMain())
             {
@@ -347,19 +366,161 @@ namespace Mibelix.Vvw.Tests
                         control<RadioButton>(page, "optText").Checked = true;
                 }, () => rufe(frm, "doCommunicate"));
             }
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("PATH", pfad);
-            }
+            });
             string[] briefe = Directory.GetFiles(Path.Combine(_dataPath, "communication"), "*.txt", SearchOption.AllDirectories);
             string brief = Assert.Single(briefe);
             Assert.StartsWith("An Stadtwerke\n\nSehr geehrte Damen und Herren,\nhiermit kündige ich meinen Vertrag.", File.ReadAllText(brief));
-            for (int i = 0; i < 50 && !File.Exists(Path.Combine(_dataPath, "geoeffnet")); i++)
-                Thread.Sleep(100);
-            Assert.Equal(brief, File.ReadAllText(Path.Combine(_dataPath, "geoeffnet")).Trim());
+            Assert.Equal(brief, geoeffnet);
             // and the letter is noted in the contract's communication list
             Assert.Equal(brief, new DbHandler(MyGlobal.dbFilename).getPerson(id).SelectSingleNode("//vertrag/kommunikation/liste/vorgang/file_original").InnerText);
+        }
+
+        /// <summary>
+        /// Issue 29: a "Kündigung" from the built-in template of the data folder that the build makes, through
+        /// the communication manager's text and Word channels; each letter is written and opened.
+        /// </summary>
+        [Fact]
+        public void KuendigungAusDerMitgeliefertenVorlageAlsTextUndWord()
+        {
+            _stand.mitgeliefert("communication");
+            string xml = vertrag(1, MyEnums.EnumItemType.eStromvertrag, "Stadtwerke", "monatlich", 1, "45,50");
+            string id = speichere(person("Max", "Mustermann", xml));
+            var briefe = new List<string>();
+            foreach (string kanal in new[] { "optText", "optWord" })
+            {
+                string datei = oeffne(() =>
+                {
+                    using (var frm = new FrmMain())
+                    {
+                        rufe(frm, "showGesamtliste");
+                        frm.loadPersonFromXml(new DbHandler(MyGlobal.dbFilename).getPerson(id), id, true);
+                        IntPtr baum = feld<TreeView>(frm, "treeView").Handle;
+                        frm.TreeHandler.selectVertrag(XDocumentId(xml));
+                        fuehre(page =>
+                        {
+                            if (page is PanelWizCommunicateSix)
+                                control<RadioButton>(page, kanal).Checked = true;
+                        }, () => rufe(frm, "doCommunicate"));
+                    }
+                });
+                Assert.NotNull(datei);
+                if (datei.EndsWith(".docx"))
+                    using (var zip = Ionic.Zip.ZipFile.Read(datei))
+                    using (var inhalt = new MemoryStream())
+                    {
+                        zip["word/document.xml"].Extract(inhalt);
+                        var doc = new XmlDocument();
+                        doc.LoadXml(System.Text.Encoding.UTF8.GetString(inhalt.ToArray()));
+                        briefe.Add(string.Join("\n", doc.GetElementsByTagName("w:t").Cast<XmlNode>().Select(t => t.InnerText)));
+                    }
+                else
+                    briefe.Add(File.ReadAllText(datei));
+            }
+            Assert.Equal(new[] { "Vertragskündigung.txt", "Vertragskündigung.docx" }, new DbHandler(MyGlobal.dbFilename).getPerson(id)
+                .SelectNodes("//vertrag/kommunikation/liste/vorgang/file_original").Cast<XmlNode>().Select(n => Path.GetFileName(n.InnerText)));
+            foreach (string brief in briefe)
+            {
+                Assert.Contains("Max Mustermann\nMusterweg 1\n12345 Musterstadt\n\nStadtwerke GmbH", brief);
+                Assert.Contains("Vertragskündigung: Stromvertrag", brief);
+                Assert.Contains("Sehr geehrte Damen und Herren,\n\nhiermit kündige ich", brief);
+                Assert.DoesNotContain("<<", brief);
+            }
+        }
+
+        /// <summary>
+        /// Issue 29: "Umzug auf neuen Rechner" (Extras) exports the data into the move file, and imports it on
+        /// the new computer, a fresh data folder whose only user is the Administrator that the program makes.
+        /// </summary>
+        [Fact]
+        public void UmzugImportiertAufFrischemDatenordner()
+        {
+            string id = speichere(person("Max", "Mustermann", ""));
+            string datei = Path.Combine(_dataPath, "umzug.vw1");
+            Action<bool> umzug = import =>
+            {
+                using (var frm = new FrmMain())
+                {
+                    IntPtr h = frm.Handle;
+                    fuehre(page =>
+                    {
+                        if (page is PanelWizMoveToNewPcTwo)
+                            control<RadioButton>(page, import ? "optImport" : "optExport").Checked = true;
+                        if (page is PanelWizMoveToNewPcThree)
+                            control<Control>(page, "txtFilename").Text = datei;
+                        if (page is PanelWizMoveToNewPcFour && import)
+                            control<CheckBox>(page, "chkConfirm").Checked = true;
+                    }, () => rufe(frm, "rbExtrasCmdUmzug_ItemClick", null, null));
+                }
+            };
+            umzug(false);
+            using (Programmstand.anmelden("neu"))
+            {
+                umzug(true);
+                Assert.Equal("Mustermann", new DbHandler(MyGlobal.dbFilename).getPerson(id).SelectSingleNode("//person/basisdaten/name").InnerText);
+            }
+            Assert.Contains(_meldungen, m => m.StartsWith("Die Daten wurden erfolgreich in die Umzugsdatei"));
+            Assert.Contains(_meldungen, m => m.StartsWith("Die Daten wurden erfolgreich aus der Umzugsdatei"));
+        }
+
+        /// <summary>
+        /// Issue 29: "Datenpfad ändern" in Extras → Benutzer / Parameter, then the dialog's OK: the users are
+        /// written into the database in the new data path, the restart notice comes, and the next start reads
+        /// the new data path.
+        /// </summary>
+        [Fact]
+        public void ParameterNachDatenpfadaenderungSchreibenInDenNeuenDatenpfad()
+        {
+            string neu = Path.Combine(_dataPath, "neu");
+            Directory.CreateDirectory(neu);
+            string datapathXml = Path.Combine(Sys.getApplicationPath(), "datapath.xml");
+            int schritt = 0;
+            try
+            {
+                using (var frm = new FrmMain())
+                using (var parameter = new System.Windows.Forms.Timer { Interval = 150 })
+                {
+                    IntPtr h = frm.Handle;
+                    // the user in the parameters: "Datenpfad ändern", after the wizard OK
+                    parameter.Tick += (s, e) =>
+                    {
+                        var dlg = Application.OpenForms.OfType<DlgParameter>().FirstOrDefault(f => f.Visible);
+                        if (dlg == null || Application.OpenForms.OfType<DlgWizzard>().Any())
+                            return;
+                        if (schritt == 0)
+                            dlg.BeginInvoke(new MethodInvoker(() => DialogTests.klickAufSeite(feld<Button>(dlg, "cmdChangeDatapath"))));
+                        else if (schritt == 1 && dlg.HasChangedDatapath)
+                            dlg.BeginInvoke(new MethodInvoker(() => feld<Button>(dlg, "cmdOk").PerformClick()));
+                        else
+                            return;
+                        schritt++;
+                    };
+                    parameter.Start();
+                    try
+                    {
+                        fuehre(page =>
+                        {
+                            if (page is PanelWizBackupTwo)
+                                control<Control>(page, "txtFilename").Text = Path.Combine(_dataPath, "sicherung.vw1");
+                            if (page is PanelWizChangeDatapathTwo)
+                                control<Control>(page, "txtPath").Text = neu;
+                        }, () => rufe(frm, "rbOptionenCmdParameter_ItemClick", null, null));
+                    }
+                    catch (TargetInvocationException e) when (e.InnerException is System.ComponentModel.Win32Exception)
+                    {
+                        // the restart after the notice: MibelixVvwDelayedStarter.exe is not in the tree
+                    }
+                }
+                Assert.Equal(2, schritt);
+                Assert.Contains(_meldungen, m => m.StartsWith("Der Datenpfad wurde geändert."));
+                Assert.Contains(new DbHandler(Path.Combine(neu, "datenbk", "alfvvw.mdb")).getAllUsers(), u => u.DatabaseId != null);
+                // the next start (MyStarter) reads the data path from datapath.xml
+                Sys.clearDataPath();
+                Assert.Equal(neu, Sys.getDataPath().TrimEnd('\\'));
+            }
+            finally
+            {
+                File.Delete(datapathXml);
+            }
         }
 
         /// <summary>
