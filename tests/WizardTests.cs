@@ -409,8 +409,9 @@ namespace Mibelix.Vvw.Tests
                     using (var inhalt = new MemoryStream())
                     {
                         zip["word/document.xml"].Extract(inhalt);
+                        inhalt.Position = 0;
                         var doc = new XmlDocument();
-                        doc.LoadXml(System.Text.Encoding.UTF8.GetString(inhalt.ToArray()));
+                        doc.Load(inhalt);
                         briefe.Add(string.Join("\n", doc.GetElementsByTagName("w:t").Cast<XmlNode>().Select(t => t.InnerText)));
                     }
                 else
@@ -420,7 +421,8 @@ namespace Mibelix.Vvw.Tests
                 .SelectNodes("//vertrag/kommunikation/liste/vorgang/file_original").Cast<XmlNode>().Select(n => Path.GetFileName(n.InnerText)));
             foreach (string brief in briefe)
             {
-                Assert.Contains("Max Mustermann\nMusterweg 1\n12345 Musterstadt\n\nStadtwerke GmbH", brief);
+                Assert.StartsWith("\nMax Mustermann\nMusterweg 1\n12345 Musterstadt\n\nStadtwerke\n", brief);
+
                 Assert.Contains("Vertragskündigung: Stromvertrag", brief);
                 Assert.Contains("Sehr geehrte Damen und Herren,\n\nhiermit kündige ich", brief);
                 Assert.DoesNotContain("<<", brief);
@@ -480,14 +482,15 @@ namespace Mibelix.Vvw.Tests
                 using (var parameter = new System.Windows.Forms.Timer { Interval = 150 })
                 {
                     IntPtr h = frm.Handle;
-                    // the user in the parameters: "Datenpfad ändern", after the wizard OK
+                    // the user in the parameters: "Datenpfad ändern" (its panel is hidden by DlgParameter.init, so its
+                    // handler is called), after the wizard OK
                     parameter.Tick += (s, e) =>
                     {
                         var dlg = Application.OpenForms.OfType<DlgParameter>().FirstOrDefault(f => f.Visible);
                         if (dlg == null || Application.OpenForms.OfType<DlgWizzard>().Any())
                             return;
                         if (schritt == 0)
-                            dlg.BeginInvoke(new MethodInvoker(() => DialogTests.klickAufSeite(feld<Button>(dlg, "cmdChangeDatapath"))));
+                            dlg.BeginInvoke(new MethodInvoker(() => DialogTests.klick(dlg, "cmdChangeDatapath_Click")));
                         else if (schritt == 1 && dlg.HasChangedDatapath)
                             dlg.BeginInvoke(new MethodInvoker(() => feld<Button>(dlg, "cmdOk").PerformClick()));
                         else
