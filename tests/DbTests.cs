@@ -106,7 +106,7 @@ namespace Mibelix.Vvw.Tests
             Assert.True(dbh.doUpdateIfNeeded(2.01, 1, true));
             Assert.Equal(2.01, dbh.getDbVersionNumber());
             Assert.Equal(1, dbh.getDbReleaseNumber());
-            Assert.Equal(CryptHandler.EnumCryptType.eNone, dbh.readDbCryptType());
+            Assert.Equal(CryptHandler.EnumCryptType.eSecure, dbh.readDbCryptType());
         }
 
         [Fact]
@@ -146,7 +146,7 @@ namespace Mibelix.Vvw.Tests
             Assert.Empty(dbh.getAllWizzardEntries());
             Assert.Null(dbh.getCompany());
             // the users were written by a second connection inside the update's transaction
-            Assert.Equal("True", dbh.getUser("Administrator").Document.SelectSingleNode("//move_to_new_pc").InnerText);
+            Assert.True(bool.Parse(dbh.getUser("Administrator").Document.SelectSingleNode("//move_to_new_pc").InnerText));
             Assert.NotNull(dbh.getUser("Administrator").DatabaseId);
             Assert.Equal(2.01, dbh.getDbVersionNumber());
         }
