@@ -418,6 +418,156 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
+        /// Issue 29: a "Kündigung" from the built-in template of the data folder that the build makes, through
+        /// the communication manager's text and Word channels; each letter is written and opened.
+        /// </summary>
+        [Fact]
+        public void KuendigungAusDerMitgeliefertenVorlageAlsTextUndWord()
+        {
+            _stand.mitgeliefert("communication");
+            string xml = vertrag(1, MyEnums.EnumItemType.eStromvertrag, "Stadtwerke", "monatlich", 1, "45,50");
+            string id = speichere(person("Max", "Mustermann", xml));
+            var briefe = new List<string>();
+            _stand.oeffnerNotiert();
+            foreach (string kanal in new[] { "optText", "optWord" })
+            {
+                File.Delete(Path.Combine(_dataPath, "geoeffnet"));
+                using (var frm = new FrmMain())
+                {
+                    rufe(frm, "showGesamtliste");
+                    frm.loadPersonFromXml(new DbHandler(MyGlobal.dbFilename).getPerson(id), id, true);
+                    IntPtr baum = feld<TreeView>(frm, "treeView").Handle;
+                    frm.TreeHandler.selectVertrag(XDocumentId(xml));
+                    fuehre(page =>
+                    {
+                        if (page is PanelWizCommunicateSix)
+                            control<RadioButton>(page, kanal).Checked = true;
+                    }, () => rufe(frm, "doCommunicate"));
+                }
+                string datei = _stand.geoeffnet();
+                if (datei.EndsWith(".docx"))
+                    using (var zip = Ionic.Zip.ZipFile.Read(datei))
+                    using (var inhalt = new MemoryStream())
+                    {
+                        zip["word/document.xml"].Extract(inhalt);
+                        inhalt.Position = 0;
+                        var doc = new XmlDocument();
+                        doc.Load(inhalt);
+                        briefe.Add(string.Join("\n", doc.GetElementsByTagName("w:t").Cast<XmlNode>().Select(t => t.InnerText)));
+                    }
+                else
+                    briefe.Add(File.ReadAllText(datei));
+            }
+            Assert.Equal(new[] { "Vertragskündigung.txt", "Vertragskündigung.docx" }, new DbHandler(MyGlobal.dbFilename).getPerson(id)
+                .SelectNodes("//vertrag/kommunikation/liste/vorgang/file_original").Cast<XmlNode>().Select(n => Path.GetFileName(n.InnerText)));
+            foreach (string brief in briefe)
+            {
+                Assert.StartsWith("\nMax Mustermann\nMusterweg 1\n12345 Musterstadt\n\nStadtwerke\n", brief);
+
+                Assert.Contains("Vertragskündigung: Stromvertrag", brief);
+                Assert.Contains("Sehr geehrte Damen und Herren,\n\nhiermit kündige ich", brief);
+                Assert.DoesNotContain("<<", brief);
+            }
+        }
+
+        /// <summary>
+        /// Issue 29: "Umzug auf neuen Rechner" (Extras) exports the data into the move file, and imports it on
+        /// the new computer, a fresh data folder whose only user is the Administrator that the program makes.
+        /// </summary>
+        [Fact]
+        public void UmzugImportiertAufFrischemDatenordner()
+        {
+            string id = speichere(person("Max", "Mustermann", ""));
+            string datei = Path.Combine(_dataPath, "umzug.vw1");
+            Action<bool> umzug = import =>
+            {
+                using (var frm = new FrmMain())
+                {
+                    IntPtr h = frm.Handle;
+                    fuehre(page =>
+                    {
+                        if (page is PanelWizMoveToNewPcTwo)
+                            control<RadioButton>(page, import ? "optImport" : "optExport").Checked = true;
+                        if (page is PanelWizMoveToNewPcThree)
+                            control<Control>(page, "txtFilename").Text = datei;
+                        if (page is PanelWizMoveToNewPcFour && import)
+                            control<CheckBox>(page, "chkConfirm").Checked = true;
+                    }, () => rufe(frm, "rbExtrasCmdUmzug_ItemClick", null, null));
+                }
+            };
+            umzug(false);
+            using (Programmstand.anmelden("neu"))
+            {
+                umzug(true);
+                Assert.Equal("Mustermann", new DbHandler(MyGlobal.dbFilename).getPerson(id).SelectSingleNode("//person/basisdaten/name").InnerText);
+            }
+            Assert.Contains(_meldungen, m => m.StartsWith("Die Daten wurden erfolgreich in die Umzugsdatei"));
+            Assert.Contains(_meldungen, m => m.StartsWith("Die Daten wurden erfolgreich aus der Umzugsdatei"));
+        }
+
+        /// <summary>
+        /// Issue 29: "Datenpfad ändern" in Extras → Benutzer / Parameter, then the dialog's OK: the users are
+        /// written into the database in the new data path, the restart notice comes, and the next start reads
+        /// the new data path.
+        /// </summary>
+        [Fact]
+        public void ParameterNachDatenpfadaenderungSchreibenInDenNeuenDatenpfad()
+        {
+            string neu = Path.Combine(_dataPath, "neu");
+            Directory.CreateDirectory(neu);
+            string datapathXml = Path.Combine(Sys.getApplicationPath(), "datapath.xml");
+            int schritt = 0;
+            try
+            {
+                using (var frm = new FrmMain())
+                using (var parameter = new System.Windows.Forms.Timer { Interval = 150 })
+                {
+                    IntPtr h = frm.Handle;
+                    // the user in the parameters: "Datenpfad ändern" (its panel is hidden by DlgParameter.init, so its
+                    // handler is called), after the wizard OK
+                    parameter.Tick += (s, e) =>
+                    {
+                        var dlg = Application.OpenForms.OfType<DlgParameter>().FirstOrDefault(f => f.Visible);
+                        if (dlg == null || Application.OpenForms.OfType<DlgWizzard>().Any())
+                            return;
+                        if (schritt == 0)
+                            dlg.BeginInvoke(new MethodInvoker(() => DialogTests.klick(dlg, "cmdChangeDatapath_Click")));
+                        else if (schritt == 1 && dlg.HasChangedDatapath)
+                            dlg.BeginInvoke(new MethodInvoker(() => feld<Button>(dlg, "cmdOk").PerformClick()));
+                        else
+                            return;
+                        schritt++;
+                    };
+                    parameter.Start();
+                    try
+                    {
+                        fuehre(page =>
+                        {
+                            if (page is PanelWizBackupTwo)
+                                control<Control>(page, "txtFilename").Text = Path.Combine(_dataPath, "sicherung.vw1");
+                            if (page is PanelWizChangeDatapathTwo)
+                                control<Control>(page, "txtPath").Text = neu;
+                        }, () => rufe(frm, "rbOptionenCmdParameter_ItemClick", null, null));
+                    }
+                    catch (TargetInvocationException e) when (e.InnerException is System.ComponentModel.Win32Exception)
+                    {
+                        // the restart after the notice: MibelixVvwDelayedStarter.exe is not in the tree
+                    }
+                }
+                Assert.Equal(2, schritt);
+                Assert.Contains(_meldungen, m => m.StartsWith("Der Datenpfad wurde geändert."));
+                Assert.Contains(new DbHandler(Path.Combine(neu, "datenbk", "alfvvw.mdb")).getAllUsers(), u => u.DatabaseId != null);
+                // the next start (MyStarter) reads the data path from datapath.xml
+                Sys.clearDataPath();
+                Assert.Equal(neu, Sys.getDataPath().TrimEnd('\\'));
+            }
+            finally
+            {
+                File.Delete(datapathXml);
+            }
+        }
+
+        /// <summary>
         /// Issue 18: "Daten sichern" writes the backup, the person is deleted, "Daten wiederherstellen"
         /// brings it back.
         /// </summary>
