@@ -110,7 +110,7 @@ namespace Mibelix.Vvw.Controls
                     int cellWidth = 0;
                     foreach (SpecialImage spImg in this.SpecialImages)
                     {
-                        if (spImg != null && spImg.Image != null)
+                        if (spImg != null)
                         {
                             cellWidth = spImg.Image.Width;
                             break;
@@ -214,7 +214,7 @@ namespace Mibelix.Vvw.Controls
                     {
                         // Null entries keep their slot, so the other icons stay in their grid
                         // positions.
-                        if (this.SpecialImages[i] != null && this.SpecialImages[i].Image != null)
+                        if (this.SpecialImages[i] != null)
                         {
                             g.DrawImage(this.SpecialImages[i].Image, new RectangleF(posImageTopLeft[i].X, posImageTopLeft[i].Y, cellWidth, cellWidth));
                             // The hit rectangle equals the drawn square and drives the image

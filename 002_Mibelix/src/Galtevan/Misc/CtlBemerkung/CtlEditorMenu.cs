@@ -30,17 +30,17 @@ namespace Mibelix.Vvw.Misc.CtlBemerkung
             this._strip.GripStyle = ToolStripGripStyle.Hidden;
             this._strip.RenderMode = ToolStripRenderMode.System;
             this._strip.ImageScalingSize = new Size(24, 24);
-            this._strip.Items.Add(createButton("Vollbild", "Text in großem Fenster anzeigen", Resources.editor_fullscreen, (s, e) => performFullScreen()));
-            this._strip.Items.Add(createButton("Editor", "Text in Editor öffnen", Resources.editor_notepad, (s, e) => performNotepad()));
-            this._strip.Items.Add(createButton("Alles", "Alles markieren", Resources.editor_selectall, (s, e) => performSelectAll()));
-            this._strip.Items.Add(createButton("Suchen", "Suchen", Resources.editor_search, (s, e) => performSearch()));
-            this._strip.Items.Add(createButton("Datei", "Text aus Datei laden", Resources.editor_loadfromfile, (s, e) => performLoadFromFile()));
+            this._strip.Items.Add(createButton("Text in großem Fenster anzeigen", Resources.editor_fullscreen, (s, e) => performFullScreen()));
+            this._strip.Items.Add(createButton("Text in Editor öffnen", Resources.editor_notepad, (s, e) => performNotepad()));
+            this._strip.Items.Add(createButton("Alles markieren", Resources.editor_selectall, (s, e) => performSelectAll()));
+            this._strip.Items.Add(createButton("Suchen", Resources.editor_search, (s, e) => performSearch()));
+            this._strip.Items.Add(createButton("Text aus Datei laden", Resources.editor_loadfromfile, (s, e) => performLoadFromFile()));
             this._strip.Items.Add(new ToolStripSeparator());
-            this._cmdCopy = createButton("Kopieren", "Kopieren", Resources.editor_copy, (s, e) => performCopy());
-            this._cmdCut = createButton("Ausschneiden", "Ausschneiden", Resources.editor_cut, (s, e) => performCut());
+            this._cmdCopy = createButton("Kopieren", Resources.editor_copy, (s, e) => performCopy());
+            this._cmdCut = createButton("Ausschneiden", Resources.editor_cut, (s, e) => performCut());
             this._strip.Items.Add(this._cmdCopy);
             this._strip.Items.Add(this._cmdCut);
-            this._strip.Items.Add(createButton("Einfügen", "Einfügen", Resources.editor_paste, (s, e) => performPaste()));
+            this._strip.Items.Add(createButton("Einfügen", Resources.editor_paste, (s, e) => performPaste()));
             this._strip.MouseEnter += (s, e) => adaptButtons();
             this.Controls.Add(this._strip);
         }
@@ -209,11 +209,10 @@ namespace Mibelix.Vvw.Misc.CtlBemerkung
         #endregion
 
         #region Hilfsmethoden
-        private ToolStripButton createButton(string caption, string text, Image img, EventHandler click)
+        private ToolStripButton createButton(string text, Image img, EventHandler click)
         {
-            ToolStripButton btn = new ToolStripButton(caption, img, click);
-            // ohne Bild (Ressource fehlt) steht der Text auf der Schaltfläche
-            btn.DisplayStyle = (img != null) ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.Text;
+            ToolStripButton btn = new ToolStripButton(text, img, click);
+            btn.DisplayStyle = ToolStripItemDisplayStyle.Image;
             btn.ToolTipText = text;
             return btn;
         }

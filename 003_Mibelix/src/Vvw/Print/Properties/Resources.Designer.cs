@@ -3,8 +3,8 @@ using System.Drawing;
 namespace Mibelix.Vvw.Print.Properties
 {
     /// <summary>
-    /// Bilder und Symbole der Vorschau. Die Bilddateien liegen dem Quelltext nicht bei; die
-    /// eingebettete Ressourcendatei ist leer, daher liefern alle Eigenschaften null.
+    /// Bilder und Symbole der Vorschau. Die Bilddateien liegen dem Quelltext nicht bei; jede
+    /// Eigenschaft liefert das leere Bild Resources/leer.ico.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
