@@ -432,7 +432,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.tpPolizei.Size = new System.Drawing.Size( 816, 169 );
 			this.tpPolizei.TabIndex = 17;
 			this.tpPolizei.Title = "Anzeige bei Polizei erstattet";
-			this.tpPolizei.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.tpPolizei.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.tpPolizei.XmlTag = null;
 			// 
 			// picLoadFromAnsprechPolizei
@@ -642,7 +642,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.tpUnfall.Size = new System.Drawing.Size( 816, 136 );
 			this.tpUnfall.TabIndex = 1;
 			this.tpUnfall.Title = "Angaben zum Schaden";
-			this.tpUnfall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.tpUnfall.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.tpUnfall.XmlTag = null;
 			// 
 			// ctlTextBox1
@@ -731,7 +731,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.tpBemerkung.Size = new System.Drawing.Size( 816, 126 );
 			this.tpBemerkung.TabIndex = 26;
 			this.tpBemerkung.Title = "Zusätzliche Informationen";
-			this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.tpBemerkung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.tpBemerkung.XmlTag = null;
 			// 
 			// txtBemerkung
@@ -787,7 +787,7 @@ public class DlgSchadensfallHausratversicherung : DlgSchadensfallBase
 			this.tpMeldung.Size = new System.Drawing.Size( 816, 91 );
 			this.tpMeldung.TabIndex = 7;
 			this.tpMeldung.Title = "Schadensmeldung an Versicherung";
-			this.tpMeldung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNone;
+			this.tpMeldung.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
 			this.tpMeldung.XmlTag = null;
 			// 
 			// label15

@@ -150,7 +150,7 @@ namespace Mibelix.Vvw.PanelsWizzards
             lblValues.TabIndex = 8;
             lblValues.Text = "ctlLabel1";
             lblValues.Visible = false;
-            lblValues.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            lblValues.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNodeWithNativeXmlContent;
             lblValues.XmlTag = "rows";
             AutoScaleMode = AutoScaleMode.None;
             Controls.Add(lblValues);
