@@ -135,9 +135,9 @@ namespace Mibelix.Vvw.Tests
         }
 
         // the categorizer's own database in <data>/categorize (only the table its constructor reads)
-        private Kategorien.KategorienVvw kategorisierer()
+        internal static Kategorien.KategorienVvw kategorisierer(string datenpfad)
         {
-            string verzeichnis = Path.Combine(_stand.Datenpfad, MyConst.DB_PATH_CATEGORIZE) + Path.DirectorySeparatorChar;
+            string verzeichnis = Path.Combine(datenpfad, MyConst.DB_PATH_CATEGORIZE) + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(verzeichnis);
             var p = Process.Start(new ProcessStartInfo("sqlite3", "\"" + verzeichnis + "DB_Kategorien.mdb\"") { RedirectStandardInput = true, UseShellExecute = false });
             p.StandardInput.Write("CREATE TABLE Dtbl_Verwaltung (ID INTEGER PRIMARY KEY, LetzterAbruf DATETIME); INSERT INTO Dtbl_Verwaltung VALUES (1, '2024-01-01 00:00:00');");
@@ -149,7 +149,7 @@ namespace Mibelix.Vvw.Tests
         [Fact]
         public void KategorieDesUmsatzesWirdVertragsartOderNurKategorie()
         {
-            var kat = kategorisierer();
+            var kat = kategorisierer(_stand.Datenpfad);
             MethodInfo preselection = typeof(Kategorien.KategorienVvw).GetMethod("findPreselection", BindingFlags.NonPublic | BindingFlags.Instance);
             Func<string, string> finde = k => (string)preselection.Invoke(kat, new object[] { k });
 
@@ -170,7 +170,7 @@ namespace Mibelix.Vvw.Tests
         [Fact]
         public void ErkannteUmsaetzeGehenAlsVertraegeAnBanco()
         {
-            var kat = kategorisierer();
+            var kat = kategorisierer(_stand.Datenpfad);
             var umsaetze = new System.Collections.Generic.List<BancoHandler.UmsatzObject>
             {
                 new BancoHandler.UmsatzObject { Buchungsdatum = "20240115", Name = "Stadtwerke", Verwendungszweck = "Abschlag", Betrag = 45.5, Preselection = "Stromvertrag", Zahlungsintervall = "monatlich", FoundedNumber = "123456789" },
@@ -206,17 +206,24 @@ namespace Mibelix.Vvw.Tests
             // (Application.StartupPath; its drive is found on Linux too); the test runner's folder has none
             var fehlt = Assert.Throws<FileNotFoundException>(() => new BancoHandler(BancoHandler.EnumModus.eBanco7));
             Assert.Contains("MibelixBanCoNetApi7.dll", fehlt.Message + fehlt.FileName);
-            // so the API is joined the same way from MibelixVvw's folder
+            // FrmMain.doBancoImport calls setApiKey before the wizard: the version 7 key is refused and the
+            // import ends with the API's error text
+            Assert.Equal("KeyInvalid", Assert.Throws<Exception>(() => banco7().setApiKey()).Message);
+        }
+
+        /// <summary>BancoHandler(eBanco7) as made in MibelixVvw's folder: the API joined from there, not signed in.</summary>
+        internal static BancoHandler banco7()
+        {
             var hdl = (BancoHandler)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(BancoHandler));
             Assembly api = Assembly.LoadFrom(Path.Combine(Path.GetDirectoryName(typeof(BancoHandler).Assembly.Location), "MibelixBanCoNetApi7.dll"));
             Action<string, object> setze = (feld, wert) => typeof(BancoHandler).GetField(feld, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(hdl, wert);
             setze("_modus", BancoHandler.EnumModus.eBanco7);
             setze("_bancoType", api.GetType("Mibelix.Banco.NetApi7.MibelixApi"));
+            setze("_bancoUmsatzType", api.GetType("Mibelix.Banco.NetApi7.MibelixUmsatz"));
+            setze("_bancoKontoType", api.GetType("Mibelix.Banco.NetApi7.MibelixKonto"));
+            setze("_bancoErrorsType", api.GetType("Mibelix.Banco.NetApi7.ErrCodes"));
             setze("_banco", Activator.CreateInstance(api.GetType("Mibelix.Banco.NetApi7.MibelixApi")));
-
-            // FrmMain.doBancoImport calls setApiKey before the wizard: the version 7 key is refused and the
-            // import ends with the API's error text
-            Assert.Equal("KeyInvalid", Assert.Throws<Exception>(() => hdl.setApiKey()).Message);
+            return hdl;
         }
     }
 }

@@ -9,7 +9,7 @@ namespace Mibelix.Vvw.Tests
     {
         // The BanCo database of the stand-in (stubs/Banco): one user, one giro account, an electricity
         // bill in January and an insurance debit in February. Name and purpose lines are separated by tabs.
-        private const string DATEN =
+        internal const string DATEN =
 @"<BanCo>
   <Benutzer><UserID>1</UserID><Name>Erika</Name><Passwort></Passwort></Benutzer>
   <Konten><KontoID>3</KontoID><KontoNummer>0123456789</KontoNummer><KontoName>Girokonto</KontoName><BankName>Musterbank</BankName><BLZ_Bank>10020030</BLZ_Bank><BLZ_Konto>10020030</BLZ_Konto><KontoWährung>EUR</KontoWährung><KontoTyp>1</KontoTyp></Konten>
@@ -30,9 +30,7 @@ namespace Mibelix.Vvw.Tests
                 Assert.StartsWith("7", api.Version);
                 // no key is accepted: the test begins behind the key check
                 Assert.False(api.SetLicenseKey("<BANCO7_API_LICENSE_KEY>"));
-                var funktionen = typeof(MibelixApi).Assembly.GetType("Mibelix.Banco.NetApi7.Global")
-                    .GetField("Funktionen", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-                funktionen.SetValue(null, Enum.ToObject(funktionen.FieldType, 0x1 | 0x2)); // Konten | UmsDB
+                hinterDerSchluesselpruefung();
                 int userIndex = 0;
                 string user = "";
                 Assert.True(api.User.Login(ref userIndex, ref user, ""));
@@ -46,6 +44,14 @@ namespace Mibelix.Vvw.Tests
                 Environment.SetEnvironmentVariable("MIBELIX_BANCO_DATEI", null);
                 File.Delete(datei);
             }
+        }
+
+        /// <summary>The API's functions as an accepted key opens them (Konten | UmsDB).</summary>
+        internal static void hinterDerSchluesselpruefung()
+        {
+            var funktionen = typeof(MibelixApi).Assembly.GetType("Mibelix.Banco.NetApi7.Global")
+                .GetField("Funktionen", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            funktionen.SetValue(null, Enum.ToObject(funktionen.FieldType, 0x1 | 0x2));
         }
 
         [Fact]

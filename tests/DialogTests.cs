@@ -14,7 +14,9 @@ namespace Mibelix.Vvw.Tests
 {
     /// <summary>
     /// The dialogs of issue 10 as the main window opens them: a Visum of a Reisepass (PanelBase.createDialog),
-    /// the own name of a contract (DlgOwnName) and the full-text search of the database (DlgSearchDb).
+    /// the own name of a contract (DlgOwnName) and the full-text search of the database (DlgSearchDb); those
+    /// of issue 28 that read images from their resources: the damages of a Hausratversicherung and the
+    /// messages of Kommunikation → "Nachrichten zu MIBELIX-VVW".
     /// MyGlobal is set up as MyStarter leaves it after the login, on a data folder made from the shipped schema.
     /// </summary>
     public class DialogTests : IDisposable
@@ -63,6 +65,11 @@ namespace Mibelix.Vvw.Tests
         /// </summary>
         internal static FrmMain hauptfensterMitReisepass()
         {
+            return hauptfensterMit(MyEnums.EnumItemType.eReisepass);
+        }
+
+        internal static FrmMain hauptfensterMit(MyEnums.EnumItemType typ)
+        {
             var frm = new FrmMain();
             // shown without its Shown checks: only the tree gets its window
             frm.CreateControl();
@@ -70,8 +77,45 @@ namespace Mibelix.Vvw.Tests
             IntPtr h = feld<TreeView>(frm, "treeView").Handle;
             frm.addPerson(null, null, true);
             // as showVertragSelection adds the chosen contract
-            frm.addVertrag(MyEnums.EnumItemType.eReisepass, null, true, frm.getOrInsertCategory(MyEnums.EnumItemType.eReisepass));
+            frm.addVertrag(typ, null, true, frm.getOrInsertCategory(typ));
             return frm;
+        }
+
+        [Fact]
+        public void ZweiSchadensfaelleDerHausratversicherungWerdenGespeichert()
+        {
+            var frm = hauptfensterMit(MyEnums.EnumItemType.eHausratversicherung);
+            var panel = (PanelHausratversicherung)feld<Panel>(frm, "pnlWork").Controls[0];
+            foreach (string nummer in new[] { "S-1", "S-2" })
+            {
+                imDialog<DlgSchadensfallHausratversicherung>(dlg =>
+                {
+                    feld<Control>(dlg, "txtNummer").Text = nummer;
+                    klick(dlg, "cmdOk_Click");
+                });
+                aufruf(panel.Controls.Find("cmdNewSchaden", true)[0], "OnClick", EventArgs.Empty);
+            }
+            frm.savePerson();
+
+            var schaeden = new DbHandler(MyGlobal.dbFilename).getAllPersonen().Single().Document.SelectNodes("//vertrag/schadensfaelle/liste/schadensfall");
+            Assert.Equal(new[] { "S-1", "S-2" }, schaeden.Cast<XmlNode>().Select(s => s.SelectSingleNode(".//nummer").InnerText).ToArray());
+        }
+
+        [Fact]
+        public void NachrichtenZuMibelixVvwListenKeineMitteilungen()
+        {
+            var frm = new FrmMain();
+            string[] eintraege = null;
+            imDialog<DlgMessages>(dlg =>
+            {
+                eintraege = feld<TreeView>(dlg, "tree").Nodes.Cast<TreeNode>().Select(n => n.Text + ": " + n.Nodes[0].Text).ToArray();
+                dlg.Close();
+            });
+            aufruf(frm, "rbExtrasCmdNachrichten_ItemClick", null, null);
+
+            // the message server is not reachable: no new ones, and none kept for the user
+            Assert.Equal(new[] { "Neue Mitteilungen: <Keine vorhanden>", "Bereits gelesene Mitteilungen: <Keine vorhanden>" }, eintraege);
+            Assert.Equal("", MyGlobal.config.Config.getUserObject4ActualUser().Messages);
         }
 
         [Fact]

@@ -8,6 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using Mibelix.Vvw.Classes;
+using Mibelix.Vvw.Controls;
 using Mibelix.Vvw.Forms;
 using Mibelix.Vvw.Handler;
 using Mibelix.Vvw.PanelsWizzards;
@@ -138,9 +139,16 @@ namespace Mibelix.Vvw.Tests
                     wartet = true;
                     dlg.BeginInvoke(new MethodInvoker(() =>
                     {
-                        seite(page);
-                        feld<Button>(dlg, "cmdNext").PerformClick();
-                        wartet = false;
+                        // a page that throws (e.g. in its paint) is clicked on again at the next tick
+                        try
+                        {
+                            seite(page);
+                            feld<Button>(dlg, "cmdNext").PerformClick();
+                        }
+                        finally
+                        {
+                            wartet = false;
+                        }
                     }));
                 };
                 timer.Start();
@@ -398,6 +406,94 @@ namespace Mibelix.Vvw.Tests
             Assert.NotNull(doc);
             Assert.Equal("Mustermann", new DbHandler(MyGlobal.dbFilename).getPerson(id).SelectSingleNode("//person/basisdaten/name").InnerText);
             Assert.Contains(_meldungen, m => m.StartsWith("Die Daten wurden erfolgreich aus der Sicherung"));
+        }
+
+        /// <summary>
+        /// Paints the row, clicks the arrow of its combo box column (col 3) where the paint put it and
+        /// picks the entry from the list that opens.
+        /// </summary>
+        private static void waehle(CtlRow zeile, string eintrag)
+        {
+            zeile.Refresh();
+            klicke(zeile, zeile.getColumns()[3].ArrowDownRect);
+            var auswahl = feld<CtlSpecialList>(feld<CtlComboboxContainer>(zeile, "_cmbContainer"), "_ctlList");
+            auswahl.RaiseRowCliced(auswahl.getRows().Single(r => r.getColText(1) == eintrag));
+        }
+
+        private static void klicke(CtlRow zeile, System.Drawing.RectangleF wo)
+        {
+            rufe(zeile, "CtlRow_MouseDown", zeile, new MouseEventArgs(MouseButtons.Left, 1, (int)wo.X + 2, (int)wo.Y + 2, 0));
+        }
+
+        /// <summary>
+        /// Issue 28: "Mandantenzuordnung ändern" (Extras, FrmMain.doAssignUser as the Administrator): the
+        /// person's row paints its user chooser, the arrow opens the users and the second one chosen is stored.
+        /// </summary>
+        [Fact]
+        public void MandantenzuordnungWeistDenVertragsnehmerDemZweitenBenutzerZu()
+        {
+            var db = new DbHandler(MyGlobal.dbFilename);
+            // a second user beside the Administrator, as the user administration writes them
+            var benutzer = db.getAllUsers();
+            var zweiter = (XmlDocument)benutzer[0].Document.Clone();
+            zweiter.SelectSingleNode("//user/name").InnerText = "Buchhaltung";
+            benutzer.Add(new DbHandler.DbResultObject { Document = zweiter });
+            db.writeAllUsers(benutzer);
+            string id;
+            using (var frm = new FrmMain())
+            {
+                // a person the Administrator entered and saved (the tree has its window as on screen)
+                Assert.NotEqual(IntPtr.Zero, feld<TreeView>(frm, "treeView").Handle);
+                frm.addPerson(null, null, true);
+                frm.savePerson();
+                id = frm.TreeHandler.getSelectedPerson().DatabaseId;
+                fuehre(page =>
+                {
+                    if (!(page is PanelWizAssignMandantTwo))
+                        return;
+                    waehle(control<CtlSpecialList>(page, "lstVertragsnehmer").getRows().Single(), "Buchhaltung");
+                }, () => rufe(frm, "rbExtrasCmdZuordnungVNUser_ItemClick", null, null));
+            }
+            Assert.Equal("Buchhaltung", db.getPerson(id).SelectSingleNode("//person/@user").Value);
+        }
+
+        /// <summary>
+        /// Issue 28: "Import aus MIBELIX-BanCo" behind BanCo's key check: in the wizard that
+        /// FrmMain.doBancoImport shows after setApiKey, the account row of page four paints its check box
+        /// and contract type chooser and is taken with the type chosen there; the bookings lie before the default period of
+        /// twelve months, so page five finds none.
+        /// </summary>
+        [Fact]
+        public void BancoImportZeigtDasKontoInSeinerZeile()
+        {
+            string datei = Path.Combine(_dataPath, "banco.xml");
+            File.WriteAllText(datei, BancoTests.DATEN);
+            Environment.SetEnvironmentVariable("MIBELIX_BANCO_DATEI", datei);
+            BancoHandler hdl = BancoImportTests.banco7();
+            BancoTests.hinterDerSchluesselpruefung();
+            var wh = new WizzardHandler();
+            wh.DicExtraData.Add("bhdl", hdl);
+            XmlDocument doc;
+            try
+            {
+                doc = fuehre(wh, WizzardHandler.EnumWizzardType.eBancoImport, page =>
+                {
+                    if (!(page is PanelWizBancoFour))
+                        return;
+                    CtlRow zeile = control<CtlSpecialList>(page, "lstKonten").getRows().Single();
+                    waehle(zeile, "Girokonto");
+                    klicke(zeile, zeile.getColumns()[0].CheckboxRect);
+                });
+            }
+            finally
+            {
+                hdl.close();
+                Environment.SetEnvironmentVariable("MIBELIX_BANCO_DATEI", null);
+            }
+            XmlNode konto = doc.SelectSingleNode("//konten_selection/liste/konto");
+            Assert.Equal("0123456789", konto.SelectSingleNode("kontonummer").InnerText);
+            Assert.Equal("Girokonto", konto.SelectSingleNode("vertragsart").InnerText);
+            Assert.Empty(doc.SelectNodes("//umsaetze_selection/liste/umsatz"));
         }
     }
 }
