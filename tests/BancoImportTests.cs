@@ -200,17 +200,24 @@ namespace Mibelix.Vvw.Tests
             // (Application.StartupPath; its drive is found on Linux too); the test runner's folder has none
             var fehlt = Assert.Throws<FileNotFoundException>(() => new BancoHandler(BancoHandler.EnumModus.eBanco7));
             Assert.Contains("MibelixBanCoNetApi7.dll", fehlt.Message + fehlt.FileName);
-            // so the API is joined the same way from MibelixVvw's folder
+            // FrmMain.doBancoImport calls setApiKey before the wizard: the version 7 key is refused and the
+            // import ends with the API's error text
+            Assert.Equal("KeyInvalid", Assert.Throws<Exception>(() => banco7().setApiKey()).Message);
+        }
+
+        /// <summary>BancoHandler(eBanco7) as made in MibelixVvw's folder: the API joined from there, not signed in.</summary>
+        internal static BancoHandler banco7()
+        {
             var hdl = (BancoHandler)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(BancoHandler));
             Assembly api = Assembly.LoadFrom(Path.Combine(Path.GetDirectoryName(typeof(BancoHandler).Assembly.Location), "MibelixBanCoNetApi7.dll"));
             Action<string, object> setze = (feld, wert) => typeof(BancoHandler).GetField(feld, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(hdl, wert);
             setze("_modus", BancoHandler.EnumModus.eBanco7);
             setze("_bancoType", api.GetType("Mibelix.Banco.NetApi7.MibelixApi"));
+            setze("_bancoUmsatzType", api.GetType("Mibelix.Banco.NetApi7.MibelixUmsatz"));
+            setze("_bancoKontoType", api.GetType("Mibelix.Banco.NetApi7.MibelixKonto"));
+            setze("_bancoErrorsType", api.GetType("Mibelix.Banco.NetApi7.ErrCodes"));
             setze("_banco", Activator.CreateInstance(api.GetType("Mibelix.Banco.NetApi7.MibelixApi")));
-
-            // FrmMain.doBancoImport calls setApiKey before the wizard: the version 7 key is refused and the
-            // import ends with the API's error text
-            Assert.Equal("KeyInvalid", Assert.Throws<Exception>(() => hdl.setApiKey()).Message);
+            return hdl;
         }
     }
 }
