@@ -121,6 +121,25 @@ namespace Mibelix.Vvw.Tests
             return File.ReadAllText(notiz).Trim();
         }
 
+        /// <summary>The id of a process whose command line names the program (waits for it up to five seconds; 0: none).</summary>
+        internal static int gestartet(string programm)
+        {
+            for (int i = 0; i < 50; i++, Thread.Sleep(100))
+            {
+                foreach (var p in Process.GetProcesses())
+                {
+                    try
+                    {
+                        if (File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains(programm)) return p.Id;
+                    }
+                    catch (IOException)
+                    {
+                    }
+                }
+            }
+            return 0;
+        }
+
         public void Dispose()
         {
             if (_pfad != null) Environment.SetEnvironmentVariable("PATH", _pfad);

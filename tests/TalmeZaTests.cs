@@ -100,20 +100,7 @@ namespace Mibelix.Vvw.Tests
             Assert.Equal(Path.GetDirectoryName(client), TalmeZa.Classes.Sys.getInstallationPath());
             chooseAndClickStart("optEigene", typeof(TalmeZa.Forms.FrmEigene));
             // the started client, found by its command line (mono runs it) and ended by its id
-            int pid = 0;
-            for (int i = 0; i < 50 && pid == 0; i++, Thread.Sleep(100))
-            {
-                foreach (var p in System.Diagnostics.Process.GetProcesses())
-                {
-                    try
-                    {
-                        if (File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains(client)) pid = p.Id;
-                    }
-                    catch (IOException)
-                    {
-                    }
-                }
-            }
+            int pid = Programmstand.gestartet(client);
             Assert.NotEqual(0, pid);
             System.Diagnostics.Process.GetProcessById(pid).Kill();
         }

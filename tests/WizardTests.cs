@@ -547,21 +547,20 @@ namespace Mibelix.Vvw.Tests
                         schritt++;
                     };
                     parameter.Start();
-                    try
+                    // after the notice the program ends and MibelixVvwDelayedStarter starts it again
+                    fuehre(page =>
                     {
-                        fuehre(page =>
-                        {
-                            if (page is PanelWizBackupTwo)
-                                control<Control>(page, "txtFilename").Text = Path.Combine(_dataPath, "sicherung.vw1");
-                            if (page is PanelWizChangeDatapathTwo)
-                                control<Control>(page, "txtPath").Text = neu;
-                        }, () => rufe(frm, "rbOptionenCmdParameter_ItemClick", null, null));
-                    }
-                    catch (TargetInvocationException e) when (e.InnerException is System.ComponentModel.Win32Exception)
-                    {
-                        // the restart after the notice: MibelixVvwDelayedStarter.exe is not in the tree
-                    }
+                        if (page is PanelWizBackupTwo)
+                            control<Control>(page, "txtFilename").Text = Path.Combine(_dataPath, "sicherung.vw1");
+                        if (page is PanelWizChangeDatapathTwo)
+                            control<Control>(page, "txtPath").Text = neu;
+                    }, () => rufe(frm, "rbOptionenCmdParameter_ItemClick", null, null));
                 }
+                // Starter.endProgram ends with Application.Exit: its quit message is taken off the queue here
+                Application.DoEvents();
+                int neustart = Programmstand.gestartet(MyConst.FILENAME_DELAYED_STARTER);
+                Assert.NotEqual(0, neustart);
+                Process.GetProcessById(neustart).Kill();
                 Assert.Equal(2, schritt);
                 Assert.Contains(_meldungen, m => m.StartsWith("Der Datenpfad wurde geändert."));
                 Assert.Contains(new DbHandler(Path.Combine(neu, "datenbk", "alfvvw.mdb")).getAllUsers(), u => u.DatabaseId != null);
