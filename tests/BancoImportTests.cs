@@ -162,6 +162,22 @@ namespace Mibelix.Vvw.Tests
         }
 
         [Fact]
+        public void WiederkehrendeAbbuchungWirdEinVertragMitIntervall()
+        {
+            // two monthly debits of an insurer (the shipped rule 'versicherung') and an unrecognised debit
+            Func<int, string, double, BancoHandler.UmsatzObject> umsatz = (tage, name, betrag) => new BancoHandler.UmsatzObject
+            { Buchungsdatum = DateTime.Today.AddDays(-tage).ToString("yyyyMMdd"), Name = name, Verwendungszweck = "Beitrag 4711", Betrag = betrag, Waehrung = "EUR", IBAN = "", GVCode = "" };
+            var erkannt = kategorisierer().SchreibeUmsaetze(new System.Collections.Generic.List<BancoHandler.UmsatzObject>
+            { umsatz(40, "Kfz Versicherung AG", -30.5), umsatz(10, "Kfz Versicherung AG", -30.5), umsatz(5, "Pizza Muster", -12) });
+            var vertrag = Assert.Single(erkannt);
+            Assert.Equal("Kfz Versicherung AG", vertrag.Name);
+            Assert.Equal(-30.5, vertrag.Betrag);
+            Assert.Equal("monatlich", vertrag.Zahlungsintervall);
+            Assert.Equal("only_category|Versicherungen", vertrag.Preselection);
+            Assert.Equal(DateTime.Today.AddDays(-10).ToString("yyyyMMdd"), vertrag.Buchungsdatum);
+        }
+
+        [Fact]
         public void ErkannteUmsaetzeGehenAlsVertraegeAnBanco()
         {
             var kat = kategorisierer();

@@ -663,15 +663,17 @@ namespace Mibelix.Vvw.Tests
 
         /// <summary>
         /// Issue 28: "Import aus MIBELIX-BanCo" behind BanCo's key check: in the wizard that
-        /// FrmMain.doBancoImport shows after setApiKey, the account row of page four paints its check box
-        /// and contract type chooser and is taken with the type chosen there; the bookings lie before the default period of
-        /// twelve months, so page five finds none.
+        /// FrmMain.doBancoImport shows after setApiKey, the account row of page four and the insurance debit
+        /// of last month, which the categorizer of the shipped categorize/DB_Kategorien.mdb finds (page
+        /// five; the electricity bill lies before the default period of twelve months), paint their check
+        /// box and contract type chooser and are taken with the type chosen there.
         /// </summary>
         [Fact]
         public void BancoImportZeigtDasKontoInSeinerZeile()
         {
             string datei = Path.Combine(_dataPath, "banco.xml");
-            File.WriteAllText(datei, BancoTests.DATEN);
+            File.WriteAllText(datei, BancoTests.DATEN.Replace("20240215", DateTime.Today.AddMonths(-1).ToString("yyyyMMdd")));
+            _stand.mitgeliefert(MyConst.DB_PATH_CATEGORIZE);
             Environment.SetEnvironmentVariable("MIBELIX_BANCO_DATEI", datei);
             BancoHandler hdl = BancoImportTests.banco7();
             BancoTests.hinterDerSchluesselpruefung();
@@ -682,10 +684,10 @@ namespace Mibelix.Vvw.Tests
             {
                 doc = fuehre(wh, WizzardHandler.EnumWizzardType.eBancoImport, page =>
                 {
-                    if (!(page is PanelWizBancoFour))
+                    if (!(page is PanelWizBancoFour || page is PanelWizBancoFive))
                         return;
-                    CtlRow zeile = control<CtlSpecialList>(page, "lstKonten").getRows().Single();
-                    waehle(zeile, "Girokonto");
+                    CtlRow zeile = control<CtlSpecialList>(page, page is PanelWizBancoFour ? "lstKonten" : "lstUmsaetze").getRows().Single();
+                    waehle(zeile, page is PanelWizBancoFour ? "Girokonto" : "Haftpflichtversicherung Privat");
                     klicke(zeile, zeile.getColumns()[0].CheckboxRect);
                 });
             }
@@ -697,7 +699,9 @@ namespace Mibelix.Vvw.Tests
             XmlNode konto = doc.SelectSingleNode("//konten_selection/liste/konto");
             Assert.Equal("0123456789", konto.SelectSingleNode("kontonummer").InnerText);
             Assert.Equal("Girokonto", konto.SelectSingleNode("vertragsart").InnerText);
-            Assert.Empty(doc.SelectNodes("//umsaetze_selection/liste/umsatz"));
+            XmlNode umsatz = doc.SelectSingleNode("//umsaetze_selection/liste/umsatz");
+            Assert.Equal("Muster Versicherung AG", umsatz.SelectSingleNode("name").InnerText);
+            Assert.Equal("Haftpflichtversicherung Privat", umsatz.SelectSingleNode("vertragsart").InnerText);
         }
     }
 }

@@ -43,7 +43,17 @@ namespace System.Data.OleDb
 
         public override bool Read() { return _inner.Read(); }
         public override bool NextResult() { return _inner.NextResult(); }
-        public override DataTable GetSchemaTable() { return _inner.GetSchemaTable(); }
+        /// <summary>
+        /// Jet kennt keine 64-Bit-Ganzzahl: sein AutoWert und Long Integer sind Int32 (SQLite gibt
+        /// INTEGER als Int64, das Programm liest sie als int).
+        /// </summary>
+        public override DataTable GetSchemaTable()
+        {
+            DataTable t = _inner.GetSchemaTable();
+            foreach (DataRow r in t.Rows)
+                if ((Type)r["DataType"] == typeof(long)) r["DataType"] = typeof(int);
+            return t;
+        }
         public override IEnumerator GetEnumerator() { return new DbEnumerator(this); }
 
         public override string GetString(int ordinal) { return Convert.ToString(GetValue(ordinal)); }
@@ -61,7 +71,7 @@ namespace System.Data.OleDb
         public override decimal GetDecimal(int ordinal) { return _inner.GetDecimal(ordinal); }
         public override double GetDouble(int ordinal) { return _inner.GetDouble(ordinal); }
         public override float GetFloat(int ordinal) { return _inner.GetFloat(ordinal); }
-        public override Type GetFieldType(int ordinal) { return _inner.GetFieldType(ordinal); }
+        public override Type GetFieldType(int ordinal) { Type t = _inner.GetFieldType(ordinal); return t == typeof(long) ? typeof(int) : t; }
         public override string GetName(int ordinal) { return _inner.GetName(ordinal); }
         public override int GetOrdinal(string name) { return _inner.GetOrdinal(name); }
         public override object GetValue(int ordinal) { return _inner.GetValue(ordinal); }

@@ -585,9 +585,9 @@ namespace Mibelix.Vvw.Kategorien {
                 }
             }
             foreach (var uostring in LstEinzelbuchungAktiv) {
-                uo = fromCsv(uostring, false);
+                uo = fromCsv(uostring, true);
                 if (uo.Name != "Fehler") {
-                    lst.Add(fromCsv(uostring, false));
+                    lst.Add(fromCsv(uostring, true));
                 }
                 else {
                     Logging.Write("Buchungsdatum falsch: "+ uo.Buchungsdatum);
@@ -2319,8 +2319,6 @@ namespace Mibelix.Vvw.Kategorien {
         /// Komprimiert die Datenbank
         /// </summary>
         public void CompactDB() {
-            var jro = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
-
             var tmpfile = StartPfad + "tempdb.mdb";
             if (File.Exists(tmpfile)) {
                 File.Delete(tmpfile);
@@ -2342,6 +2340,7 @@ namespace Mibelix.Vvw.Kategorien {
 
             var oArgs = new object[] {strSource, strTarget};
             try {
+                var jro = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
                 jro.GetType()
                    .InvokeMember("CompactDatabase", System.Reflection.BindingFlags.InvokeMethod, null,
                        jro,
