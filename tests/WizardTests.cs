@@ -374,6 +374,13 @@ namespace Mibelix.Vvw.Tests
             File.WriteAllText(vorlage, "An <<EMPF_FIRMA>>\n\nSehr geehrte Damen und Herren,\nhiermit kündige ich meinen Vertrag.\n");
             MyGlobal.config.Config.getUserObject4ActualUser().CommunicationOwnTemplateFilename = vorlage;
             _stand.oeffnerNotiert();
+            schreibe(id, vertragXml, ausgabe);
+            return id;
+        }
+
+        /// <summary>The communication manager on the contract of the saved person, by the output checked on its page six.</summary>
+        private void schreibe(string id, string vertragXml, string ausgabe)
+        {
             using (var frm = new FrmMain())
             {
                 rufe(frm, "showGesamtliste");
@@ -387,7 +394,6 @@ namespace Mibelix.Vvw.Tests
                         control<RadioButton>(page, ausgabe).Checked = true;
                 }, () => rufe(frm, "doCommunicate"));
             }
-            return id;
         }
 
         /// <summary>
@@ -440,18 +446,7 @@ namespace Mibelix.Vvw.Tests
             foreach (string kanal in new[] { "optText", "optWord" })
             {
                 File.Delete(Path.Combine(_dataPath, "geoeffnet"));
-                using (var frm = new FrmMain())
-                {
-                    rufe(frm, "showGesamtliste");
-                    frm.loadPersonFromXml(new DbHandler(MyGlobal.dbFilename).getPerson(id), id, true);
-                    IntPtr baum = feld<TreeView>(frm, "treeView").Handle;
-                    frm.TreeHandler.selectVertrag(XDocumentId(xml));
-                    fuehre(page =>
-                    {
-                        if (page is PanelWizCommunicateSix)
-                            control<RadioButton>(page, kanal).Checked = true;
-                    }, () => rufe(frm, "doCommunicate"));
-                }
+                schreibe(id, xml, kanal);
                 string datei = _stand.geoeffnet();
                 if (datei.EndsWith(".docx"))
                     using (var zip = Ionic.Zip.ZipFile.Read(datei))
