@@ -66,15 +66,22 @@ namespace Mibelix.Vvw.Misc.Classes4All
             byte[] buffer = new byte[bufferSize];
             int readLen;
 
-            do
+            try
             {
-                readLen = fsIn.Read(buffer, 0, bufferSize);
-                cs.Write(buffer, 0, readLen);
-            }
-            while (readLen != 0);
+                do
+                {
+                    readLen = fsIn.Read(buffer, 0, bufferSize);
+                    cs.Write(buffer, 0, readLen);
+                }
+                while (readLen != 0);
 
-            cs.Close();
-            fsIn.Close();
+                cs.Close();
+            }
+            finally
+            {
+                fsIn.Close();
+                fsOut.Close();
+            }
         }
 
 
