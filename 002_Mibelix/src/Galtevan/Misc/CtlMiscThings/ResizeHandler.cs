@@ -128,7 +128,7 @@ namespace Mibelix.Vvw.Misc.CtlMiscThings {
             if(container is IMibelixNoResize){
                 return;
             }
-            if(!needResizeX(container) && !needResizeY(container)){
+            if(!needResizeX(container) && !needResizeY(container) && !_dicLastSizes.ContainsKey(container)){
                 //Nothing to do
                 return;
             }
@@ -219,7 +219,7 @@ namespace Mibelix.Vvw.Misc.CtlMiscThings {
                         if((c as IHasDockingControl).DockingPosition == Enums.EnumDockingPosition.eLeftFromControl){
                             c.Left = ctlDockRef.Left - c.Width - 2;
                         }else if((c as IHasDockingControl).DockingPosition == Enums.EnumDockingPosition.eRightFromControl){
-                            c.Left = ctlDockRef.Left + c.Width + 2;
+                            c.Left = ctlDockRef.Left + ctlDockRef.Width + 2;
                         }
                     }
                 }
@@ -243,10 +243,10 @@ namespace Mibelix.Vvw.Misc.CtlMiscThings {
         }
 
         private Control[] fillParentsArray(Control masterFillComponent, Control container) {
-            // This returns null when the master is not a direct child of the container or when no
+            // This returns null when the master is a direct child of the container or when no
             // intermediate parents are collected. Callers treat null as an empty list.
             Control[] parentArray = null; 
-            if(masterFillComponent.Parent != null && masterFillComponent.Parent.Equals(container)){
+            if(masterFillComponent.Parent != null && !masterFillComponent.Parent.Equals(container)){
                 Control parent = masterFillComponent;
                 List<Control> listParents = new List<Control>();
                 while(parent.Parent != null && !parent.Parent.Equals(container)){
@@ -263,7 +263,7 @@ namespace Mibelix.Vvw.Misc.CtlMiscThings {
         private Control[] fillContainerControlsArray(Control masterFillComponent, Control container) {
             // This is a snapshot of the controls sharing the master's parent, used to tell
             // siblings of the master from other controls.
-            if(masterFillComponent.Parent != null && masterFillComponent.Parent.Equals(container) && masterFillComponent.Parent.Controls.Count > 0){
+            if(masterFillComponent.Parent != null && !masterFillComponent.Parent.Equals(container) && masterFillComponent.Parent.Controls.Count > 0){
                 Control parent = masterFillComponent.Parent;
                 List<Control> lstControls =  new List<Control>();
                 for(int i = 0; i <= parent.Controls.Count-1; i++){
