@@ -547,7 +547,7 @@ namespace Mibelix.Vvw.Misc.CtlNumentry
 
         /// <summary>
         /// Runs the clamp before the reformat. A value whose magnitude exceeds MaxEntry is replaced
-        /// by MaxEntry, and then the text is reformatted unless NoFormat is set.
+        /// by MaxEntry with its sign kept, and then the text is reformatted unless NoFormat is set.
         /// </summary>
         protected override void OnLostFocus(EventArgs e)
         {
@@ -556,15 +556,15 @@ namespace Mibelix.Vvw.Misc.CtlNumentry
                 return;
             if (MaxEntry < Math.Abs(ValueAsDouble))
             {
-                // Only these three types keep a fractional maximum. All other types receive
+                // All types except Type_Integer keep a fractional maximum. Type_Integer receives
                 // MaxEntry rounded to an int through ValueAsInteger.
-                if ((Type == NumEntryType.Type_Currency) || (Type == NumEntryType.Type_Curreny_ZwölfVorkomma_ZweiNachkomma) || (Type == NumEntryType.Type_Percent))
+                if (Type != NumEntryType.Type_Integer)
                 {
-                    this.ValueAsDouble = MaxEntry;
+                    this.ValueAsDouble = Math.Sign(ValueAsDouble) * MaxEntry;
                 }
                 else
                 {
-                    this.ValueAsInteger = System.Convert.ToInt32(MaxEntry);
+                    this.ValueAsInteger = Math.Sign(ValueAsDouble) * System.Convert.ToInt32(MaxEntry);
                 }
             }
             if (!NoFormat)
@@ -711,7 +711,7 @@ namespace Mibelix.Vvw.Misc.CtlNumentry
                         }
                     }
                     //Der Cursor befindet sich also in den Vorkommazahlen (links vom Komma)
-                    else if (DecChar > IP)
+                    else if (DecChar >= IP)
                     {
                         if (IP >= frontComma + Neg)
                         {
