@@ -74,7 +74,10 @@ namespace Mibelix.Vvw.Misc.CtlTimeEntry
             get {
                 // Always yields "HH:mm" with two digits per part; for example, fields "7" and "5"
                 // give "07:05".
-                return String.Format("{0:00}", int.Parse(this.txtHours.Text)) + ":" + String.Format("{0:00}", int.Parse(this.txtMinutes.Text));
+                int iHours, iMinutes;
+                int.TryParse(this.txtHours.Text, out iHours);
+                int.TryParse(this.txtMinutes.Text, out iMinutes);
+                return String.Format("{0:00}", iHours) + ":" + String.Format("{0:00}", iMinutes);
             }
             set {
                 // A null or empty value leaves both fields unchanged.
@@ -92,17 +95,17 @@ namespace Mibelix.Vvw.Misc.CtlTimeEntry
         /// <param name="e"></param>
         private void txtHours_KeyPress(object sender, KeyPressEventArgs e) {
             int iCheckNumber = 0;
-            // Only digits are let through. Any other character, including ':', is marked handled
-            // and never reaches the box.
+            // Only digits and Backspace are let through. Any other character, including ':', is
+            // marked handled and never reaches the box.
             if (!int.TryParse(e.KeyChar.ToString(), out iCheckNumber)) {
-                e.Handled = true;
+                e.Handled = e.KeyChar != '\b';
+            } else {
+                // For a digit, DoEvents processes the queued Delete before this key press returns. The
+                // character right of the caret (or the selection) is removed before the typed digit is
+                // inserted, so with MaxLength 2 a digit overwrites instead of being dropped.
+                SendKeys.Send("{DEL}");
+                Application.DoEvents();
             }
-
-            // DoEvents processes the queued Delete before this key press returns. The character
-            // right of the caret (or the selection) is removed before the typed digit is inserted,
-            // so with MaxLength 2 a digit overwrites instead of being dropped.
-            SendKeys.Send("{DEL}");
-            Application.DoEvents();
 
             // ':' was already blocked above; here it only moves the caret to the minutes field.
             if (e.KeyChar.Equals(':')) {
@@ -117,13 +120,14 @@ namespace Mibelix.Vvw.Misc.CtlTimeEntry
         /// <param name="e"></param>
         private void txtMinutes_KeyPress(object sender, KeyPressEventArgs e) {
             int iCheckNumber = 0;
+            // As in the hours field, only digits and Backspace are let through.
             if (!int.TryParse(e.KeyChar.ToString(), out iCheckNumber)) {
-                e.Handled = true;
+                e.Handled = e.KeyChar != '\b';
+            } else {
+                // Same overwrite mechanism as in the hours field, but without the ':' jump.
+                SendKeys.Send("{DEL}");
+                Application.DoEvents();
             }
-
-            // Same overwrite mechanism as in the hours field, but without the ':' jump.
-            SendKeys.Send("{DEL}");
-            Application.DoEvents();
         }
 
         /// <summary>
