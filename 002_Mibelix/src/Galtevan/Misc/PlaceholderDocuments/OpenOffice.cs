@@ -92,7 +92,7 @@ namespace Mibelix.Vvw.Misc.PlaceholderDocuments
 
             foreach (KeyValuePair<string, string> kv in dic)
             {
-                s = s.Replace(phb + kv.Key + phe, kv.Value);
+                s = s.Replace(phb + kv.Key + phe, System.Web.HttpUtility.HtmlEncode(kv.Value));
             }
 
             System.IO.File.WriteAllText(filename, s, System.Text.Encoding.UTF8);
