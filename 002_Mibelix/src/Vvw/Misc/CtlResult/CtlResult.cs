@@ -478,9 +478,9 @@ namespace Mibelix.Vvw.Misc.CtlResult
         }
 
         /// <summary>
-        /// Maps a row index to the index of its first label in flow, counting three labels per text
-        /// row and one per line or empty row. Example: rows text, line, text give offset 7 for row
-        /// 3. This holds only while every text row has three columns.
+        /// Maps a row index to the index of its first label in flow, counting one label per value
+        /// of a text row and one per line or empty row. Example: three-value rows text, line, text
+        /// give offset 7 for row 3.
         /// </summary>
         private int getOffset4Flow(int offsetRow)
         {
@@ -488,7 +488,7 @@ namespace Mibelix.Vvw.Misc.CtlResult
             for (int i = 0; i < offsetRow; i++)
             {
                 if (_lstRows[i].Type == Row.EnumType.eText)
-                    res += 3;
+                    res += _lstRows[i].getValues().Count;
                 else
                     res += 1;
             }
@@ -690,6 +690,11 @@ namespace Mibelix.Vvw.Misc.CtlResult
                                     lbl.Cursor = Cursors.Hand;
                                 }
                             }
+                        }
+                        else if (row.getValues()[j] is Image)
+                        {
+                            lbl.Image = (Image)row.getValues()[j];
+                            lbl.ImageAlign = mapContentAlignment(_lstCols[j].Alignment);
                         }
                         else if(row.getValues()[j] is CurrencyCell)
                         {
@@ -1467,8 +1472,7 @@ namespace Mibelix.Vvw.Misc.CtlResult
         public void doActualTextAt(int row, int col, string value)
         {
             // Writes into both the row model and the label so a later rebuild keeps the new text;
-            // the label index comes from getOffset4Flow and carries the same three-column
-            // assumption.
+            // the label index comes from getOffset4Flow.
             _lstRows[row].getValues()[col] = value;
             int index = getOffset4Flow(row);
             index += col;
