@@ -35,7 +35,7 @@ namespace Mibelix.Vvw.Misc.Usercounter
 
         private string _dataPath = null;
 
-        private List<UserData> _lst = null;
+        private List<UserData> _lst = new List<UserData>();
 
         private Dictionary<string, ReaderData> _dic = new Dictionary<string, ReaderData>();
 
