@@ -22,15 +22,23 @@ namespace Mibelix.Vvw.Print
 
         internal void Add(DrawPage page)
         {
-            // Keys are numbered from 1 by the current count, so LastPage finds the newest page at
-            // key Count only while no page has been removed.
-            _dict.Add(_dict.Count + 1, page);
+            // Keys are numbered from 1 above the highest key in use, so LastPage finds the newest
+            // page at the highest key.
+            _dict.Add(MaxKey() + 1, page);
+        }
+
+        private int MaxKey()
+        {
+            int max = 0;
+            foreach (int key in _dict.Keys)
+                if (key > max)
+                    max = key;
+            return max;
         }
 
         public void Remove(int pageNumber)
         {
-            // Removing a page leaves a gap in the keys, after which Add can collide with an
-            // existing key and Count no longer names the last page.
+            // Removing a page leaves a gap in the keys; the remaining pages keep their numbers.
             _dict.Remove(pageNumber);
         }
 
@@ -44,7 +52,7 @@ namespace Mibelix.Vvw.Print
             get
             {
                 if (_dict.Count > 0)
-                    return _dict[_dict.Count];
+                    return _dict[MaxKey()];
                 else
                     return null;
             }
