@@ -431,7 +431,7 @@ namespace Mibelix.Vvw.Print.Drawing
 				{
 					// y2 is relative to the body area, so the limit is the margin height minus
 					// header and footer.
-					if (y2 + rowheight > this.MarginBounds.Height - Footer.Height - Header.Height)
+					if (y2 + rowheight > this.MarginBounds.Height - (Footer != null ? Footer.Height : 0) - Header.Height)
 					{
 						// Later rows go to the new page. dp is reassigned, so spans still refer to
 						// cells on the earlier page.
@@ -502,7 +502,7 @@ namespace Mibelix.Vvw.Print.Drawing
 				}
 				for (int rowsp = row; rowsp < (row + curCell.Rowspan); rowsp++)
 				{
-					if (!table.AutoRowHeight)
+					if (!table.Rows[rowsp].AutoRowHeight)
 						height += table.Rows[rowsp].Height;
 					else
 					{
@@ -741,7 +741,7 @@ namespace Mibelix.Vvw.Print.Drawing
 				obj.Draw(cb, this);
 
 			Base.TransformX = 0f;
-			Base.TransformY = this.MarginBounds.Height - Footer.Height;
+			Base.TransformY = this.MarginBounds.Height - (Footer != null ? Footer.Height : 0);
 
 			//Footer zeichnen
 			if (Footer != null)
