@@ -75,6 +75,7 @@ namespace Mibelix.Vvw.Print.Drawing
             textY = textY + fontHeight;
             DrawText(textX, textY, text[3], font1.Style);
             footOtherPages.DrawText(0, textY, text[3], font1.Style);
+            int leftBottom = textY;
 
             // The right-hand column starts at the same top as the left one, aligned to the right
             // margin.
@@ -98,10 +99,10 @@ namespace Mibelix.Vvw.Print.Drawing
                 footOtherPages.DrawAlignedText(textX, textY, text[7], font1.Style, eHorizontalAlignment.Right);
             }
 
-            textY += (int)(fontHeight * 1.5);
+            textY = Math.Max(textY, leftBottom) + (int)(fontHeight * 1.5);
 
-            // The height is half a line above the text plus 1.5 lines below the last right-hand
-            // line, so the left block must not be taller than the right one.
+            // The height is half a line above the text plus 1.5 lines below the last line of the
+            // taller column.
             Height = footOtherPages.Height = textY;
             footCoverPage.Height = 0;
         }
