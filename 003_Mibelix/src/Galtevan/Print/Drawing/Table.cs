@@ -118,12 +118,13 @@ namespace Mibelix.Vvw.Print.Drawing
 
         /// <summary>
         /// The index is both the dictionary key and the column's own Index, which is what
-        /// GetIndexByColname returns; Add passes Count, so removing a column and adding another can
-        /// collide with an existing key and throw.
+        /// GetIndexByColname returns; Add passes Count, and an index already in use moves on to the
+        /// next free one.
         /// </summary>
         internal TableColumn AddColumn(int idx, string colName, string text, int width,
             eHorizontalAlignment hAlign, eVerticalAlignment vAlign)
         {
+            while (columns.ContainsKey(idx)) idx++;
             var newTableColumn = new TableColumn(idx, colName)
             {
                 Text = text,
@@ -223,12 +224,16 @@ namespace Mibelix.Vvw.Print.Drawing
 
             _cells = new TableCells(this, _table.Columns);
 
-            for (int i = 0; i < _table.Columns.Count; i++)
+            for (int i = 0, added = 0; added < _table.Columns.Count; i++)
             {
+                TableColumn column;
+                try { column = table.Columns[i]; }
+                catch (KeyNotFoundException) { continue; }
                 var tmpTableCell = _cells.Add();
                 tmpTableCell.SetStyleFromXml(_table._style);
-                tmpTableCell.HorizontalAlignment = table.Columns[i].HorizontalAlignment;
-                tmpTableCell.VerticalAlignment = table.Columns[i].VerticalAlignment;
+                tmpTableCell.HorizontalAlignment = column.HorizontalAlignment;
+                tmpTableCell.VerticalAlignment = column.VerticalAlignment;
+                added++;
             }
         }
 
