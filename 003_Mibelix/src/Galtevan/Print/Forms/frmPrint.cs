@@ -663,7 +663,7 @@ namespace Mibelix.Vvw.Print.Forms
 			// CheckPlausi and CheckSomePages append to PageRange. Clearing it on every click keeps
 			// ranges from a rejected or earlier attempt from building up.
 			PrintDocument.PrinterSettings.PageRange.Clear();
-			if (CheckPlausi())
+			if (LvwPrinters.SelectedItems.Count > 0 && CheckPlausi())
 			{
 				PrinterOption printerOption = new PrinterOption();
 				printerOption.Name = SelectedPrinter;
@@ -675,7 +675,8 @@ namespace Mibelix.Vvw.Print.Forms
 				printerOption.Duplex = chkDuplex.Checked;
 				printerOption.DuplexOverLongSide = optLangeSeite.Checked;
 
-				_pOptHdl.savePrinterOption(printerOption);
+				if (_pOptHdl != null)
+					_pOptHdl.savePrinterOption(printerOption);
 
 				// A failed save is not fatal: the stored options are cleared and printing
 				// continues.
@@ -934,7 +935,7 @@ namespace Mibelix.Vvw.Print.Forms
 
 				PrintDocument.PrinterSettings.PrinterName = printerName;
 
-				PrinterOption printerOption = _pOptHdl.getPrinterOption(SelectedPrinter);
+				PrinterOption printerOption = _pOptHdl != null ? _pOptHdl.getPrinterOption(SelectedPrinter) : null;
 				if (printerOption != null)
 				{
 					nudMarginLeft.Value = printerOption.MarginLeft;
