@@ -83,6 +83,11 @@ namespace Mibelix.Vvw.Print
             }
             else
             {
+                if (previewForm == null || previewForm.IsDisposed)
+                {
+                    ShowPreview(printDirector);
+                    return;
+                }
                 previewForm.Refresh(printDirector);
                 previewForm.Focus();
             }
