@@ -49,7 +49,9 @@ namespace Mibelix.Vvw.Print.PrintControllers
 
         public override System.Drawing.Graphics OnStartPage(System.Drawing.Printing.PrintDocument document, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            return System.Drawing.Graphics.FromImage(_bmp);
+            var g = System.Drawing.Graphics.FromImage(_bmp);
+            g.Clear(System.Drawing.Color.Transparent);
+            return g;
         }
 
         public override void OnEndPrint(System.Drawing.Printing.PrintDocument document,
