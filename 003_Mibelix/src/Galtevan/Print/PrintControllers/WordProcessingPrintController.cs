@@ -56,7 +56,9 @@ namespace Mibelix.Vvw.Print.PrintControllers
         public override Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e)
         {
             // Every page draws on the one bitmap made in OnStartPrint.
-            return Graphics.FromImage(this._bmp);
+            Graphics g = Graphics.FromImage(this._bmp);
+            g.Clear(Color.Transparent);
+            return g;
         }
 
         public override void OnEndPrint(PrintDocument document, System.Drawing.Printing.PrintEventArgs e)
