@@ -399,8 +399,8 @@ namespace Mibelix.Vvw.Print
                                          // create a text object of the same style with the remaining text
                                          TextObject tObj2 = new TextObject(tObj.Style, res.remaining);
                                       
-                                         // append textObj2 to the blockObjects
-                                         cBlock.blockObjects.Add(tObj2);
+                                         // insert textObj2 directly after textObj in the blockObjects
+                                         cBlock.blockObjects.Insert(j + 1, tObj2);
                                     }
                                 }
                             }
