@@ -32,8 +32,8 @@ namespace Mibelix.Vvw.Print
         static extern bool SetPrinter(IntPtr hPrinter, int level, IntPtr pPrinterInfoIn, int command);
 
         [DllImport("winspool.drv", EntryPoint = "ClosePrinter")]
-        static extern bool ClosePrinter(int hPrinter);
-        [DllImport("kernel32", CharSet = CharSet.Ansi, EntryPoint = "CopyMemory")]
+        static extern bool ClosePrinter(IntPtr hPrinter);
+        [DllImport("kernel32", CharSet = CharSet.Ansi, EntryPoint = "RtlMoveMemory")]
         public static extern void CopyMemory(IntPtr hpvDest, IntPtr hpvSource, long cbCopy);
 
         /// <summary>
@@ -127,11 +127,11 @@ namespace Mibelix.Vvw.Print
             }
             finally
             {
-                // ClosePrinter is declared with an int handle, so the handle is narrowed with
-                // ToInt32; on a 64-bit process a handle outside the int range makes ToInt32 throw.
+                // The handle is passed to ClosePrinter as an IntPtr, keeping its full width on a
+                // 64-bit process.
                 if (!hPrinter.Equals(IntPtr.Zero))
                 {
-                    ClosePrinter(hPrinter.ToInt32());
+                    ClosePrinter(hPrinter);
                 }
             }
             return _retValue;
@@ -177,7 +177,7 @@ namespace Mibelix.Vvw.Print
             finally
             {
                 if (!hPrinter.Equals(IntPtr.Zero))
-                    PrinterProperties.ClosePrinter(hPrinter.ToInt32());
+                    PrinterProperties.ClosePrinter(hPrinter);
             }
 
         }
