@@ -22,12 +22,22 @@ namespace Mibelix.Vvw.Print
             StringResults results = new StringResults();
             // A copy is measured so that the caller's TextObject is not shortened.
             TextObject textToTest = new TextObject(text.Style, text.Text);
-            int index = 0;
+            int index = text.Text.Length;
             // Each pass drops the last space and everything after it. Example: "a b c" becomes "a
             // b" and then "a" until the text fits.
             while (dp.MeasureText(textToTest) > maxHeight)
             {
                 index = textToTest.Text.LastIndexOf(' ');
+                if (index < 0)
+                {
+                    // no space left: drop single characters of the word instead
+                    index = textToTest.Text.Length - 1;
+                    if (index < 0)
+                    {
+                        index = 0;
+                        break;
+                    }
+                }
                 textToTest.Text = textToTest.Text.Substring(0, index);
             }
 
