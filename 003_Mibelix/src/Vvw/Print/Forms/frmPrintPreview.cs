@@ -1049,10 +1049,6 @@ namespace Mibelix.Vvw.Print.Forms
 
             treeNavi.BeginUpdate();
 
-            // The first root node stands for the cover page. It only drives HasCoverPage when the
-            // director had a cover page to begin with, so a report without one never gains it.
-            bool check = treeNavi.Nodes[0].Equals((TreeNode)e.Node);
-
             if (e.Node is PictureNaviTreeNode)
                 ((PictureNaviTreeNode)e.Node).Picture.Enabled = e.Node.Checked;
             else
@@ -1090,8 +1086,10 @@ namespace Mibelix.Vvw.Print.Forms
             }
 
             
-            if (check && orgHasCoverPage)
-                this.PrintDirector.HasCoverPage = e.Node.Checked && orgHasCoverPage;
+            // The first root node stands for the cover page. It only drives HasCoverPage when the
+            // director had a cover page to begin with, so a report without one never gains it.
+            if (orgHasCoverPage)
+                this.PrintDirector.HasCoverPage = treeNavi.Nodes[0].Checked;
 
             HiglightButtonRefresh(true);
 
