@@ -241,8 +241,12 @@ namespace Mibelix.Vvw.Builders
                         {
                             kvp.Value[i].Zaehlerstand = "0";
                         }
-                        double d1 = Double.Parse(kvp.Value[i].Zaehlerstand.Replace(".", ""));
-                        double d2 = Double.Parse(kvp.Value[i - 1].Zaehlerstand.Replace(".", ""));
+                        double d1, d2;
+                        if (!Double.TryParse(kvp.Value[i].Zaehlerstand.Replace(".", ""), out d1)
+                            || !Double.TryParse(kvp.Value[i - 1].Zaehlerstand.Replace(".", ""), out d2))
+                        {
+                            continue;
+                        }
                         // Dates are parsed with the current culture; an unparsable date throws out
                         // of this method.
                         DateTime dt1 = DateTime.Parse(kvp.Value[i].Datum);
