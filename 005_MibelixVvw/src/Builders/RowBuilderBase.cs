@@ -77,9 +77,9 @@ namespace Mibelix.Vvw.Builders {
             row.setSelectionColor(selectionColor);
             row.Tag = tag;
 
-            // Manual sorting follows only the list's ExplicitNoManuallySorting flag; the tag plays
-            // no part here.
-            this.isManuallySortable = !this.CtlList.ExplicitNoManuallySorting;
+            // Manual sorting follows the list's ExplicitNoManuallySorting flag and the tag-based
+            // rule.
+            this.isManuallySortable = checkIsManuallySortable(tag);
            
             row.IsManuallySortable = this.isManuallySortable;
             
