@@ -908,11 +908,15 @@ namespace Mibelix.Vvw.Classes
         public static bool isRunningOnANetworkDrive()
         {
             string root = Path.GetPathRoot(Assembly.GetExecutingAssembly().Location);
+            if (root.StartsWith(@"\\"))
+            {
+                return true;
+            }
             DriveInfo[] allDrives = DriveInfo.GetDrives();
             foreach (DriveInfo drive in allDrives)
             {
-                // drive.Name has the form "X:\", matching GetPathRoot; a UNC path never matches
-                // and returns false.
+                // drive.Name has the form "X:\", matching GetPathRoot; a UNC path is already
+                // reported as a network path above.
                 if (drive.Name.Equals(root))
                 {
                     if (drive.DriveType == DriveType.Network)
