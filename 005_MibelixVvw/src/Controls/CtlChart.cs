@@ -694,8 +694,8 @@ namespace Mibelix.Vvw.Controls
 
             if (_dicVerbrauchData.Keys.Count > 1)
             {
-                // Keeps the previous selection by position. If the new list is shorter, setting
-                // the index throws and the exception is swallowed.
+                // Keeps the previous selection by position. If the new list is shorter, the
+                // first entry is selected.
                 int index = cmbZaehlernummer.SelectedIndex;
 
                 if (-1 == index)
@@ -710,6 +710,11 @@ namespace Mibelix.Vvw.Controls
                 foreach (String key in _dicVerbrauchData.Keys)
                 {
                     cmbZaehlernummer.Items.Add(key);
+                }
+
+                if (index >= cmbZaehlernummer.Items.Count)
+                {
+                    index = 0;
                 }
 
                 try
@@ -938,7 +943,10 @@ namespace Mibelix.Vvw.Controls
 
         private void CtlChart_Load(object sender, EventArgs e)
         {
-            init();
+            if (!_alreadyLoaded)
+            {
+                init();
+            }
         }
 
         private void picUpDown_Click(object sender, EventArgs e)
