@@ -219,6 +219,7 @@ namespace Mibelix.Vvw.Controls
         {
           ctl.MouseClick += new MouseEventHandler(Parent_MouseClick);
         }
+        this.Leave += CtlComboboxContainer_Leave;
       }
       catch (Exception)
       {
