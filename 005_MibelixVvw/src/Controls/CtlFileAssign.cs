@@ -489,7 +489,7 @@ namespace Mibelix.Vvw.Controls
 		{
 			// Re-runs the layout when the control becomes visible in large-font mode, because init
 			// resized the buttons.
-			if (!base.DesignMode && this.Visible && MyGlobal.lfObj.IsLargeFonts)
+			if (!base.DesignMode && this.Visible && MyGlobal.lfObj != null && MyGlobal.lfObj.IsLargeFonts)
 			{
 				this.CtlFileAssign_Resize(null, EventArgs.Empty);
 			}
