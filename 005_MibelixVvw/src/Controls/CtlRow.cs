@@ -75,6 +75,8 @@ namespace Mibelix.Vvw.Controls
                 // property.
                 if (value == true && this.AllowDrop == false)
                 {
+                    this.DragDrop -= new DragEventHandler(CtlRow_DragDrop);
+                    this.DragEnter -= new DragEventHandler(CtlRow_DragEnter);
                     this.DragDrop += new DragEventHandler(CtlRow_DragDrop);
                     this.DragEnter += new DragEventHandler(CtlRow_DragEnter);
                 }
@@ -361,8 +363,11 @@ namespace Mibelix.Vvw.Controls
         public void clearColumns()
         {
             _lstColumns.Clear();
+            PicturesWidth = 0;
             _hasSpecialImagesWithTooltip = false;
             _hasColumnsWithTooltip = false;
+            _hasColumnsWithCheckbox = false;
+            _hasColumnsWithCombobox = false;
         }
 
         public void setColumnText(int colNumber, string value)
