@@ -289,6 +289,8 @@ namespace Mibelix.Vvw.Controls
                 pic.Click -= PicDelete_Click;
 
                 picImage.Controls.Remove(pic);
+                toolie.SetToolTip(pic, null);
+                pic.Dispose();
 
             }
         }
@@ -303,6 +305,8 @@ namespace Mibelix.Vvw.Controls
 
                 pic.Click -= PicFullSize_Click;
                 picImage.Controls.Remove(pic);
+                toolie.SetToolTip(pic, null);
+                pic.Dispose();
 
             }
         }
