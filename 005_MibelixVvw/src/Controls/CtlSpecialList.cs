@@ -168,6 +168,7 @@ namespace Mibelix.Vvw.Controls
                 }
 
                 this.mnuFilter.ItemClicked += new ToolStripItemClickedEventHandler(MnuFilter_ItemClicked);
+                if (preFilter != null) this.setPreFilter(preFilter);
             }
 
 
@@ -1661,6 +1662,7 @@ namespace Mibelix.Vvw.Controls
                                     newPrice = true;
                                     break;
                                 }
+                                break;
                             }
                         }
                     }
