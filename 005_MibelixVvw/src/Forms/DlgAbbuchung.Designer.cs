@@ -371,7 +371,7 @@ namespace Mibelix.Vvw.Forms
             this.ctlTextBox5.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
             this.ctlTextBox5.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.ctlTextBox5.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
-            this.ctlTextBox5.XmlTag = "polizei_an";
+            this.ctlTextBox5.XmlTag = "polizei_aktenzeichen";
             // 
             // label7
             // 
