@@ -22,7 +22,7 @@ namespace Mibelix.Vvw.Forms
 		{
 			// Unless fillAsMietvertrag ran before loading, the combo box is removed so the XML
 			// read, write and input check over pnlFill skip it.
-			if (!cmbBezeichnung.Visible) pnlFill.Controls.Remove(cmbBezeichnung);
+			if (pnlFill.Controls.Contains(txtBezeichnung)) pnlFill.Controls.Remove(cmbBezeichnung);
 			if (Node != null)
 			{
 				System.Xml.XmlDocument xdoc = new System.Xml.XmlDocument();
