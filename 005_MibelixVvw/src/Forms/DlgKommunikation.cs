@@ -209,6 +209,7 @@ namespace Mibelix.Vvw.Forms
                 lblAm.Text = (cmbArt.SelectedIndex == 1) ? "Angerufen am" : "Anruf am";
                 lblUm.Text = (cmbArt.SelectedIndex == 1) ? "Angerufen um" : "Anruf um";
                 lblNummer.Text = "Telefonnummer";
+                txtNummer.XmlTag = "nummer";
 
                 cmbPer.Visible = false;
                 txtNummer.Visible = true;
@@ -250,6 +251,7 @@ namespace Mibelix.Vvw.Forms
                 lblAm.Text = (cmbArt.SelectedIndex == 1) ? "Versandt am" : "Eingegangen am";
                 lblUm.Text = (cmbArt.SelectedIndex == 1) ? "Versandt um" : "Eingegangen um";
                 lblNummer.Text = "Telefaxnummer";
+                txtNummer.XmlTag = "nummer";
 
                 cmbPer.Visible = false;
                 txtNummer.Visible = true;
