@@ -137,13 +137,13 @@ namespace Mibelix.Vvw.Forms
 
         private void loadData()
         {
-            lstTerminReminder.RowBuilder.doBuildRowsCustomLoad(_lst);
+            if (_lst != null) lstTerminReminder.RowBuilder.doBuildRowsCustomLoad(_lst);
             
         }
 
         public int getCount()
         {
-            return _lst.Count;
+            return (_lst == null ? 0 : _lst.Count);
         }
 
         public int getCountForReminder()
