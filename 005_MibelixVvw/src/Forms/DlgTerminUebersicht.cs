@@ -587,7 +587,7 @@ namespace Mibelix.Vvw.Forms
                 }
                 else
                 {
-                    if (vertragNode.Uc != null)
+                    if (vertragNode != null && vertragNode.Uc != null)
                     {
                         TabHandler tabHdl = new TabHandler((TabControl)vertragNode.Uc.Controls[0]);
                         CtlSpecialList lst = tabHdl.findCtlSpecialListInTabPage("Termine");
