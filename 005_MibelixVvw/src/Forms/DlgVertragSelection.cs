@@ -585,6 +585,7 @@ namespace Mibelix.Vvw.Forms
                             if (((CtlVertrag)getFrontFlowlayoutpanel().Controls[i]).EntryType == CtlVertrag.EnumEntryType.eNode)
                             {
                                 ((CtlVertrag)getFrontFlowlayoutpanel().Controls[i]).doHandleOpenOrCloseNode();
+                                break;
                             }
                         }
                     }
