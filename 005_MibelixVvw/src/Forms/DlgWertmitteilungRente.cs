@@ -112,6 +112,7 @@ namespace Mibelix.Vvw.Forms
             numErtraege.Leave += new EventHandler((sender, e) => doCalcKapitalNeu());
             numZinsen.Leave += new EventHandler((sender, e) => doCalcKapitalNeu());
             numBeteiligungen.Leave += new EventHandler((sender, e) => doCalcKapitalNeu());
+            numGarantieleistung.Leave += new EventHandler((sender, e) => doCalcKapitalNeu());
         }
 
         private void doCalcKapitalNeu()
