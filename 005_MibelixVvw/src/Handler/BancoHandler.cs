@@ -304,9 +304,9 @@ namespace Mibelix.Vvw.Handler
             string driveName = System.IO.Path.GetPathRoot(System.Windows.Forms.Application.StartupPath);
 
             // Only the drive root (e.g. "C:\\", or "/" on Linux) is checked.
-            // FirstOrDefault returns null for a UNC start path such as "\\\\server", so the
-            // chained DriveType access throws.
-            if (System.IO.DriveInfo.GetDrives().Where(x => x.Name.Equals(driveName)).FirstOrDefault().DriveType.Equals(System.IO.DriveType.Network))
+            // A UNC start path such as "\\\\server" matches no drive and is treated as a network
+            // path.
+            if (System.Windows.Forms.Application.StartupPath.StartsWith(@"\\") || System.IO.DriveInfo.GetDrives().Any(x => x.Name.Equals(driveName) && x.DriveType.Equals(System.IO.DriveType.Network)))
             {
                 #region copy to TMP
                 // Copy failures are swallowed and the temp path is still returned. If the copy
