@@ -188,11 +188,10 @@ namespace Mibelix.Vvw.Handler
                 }
             }
 
-            // Nothing after the name is filled when the payload has no name node, because the
-            // condition requires namenode to be non-null.
+            // The name node, when present, was filled above and is skipped here.
             foreach (XmlNode cnode in data.ChildNodes)
             {
-                if ((namenode != null && namenode.Equals(cnode) == false))
+                if ((namenode == null || namenode.Equals(cnode) == false))
                 {
                     Boolean bLocked = false;
                     var xmlTag = Sys.findControlByXmlTag(ctl, cnode.Name);
