@@ -81,12 +81,14 @@ namespace Mibelix.Vvw.Handler
 
                     IntPtr pTest = Marshal.AllocCoTaskMem(6);
 
-                    if (iLaenge2 > iLaenge) sIN.PadRight(iLaenge2, '\0');
+                    if (iLaenge2 > iLaenge) sIN = sIN.PadRight(iLaenge2, '\0');
                     IntPtr pCBF;
                     if (Action == 16734)
                         pCBF = Marshal.AllocCoTaskMem(iLaenge2 * 2);
                     else
                         pCBF = Marshal.AllocCoTaskMem(iLaenge2);
+                    Marshal.FreeCoTaskMem(pCBF);
+                    Marshal.FreeCoTaskMem(pTest);
                     pCBF = CBF(Action, sIN, sOUT, iLaenge2, stdKey);
 
                     // The native result is read as twice the padded length when encrypting and
