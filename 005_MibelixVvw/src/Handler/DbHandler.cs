@@ -1323,12 +1323,14 @@ namespace Mibelix.Vvw.Handler
 
         /// <summary>
         /// Compacts a copy of the database into a third file and then replaces the original with
-        /// it. Any failure is ignored, and both temporary files are removed either way.
+        /// it. Any failure is ignored, and an already deleted original is restored from the copy.
+        /// Both temporary files are removed afterwards.
         /// </summary>
         public void compactAndRepair()
         {
             string strTempDb = System.IO.Path.Combine(Sys.getDataPath(), "datenbk\\alfvvw_temp.mdb");
             string strCompactDb = System.IO.Path.Combine(Sys.getDataPath(), "datenbk\\alfvvw_compact.mdb");
+            bool bOriginalDeleted = false;
             try
             {
                 JetEngine jetEngine = (JetEngine)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("DE88C160-FF2C-11D1-BB6F-00C04FAE22DA")));
@@ -1349,10 +1351,13 @@ namespace Mibelix.Vvw.Handler
                 // The original is deleted only after CompactDatabase returned without an
                 // exception.
                 File.Delete(MyGlobal.dbFilename);
+                bOriginalDeleted = true;
                 File.Copy(strCompactDb, MyGlobal.dbFilename);
             }
             catch (Exception)
             {
+                if (bOriginalDeleted)
+                    File.Copy(strTempDb, MyGlobal.dbFilename, true);
             }
             if (File.Exists(strCompactDb))
                 File.Delete(strCompactDb);
