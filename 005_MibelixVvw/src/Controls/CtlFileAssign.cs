@@ -193,7 +193,7 @@ namespace Mibelix.Vvw.Controls
 		}
 
 		/// <summary>
-		/// Null or empty input returns null and leaves the labels unchanged. Otherwise the file is
+		/// Null or empty input, or a file that could not be stored, returns null and leaves the labels unchanged. Otherwise the file is
 		/// copied into the store, and setting the original name first refreshes the displayed name
 		/// before the store name shows the remove icon.
 		/// </summary>
@@ -203,6 +203,7 @@ namespace Mibelix.Vvw.Controls
 			if (!string.IsNullOrEmpty(filename))
 			{
 				DokumentHandler.ReturnObject returnObject = this._dhdl.doInsert(filename);
+				if (returnObject == null) return null;
 				this.lblFileOriginal.Text = returnObject.FilenameOld;
 				this.lblFileDocumentStore.Text = returnObject.FilenameNew;
 				result = returnObject.FilenameNew;

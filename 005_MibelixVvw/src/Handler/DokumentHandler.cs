@@ -252,9 +252,9 @@ namespace Mibelix.Vvw.Handler
         /// <param name="e"></param>
         private void workerInsert_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // If the worker threw, reading e.Result raises an exception here, and the dialog stays
-            // open.
-            this._dlg.Tag = e.Result;
+            // If the worker threw, no result is available, so Tag is set to null and the dialog
+            // still closes.
+            this._dlg.Tag = e.Error == null ? e.Result : null;
             this._dlg.DialogResult = DialogResult.OK;
         }
         #endregion
