@@ -57,15 +57,15 @@ namespace Mibelix.Vvw.Handler
             {
                 String s = "";
 
-                // Values are concatenated without escaping, so a header or description holding
-                // markup characters yields a node that FromXmlNode cannot read back.
+                // Header, description and url are escaped so markup characters in them still
+                // yield a node that FromXmlNode can read back.
                 s = "<message>";
                 s += "<id>" + this.ID + "</id>";
-                s += "<header>" + this.Header + "</header>";
-                s += "<description>" + this.Description + "</description>";
+                s += "<header>" + System.Security.SecurityElement.Escape(this.Header) + "</header>";
+                s += "<description>" + System.Security.SecurityElement.Escape(this.Description) + "</description>";
                 s += "<date>" + this.Date.ToShortDateString() + "</date>";
                 s += "<level>" + this.Level.ToString() + "</level>";
-                s += "<url>" + this.Url + "</url>";
+                s += "<url>" + System.Security.SecurityElement.Escape(this.Url) + "</url>";
                 s += "<already_read>" + this.AlreadyRead.ToString() + "</already_read>";
                 s += "</message>";
 
