@@ -584,8 +584,7 @@ namespace Mibelix.Vvw.Helper
             cmb.Items.Add("Hallesche Krankenversicherung");
             cmb.Items.Add("HanseMerkur");
             cmb.Items.Add("Inter Krankenversicherung");
-            cmb.Items.Add("Krankenversorgung der");
-            cmb.Items.Add("Bundesbahnbeamten");
+            cmb.Items.Add("Krankenversorgung der Bundesbahnbeamten");
             cmb.Items.Add("KuK der Berufsfeuerwehr Hannover");
             cmb.Items.Add("LIGA KV katholischer Priester");
             cmb.Items.Add("LKH Landeskrankenhilfe");
