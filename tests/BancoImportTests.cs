@@ -114,11 +114,11 @@ namespace Mibelix.Vvw.Tests
         public void BezeichnungUndTurnusDesExportsWerdenVertragsartUndIntervall()
         {
             var m = new Helper.MapHelper();
-            // every contract type comes back from its label (labels with spaces, dashes and umlauts by their
-            // own branch, the rest through the enum name); ePerson's label "Vertragsnehmer" is one way only
+            // every contract type and the person come back from their label (labels with spaces, dashes and umlauts by their
+            // own branch, the rest through the enum name)
             foreach (MyEnums.EnumItemType typ in Enum.GetValues(typeof(MyEnums.EnumItemType)))
             {
-                if (typ == MyEnums.EnumItemType.ePerson || !typ.ToString().StartsWith("e")) continue;
+                if (!typ.ToString().StartsWith("e")) continue;
                 Assert.Equal(typ, m.mapStringToItemType(m.mapItemTypeToString(typ)));
             }
             Assert.Equal(MyEnums.EnumItemType.eStromvertrag, m.mapStringToItemType("eStromvertrag"));

@@ -54,8 +54,7 @@ namespace Mibelix.Vvw.Helper
                 // string, so it only fits names where every "ue" stands for an umlaut.
                 case EnumItemType.eFuehrerschein: str = str.Replace("ue", "ü"); break;
                 // This type is shown as "Vertragsnehmer" and not as its enum name. The reverse
-                // mapping has no branch for this label, and the final parse would look for
-                // "eVertragsnehmer".
+                // mapping has its own branch for this label.
                 case EnumItemType.ePerson: str = "Vertragsnehmer"; break;
                 case EnumItemType.eKfzLeasingvertrag: str = "Kfz Leasingvertrag"; break;
                 case EnumItemType.eMobilvertragTelefonInternet: str = "Mobilvertrag - Telefon - Internet"; break;
@@ -266,6 +265,8 @@ namespace Mibelix.Vvw.Helper
                 return EnumItemType.eSonstigerBetreuungsvertrag;            
             else if (value.Equals(this.mapItemTypeToString(EnumItemType.eSonstigerFirmenvertrag)))
                 return EnumItemType.eSonstigerFirmenvertrag;            
+            else if (value.Equals(this.mapItemTypeToString(EnumItemType.ePerson)))
+                return EnumItemType.ePerson;
             else
             {
                 String str = "";
