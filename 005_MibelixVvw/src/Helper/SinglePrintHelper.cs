@@ -401,14 +401,16 @@ namespace Mibelix.Vvw.Helper
         // hier neue Zeilen einbauen
         for (int i = 0; i < block.Entries.Count; i++)
         {
-          // A row ends where the next entry lies further down; the last entry always ends a row,
-          // so a block with no entries throws here.
+          // A row ends where the next entry lies further down; the last entry always ends a row.
           if (i > 0 && block.Entries[i - 1].Location.Y < block.Entries[i].Location.Y)
           {
             block.Entries[i - 1].NewLine = true;
           }
         }
-        block.Entries[block.Entries.Count - 1].NewLine = true;
+        if (block.Entries.Count > 0)
+        {
+          block.Entries[block.Entries.Count - 1].NewLine = true;
+        }
 
         // dazugehoerige Zeilen in Liste speichern
         List<List<Entry>> lstLineEntries = splitEntries(block.Entries);
