@@ -137,12 +137,14 @@ namespace Mibelix.Vvw.Panels
       else
       {
         // Item selected
+        bool removed = !showMessage;
         if (showMessage)
         {
           if (MessageBox.Show("Möchten Sie den ausgewählten Eintrag in der Liste wirklich löschen?", "MIBELIX-VVW Vertragsverwaltung", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
           {
             // delete selected item
             lst.removeRow(actRow);
+            removed = true;
           }
         }
         else
@@ -164,12 +166,11 @@ namespace Mibelix.Vvw.Panels
 
 
         // special things to handle
-        if (lst.ListType == Mibelix.Vvw.Controls.CtlSpecialList.EnumListType.eTermine)
+        if (removed && lst.ListType == Mibelix.Vvw.Controls.CtlSpecialList.EnumListType.eTermine)
         {
           // entsprechende(n) Kalendereinträge löschen
           ConfigHandler.ConfigUserObject cuo = MyGlobal.config.Config.getUserObject4ActualUser();
-          // Calendar entries are deleted even if the user answered No above; only the list removal
-          // depends on the answer.
+          // Calendar entries are deleted only when the row was actually removed from the list.
           if (cuo.OutlookCalendar || cuo.GoogleCalendar)
           {
             // A missing google_id or outlook_id node yields an empty id through
