@@ -185,9 +185,9 @@ namespace Mibelix.Vvw.Panels {
                     numRate.Text = xNode.SelectSingleNode("./zahlung").InnerText;
                 }
             }
-            // This check runs after the iban step, so founded_number replaces the IBAN only when
-            // the field already holds text, whether imported or typed earlier.
-            if (!String.IsNullOrEmpty(txtIban.Text)) {
+            // This check runs after the iban step, so founded_number fills the field only when
+            // it is still empty, neither imported nor typed earlier.
+            if (String.IsNullOrEmpty(txtIban.Text)) {
                 if (xNode.SelectSingleNode("./founded_number") != null) {
                    txtIban.Text = xNode.SelectSingleNode("./founded_number").InnerText;
                 }
