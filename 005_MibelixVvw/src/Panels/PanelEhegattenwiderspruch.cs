@@ -47,6 +47,11 @@ namespace Mibelix.Vvw.Panels
         /// </summary>
         string _vertragsnehmer = "";
 
+        /// <summary>
+        /// Removes the TreeNodeTextHasChanged subscription made in init. Called from Dispose.
+        /// </summary>
+        Action _detachTreeNodeTextHandler;
+
         #endregion
 
 
@@ -87,7 +92,9 @@ namespace Mibelix.Vvw.Panels
 			// Needs a selected person in the tree when the panel is constructed, since the result
 			// of getSelectedPerson is used without a check here and on the next line. The
 			// subscription keeps _vertragsnehmer in step when that node's text changes later.
-			MyGlobal.frmMain.TreeHandler.getSelectedPerson ().TreeNodeTextHasChanged += PanelEhegattenwiderspruch_TreeNodeTextHasChanged;
+			var selectedPerson = MyGlobal.frmMain.TreeHandler.getSelectedPerson ();
+			selectedPerson.TreeNodeTextHasChanged += PanelEhegattenwiderspruch_TreeNodeTextHasChanged;
+			_detachTreeNodeTextHandler = () => { selectedPerson.TreeNodeTextHasChanged -= PanelEhegattenwiderspruch_TreeNodeTextHasChanged; };
             // Captured once here; afterwards only PanelEhegattenwiderspruch_TreeNodeTextHasChanged
             // updates it.
             _vertragsnehmer = MyGlobal.frmMain.TreeHandler.getSelectedPerson ().Text;
@@ -167,6 +174,11 @@ namespace Mibelix.Vvw.Panels
         {
             // components owns the panels and combo created with it. base.Dispose then disposes the
             // child controls.
+            if ( disposing && _detachTreeNodeTextHandler != null )
+            {
+                _detachTreeNodeTextHandler ();
+                _detachTreeNodeTextHandler = null;
+            }
             if ( disposing && (components != null) )
             {
                 components.Dispose ();
