@@ -205,6 +205,10 @@ namespace Mibelix.Vvw.Panels{
         /// VERTRAGSNEHMER_IST_SHORT.
         /// </summary>
         private string _vertragsnehmer = "";
+        /// <summary>
+        /// The person node whose text changes the panel listens to.
+        /// </summary>
+        private MyTreeNode _personNode = null;
         #endregion
      
         #region Constructors
@@ -282,7 +286,8 @@ namespace Mibelix.Vvw.Panels{
             ItemType = MyEnums.EnumItemType.eHausmeistervertrag;
             // The panel listens to the person that is selected when it is built. Later renames of
             // that node update _vertragsnehmer and the label text.
-            MyGlobal.frmMain.TreeHandler.getSelectedPerson().TreeNodeTextHasChanged += new EventHandler<MyTreeNode.EventArgsTreeNodeTextHasChanged>(PanelHausmeistervertrag_TreeNodeTextHasChanged);
+            _personNode = MyGlobal.frmMain.TreeHandler.getSelectedPerson();
+            _personNode.TreeNodeTextHasChanged += new EventHandler<MyTreeNode.EventArgsTreeNodeTextHasChanged>(PanelHausmeistervertrag_TreeNodeTextHasChanged);
             _vertragsnehmer = MyGlobal.frmMain.TreeHandler.getSelectedPerson().Text;
             
             cmbVertragsnehmerIst.Items.Clear();
@@ -542,6 +547,10 @@ namespace Mibelix.Vvw.Panels{
         /// </summary>
         protected override void Dispose(bool disposing){
             if (disposing){
+                if (_personNode != null) {
+                    _personNode.TreeNodeTextHasChanged -= new EventHandler<MyTreeNode.EventArgsTreeNodeTextHasChanged>(PanelHausmeistervertrag_TreeNodeTextHasChanged);
+                    _personNode = null;
+                }
                 if (components != null) {
                     components.Dispose();
                 }
