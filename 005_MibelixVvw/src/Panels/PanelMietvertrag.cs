@@ -178,6 +178,7 @@ namespace Mibelix.Vvw.Panels {
 		private Mibelix.Vvw.Misc.CtlPictureBox.CtlPictureBox picKuendigungZumTermin;
 		private Mibelix.Vvw.Controls.CtlSinglePrintMerge ctlSinglePrintMerge1;
 		private string _vertragsnehmer = "";
+		private Classes.MyTreeNode _personNode = null;
 		private System.ComponentModel.IContainer components = null;
 
 		public PanelMietvertrag() {
@@ -275,7 +276,8 @@ namespace Mibelix.Vvw.Panels {
 		private void init() {
 			ItemType = EnumItemType.eMietvertrag;
 			// Follows renames of the selected person so the holder label keeps the current name.
-			Mibelix.Vvw.Classes.MyGlobal.frmMain.TreeHandler.getSelectedPerson().TreeNodeTextHasChanged += new EventHandler<Classes.MyTreeNode.EventArgsTreeNodeTextHasChanged>(PanelMietvertrag_TreeNodeTextHasChanged);
+			_personNode = Mibelix.Vvw.Classes.MyGlobal.frmMain.TreeHandler.getSelectedPerson();
+			_personNode.TreeNodeTextHasChanged += new EventHandler<Classes.MyTreeNode.EventArgsTreeNodeTextHasChanged>(PanelMietvertrag_TreeNodeTextHasChanged);
 			_vertragsnehmer = Mibelix.Vvw.Classes.MyGlobal.frmMain.TreeHandler.getSelectedPerson().Text;
 			cmbVertragsnehmerIst.Items.Clear();
 			cmbVertragsnehmerIst.Items.Add("Mieter");
@@ -562,6 +564,10 @@ namespace Mibelix.Vvw.Panels {
 		}
 
 		protected override void Dispose(bool disposing) {
+			if (disposing && _personNode != null) {
+				_personNode.TreeNodeTextHasChanged -= new EventHandler<Classes.MyTreeNode.EventArgsTreeNodeTextHasChanged>(PanelMietvertrag_TreeNodeTextHasChanged);
+				_personNode = null;
+			}
 			if (disposing && components != null) {
 				components.Dispose();
 			}
