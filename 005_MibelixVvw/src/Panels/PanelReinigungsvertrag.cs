@@ -186,6 +186,8 @@ namespace Mibelix.Vvw.Panels
 
         private string _vertragsnehmer = "";
 
+        private Action _unbindPerson;
+
         private IContainer components = null;
 
         public PanelReinigungsvertrag()
@@ -266,7 +268,9 @@ namespace Mibelix.Vvw.Panels
             ItemType = MyEnums.EnumItemType.eReinigungsvertrag;
 
             // Bind vertragsnehmer text el
-            MyGlobal.frmMain.TreeHandler.getSelectedPerson().TreeNodeTextHasChanged += PanelReinigungsvertrag_TreeNodeTextHasChanged;
+            var person = MyGlobal.frmMain.TreeHandler.getSelectedPerson();
+            person.TreeNodeTextHasChanged += PanelReinigungsvertrag_TreeNodeTextHasChanged;
+            _unbindPerson = () => person.TreeNodeTextHasChanged -= PanelReinigungsvertrag_TreeNodeTextHasChanged;
             // Cached so the label can be rebuilt on resize without going through the tree again.
             _vertragsnehmer = MyGlobal.frmMain.TreeHandler.getSelectedPerson().Text;
 
@@ -534,6 +538,11 @@ namespace Mibelix.Vvw.Panels
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && _unbindPerson != null)
+            {
+                _unbindPerson();
+                _unbindPerson = null;
+            }
             if (disposing && components != null)
             {
                 components.Dispose();
