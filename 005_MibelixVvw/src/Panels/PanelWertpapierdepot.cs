@@ -32,9 +32,9 @@ namespace Mibelix.Vvw.Panels
             if (xNode.SelectSingleNode("./bankname")!=null)
                 txtDepotBank.Text = xNode.SelectSingleNode("./bankname").InnerText; 
 
-            // founded_number replaces the depot number only when a number is already set, so an
-            // empty field stays empty even if founded_number exists.
-            if (!string.IsNullOrEmpty(txtDepotNummer.Text))
+            // founded_number fills the depot number only when no number is set yet, so a present
+            // iban is kept.
+            if (string.IsNullOrEmpty(txtDepotNummer.Text))
                 if (xNode.SelectSingleNode("./founded_number")!=null)
                     txtDepotNummer.Text = xNode.SelectSingleNode("./founded_number").InnerText; 
 
