@@ -143,7 +143,7 @@ namespace Mibelix.Vvw.PanelsWizzards
         {
             MethodInvoker method = delegate
             {
-                complete(e.Error, e.Result);
+                complete(e.Error, e.Error == null ? e.Result : null);
             };
             // complete touches controls and shows dialogs, so it runs on the main form's thread.
             MyGlobal.frmMain.Invoke(method);
