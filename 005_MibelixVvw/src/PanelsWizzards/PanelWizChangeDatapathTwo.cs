@@ -33,7 +33,7 @@ namespace Mibelix.Vvw.PanelsWizzards
         {
             // plausi compares the chosen path against this text, so both have their backslashes
             // trimmed.
-            lblOldDatapath.Text = Sys.getDataPath().Trim('\\');
+            lblOldDatapath.Text = Sys.getDataPath().TrimEnd('\\');
             // The button is placed at runtime, overriding the designer location, so it stays 10 px
             // right of the text box whatever the box's width.
             this.cmdSearch.Left = this.txtPath.Left + this.txtPath.Width + 10;
