@@ -203,6 +203,8 @@ namespace Mibelix.Vvw.PanelsWizzards
             else
             {
                 this._watermark = null;
+                this.cmdDirect.Enabled = true;
+                this.cmdLoad.Enabled = true;
             }
         }
 
