@@ -63,7 +63,7 @@ namespace Mibelix.Vvw.PanelsWizzards
                     string id = getExtraData("preselected_vertrag").ToString();
                     foreach (CtlRow r in lstVertraege.getRows())
                     {
-                        if (r.Tag.ToString().Equals(id))
+                        if (((XmlNode)r.Tag).Attributes["id"].Value.Equals(id))
                         {
                             lstVertraege.selectRow(r, false);
                             break;
@@ -134,7 +134,7 @@ namespace Mibelix.Vvw.PanelsWizzards
 
             // Ids are stored with a trailing '|' by plausi. For example, "7|9|" gives ["7","9"];
             // the empty last entry is dropped.
-            var ids = n.InnerText.Split(new char[] { '|' },StringSplitOptions.RemoveEmptyEntries);
+            var ids = n.SelectSingleNode("./selected_vertrag").InnerTextAsStringOrEmpty().Split(new char[] { '|' },StringSplitOptions.RemoveEmptyEntries);
             for (int i = 0; i < ids.Length; i++)
             {
                 string s = ids[i];
