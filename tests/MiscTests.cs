@@ -9,13 +9,17 @@ using System.Security.Cryptography;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
+using Ionic.Zip;
 using Mibelix.Vvw.Misc.Classes4All;
 using Mibelix.Vvw.Misc.CtlCheckBox;
 using Mibelix.Vvw.Misc.CtlDateEntry;
 using Mibelix.Vvw.Misc.CtlNumentry;
 using Mibelix.Vvw.Misc.CtlPanel;
+using Mibelix.Vvw.Misc.CtlResult;
 using Mibelix.Vvw.Misc.CtlTextBox;
+using Mibelix.Vvw.Misc.CtlTimeEntry;
 using Mibelix.Vvw.Misc.InternetConnectionsCheck;
+using Mibelix.Vvw.Misc.PlaceholderDocuments;
 using Xunit;
 using static Mibelix.Vvw.Misc.CtlMiscThings.Enums;
 
@@ -178,6 +182,97 @@ namespace Mibelix.Vvw.Tests
             // text that is no number reads as 0
             num.Text = "abc";
             Assert.Equal(0, num.ValueAsDouble);
+        }
+
+        [Fact]
+        public void NumEntryClampsToTheMaximumOfItsTypeAndKeepsTheSign()
+        {
+            MethodInfo lostFocus = typeof(CtlNumEntry).GetMethod("OnLostFocus", BindingFlags.NonPublic | BindingFlags.Instance);
+            CtlNumEntry num = new CtlNumEntry { Type = CtlNumEntry.NumEntryType.Type_ZweiVorkomma_ZweiNachkomma };
+            num.Text = "150";
+            lostFocus.Invoke(num, new object[] { EventArgs.Empty });
+            Assert.Equal("99,99", num.Text);
+            Assert.True(num.IsValid);
+
+            num = new CtlNumEntry { AllowNegative = true };
+            num.Text = "-2000000000";
+            lostFocus.Invoke(num, new object[] { EventArgs.Empty });
+            Assert.Equal(-999999999.99, num.ValueAsDouble);
+        }
+
+        [Fact]
+        public void TimeEntryWithAnEmptyFieldReadsAsZero()
+        {
+            using (CtlTimeEntry time = new CtlTimeEntry())
+            {
+                time.Text = "10:30";
+                ((TextBox)time.Controls.Find("txtHours", true)[0]).Text = "";
+                Assert.Equal("00:30", time.Text);
+                Assert.Equal("00:30", time.getXmlValue());
+            }
+        }
+
+        [Fact]
+        public void ResultWithFourColumnsUpdatesTheCellOfALaterRow()
+        {
+            using (CtlResult result = new CtlResult { Width = 400 })
+            {
+                result.doInit4Columns(25, 25, 25, 25);
+                foreach (string name in new[] { "eins", "zwei" })
+                {
+                    Row row = result.addRow();
+                    row.addValue(name);
+                    row.addValue("a");
+                    row.addValue("b");
+                    row.addValue("c");
+                }
+                result.showData();
+                result.doActualTextAt(1, 0, "neu");
+                Control flow = (Control)typeof(CtlResult).GetField("flow", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(result);
+                Assert.Equal("c", flow.Controls[3].Text);
+                Assert.Equal("neu", flow.Controls[4].Text);
+
+                // an image set at a cell stays after the data is shown again
+                result.doActualImageAt(1, 1, Row.EnumImageType.eDotBlue);
+                result.showData();
+                Assert.NotNull(((Label)flow.Controls[5]).Image);
+            }
+        }
+
+        [Fact]
+        public void OpenOfficeDocumentStaysXmlWithAnAmpersandInAValue()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "misctests_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                string template = Path.Combine(dir, "vorlage.odt"), target = Path.Combine(dir, "brief.odt");
+                string xml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><doc><p>&lt;&lt;ABS_FIRMA&gt;&gt;</p></doc>";
+                using (ZipFile zip = new ZipFile())
+                {
+                    zip.AddEntry("content.xml", xml, Encoding.UTF8);
+                    zip.AddEntry("styles.xml", xml, Encoding.UTF8);
+                    zip.Save(template);
+                }
+                OpenOffice office = new OpenOffice("<<", ">>");
+                office.openDocumentFromTemplate(template);
+                office.replacePlaceholders(new System.Collections.Generic.Dictionary<string, string> { { "ABS_FIRMA", "Müller & Söhne <GmbH>" } });
+                office.saveDocument(target);
+                office.cleanUp();
+
+                using (ZipFile zip = ZipFile.Read(target))
+                using (MemoryStream ms = new MemoryStream())
+                {
+                    zip["content.xml"].Extract(ms);
+                    XmlDocument doc = new XmlDocument();
+                    doc.LoadXml(Encoding.UTF8.GetString(ms.ToArray()).TrimStart('\uFEFF'));
+                    Assert.Equal("Müller & Söhne <GmbH>", doc.DocumentElement.InnerText);
+                }
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
         }
 
         [Fact]
