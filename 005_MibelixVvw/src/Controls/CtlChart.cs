@@ -452,7 +452,13 @@ namespace Mibelix.Vvw.Controls
             {
                 foreach (Builders.RowBuilderZaehlerstaende.MyZaehlerstandObject o in lstCurrentZaehlerstandObjects)
                 {
-                    DataPoint dp = new DataPoint(Mibelix.Vvw.Misc.CtlMiscThings.Sys.Date2Int(o.Datum), double.Parse(o.Zaehlerstand));
+                    // A reading that is not a plain number gets no point.
+                    double wert;
+                    if (!double.TryParse(o.Zaehlerstand, out wert))
+                    {
+                        continue;
+                    }
+                    DataPoint dp = new DataPoint(Mibelix.Vvw.Misc.CtlMiscThings.Sys.Date2Int(o.Datum), wert);
                     dp.AxisLabel = o.Datum;
                         
                     if (_cc.ShowAlwaysValues)
