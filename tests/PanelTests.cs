@@ -180,6 +180,78 @@ namespace Mibelix.Vvw.Tests
             Assert.True(fehler.Count == 0, string.Join("\n", fehler));
         }
 
+        private static string zaehlerstand(string datum, string stand, string nummer)
+        {
+            return "<zaehlerstand><ablesedatum>" + datum + "</ablesedatum><zaehlerstand>" + stand + "</zaehlerstand><zaehlernummer>"
+                + nummer + "</zaehlernummer><bemerkung /></zaehlerstand>";
+        }
+
+        /// <summary>The meter readings' list with its consumption chart on a form, as the energy contract panels hold them (not yet shown).</summary>
+        private static Controls.CtlSpecialList zaehlerliste(Form frm, out Controls.CtlChart chart)
+        {
+            chart = new Controls.CtlChart { DataType = Controls.CtlChart.EnumDataType.eVerbrauch, Dock = DockStyle.Top };
+            var lst = new Controls.CtlSpecialList { XmlTag = "liste", ExplicitNoManuallySorting = true, AssosiatedChartControl = chart, Dock = DockStyle.Fill };
+            lst.ListType = Controls.CtlSpecialList.EnumListType.eZaehlerstaendeStrom;
+            frm.Controls.Add(lst);
+            frm.Controls.Add(chart);
+            return lst;
+        }
+
+        [Fact]
+        public void ZaehlerstandOhneZahlLaesstListeUndVerbrauchStehen()
+        {
+            using (var frm = new Form())
+            {
+                Controls.CtlChart chart;
+                var lst = zaehlerliste(frm, out chart);
+                lst.setXmlValue(zaehlerstand("01.01.2020", "1.000", "A1") + zaehlerstand("01.02.2020", "1.200", "A1")
+                    + zaehlerstand("01.03.2020", "nicht ablesbar", "A1"));
+                frm.Show();
+                Application.DoEvents();
+                Assert.True(lst.Visible);
+                Assert.Equal(3, lst.getRowCount());
+                Assert.StartsWith("Verbrauch: 200 kWh", lst.getRow(1).getColText(3));
+            }
+        }
+
+        [Fact]
+        public void VerbrauchsgrafikMitWenigerZaehlernNachDemNeuladen()
+        {
+            using (var frm = new Form())
+            {
+                Controls.CtlChart chart;
+                var lst = zaehlerliste(frm, out chart);
+                lst.setXmlValue(zaehlerstand("01.01.2020", "100", "A1") + zaehlerstand("01.01.2020", "200", "B2")
+                    + zaehlerstand("01.01.2020", "300", "C3"));
+                frm.Show();
+                Application.DoEvents();
+                var cmb = (ComboBox)typeof(Controls.CtlChart).GetField("cmbZaehlernummer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(chart);
+                cmb.SelectedIndex = 2;
+                // the third meter's reading is deleted; the list computes again as after PanelBase's delete
+                lst.removeRow(lst.getRow(2));
+                ((Builders.RowBuilderZaehlerstaende)lst.RowBuilder).computeVerbrauch();
+                Assert.Equal(0, cmb.SelectedIndex);
+                chart.refreshChartData();
+            }
+        }
+
+        [Fact]
+        public void TerminlisteZeigtIhrenVoreingestelltenFilter()
+        {
+            using (var frm = new Form())
+            {
+                var lst = new Controls.CtlSpecialList { Dock = DockStyle.Fill };
+                lst.ListType = Controls.CtlSpecialList.EnumListType.eTerminuebersicht;
+                frm.Controls.Add(lst);
+                frm.Show();
+                Application.DoEvents();
+                Assert.Equal(Builders.RowBuilderTerminUebersicht.FILTER_VALUE_TERMIN_ALL, lst.getFilterValue());
+                // the filter tooltip's timer, as when the list is shown with rows
+                var tick = typeof(Controls.CtlSpecialList).GetMethod("tim_Tick", BindingFlags.NonPublic | BindingFlags.Instance);
+                tick.Invoke(lst, new object[] { null, EventArgs.Empty });
+            }
+        }
+
         [Fact]
         public void BankUndBetreuung()
         {
