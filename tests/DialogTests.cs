@@ -130,6 +130,16 @@ namespace Mibelix.Vvw.Tests
         }
 
         [Fact]
+        public void GespeicherteMitteilungMitUndZeichenBleibtLesbar()
+        {
+            var msg = new MessageHandler.VvwMessageOnClient(new LizService.VvwMessage { ID = "7", Header = "Tipps & Tricks", Description = "Beiträge <5 €", Date = DateTime.Today, Level = 1, Url = "http://localhost/hinweis?a=1&b=2" });
+            MyGlobal.config.Config.getUserObject4ActualUser().Messages = msg.ToXmlNode();
+
+            var gelesen = new MessageHandler().getMessagesFromConfig().Single();
+            Assert.Equal(new[] { "Tipps & Tricks", "Beiträge <5 €", "http://localhost/hinweis?a=1&b=2" }, new[] { gelesen.Header, gelesen.Description, gelesen.Url });
+        }
+
+        [Fact]
         public void VisumImReisepassWirdGespeichertUndGelistet()
         {
             var frm = hauptfensterMitReisepass();

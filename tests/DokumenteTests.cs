@@ -93,6 +93,20 @@ namespace Mibelix.Vvw.Tests
             Assert.Equal(File.ReadAllBytes(original), File.ReadAllBytes(entschluesselt));
         }
 
+        [Fact]
+        public void FehlendeDateiSchliesstDenFortschrittUndGibtNichts()
+        {
+            // the copy into the store throws: the progress dialog closes by itself (else after 10 s here) with no result
+            bool blieb = false;
+            var uhr = new System.Windows.Forms.Timer { Interval = 10000 };
+            uhr.Tick += (s, e) => { uhr.Stop(); blieb = true; foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close(); };
+            uhr.Start();
+            var neu = new DokumentHandler().doInsert(Path.Combine(_datenpfad, "Fehlt.txt"));
+            uhr.Stop();
+            Assert.False(blieb);
+            Assert.Null(neu);
+        }
+
         /// <summary>
         /// The main window without its demo check (FrmMain_Shown); a person with a "Sonstiges Dokument", as the
         /// main window adds a chosen contract. Gives the contract's page.
