@@ -200,6 +200,53 @@ namespace Mibelix.Vvw.Tests
             Assert.Contains("Ende der Übersicht", PdfText(file, pages));
         }
 
+        /// <summary>
+        /// A text taller than a page is split over pages; its rest is printed before the text that
+        /// follows it in the block.
+        /// </summary>
+        [Fact]
+        public void UeberlangerTextBleibtVorDemFolgendenText()
+        {
+            var pd = new PrintDirector();
+            pd.DesignFilename = Path.Combine(_fx.Dir, "design.xml");
+            pd.DocumentName = "Notizen";
+            Block b = pd.NewBlock("Notizen", "notizen");
+            var text = new System.Text.StringBuilder();
+            for (int i = 1; i <= 1500; i++)
+                text.Append("Notiz" + i.ToString("0000") + " ");
+            b.AddText(1, text.ToString().Trim());
+            b.AddText(1, "Schluss der Liste");
+            string file = Path.Combine(_fx.Dir, "notizen.pdf");
+
+            new Print.Print().SaveAsPdf(pd, file);
+
+            string all = PdfText(file);
+            Assert.True(PdfPages(file) >= 2, "Seiten: " + PdfPages(file));
+            int ende = all.IndexOf("Schluss der Liste");
+            Assert.True(ende > 0);
+            Assert.DoesNotContain("Notiz", all.Substring(ende));
+        }
+
+        /// <summary>
+        /// Print with no printer selected in the list (a click on the list's empty space) keeps the
+        /// dialog open instead of throwing.
+        /// </summary>
+        [Fact]
+        public void DruckenOhneGewaehltenDruckerBleibtImDialog()
+        {
+            PrintDirector pd = Dokument(5, null);
+            using (var frm = new frmPrintPreview(pd))
+            using (var dlg = new frmPrint(frm))
+            {
+                dlg.Show();
+                Warten(200);
+                Feld<ListView>(dlg, "LvwPrinters").SelectedItems.Clear();
+                typeof(frmPrint).GetMethod("cmdPrint_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
+                Assert.NotEqual(DialogResult.OK, dlg.DialogResult);
+                dlg.Close();
+            }
+        }
+
         private static T Feld<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
