@@ -228,6 +228,33 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
+        /// A report whose footer is only for the first page and that defines no footer for the
+        /// other pages still goes to PDF, with all rows of a table that starts on page 2.
+        /// </summary>
+        [Fact]
+        public void PdfOhneFusszeileDerFolgeseiten()
+        {
+            var pd = new PrintDirector();
+            pd.DesignFilename = Path.Combine(_fx.Dir, "design.xml");
+            pd.DocumentName = "Ohne Fußzeile";
+            pd.FooterImageOnlyOnFirstPage = true;
+            Block b = pd.NewBlock("Verträge", "vertraege");
+            b.AddText(1, "Erste Seite");
+            b.AddPageBreak();
+            Table t = pd.CreateTable(1);
+            t.Columns.Add("vertrag", "Vertrag", 1000);
+            for (int i = 1; i <= 120; i++)
+                t.Rows.Add().Cells[0].Text = "Zeile " + i.ToString("000");
+            b.AddTable(t);
+            string file = Path.Combine(_fx.Dir, "ohnefuss.pdf");
+
+            new Print.Print().SaveAsPdf(pd, file);
+
+            Assert.True(PdfPages(file) >= 2, "Seiten: " + PdfPages(file));
+            Assert.Contains("Zeile 120", PdfText(file));
+        }
+
+        /// <summary>
         /// Print with no printer selected in the list (a click on the list's empty space) keeps the
         /// dialog open instead of throwing.
         /// </summary>
