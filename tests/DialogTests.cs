@@ -317,5 +317,56 @@ namespace Mibelix.Vvw.Tests
             Assert.Equal(CryptHandler.EnumCryptType.eSecure, MyGlobal.cryptTypeDb);
             Assert.NotNull(new DbHandler(MyGlobal.dbFilename).getPerson(id).SelectSingleNode("//person/vertrag"));
         }
+
+        /// <summary>
+        /// Opens the dialog (Load reads its Node), lets the user work in it and, unless ok is null, presses "Ok";
+        /// gives the node it hands back.
+        /// </summary>
+        private static XmlNode imDialogFenster<T>(T dlg, Action<T> bedienen, string ok = "cmdOk_Click") where T : DlgBase
+        {
+            try
+            {
+                dlg.Show();
+                Application.DoEvents();
+                bedienen(dlg);
+                if (ok != null) klick(dlg, ok);
+                return dlg.Node;
+            }
+            finally
+            {
+                dlg.Dispose();
+            }
+        }
+
+        /// <summary>A Telefonat first set up as Brief keeps its phone number when opened again.</summary>
+        [Fact]
+        public void TelefonnummerNachBriefBleibtGespeichert()
+        {
+            XmlNode node = imDialogFenster(new DlgKommunikation(), dlg =>
+            {
+                var vorgang = feld<ComboBox>(dlg, "cmbVorgang");
+                vorgang.SelectedIndex = 0;
+                vorgang.SelectedIndex = 2;
+                feld<Control>(dlg, "txtNummer").Text = "0711 4711";
+            });
+            string nummer = null;
+            imDialogFenster(new DlgKommunikation { Node = node }, dlg => nummer = feld<Control>(dlg, "txtNummer").Text, null);
+            Assert.Equal("0711 4711", nummer);
+        }
+
+        /// <summary>A missbräuchliche Abbuchung keeps both the police file number and whom it was reported to.</summary>
+        [Fact]
+        public void AbbuchungBehaeltAktenzeichenUndGemeldetAn()
+        {
+            XmlNode node = imDialogFenster(new DlgAbbuchung(DlgAbbuchung.EnumType.eGirokonto), dlg =>
+            {
+                feld<Control>(dlg, "ctlTextBox5").Text = "AZ 17/2024";
+                feld<Control>(dlg, "ctlTextBox3").Text = "Polizeirevier Mitte";
+            });
+            string[] felder = null;
+            imDialogFenster(new DlgAbbuchung(DlgAbbuchung.EnumType.eGirokonto) { Node = node },
+                dlg => felder = new[] { feld<Control>(dlg, "ctlTextBox5").Text, feld<Control>(dlg, "ctlTextBox3").Text }, null);
+            Assert.Equal(new[] { "AZ 17/2024", "Polizeirevier Mitte" }, felder);
+        }
     }
 }
