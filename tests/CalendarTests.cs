@@ -207,6 +207,51 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
+        /// the delete button's question (PanelBase.DeleteInList) answered "Nein" keeps the
+        /// appointment in the list and in the Outlook calendar.
+        /// </summary>
+        [Fact]
+        public void TerminBleibtBeiNeinImKalender()
+        {
+            var stand = Programmstand.anmelden("kal");
+            try
+            {
+                MyGlobal.config.Config.getUserObject4ActualUser().OutlookCalendar = true;
+                var store = new Office.Outlook.CalendarStore(Office.Outlook.CalendarStore.DefaultFileName);
+                var frm = DialogTests.hauptfensterMitReisepass();
+                var panel = (Mibelix.Vvw.Panels.PanelReisepass)DialogTests.feld<System.Windows.Forms.Panel>(frm, "pnlWork").Controls[0];
+                var liste = DialogTests.feld<Mibelix.Vvw.Controls.CtlSpecialList>(panel, "lstTermine");
+                DialogTests.imDialog<Mibelix.Vvw.Forms.DlgTermin>(dlg =>
+                {
+                    DialogTests.feld<Misc.CtlDateEntry.CtlDateEntry>(dlg, "dateTermin").Text = "24.12.2030";
+                    DialogTests.feld<System.Windows.Forms.TextBox>(dlg, "txtBezeichnung").Text = "Pass verlängern";
+                    DialogTests.klick(dlg, "cmdOk_Click");
+                });
+                DialogTests.aufruf(panel, "NewTermin", liste, null);
+                string id = ((System.Xml.XmlNode)liste.getRows().Single().Tag).SelectSingleNode("outlook_id").InnerText;
+                Assert.NotNull(store.Find(id));
+
+                var timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    var box = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box == null) return;
+                    timer.Stop();
+                    box.DialogResult = System.Windows.Forms.DialogResult.No;
+                };
+                timer.Start();
+                panel.DeleteInList(liste);
+                Assert.Single(liste.getRows());
+                Assert.NotNull(store.Find(id));
+                store.Delete(id);
+            }
+            finally
+            {
+                stand.Dispose();
+            }
+        }
+
+        /// <summary>
         /// Issue 33: "Google-Kalender wählen ..." in the settings (DlgParameter, from the main window) signs in
         /// the first time and keeps the credentials in the data folder, also when its name has capitals.
         /// </summary>

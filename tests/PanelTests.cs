@@ -252,6 +252,65 @@ namespace Mibelix.Vvw.Tests
             }
         }
 
+        private static XmlNode knoten(string xml)
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml(xml);
+            return doc.DocumentElement;
+        }
+
+        /// <summary>
+        /// BanCo's import (FrmMain.importBancoData) fills a new loan and a new depot: an account
+        /// brings its IBAN, a recurring transaction only the number found in it, which then fills the field.
+        /// </summary>
+        [Fact]
+        public void BancoImportFuelltIbanOderGefundeneNummer()
+        {
+            var frm = openMain();
+            frm.addPerson(null, null, true);
+            Application.DoEvents();
+            foreach (var feld in new[] { new { typ = EnumItemType.eDarlehensvertrag, name = "txtIban" }, new { typ = EnumItemType.eWertpapierdepot, name = "txtDepotNummer" } })
+            {
+                var konto = frm.addVertrag(feld.typ, null, true, frm.getOrInsertCategory(feld.typ));
+                ((Interfaces.IBancoImport)konto.Uc).fillWithBancoData(knoten("<konto><bankname>Musterbank</bankname><iban>DE02120300000000202051</iban><founded_number>4711</founded_number></konto>"));
+                Assert.Equal("DE02120300000000202051", konto.Uc.Controls.Find(feld.name, true)[0].Text);
+                var umsatz = frm.addVertrag(feld.typ, null, true, frm.getOrInsertCategory(feld.typ));
+                ((Interfaces.IBancoImport)umsatz.Uc).fillWithBancoData(knoten("<umsatz><name>Musterbank</name><founded_number>4711</founded_number></umsatz>"));
+                Assert.Equal("4711", umsatz.Uc.Controls.Find(feld.name, true)[0].Text);
+            }
+            // disposed without its closing question
+            frm.Dispose();
+        }
+
+        /// <summary>
+        /// a contract panel that shows the person's name is deleted (FrmMain.removeFromTree disposes
+        /// it); renaming the person afterwards reaches no disposed panel.
+        /// </summary>
+        [Fact]
+        public void GeloeschterVertragHoertNichtMehrAufDenVertragsnehmer()
+        {
+            var frm = openMain();
+            frm.addPerson(null, null, true);
+            Application.DoEvents();
+            var person = (MyTreeNode)tree(frm).Nodes[0];
+            var panels = new List<Control>();
+            foreach (var typ in new[] { EnumItemType.eMietvertrag, EnumItemType.eHausmeistervertrag, EnumItemType.eReinigungsvertrag, EnumItemType.eEhegattenwiderspruch })
+            {
+                tree(frm).SelectedNode = person;
+                Application.DoEvents();
+                var tn = frm.addVertrag(typ, null, true, frm.getOrInsertCategory(typ));
+                Application.DoEvents();
+                panels.Add(tn.Uc);
+                frm.removeFromTree(tn);
+                Application.DoEvents();
+            }
+            Assert.All(panels, p => Assert.True(p.IsDisposed));
+            var handler = (Delegate)typeof(MyTreeNode).GetField("TreeNodeTextHasChanged", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(person);
+            Assert.Null(handler);
+            person.Text = "Musterfrau, Erika";
+            frm.Dispose();
+        }
+
         [Fact]
         public void BankUndBetreuung()
         {
