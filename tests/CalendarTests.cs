@@ -207,7 +207,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// the delete button's question (PanelBase.DeleteInList) answered "Nein" keeps the
+        /// The delete button's question (PanelBase.DeleteInList) answered "Nein" keeps the
         /// appointment in the list and in the Outlook calendar.
         /// </summary>
         [Fact]
@@ -252,7 +252,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// Issue 33: "Google-Kalender wählen ..." in the settings (DlgParameter, from the main window) signs in
+        /// "Google-Kalender wählen ..." in the settings (DlgParameter, from the main window) signs in
         /// the first time and keeps the credentials in the data folder, also when its name has capitals.
         /// </summary>
         [Fact]

@@ -13,9 +13,9 @@ using Xunit;
 namespace Mibelix.Vvw.Tests
 {
     /// <summary>
-    /// The dialogs of issue 10 as the main window opens them: a Visum of a Reisepass (PanelBase.createDialog),
+    /// The dialogs as the main window opens them: a Visum of a Reisepass (PanelBase.createDialog),
     /// the own name of a contract (DlgOwnName) and the full-text search of the database (DlgSearchDb); those
-    /// of issue 28 that read images from their resources: the damages of a Hausratversicherung and the
+    /// that read images from their resources: the damages of a Hausratversicherung and the
     /// messages of Kommunikation → "Nachrichten zu MIBELIX-VVW".
     /// MyGlobal is set up as MyStarter leaves it after the login, on a data folder made from the shipped schema.
     /// </summary>
@@ -260,7 +260,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// Issue 29: Extras → Benutzer / Parameter → "Datensicherheit" on a fresh data folder: level 1 is ticked,
+        /// Extras → Benutzer / Parameter → "Datensicherheit" on a fresh data folder: level 1 is ticked,
         /// the change to level 2 and back re-encrypts the saved person, who stays readable.
         /// </summary>
         [Fact]

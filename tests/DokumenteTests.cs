@@ -151,7 +151,7 @@ namespace Mibelix.Vvw.Tests
             return gespeichert;
         }
 
-        /// <summary>Issue 30: "Datei anzeigen" opens the contract's document in the store with the desktop's application.</summary>
+        /// <summary>"Datei anzeigen" opens the contract's document in the store with the desktop's application.</summary>
         [Fact]
         public void DateiAnzeigenOeffnetDasDokumentImSpeicher()
         {
@@ -160,7 +160,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// Issue 30: an encrypted document: "Datei anzeigen" opens a decrypted copy in checkout/ and lists it
+        /// An encrypted document: "Datei anzeigen" opens a decrypted copy in checkout/ and lists it
         /// in DlgCheckOutFiles; "Kopie einchecken" puts the changed copy encrypted back into the store.
         /// </summary>
         [Fact]

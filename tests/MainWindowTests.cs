@@ -113,7 +113,7 @@ namespace Mibelix.Vvw.Tests
             entry.Text = value;
         }
 
-        /// <summary>Issue 33: "Vertrag Schnellerfassung" (DlgVertragQuick): the new contract's node shows its text at once.</summary>
+        /// <summary>"Vertrag Schnellerfassung" (DlgVertragQuick): the new contract's node shows its text at once.</summary>
         [Fact]
         public void QuickEntryNodeShowsItsTextAtOnce()
         {
@@ -195,7 +195,7 @@ namespace Mibelix.Vvw.Tests
             frm.Close();
         }
 
-        /// <summary>Issue 30: Hilfe's "Updateinfo im Internet" hands its address to the desktop's opener (the stand-in xdg-open).</summary>
+        /// <summary>Hilfe's "Updateinfo im Internet" hands its address to the desktop's opener (the stand-in xdg-open).</summary>
         [Fact]
         public void UpdateinfoImInternetGehtAnXdgOpen()
         {

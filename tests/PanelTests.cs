@@ -283,7 +283,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// a contract panel that shows the person's name is deleted (FrmMain.removeFromTree disposes
+        /// A contract panel that shows the person's name is deleted (FrmMain.removeFromTree disposes
         /// it); renaming the person afterwards reaches no disposed panel.
         /// </summary>
         [Fact]

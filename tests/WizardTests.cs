@@ -191,7 +191,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// Issue 19: "Vertrag kopieren" (FrmMain.doCopy) with the person loaded in the main window puts a
+        /// "Vertrag kopieren" (FrmMain.doCopy) with the person loaded in the main window puts a
         /// copy of the contract to another person.
         /// </summary>
         [Fact]
@@ -207,7 +207,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// Issue 19: "Vertrag verschieben" (FrmMain.doAssign from the menu) moves the selected contract
+        /// "Vertrag verschieben" (FrmMain.doAssign from the menu) moves the selected contract
         /// of the loaded person to another person.
         /// </summary>
         [Fact]
@@ -229,7 +229,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// Issue 19: "Datenpfad ändern" (as DlgParameter starts it) moves the data folder; the program
+        /// "Datenpfad ändern" (as DlgParameter starts it) moves the data folder; the program
         /// then reads its persons from the new one.
         /// </summary>
         [Fact]
@@ -255,7 +255,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// Issue 33: the copied contract keeps its document as the others do, by name inside documentstore,
+        /// The copied contract keeps its document as the others do, by name inside documentstore,
         /// so that it still opens after "Datenpfad ändern".
         /// </summary>
         [Fact]
@@ -304,7 +304,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// Issue 20: "Auswerten" (FrmMain's ribbon button) with "Kostenübersicht pro Monat" for all
+        /// "Auswerten" (FrmMain's ribbon button) with "Kostenübersicht pro Monat" for all
         /// persons: each person's sum and the total are the contracts' amounts per month.
         /// </summary>
         [Fact]
@@ -331,7 +331,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// Issue 20: "Daten des aktuellen Vertrags ausgeben" prints the contract selected in the tree.
+        /// "Daten des aktuellen Vertrags ausgeben" prints the contract selected in the tree.
         /// </summary>
         [Fact]
         public void AktuellerVertragAlsPdf()
@@ -397,7 +397,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// Issue 20: the communication manager writes a letter to the partner of the selected contract from
+        /// The communication manager writes a letter to the partner of the selected contract from
         /// the user's own template as a text file and opens it.
         /// </summary>
         [Fact]
@@ -413,7 +413,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// Issue 30: the communication manager's e-mail channel writes the message to the partner's address
+        /// The communication manager's e-mail channel writes the message to the partner's address
         /// as an .eml (SmtpClient's pickup directory), notes it in the contract's communication list and
         /// hands the mailto address to the desktop's e-mail program.
         /// </summary>
@@ -432,7 +432,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// Issue 29: a "Kündigung" from the built-in template of the data folder that the build makes, through
+        /// A "Kündigung" from the built-in template of the data folder that the build makes, through
         /// the communication manager's text and Word channels; each letter is written and opened.
         /// </summary>
         [Fact]
@@ -474,7 +474,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// Issue 29: "Umzug auf neuen Rechner" (Extras) exports the data into the move file, and imports it on
+        /// "Umzug auf neuen Rechner" (Extras) exports the data into the move file, and imports it on
         /// the new computer, a fresh data folder whose only user is the Administrator that the program makes.
         /// </summary>
         [Fact]
@@ -509,7 +509,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// Issue 29: "Datenpfad ändern" in Extras → Benutzer / Parameter, then the dialog's OK: the users are
+        /// "Datenpfad ändern" in Extras → Benutzer / Parameter, then the dialog's OK: the users are
         /// written into the database in the new data path, the restart notice comes, and the next start reads
         /// the new data path.
         /// </summary>
@@ -570,7 +570,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// Issue 18: "Daten sichern" writes the backup, the person is deleted, "Daten wiederherstellen"
+        /// "Daten sichern" writes the backup, the person is deleted, "Daten wiederherstellen"
         /// brings it back.
         /// </summary>
         [Fact]
@@ -625,7 +625,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// Issue 28: "Mandantenzuordnung ändern" (Extras, FrmMain.doAssignUser as the Administrator): the
+        /// "Mandantenzuordnung ändern" (Extras, FrmMain.doAssignUser as the Administrator): the
         /// person's row paints its user chooser, the arrow opens the users and the second one chosen is stored.
         /// </summary>
         [Fact]
@@ -657,7 +657,7 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
-        /// Issue 28: "Import aus MIBELIX-BanCo" behind BanCo's key check: in the wizard that
+        /// "Import aus MIBELIX-BanCo" behind BanCo's key check: in the wizard that
         /// FrmMain.doBancoImport shows after setApiKey, the account row of page four and the insurance debit
         /// of last month, which the categorizer of the shipped categorize/DB_Kategorien.mdb finds (page
         /// five; the electricity bill lies before the default period of twelve months), paint their check
