@@ -317,7 +317,7 @@ namespace Mibelix.Vvw.Forms {
       this.treeView.ShowNodeToolTips = true;
       this.treeView.ShowPlusMinus = false;
       this.treeView.ShowRootLines = false;
-      this.treeView.Size = new System.Drawing.Size(WM_SYSCOMMAND, 465);
+      this.treeView.Size = new System.Drawing.Size(274, 465);
       this.treeView.TabIndex = 1;
       this.treeView.AfterCollapse += new System.Windows.Forms.TreeViewEventHandler(this.treeView_AfterCollapse);
       this.treeView.AfterExpand += new System.Windows.Forms.TreeViewEventHandler(this.treeView_AfterExpand);
@@ -389,7 +389,7 @@ namespace Mibelix.Vvw.Forms {
       this.pnlButtonsTop.Location = new System.Drawing.Point(7, 6);
       this.pnlButtonsTop.Margin = new System.Windows.Forms.Padding(4);
       this.pnlButtonsTop.Name = "pnlButtonsTop";
-      this.pnlButtonsTop.Size = new System.Drawing.Size(WM_SYSCOMMAND, 34);
+      this.pnlButtonsTop.Size = new System.Drawing.Size(274, 34);
       this.pnlButtonsTop.TabIndex = 2;
       this.lblUebersicht.BackColor = System.Drawing.Color.Transparent;
       this.lblUebersicht.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -405,14 +405,14 @@ namespace Mibelix.Vvw.Forms {
       this.pnlButtonsBottom.Location = new System.Drawing.Point(7, 505);
       this.pnlButtonsBottom.Margin = new System.Windows.Forms.Padding(4);
       this.pnlButtonsBottom.Name = "pnlButtonsBottom";
-      this.pnlButtonsBottom.Size = new System.Drawing.Size(WM_SYSCOMMAND, 57);
+      this.pnlButtonsBottom.Size = new System.Drawing.Size(274, 57);
       this.pnlButtonsBottom.TabIndex = 3;
       this.cmdAdd.ContextMenuStrip = this.mnuContext;
       this.cmdAdd.Dock = System.Windows.Forms.DockStyle.Bottom;
       this.cmdAdd.Location = new System.Drawing.Point(0, 5);
       this.cmdAdd.Margin = new System.Windows.Forms.Padding(4);
       this.cmdAdd.Name = "cmdAdd";
-      this.cmdAdd.Size = new System.Drawing.Size(WM_SYSCOMMAND, 26);
+      this.cmdAdd.Size = new System.Drawing.Size(274, 26);
       this.cmdAdd.TabIndex = 2;
       this.cmdAdd.Text = @"Neu";
       this.cmdAdd.UseVisualStyleBackColor = true;
@@ -445,7 +445,7 @@ namespace Mibelix.Vvw.Forms {
       this.cmdDelete.Location = new System.Drawing.Point(0, 31);
       this.cmdDelete.Margin = new System.Windows.Forms.Padding(4);
       this.cmdDelete.Name = "cmdDelete";
-      this.cmdDelete.Size = new System.Drawing.Size(WM_SYSCOMMAND, 26);
+      this.cmdDelete.Size = new System.Drawing.Size(274, 26);
       this.cmdDelete.TabIndex = 1;
       this.cmdDelete.Text = @"Entfernen";
       this.cmdDelete.UseVisualStyleBackColor = true;
