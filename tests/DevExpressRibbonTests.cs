@@ -9,8 +9,8 @@ namespace Mibelix.Vvw.Tests
 {
     public class DevExpressRibbonTests
     {
-        // The ribbon is built as FrmMain's designer code builds rbMain (FrmMain.5.cs, FrmMain.6.cs,
-        // FrmMain.2.Designer.cs), then shown and a button of the Start page clicked.
+        // The ribbon is built as FrmMain's designer code builds rbMain (FrmMain.InitializeComponent.cs, FrmMain.InitializeComponentPart2.cs,
+        // FrmMain.InitializeComponentPart4.cs), then shown and a button of the Start page clicked.
         [Fact]
         public void ClickOnRibbonButtonReachesItemClickHandler()
         {
