@@ -173,17 +173,17 @@ public class RowBuilderKilometerstaende : RowBuilderBase
 		{
 			return;
 		}
-		for (int num = CtlList.getRowCount() - 1; num > 0; num--)
+		for (int i = CtlList.getRowCount() - 1; i > 0; i--)
 		{
-			CtlRow row = CtlList.getRow(num);
+			CtlRow row = CtlList.getRow(i);
 			CtlRow ctlRow = null;
-			for (int num2 = num - 1; num2 >= 0; num2--)
+			for (int j = i - 1; j >= 0; j--)
 			{
 				// Dots are removed as thousands separators before parsing. An empty or non-numeric
 				// reading makes int.Parse throw.
-				if (int.Parse(((XmlNode)CtlList.getRow(num2).Tag).SelectSingleNode("./kilometerstand").InnerText.Replace(".", "")) > 0)
+				if (int.Parse(((XmlNode)CtlList.getRow(j).Tag).SelectSingleNode("./kilometerstand").InnerText.Replace(".", "")) > 0)
 				{
-					ctlRow = CtlList.getRow(num2);
+					ctlRow = CtlList.getRow(j);
 					break;
 				}
 			}
@@ -193,21 +193,21 @@ public class RowBuilderKilometerstaende : RowBuilderBase
 			}
 			XmlNode xmlNode = (XmlNode)row.Tag;
 			XmlNode xmlNode2 = (XmlNode)ctlRow.Tag;
-			int num3 = int.Parse(xmlNode.SelectSingleNode("./kilometerstand").InnerText.Replace(".", ""));
-			int num4 = int.Parse(xmlNode2.SelectSingleNode("./kilometerstand").InnerText.Replace(".", ""));
+			int kmStand = int.Parse(xmlNode.SelectSingleNode("./kilometerstand").InnerText.Replace(".", ""));
+			int kmStandVorher = int.Parse(xmlNode2.SelectSingleNode("./kilometerstand").InnerText.Replace(".", ""));
 			DateTime datum = DateTime.Parse(xmlNode2.SelectSingleNode("./datum").InnerText);
 			// Only whole days count. The dates are parsed with the current culture.
-			int num5 = DateTime.Parse(xmlNode.SelectSingleNode("./datum").InnerText).Subtract(datum).Days;
-			int num6 = num3 - num4;
+			int tage = DateTime.Parse(xmlNode.SelectSingleNode("./datum").InnerText).Subtract(datum).Days;
+			int kilometer = kmStand - kmStandVorher;
 			// Text is written only when both the days and the distance are positive. A falling
 			// reading or the same date leaves the cell empty.
-			if (num5 > 0 && num6 > 0)
+			if (tage > 0 && kilometer > 0)
 			{
 				// Example: readings 12.000 and 15.500, thirty days apart, give "Gefahrene
 				// Kilometer: 3,500 Km" (group separator depends on culture), then "innerhalb von
 				// 30 Tagen."
-				string text = "Gefahrene Kilometer: " + $"{num6:n0}" + " Km" + Environment.NewLine;
-				text = text + "innerhalb von " + num5 + " Tagen.";
+				string text = "Gefahrene Kilometer: " + $"{kilometer:n0}" + " Km" + Environment.NewLine;
+				text = text + "innerhalb von " + tage + " Tagen.";
 				// Index 2 is assumed to be the third column (col3) of the row.
 				refreshSingleCell(row, 2, text);
 			}
