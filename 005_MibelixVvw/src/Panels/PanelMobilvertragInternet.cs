@@ -244,16 +244,16 @@ namespace Mibelix.Vvw.Panels {
     /// </summary>
     public void fillWithQuickVertragData(XmlNode xNode) {
       if (xNode != null) {
-        var xQv = new XmlDocument();
-        xQv.LoadXml(xNode.InnerXml);
-        cmbAnbieter.Text = xQv.DocumentElement.SelectSingleNode("./anbieter").InnerText;
-        txtTarif.Text = xQv.DocumentElement.SelectSingleNode("./bezeichnung").InnerText;
-        datBindung.Text = xQv.DocumentElement.SelectSingleNode("./bindung").InnerText;
-        datKuendigung.Text = xQv.DocumentElement.SelectSingleNode("./kuendigung").InnerText;
+        var xDoc = new XmlDocument();
+        xDoc.LoadXml(xNode.InnerXml);
+        cmbAnbieter.Text = xDoc.DocumentElement.SelectSingleNode("./anbieter").InnerText;
+        txtTarif.Text = xDoc.DocumentElement.SelectSingleNode("./bezeichnung").InnerText;
+        datBindung.Text = xDoc.DocumentElement.SelectSingleNode("./bindung").InnerText;
+        datKuendigung.Text = xDoc.DocumentElement.SelectSingleNode("./kuendigung").InnerText;
         // Here the interval arrives as an index into cmbIntervall's items, not as item text as in
         // fillWithBancoData.
-        cmbIntervall.SelectedIndex = xQv.DocumentElement.SelectSingleNode("./zahlungsintervall").InnerTextAsInt();
-        numBeitrag.ValueAsDouble = xQv.DocumentElement.SelectSingleNode("./zahlbetrag").InnerTextAsDouble();
+        cmbIntervall.SelectedIndex = xDoc.DocumentElement.SelectSingleNode("./zahlungsintervall").InnerTextAsInt();
+        numBeitrag.ValueAsDouble = xDoc.DocumentElement.SelectSingleNode("./zahlbetrag").InnerTextAsDouble();
         // The price entry is made after amount and interval are set, because the handler is passed
         // those controls and reads them.
         var ePreisentwicklung = new PreisentwicklungsHandler();
