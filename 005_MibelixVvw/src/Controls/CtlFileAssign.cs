@@ -307,21 +307,21 @@ namespace Mibelix.Vvw.Controls
 		{
 			// Centres the buttons vertically. With height 128, padding 20/10 and a 28 px button:
 			// (128-20-10-28)/2+20 = 55.
-			float num = (float)(this.tpFile.Height - this.tpFile.Padding.Top - this.tpFile.Padding.Bottom - this.cmdFileShow.Height);
-			num /= 2f;
-			num += (float)this.tpFile.Padding.Top;
-			this.cmdFileShow.Top = (int)num;
-			this.cmdFileAssign.Top = (int)num;
-			this.cmdFileScan.Top = (int)num;
-			int num2 = 5;
+			float buttonTop = this.tpFile.Height - this.tpFile.Padding.Top - this.tpFile.Padding.Bottom - this.cmdFileShow.Height;
+			buttonTop /= 2f;
+			buttonTop += this.tpFile.Padding.Top;
+			this.cmdFileShow.Top = (int)buttonTop;
+			this.cmdFileAssign.Top = (int)buttonTop;
+			this.cmdFileScan.Top = (int)buttonTop;
+			int gap = 5;
 			// Buttons are right-aligned with a 5 px gap. With width 769, padding 10 and 131 px
 			// buttons: show 628, scan 492, assign 356.
-			int num3 = this.tpFile.Width - this.tpFile.Padding.Left - this.cmdFileShow.Width;
-			this.cmdFileShow.Left = num3;
-			num3 = num3 - num2 - this.cmdFileScan.Width;
-			this.cmdFileScan.Left = num3;
-			num3 = num3 - num2 - this.cmdFileAssign.Width;
-			this.cmdFileAssign.Left = num3;
+			int buttonLeft = this.tpFile.Width - this.tpFile.Padding.Left - this.cmdFileShow.Width;
+			this.cmdFileShow.Left = buttonLeft;
+			buttonLeft = buttonLeft - gap - this.cmdFileScan.Width;
+			this.cmdFileScan.Left = buttonLeft;
+			buttonLeft = buttonLeft - gap - this.cmdFileAssign.Width;
+			this.cmdFileAssign.Left = buttonLeft;
 		}
 
 		private void lblFile_TextChanged(object sender, EventArgs e)
@@ -329,11 +329,11 @@ namespace Mibelix.Vvw.Controls
 			// The label width is the text width plus 20. It is capped so the label stays clear of
 			// the remove icon and the assign button, e.g. 356-24-20 = 312.
 			this.lblFile.Width = TextRenderer.MeasureText(this.lblFile.Text, this.lblFile.Font).Width + 20;
-			int num = this.cmdFileAssign.Left - this.picRemove.Width - 20;
-			if (this.lblFile.Width > num)
+			int maxWidth = this.cmdFileAssign.Left - this.picRemove.Width - 20;
+			if (this.lblFile.Width > maxWidth)
 			{
 				this.lblFile.AutoEllipsis = true;
-				this.lblFile.Width = num;
+				this.lblFile.Width = maxWidth;
 			}
 			this.picRemove.Visible = !string.IsNullOrEmpty(this.lblFile.Text);
 		}
@@ -351,18 +351,18 @@ namespace Mibelix.Vvw.Controls
 
 		private void cmdFileScan_Click(object sender, EventArgs e)
 		{
-			bool flag = false;
+			bool noScanner = false;
 			try
 			{
 				this.twain.OpenDSM();
-				flag = (this.twain.SourcesCount <= 0);
+				noScanner = (this.twain.SourcesCount <= 0);
 			}
 			catch (Exception)
 			{
 				// Any failure to open the source manager is treated as "no scanner".
-				flag = true;
+				noScanner = true;
 			}
-			if (flag)
+			if (noScanner)
 			{
 				string text = "Es konnte leider kein angeschlossener Scanner in Ihrem System gefunden werden.\n";
 				text += "Ein Scannen ist daher nicht möglich.";
@@ -373,51 +373,51 @@ namespace Mibelix.Vvw.Controls
 				DlgScanning dlgScanning = new DlgScanning(this.twain);
 				if (dlgScanning.ShowDialog(this) == DialogResult.OK)
 				{
-					string text2 = dlgScanning.Filename;
+					string filename = dlgScanning.Filename;
 					string filetype = dlgScanning.Filetype;
 					// The user's extension is replaced by the chosen type, which ends in ".PDF",
 					// ".PNG" and so on, e.g. "Vertrag.docx" becomes "Vertrag.PDF". An empty name
 					// gets a GUID.
-					if (text2.LastIndexOf(".") != -1)
+					if (filename.LastIndexOf(".") != -1)
 					{
-						text2 = text2.Substring(0, text2.LastIndexOf("."));
+						filename = filename.Substring(0, filename.LastIndexOf("."));
 					}
-					if (!(text2.Length > 0))
+					if (!(filename.Length > 0))
 					{
-						text2 = Guid.NewGuid().ToString();
+						filename = Guid.NewGuid().ToString();
 					}
-					text2 += filetype;
-					this.lblFile.Text = text2;
-					text2 = Path.Combine(Path.GetTempPath(), text2);
+					filename += filetype;
+					this.lblFile.Text = filename;
+					filename = Path.Combine(Path.GetTempPath(), filename);
 					// Only PDF keeps every scanned page. The image formats save just the first
 					// one.
 					if (filetype.EndsWith(".PDF"))
 					{
-						this.saveAsPdf(text2, dlgScanning.ScannedImages);
+						this.saveAsPdf(filename, dlgScanning.ScannedImages);
 					}
 					else if (filetype.EndsWith(".BMP"))
 					{
-						dlgScanning.ScannedImages[0].Save(text2, ImageFormat.Bmp);
+						dlgScanning.ScannedImages[0].Save(filename, ImageFormat.Bmp);
 					}
 					else if (filetype.EndsWith(".GIF"))
 					{
-						dlgScanning.ScannedImages[0].Save(text2, ImageFormat.Gif);
+						dlgScanning.ScannedImages[0].Save(filename, ImageFormat.Gif);
 					}
 					else if (filetype.EndsWith(".JPEG"))
 					{
-						dlgScanning.ScannedImages[0].Save(text2, ImageFormat.Jpeg);
+						dlgScanning.ScannedImages[0].Save(filename, ImageFormat.Jpeg);
 					}
 					else if (filetype.EndsWith(".PNG"))
 					{
-						dlgScanning.ScannedImages[0].Save(text2, ImageFormat.Png);
+						dlgScanning.ScannedImages[0].Save(filename, ImageFormat.Png);
 					}
 					else if (filetype.EndsWith(".TIFF"))
 					{
-						dlgScanning.ScannedImages[0].Save(text2, ImageFormat.Tiff);
+						dlgScanning.ScannedImages[0].Save(filename, ImageFormat.Tiff);
 					}
 					// The temp file is deleted only after it has been copied into the store.
-					this.doAcceptFile(text2);
-					File.Delete(text2);
+					this.doAcceptFile(filename);
+					File.Delete(filename);
 				}
 				dlgScanning.Dispose();
 				dlgScanning = null;
