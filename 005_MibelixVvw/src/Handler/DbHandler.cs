@@ -475,20 +475,20 @@ namespace Mibelix.Vvw.Handler
             if (string.IsNullOrEmpty(id))
                 return false;
             bool iRet = false;
-            OleDbCommand me = new OleDbCommand();
-            me.Connection = con;
-            me.Transaction = trans;
+            OleDbCommand cmd = new OleDbCommand();
+            cmd.Connection = con;
+            cmd.Transaction = trans;
             if (alternativeSql == null)
-                me.CommandText = "SELECT id FROM " + tbl + " WHERE id = @id";
+                cmd.CommandText = "SELECT id FROM " + tbl + " WHERE id = @id";
             else
-                me.CommandText = alternativeSql;
-            me.Parameters.Add(new OleDbParameter("@id", maskId(id)));
+                cmd.CommandText = alternativeSql;
+            cmd.Parameters.Add(new OleDbParameter("@id", maskId(id)));
             if (username != null)
-                me.Parameters.Add(new OleDbParameter("@username", username));
-            OleDbDataReader reader = me.ExecuteReader();
+                cmd.Parameters.Add(new OleDbParameter("@username", username));
+            OleDbDataReader reader = cmd.ExecuteReader();
             iRet = reader.Read();
             reader.Close();
-            me.Dispose();
+            cmd.Dispose();
             return iRet;
         }
         #endregion
