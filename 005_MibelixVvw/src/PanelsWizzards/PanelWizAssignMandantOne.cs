@@ -28,18 +28,18 @@ namespace Mibelix.Vvw.PanelsWizzards
         {
             // This adjustment is in addition to base.checkLargeFonts(). The heading height is
             // adapted only when large fonts are active.
-            LargeFontsChecker.LargeFontsObject obj1 = LargeFontsChecker.getInstance().check4LargeFonts();
-            if (obj1.IsLargeFonts)
+            LargeFontsChecker.LargeFontsObject lfo = LargeFontsChecker.getInstance().check4LargeFonts();
+            if (lfo.IsLargeFonts)
             {
-                new Mibelix.Vvw.Helper.LargeFontsAdaptHelper().doAdaptHeight(this.lblHeading, obj1);
+                new Mibelix.Vvw.Helper.LargeFontsAdaptHelper().doAdaptHeight(this.lblHeading, lfo);
             }
             // A single "\n" breaks a line, and "\n\n" separates paragraphs in the label.
-            string text1 = "Hier können Sie einen bereits erfassten Vertragsnehmer (Mandanten) einem Benutzer zuordnen.\n";
-            text1 = text1 + "Info: Standardmäßig wird ein neuer Vertragsnehmer dem Benutzer zugeordnet welcher ihn erstellt hat.\n\n";
-            text1 = text1 + "Hierdurch können Sie den erfassten Benutzern Ihre Mandanten für die Sie zuständig sind zuordnen. \n\n";
-            text1 = text1 + "In der Benutzerverwaltung (Menüpunkt: Extras - Benutzer/Parameter - Benutzer ändern) kann der Administrator jedem Benutzer das Recht erteilen, alle erfassten Vertragsnehmer oder nur seine eigenen Vertragsnehmer (Mandanten) zu sehen und zu bearbeiten. \n\n";
-            text1 = text1 + "Bitte klicken Sie auf \"Weiter\", um mit dem Änderungsvorgang zu beginnen.";
-            this.lblText.Text = text1;
+            string text = "Hier können Sie einen bereits erfassten Vertragsnehmer (Mandanten) einem Benutzer zuordnen.\n";
+            text = text + "Info: Standardmäßig wird ein neuer Vertragsnehmer dem Benutzer zugeordnet welcher ihn erstellt hat.\n\n";
+            text = text + "Hierdurch können Sie den erfassten Benutzern Ihre Mandanten für die Sie zuständig sind zuordnen. \n\n";
+            text = text + "In der Benutzerverwaltung (Menüpunkt: Extras - Benutzer/Parameter - Benutzer ändern) kann der Administrator jedem Benutzer das Recht erteilen, alle erfassten Vertragsnehmer oder nur seine eigenen Vertragsnehmer (Mandanten) zu sehen und zu bearbeiten. \n\n";
+            text = text + "Bitte klicken Sie auf \"Weiter\", um mit dem Änderungsvorgang zu beginnen.";
+            this.lblText.Text = text;
         }
 
         /// <summary>
