@@ -31,8 +31,7 @@ namespace Mibelix.Vvw.PanelsWizzards
 
         private void init()
         {
-            string text1 = "Wählen Sie bitte rechts in jeder Zeile, welchem Benutzer der Vertragsnehmer (Mandant) zugeordnet sein soll.";
-            this.lblText.Text = text1;
+            this.lblText.Text = "Wählen Sie bitte rechts in jeder Zeile, welchem Benutzer der Vertragsnehmer (Mandant) zugeordnet sein soll.";
             // This replaces the designer's tag "liste", so the row data is carried only by
             // lblValues under "rows".
             this.lstVertragsnehmer.XmlTag = null;
