@@ -65,18 +65,18 @@ namespace Mibelix.Vvw.PanelsWizzards
 
         public override bool plausi()
         {
-            string text1 = "";
+            string rowsXml = "";
             // Builds one fragment per row, e.g.
             // "<row><person_database_id>7</person_database_id><user>…</user></row>". An empty list
             // gives an empty string, and the page always validates.
             foreach (Mibelix.Vvw.Controls.CtlRow row in this.lstVertragsnehmer.getRows())
             {
-                text1 = text1 + "<row>";
-                text1 = (text1 + "<person_database_id>" + ((Mibelix.Vvw.Handler.DbHandler.DbResultObject) row.Tag).DatabaseId) + "</person_database_id>";
-                text1 = (text1 + "<user>" + row.getColText(3)) + "</user>";
-                text1 = text1 + "</row>";
+                rowsXml = rowsXml + "<row>";
+                rowsXml = rowsXml + "<person_database_id>" + ((Mibelix.Vvw.Handler.DbHandler.DbResultObject) row.Tag).DatabaseId + "</person_database_id>";
+                rowsXml = rowsXml + "<user>" + row.getColText(3) + "</user>";
+                rowsXml = rowsXml + "</row>";
             }
-            this.lblValues.Text = text1;
+            this.lblValues.Text = rowsXml;
             return true;
         }
 
