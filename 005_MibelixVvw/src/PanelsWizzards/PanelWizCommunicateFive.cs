@@ -45,10 +45,10 @@ namespace Mibelix.Vvw.PanelsWizzards
             // A stored filename for the current user preselects the own-template option and
             // overrides the designer default "Vertragskündigung". With none stored, that default
             // stays.
-            string text1 = MyGlobal.config.Config.getUserObject4ActualUser().CommunicationOwnTemplateFilename;
-            if (!string.IsNullOrEmpty(text1))
+            string ownTemplateFilename = MyGlobal.config.Config.getUserObject4ActualUser().CommunicationOwnTemplateFilename;
+            if (!string.IsNullOrEmpty(ownTemplateFilename))
             {
-                this.lblFilenameOwnTemplate.Text = text1;
+                this.lblFilenameOwnTemplate.Text = ownTemplateFilename;
                 this.optEigeneVorlage.Checked = true;
             }
             // Called explicitly because setting Checked on an option that is already checked
@@ -91,30 +91,30 @@ namespace Mibelix.Vvw.PanelsWizzards
         private void cmdTemplateInfos_Click(object sender, EventArgs e)
         {
             base.Cursor = Cursors.WaitCursor;
-            DlgCommunicationOwnTemplateInfo info1 = new DlgCommunicationOwnTemplateInfo();
-            info1.ShowDialog(this);
+            DlgCommunicationOwnTemplateInfo dlgInfo = new DlgCommunicationOwnTemplateInfo();
+            dlgInfo.ShowDialog(this);
             // A form shown with ShowDialog is not disposed on close, so it is disposed here.
-            info1.Dispose();
-            info1 = null;
+            dlgInfo.Dispose();
+            dlgInfo = null;
             base.Cursor = Cursors.Default;
         }
 
         private void cmdSelectTemplate_Click(object sender, EventArgs e)
         {
-            OpenFileDialog dialog1 = new OpenFileDialog();
+            OpenFileDialog ofDlg = new OpenFileDialog();
             if (!string.IsNullOrEmpty(this.lblFilenameOwnTemplate.Text))
             {
-                dialog1.FileName = this.lblFilenameOwnTemplate.Text;
+                ofDlg.FileName = this.lblFilenameOwnTemplate.Text;
             }
-            dialog1.RestoreDirectory = true;
+            ofDlg.RestoreDirectory = true;
             // FilterIndex is 1-based, so 1 selects the first pair, "Alle Dateien".
-            dialog1.Filter = "Alle Dateien (*.*)|*.*|Textdateien (*.txt)|*.txt|Microsoft Word (*.dotx, *.dot, *.docx, *.doc)|*.dotx;*.dot;*.docx;*.doc|Open Office (*.ott, *.odt)| *.ott;*.odt|E-Mail Dateien (*.eml)| *.eml";
-            dialog1.FilterIndex = 1;
-            dialog1.Multiselect = false;
-            dialog1.Title = "Eigene Vorlage auswählen";
-            if (dialog1.ShowDialog() == DialogResult.OK)
+            ofDlg.Filter = "Alle Dateien (*.*)|*.*|Textdateien (*.txt)|*.txt|Microsoft Word (*.dotx, *.dot, *.docx, *.doc)|*.dotx;*.dot;*.docx;*.doc|Open Office (*.ott, *.odt)| *.ott;*.odt|E-Mail Dateien (*.eml)| *.eml";
+            ofDlg.FilterIndex = 1;
+            ofDlg.Multiselect = false;
+            ofDlg.Title = "Eigene Vorlage auswählen";
+            if (ofDlg.ShowDialog() == DialogResult.OK)
             {
-                this.lblFilenameOwnTemplate.Text = dialog1.FileName;
+                this.lblFilenameOwnTemplate.Text = ofDlg.FileName;
             }
             else
             {
