@@ -39,12 +39,12 @@ namespace Mibelix.Vvw.PanelsWizzards
 
         public class MyComparator : IComparer<DbHandler.DbResultObject>
         {
-            public int Compare(DbHandler.DbResultObject obj1, DbHandler.DbResultObject obj2)
+            public int Compare(DbHandler.DbResultObject x, DbHandler.DbResultObject y)
             {
                 // DateTime.Parse uses the current culture, and a document without
                 // infos/saving_time throws here. The ascending result puts older templates first.
-                DateTime time1 = DateTime.Parse(obj1.Document.DocumentElement.SelectSingleNode("./infos/saving_time").InnerText);
-                DateTime time2 = DateTime.Parse(obj2.Document.DocumentElement.SelectSingleNode("./infos/saving_time").InnerText);
+                DateTime time1 = DateTime.Parse(x.Document.DocumentElement.SelectSingleNode("./infos/saving_time").InnerText);
+                DateTime time2 = DateTime.Parse(y.Document.DocumentElement.SelectSingleNode("./infos/saving_time").InnerText);
                 return time1.CompareTo(time2);
             }
         }
