@@ -770,7 +770,7 @@ namespace Mibelix.Vvw.Panels
             this.pnlContainer.noResize = false;
             this.pnlContainer.Size = new System.Drawing.Size(830, 472);
             this.pnlContainer.TabIndex = 4;
-            this.pnlContainer.XmlElementType = default(Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType);
+            this.pnlContainer.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.pnlContainer.XmlTag = null;
             // 
             // pnlVertraege
@@ -801,7 +801,7 @@ namespace Mibelix.Vvw.Panels
             this.lstVertraege.Size = new System.Drawing.Size(830, 267);
             this.lstVertraege.TabIndex = 4;
             this.lstVertraege.WatermarkText = null;
-            this.lstVertraege.XmlElementType = default(Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType);
+            this.lstVertraege.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.lstVertraege.XmlTag = "vertraege";
             this.lstVertraege.RowDoubleClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(this.lstVertraege_RowDoubleClicked);
             this.lstVertraege.RowPositionsHaveChanged += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.EventArgsSwitchPositions>(this.lstVertraege_RowPositionsHaveChanged);
@@ -916,7 +916,7 @@ namespace Mibelix.Vvw.Panels
             this.lstPersonen.Size = new System.Drawing.Size(830, 125);
             this.lstPersonen.TabIndex = 0;
             this.lstPersonen.WatermarkText = null;
-            this.lstPersonen.XmlElementType = default(Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType);
+            this.lstPersonen.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
             this.lstPersonen.XmlTag = "personen";
             this.lstPersonen.RowDoubleClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(this.lstPersonen_RowDoubleClicked);
             this.lstPersonen.RowClicked += new System.EventHandler<Mibelix.Vvw.Controls.CtlSpecialList.CtlSpecialListEventArgs>(this.lstPersonen_RowClicked);
