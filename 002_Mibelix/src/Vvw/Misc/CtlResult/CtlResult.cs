@@ -237,7 +237,7 @@ namespace Mibelix.Vvw.Misc.CtlResult
             // direct access to them, this method allow us to add the handlers we
             // want, when a control is added
 
-            Classes4All.ActiveXControlHelpers.WireUpHandlers((System.Windows.Forms.Control)e.Control, new System.EventHandler(ValidationHandler));
+            Classes4All.ActiveXControlHelpers.WireUpHandlers(e.Control, new System.EventHandler(ValidationHandler));
         }
         // invoked from several control events
         internal void ValidationHandler(object sender, EventArgs e)
@@ -680,7 +680,7 @@ namespace Mibelix.Vvw.Misc.CtlResult
                         }
                         else if (row.getValues()[j] is Row.RowBitmap)
                         {
-                            lbl.Image = (Image)((Row.RowBitmap)row.getValues()[j]).Bmp;
+                            lbl.Image = ((Row.RowBitmap)row.getValues()[j]).Bmp;
                             lbl.ImageAlign = mapContentAlignment(_lstCols[j].Alignment);
                             if (row.getValues()[j] is Row.RowBitmap)
                             {
@@ -714,7 +714,7 @@ namespace Mibelix.Vvw.Misc.CtlResult
                         {
                             // Grows the height by half, using integer division. Example: 23 px
                             // becomes 23 + 11 = 34 px, and an 8 pt font grows to 8 + 3 = 11 pt.
-                            lbl.Height = lbl.Height + Convert.ToInt32(lbl.Height / 2);
+                            lbl.Height = lbl.Height + lbl.Height / 2;
                             lbl.Font = new Font(lbl.Font.FontFamily, lbl.Font.Size + Convert.ToInt32(lbl.Font.Size/3), lbl.Font.Style);
                             lbl.ForeColor = _bordercolor;
 
@@ -847,7 +847,7 @@ namespace Mibelix.Vvw.Misc.CtlResult
         private void adaptColumnsForScrollbar()
         {
             //take the space the ScrollBar needs to adapt the cols
-            doAdapt(-1*(double)SystemInformation.VerticalScrollBarWidth);
+            doAdapt(-1*SystemInformation.VerticalScrollBarWidth);
         }
 
         public void adaptBecauseOfResize(int baseWidth)
@@ -859,7 +859,7 @@ namespace Mibelix.Vvw.Misc.CtlResult
             _hasScrollBar = _internalHeight > flow.Height;
             // Extra width = current width minus the base width minus the scrollbar. Example: Width
             // 700, BaseWidth 612 and a 17 px scrollbar give 71 px to share out.
-            doAdapt((double)(this.Width - baseWidth  - Convert.ToInt32((_hasScrollBar  ? SystemInformation.VerticalScrollBarWidth : 0))));
+            doAdapt(this.Width - baseWidth  - (_hasScrollBar  ? SystemInformation.VerticalScrollBarWidth : 0));
             dockFlow();
             flow.Refresh();
             // Also clears _layoutIsSuspended and runs the resize routine, so border, triangle and
