@@ -1204,7 +1204,7 @@ namespace Mibelix.Vvw.Misc.CtlDateEntry
             m_Consume = true;
 
             // nur haendeln, wenn wir noch im gueltigen Bereich sind, oder wenn hinter dem "__" eine Löschen-Taste ist
-            if (ch >= EDGE_SUNKEN && !(e.KeyCode == Keys.Back))
+            if (ch >= 10 && !(e.KeyCode == Keys.Back))
                 return;
 
             if (e.KeyCode == Keys.Down)
