@@ -450,7 +450,7 @@ namespace Mibelix.Vvw.Misc.CtlMiscThings {
                     if(kvp.Key != null){
                         if(!kvp.Key.IsDisposed){
                             if(kvp.Key.Handle.Equals(handle)){
-                                return (kvp.Value as BaseValues);
+                                return kvp.Value;
                             }
                         }
                     }                    
