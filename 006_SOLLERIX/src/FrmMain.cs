@@ -55,12 +55,12 @@ namespace SOLLERIX
             string DeviceID = "";
             UInt32 VolSer = 0;
 
-            UInt32 b = 0;
+            UInt32 unused = 0;
 
-            // Only the serial number is wanted, so both name buffers are null with size 0. b is
+            // Only the serial number is wanted, so both name buffers are null with size 0. unused is
             // still 0 when the sizes are passed, then takes the component length and flags. A zero
             // return means failure.
-            if (GetVolumeInformation(drive, null, b, ref VolSer, ref b, ref b, null, b) == 0)
+            if (GetVolumeInformation(drive, null, unused, ref VolSer, ref unused, ref unused, null, unused) == 0)
             {
                 // A failed read stops init before the grid is filled.
                 throw new ArgumentNullException("Couldn't read serial number");
@@ -71,7 +71,7 @@ namespace SOLLERIX
             // DriveInfo is given only the first character, e.g. "E". This works only when the root
             // is a drive-letter path.
             System.IO.DriveInfo di = new System.IO.DriveInfo(drive.Substring(0, 1));
-            var o = new DataObject
+            var data = new DataObject
             {
                 _driveType = di.DriveType.ToString(),
                 _name = di.Name,
@@ -82,7 +82,7 @@ namespace SOLLERIX
                 _ID = DeviceID,
             };
 
-            pg.SelectedObject = o;
+            pg.SelectedObject = data;
         }
 
         private void FrmMain_Load(object sender, EventArgs e)
