@@ -43,16 +43,16 @@ namespace Mibelix.Vvw.Misc.Packaging
 
         public void writeToStream(FileStream fs)
         {
-            BinaryWriter br = new BinaryWriter(fs, Encoding.Unicode);
+            BinaryWriter bw = new BinaryWriter(fs, Encoding.Unicode);
 
-            br.Write(HeaderVersion);
-            br.Write(FileName);
-            br.Write(OriginalFileName);
-            br.Write(IsCrypted);
-            br.Write(IsZipped);
-            br.Write(Description);
-            br.Write((int)FileType);
-            br.Write(ContentLength);
+            bw.Write(HeaderVersion);
+            bw.Write(FileName);
+            bw.Write(OriginalFileName);
+            bw.Write(IsCrypted);
+            bw.Write(IsZipped);
+            bw.Write(Description);
+            bw.Write((int)FileType);
+            bw.Write(ContentLength);
 
         }
 

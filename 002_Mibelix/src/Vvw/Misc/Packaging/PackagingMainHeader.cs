@@ -28,13 +28,13 @@ namespace Mibelix.Vvw.Misc.Packaging
 
         public void writeToStream(FileStream fs)
         {
-            BinaryWriter br = new BinaryWriter(fs, Encoding.Unicode);
+            BinaryWriter bw = new BinaryWriter(fs, Encoding.Unicode);
 
-            br.Write(Headerversion);
-            br.Write(EntryCount);
-            br.Write(ProgramName);
-            br.Write(TimeStamp);
-            br.Write(Description);
+            bw.Write(Headerversion);
+            bw.Write(EntryCount);
+            bw.Write(ProgramName);
+            bw.Write(TimeStamp);
+            bw.Write(Description);
 
         }
 
