@@ -229,11 +229,11 @@ namespace Mibelix.Vvw.Misc.Packaging
             CryptoStream encStream = new CryptoStream(fsTarget,RijndaelCipher.CreateEncryptor(keyBytes, ivBytes), CryptoStreamMode.Write);
 
             byte[] arr = new byte[1024];
-            int br = 0;
+            int bytesRead = 0;
 
-            while ((br=fs.Read(arr,0,arr.Length)) > 0)
+            while ((bytesRead=fs.Read(arr,0,arr.Length)) > 0)
             {
-                encStream.Write(arr, 0, br);
+                encStream.Write(arr, 0, bytesRead);
             }
 
             encStream.Close();
@@ -263,11 +263,11 @@ namespace Mibelix.Vvw.Misc.Packaging
             CryptoStream encStream = new CryptoStream(fs, RijndaelCipher.CreateDecryptor(keyBytes, ivBytes), CryptoStreamMode.Read);
 
             byte[] arr = new byte[1024];
-            int br = 0;
+            int bytesRead = 0;
 
-            while ((br = encStream.Read(arr, 0, arr.Length)) > 0)
+            while ((bytesRead = encStream.Read(arr, 0, arr.Length)) > 0)
             {
-                fsTarget.Write(arr, 0, br);
+                fsTarget.Write(arr, 0, bytesRead);
             }
 
             encStream.Close();
