@@ -33,8 +33,8 @@ namespace Mibelix.Vvw.Misc.PlaceholderDocuments
 
         public Boolean isAvailable()
         {
-            RegistryKey rk2 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SOFTWARE\\OpenOffice", false);
-            return rk2 != null;
+            RegistryKey rk = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SOFTWARE\\OpenOffice", false);
+            return rk != null;
         }
 
         public void openDocumentFromTemplate(string filenameTemplate)
