@@ -103,13 +103,13 @@ namespace Mibelix.Vvw.Controls
 			{
 				LargeFontsAdaptHelper largeFontsAdaptHelper = new LargeFontsAdaptHelper();
 				largeFontsAdaptHelper.doAdaptLeft(this.ctlInfo, MyGlobal.lfObj);
-				Button[] array = new Button[]
+				Button[] buttons = new Button[]
 				{
 					this.cmdFileAssign,
 					this.cmdFileScan,
 					this.cmdFileShow
 				};
-				foreach (Control control in array)
+				foreach (Control control in buttons)
 				{
 					largeFontsAdaptHelper.doAdaptWidth(control, MyGlobal.lfObj);
 					largeFontsAdaptHelper.doAdaptHeightAndTop(control, MyGlobal.lfObj);
@@ -245,15 +245,15 @@ namespace Mibelix.Vvw.Controls
 		private void handleDragDrop(DragEventArgs e)
 		{
 			DragDropHelper dragDropHelper = new DragDropHelper();
-			DragDropHelper.DragDropFile[] array = dragDropHelper.extractFiles(e);
-			if (array != null && array.Length != 0)
+			DragDropHelper.DragDropFile[] files = dragDropHelper.extractFiles(e);
+			if (files != null && files.Length != 0)
 			{
 				// Only the first dropped file is used. An e-mail drop's temp file is deleted only
 				// after doAcceptFile has copied it into the store.
-				this.doAcceptFile(array[0].Filename);
-				if (array[0].DropType == DragDropHelper.DragDropFile.EnumDropType.eEmailDrop)
+				this.doAcceptFile(files[0].Filename);
+				if (files[0].DropType == DragDropHelper.DragDropFile.EnumDropType.eEmailDrop)
 				{
-					dragDropHelper.deleteTempFile(array[0]);
+					dragDropHelper.deleteTempFile(files[0]);
 				}
 			}
 		}
