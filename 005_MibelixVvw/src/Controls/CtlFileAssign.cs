@@ -94,7 +94,7 @@ namespace Mibelix.Vvw.Controls
 			this.twain.IsTwain2Enable = false;
 			// TWAIN 2 is used only when the process was started with the ENABLE_TWAIN2 argument.
 			// It is never used in the designer.
-			if (!base.DesignMode && ((IEnumerable<string>)Environment.GetCommandLineArgs()).Contains<string>("ENABLE_TWAIN2"))
+			if (!base.DesignMode && Environment.GetCommandLineArgs().Contains("ENABLE_TWAIN2"))
 			{
 				this.twain.IsTwain2Enable = true;
 			}
