@@ -223,19 +223,19 @@ namespace Mibelix.Vvw.Controls
 				// Each image gets its own A4 page. It is anchored at the bottom-left corner and
 				// scaled to fit within the page.
 				Document document = new Document(PageSize.A4);
-				PdfWriter instance = PdfWriter.GetInstance(document, fileStream);
+				PdfWriter writer = PdfWriter.GetInstance(document, fileStream);
 				document.Open();
-				foreach (Image current in lst)
+				foreach (Image image in lst)
 				{
 					// The bitmap is passed to iTextSharp as PNG, which is lossless.
 					MemoryStream png = new MemoryStream();
-					current.Save(png, ImageFormat.Png);
-					iTextSharp.text.Image instance2 = iTextSharp.text.Image.GetInstance(png.ToArray());
-					instance2.SetAbsolutePosition(0f, 0f);
-					instance2.Alignment = 1;
-					instance2.ScaleToFit(PageSize.A4.Width, PageSize.A4.Height);
+					image.Save(png, ImageFormat.Png);
+					iTextSharp.text.Image pdfImage = iTextSharp.text.Image.GetInstance(png.ToArray());
+					pdfImage.SetAbsolutePosition(0f, 0f);
+					pdfImage.Alignment = 1;
+					pdfImage.ScaleToFit(PageSize.A4.Width, PageSize.A4.Height);
 					document.NewPage();
-					instance.DirectContent.AddImage(instance2, false);
+					writer.DirectContent.AddImage(pdfImage, false);
 				}
 				document.Close();
 			}
