@@ -232,7 +232,7 @@ namespace Mibelix.Vvw.Controls
 					image.Save(png, ImageFormat.Png);
 					iTextSharp.text.Image pdfImage = iTextSharp.text.Image.GetInstance(png.ToArray());
 					pdfImage.SetAbsolutePosition(0f, 0f);
-					pdfImage.Alignment = 1;
+					pdfImage.Alignment = iTextSharp.text.Image.MIDDLE_ALIGN;
 					pdfImage.ScaleToFit(PageSize.A4.Width, PageSize.A4.Height);
 					document.NewPage();
 					writer.DirectContent.AddImage(pdfImage, false);
