@@ -152,10 +152,10 @@ namespace Mibelix.Vvw.Controls
 			// An empty name does nothing.
 			if (filename.Length > 0)
 			{
-				string text = this.composeLocationInDocumentstore(filename);
-				if (!File.Exists(text))
+				string location = this.composeLocationInDocumentstore(filename);
+				if (!File.Exists(location))
 				{
-					MessageBox.Show("Die Datei '" + text + "' kann leider nicht gefunden werden.", "MIBELIX-VVW Vertragsverwaltung", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					MessageBox.Show("Die Datei '" + location + "' kann leider nicht gefunden werden.", "MIBELIX-VVW Vertragsverwaltung", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
 				else
 				{
@@ -166,11 +166,11 @@ namespace Mibelix.Vvw.Controls
 						if (MyGlobal.cryptTypeDs == DokumentCryptChangeHandler.EnumCryptType.eHighSecure)
 						{
 							DokumentCheckInCheckOutHandler dokumentCheckInCheckOutHandler = new DokumentCheckInCheckOutHandler();
-							dokumentCheckInCheckOutHandler.doCheckOut(text);
+							dokumentCheckInCheckOutHandler.doCheckOut(location);
 						}
 						else
 						{
-							Misc.Classes.ShellStarter.open(text);
+							Misc.Classes.ShellStarter.open(location);
 						}
 					}
 					catch (Exception)
