@@ -221,7 +221,7 @@ namespace Mibelix.Vvw
 			if (!reminderStart)
 			{
 				//nur bei nicht-Autobackup
-				if (MyGlobal.config.Config.AutobackupActivated && MyGlobal.config.Config.AutobackupCount > 0 && MyGlobal.config.Config.AutobackupTime == 0)
+				if (MyGlobal.config.Config.AutobackupActivated && MyGlobal.config.Config.AutobackupCount > 0 && MyGlobal.config.Config.AutobackupTime == MyConst.AUTOBACKUPTIME_PRG_START)
 				{
 					if (!(Environment.GetCommandLineArgs().Contains("NOAUTOBACKUP")))
 					{
@@ -623,7 +623,7 @@ namespace Mibelix.Vvw
 			{
 				// This is the exit-time counterpart of the start backup, guarded by AutobackupTime
 				// == 1. NOAUTOBACKUP suppresses both.
-				if (MyGlobal.config.Config.AutobackupActivated && MyGlobal.config.Config.AutobackupCount > 0 && MyGlobal.config.Config.AutobackupTime == 1)
+				if (MyGlobal.config.Config.AutobackupActivated && MyGlobal.config.Config.AutobackupCount > 0 && MyGlobal.config.Config.AutobackupTime == MyConst.AUTOBACKUPTIME_PRG_END)
 				{
 					if (!(Environment.GetCommandLineArgs().Contains("NOAUTOBACKUP")))
 					{

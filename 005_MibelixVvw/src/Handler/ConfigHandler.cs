@@ -419,7 +419,7 @@ namespace Mibelix.Vvw.Handler
             Config.AutobackupActivated = true;
             Config.AutobackupCount = 5;
             Config.AutobackupPath = System.IO.Path.Combine(Mibelix.Vvw.Classes.Sys.getDataPath(), "autobackup");
-            Config.AutobackupTime = 0;
+            Config.AutobackupTime = MyConst.AUTOBACKUPTIME_PRG_START;
             Config.BackupWarningActivated = false;
             Config.BackupWarningDays = 1;
             Config.TerminerinnerungComputerstart = false;
