@@ -70,7 +70,7 @@ namespace Mibelix.Vvw
 			dotNetVer = new Misc.DotNetVersionHandler.DotNetVersionHandler();
 			// Major 4, minor 0 is the minimum runtime. When the check fails the program ends
 			// before any data access.
-			dotNetRightVersion = dotNetVer.checkRightDotNetVersion(4, 0, "MIBELIX-VVW Vertragsverwaltung");
+			dotNetRightVersion = dotNetVer.checkRightDotNetVersion(MyConst.DOT_NET_MAJOR_NUMBER, MyConst.DOT_NET_MINOR_NUMBER, "MIBELIX-VVW Vertragsverwaltung");
 			if (!dotNetRightVersion)
 			{
 				//dann Programmende
