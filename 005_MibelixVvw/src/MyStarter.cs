@@ -642,7 +642,7 @@ namespace Mibelix.Vvw
 				// The counter rises on every exit, including early exits before login. On the
 				// fifth exit it resets to 0 and a document reorg plus database compact runs. Exits
 				// 1 to 4 only save the counter.
-				if (MyGlobal.config.Config.CompactCounter >= 5)
+				if (MyGlobal.config.Config.CompactCounter >= MyConst.DB_COMPACT_THRESHOLD)
 				{
 					MyGlobal.config.Config.CompactCounter = 0;
 					compAndRep = true;
