@@ -86,7 +86,7 @@ namespace Mibelix.Vvw.Handler
             {
                 // With large fonts the 32 px base is scaled, for example a factor of 1.5 gives 48
                 // px, and the row height is set to match so icons are not clipped.
-                double iSize4LargeFont = MyGlobal.lfObj.FactorIncrease * 32;
+                double iSize4LargeFont = MyGlobal.lfObj.FactorIncrease * IMAGE_SIZE;
                 iSize = (int)iSize4LargeFont;
                 _tree.ItemHeight = iSize;
             }
@@ -199,7 +199,7 @@ namespace Mibelix.Vvw.Handler
 
                 if (MyGlobal.lfObj.IsLargeFonts)
                 {
-                    double iSize4LargeFont = MyGlobal.lfObj.FactorIncrease * 32;
+                    double iSize4LargeFont = MyGlobal.lfObj.FactorIncrease * IMAGE_SIZE;
                     iSize = (int)iSize4LargeFont;
                 }
 
