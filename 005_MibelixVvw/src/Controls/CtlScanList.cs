@@ -177,7 +177,7 @@ namespace Mibelix.Vvw.Controls
             for (int i = 0; i < getCount(); i++)
             {
 
-                CtlScanPicture c = (CtlScanPicture)getCtlScanPicture(i);
+                CtlScanPicture c = getCtlScanPicture(i);
                 c.Size = new System.Drawing.Size(computeWidth(), computeHeight());
 
             }
@@ -241,7 +241,7 @@ namespace Mibelix.Vvw.Controls
             for (int i = 0; i < getCount(); i++)
             {
 
-                ((CtlScanPicture)getCtlScanPicture(i)).removeIconsDirect();
+                getCtlScanPicture(i).removeIconsDirect();
 
             }
 
