@@ -139,9 +139,9 @@ namespace Mibelix.Vvw.Controls
         private void Ctl_DragDropReorder(object sender, CtlScanPicture.EventArgsDragDropReorder e)
         {
 
-            CtlScanPicture c1 = getCtlScanPicture(e.SourcePosition);
+            CtlScanPicture moved = getCtlScanPicture(e.SourcePosition);
 
-            pnlWork.Controls.SetChildIndex(c1, e.TargetPosition);
+            pnlWork.Controls.SetChildIndex(moved, e.TargetPosition);
 
             reArrangeControls();
 
