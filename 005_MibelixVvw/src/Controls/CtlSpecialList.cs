@@ -1542,7 +1542,7 @@ namespace Mibelix.Vvw.Controls
 
                     // After the rebuild all rows are new objects, so the duplicate is found again
                     // by its XML content rather than by reference.
-                    this.selectRow((object)newNode);
+                    this.selectRow(newNode);
                     // Restores the last-entry flag, AutoScroll and the row widths after the
                     // rebuild.
                     this.ResumeLayout();
