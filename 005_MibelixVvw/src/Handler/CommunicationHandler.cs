@@ -552,9 +552,9 @@ namespace Mibelix.Vvw.Handler
                 // This assumes positions run from 1 without gaps.
                 pos = nodesVorgang.Count + 1;
             }
-            XmlDocument doc3 = new XmlDocument();
-            XmlNode nodeMail = doc3.CreateXmlNodeEx("vorgang", nullWert, true);
-            nodeMail.Attributes.Append(doc3.CreateAttributeEx("pos", pos.ToString()));
+            XmlDocument docMail = new XmlDocument();
+            XmlNode nodeMail = docMail.CreateXmlNodeEx("vorgang", nullWert, true);
+            nodeMail.Attributes.Append(docMail.CreateAttributeEx("pos", pos.ToString()));
 
             // The clipboard channel produces no file, so there is nothing to assign to the
             // document store.
