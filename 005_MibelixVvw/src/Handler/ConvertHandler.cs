@@ -32,13 +32,13 @@ namespace Mibelix.Vvw.Handler
         /// </summary>
         public List<ConvertReturnObject> findOnPC()
         {
-            List<ConvertReturnObject> array = new List<ConvertReturnObject>();
+            List<ConvertReturnObject> found = new List<ConvertReturnObject>();
 
             using (var regKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(REG_ENTRY_VVW_1, false))
             {
                 if (regKey == null)
                 {
-                    return array;
+                    return found;
                 }
                 string value = ((string)regKey.GetValue("Root", ""));
                 if (!string.IsNullOrEmpty(value))
@@ -66,7 +66,7 @@ namespace Mibelix.Vvw.Handler
                                         if (hasDocumentstore(ret.DataPath))
                                         {
                                             ret.AutobackupPath = getAutobackupPath(Path.Combine(ret.DataPath, @"datenbk\alfvvw.mdb"));
-                                            array.Add(ret);
+                                            found.Add(ret);
                                         }
                                     }
                                 }
@@ -78,7 +78,7 @@ namespace Mibelix.Vvw.Handler
                     }
                 }
             }
-            return array;
+            return found;
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace Mibelix.Vvw.Handler
         /// </summary>
         public List<ConvertReturnObject> findOnSameUSB()
         {
-            List<ConvertReturnObject> array = new List<ConvertReturnObject>();
+            List<ConvertReturnObject> found = new List<ConvertReturnObject>();
             try
             {
                 DirectoryInfo di = new DirectoryInfo(Sys.getApplicationPath()).Root;
@@ -121,7 +121,7 @@ namespace Mibelix.Vvw.Handler
                                                 if (hasDocumentstore(ret.DataPath))
                                                 {
                                                     ret.AutobackupPath = getAutobackupPath(Path.Combine(ret.DataPath, @"datenbk\alfvvw.mdb"));
-                                                    array.Add(ret);
+                                                    found.Add(ret);
                                                 }
                                             }
                                         }
@@ -138,7 +138,7 @@ namespace Mibelix.Vvw.Handler
             catch (Exception ex)
             {
             }
-            return array;
+            return found;
         }
 
         /// <summary>
