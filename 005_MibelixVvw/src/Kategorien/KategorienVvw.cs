@@ -920,11 +920,11 @@ namespace Mibelix.Vvw.Kategorien {
             // Saves NameUndKat suffixes written by umsatzSplitSpeichern before Dtbl_Regelmaessig
             // is saved.
             var cb1 = new OleDbCommandBuilder(da_Umsaetze_Alle);
-            var i1 = da_Umsaetze_Alle.Update(ds_Umsaetze_Alle);
+            da_Umsaetze_Alle.Update(ds_Umsaetze_Alle);
 
 
             var cb = new OleDbCommandBuilder(da_Regelmaessig);
-            var i2 = da_Regelmaessig.Update(ds_Regelmaessig);
+            da_Regelmaessig.Update(ds_Regelmaessig);
             // IBAN merging runs only if any imported row had an IBAN; ibanda is reset per import
             // in umsaetzeEinfuegen.
             if (ibanda) {
@@ -1142,7 +1142,7 @@ namespace Mibelix.Vvw.Kategorien {
                 regelmaessigSpeichern(felder, datumarray);
             }
             var cb = new OleDbCommandBuilder(da_Umsaetze_Alle);
-            var i1 = da_Umsaetze_Alle.Update(ds_Umsaetze_Alle);
+            da_Umsaetze_Alle.Update(ds_Umsaetze_Alle);
         }
 
         /// <summary>
@@ -1274,14 +1274,14 @@ namespace Mibelix.Vvw.Kategorien {
                     speicherAktiv(identuebernehmen, drowTotal, false);
 
                     var cb3 = new OleDbCommandBuilder(da_Regelmaessig);
-                    var i3 = da_Regelmaessig.Update(ds_Regelmaessig);
+                    da_Regelmaessig.Update(ds_Regelmaessig);
                     break;
                 case TabellenNamen.Dtbl_Vvw_Regelmaessig:
                     LstRegelmaessigAktiv.AddRange(aktiv);
                     LstRegelmaessigInaktiv.AddRange(inaktiv);
                     speicherAktiv(identuebernehmen, drowTotal, true);
                     var cb = new OleDbCommandBuilder(da_Vvw_Regelmaessig);
-                    var i4 = da_Vvw_Regelmaessig.Update(ds_Vvw_Regelmaessig);
+                    da_Vvw_Regelmaessig.Update(ds_Vvw_Regelmaessig);
                     break;
             }
         }
@@ -1476,7 +1476,7 @@ namespace Mibelix.Vvw.Kategorien {
             }
 
             var cb = new OleDbCommandBuilder(da_Regelmaessig);
-            var i2 = da_Regelmaessig.Update(ds_Regelmaessig);
+            da_Regelmaessig.Update(ds_Regelmaessig);
             // The delete runs after the Update, so merged rows are removed in the database.
             var wherestring3 = " WHERE " + auftraggeberFeldName + "='$loeschen$'";
             tabellenZeilenLoeschen(TabellenNamen.Dtbl_Regelmaessig, wherestring3);
@@ -1599,7 +1599,7 @@ namespace Mibelix.Vvw.Kategorien {
                 }
             }
             var cb = new OleDbCommandBuilder(da_Einzel_Buchung);
-            var i1 = da_Einzel_Buchung.Update(ds_Einzel_Buchung);
+            da_Einzel_Buchung.Update(ds_Einzel_Buchung);
         }
 
         /// <summary>
@@ -1711,7 +1711,7 @@ namespace Mibelix.Vvw.Kategorien {
                 }
             }
             var cb = new OleDbCommandBuilder(da_Einzel_Buchung);
-            var i1 = da_Einzel_Buchung.Update(ds_Einzel_Buchung);
+            da_Einzel_Buchung.Update(ds_Einzel_Buchung);
         }
 
         /// <summary>
@@ -1763,7 +1763,7 @@ namespace Mibelix.Vvw.Kategorien {
                     LstEinzelbuchungAlleInaktiv.AddRange(inaktiv);
                     speicherAktiv(idetabelle, drowTotal, false);
                     var cb1 = new OleDbCommandBuilder(da_Einzel_Buchung);
-                    var i1 = da_Einzel_Buchung.Update(ds_Einzel_Buchung);
+                    da_Einzel_Buchung.Update(ds_Einzel_Buchung);
                     break;
                 case TabellenNamen.Dtbl_Vvw_Einzel_Buchung:
                     LstEinzelbuchungAktiv.AddRange(aktiv);
@@ -2295,7 +2295,7 @@ namespace Mibelix.Vvw.Kategorien {
                 }
             }
             var cb = new OleDbCommandBuilder(dataAdapter);
-            var i1 = dataAdapter.Update(dataSet);
+            dataAdapter.Update(dataSet);
         }
         #endregion
         #region Werkzeuge
@@ -2787,7 +2787,7 @@ namespace Mibelix.Vvw.Kategorien {
             }
             try {
                 var cb = new OleDbCommandBuilder(dataAdapter);
-                var erg = dataAdapter.Update(dataSet);
+                dataAdapter.Update(dataSet);
             }
             catch (Exception d) {
                 Logging.Error("update " + d.Message);
@@ -3515,7 +3515,7 @@ namespace Mibelix.Vvw.Kategorien {
             if (speichern) {
                 drow[1] = heute;
                 var cb = new OleDbCommandBuilder(da_Verwaltung);
-                var erg = da_Verwaltung.Update(ds_Verwaltung);
+                da_Verwaltung.Update(ds_Verwaltung);
             }
             else {
                 lastinquery = (DateTime) drow[1];
@@ -3549,7 +3549,7 @@ namespace Mibelix.Vvw.Kategorien {
 
 
             var cb = new OleDbCommandBuilder(da_Verwaltung_Konten);
-            var i1 = da_Verwaltung_Konten.Update(ds_Verwaltung_Konten);
+            da_Verwaltung_Konten.Update(ds_Verwaltung_Konten);
             return lstiban;
         }
 
@@ -3648,7 +3648,7 @@ namespace Mibelix.Vvw.Kategorien {
             drow["Aktiv"] = "0";
             dtbl_Verwaltung_Konten.Rows.Add(drow);
             var cb = new OleDbCommandBuilder(da_Verwaltung_Konten);
-            var i1 = da_Verwaltung_Konten.Update(ds_Verwaltung_Konten);
+            da_Verwaltung_Konten.Update(ds_Verwaltung_Konten);
         }
 
         /// <summary>
@@ -3778,7 +3778,7 @@ namespace Mibelix.Vvw.Kategorien {
                     if (h == 0) {
                         fuegeEinzelBuchungEin(drow);
                         var cb1 = new OleDbCommandBuilder(da_Einzel_Buchung);
-                        var i1 = da_Einzel_Buchung.Update(ds_Einzel_Buchung);
+                        da_Einzel_Buchung.Update(ds_Einzel_Buchung);
                     }
                 }
             }
@@ -3824,14 +3824,14 @@ namespace Mibelix.Vvw.Kategorien {
                 }
             }
             var cb = new OleDbCommandBuilder(da_Umsaetze_Alle);
-            var i2 = da_Umsaetze_Alle.Update(ds_Umsaetze_Alle);
+            da_Umsaetze_Alle.Update(ds_Umsaetze_Alle);
 
             var cb3 = new OleDbCommandBuilder(da_Regelmaessig);
-            var i3 = da_Regelmaessig.Update(ds_Regelmaessig);
+            da_Regelmaessig.Update(ds_Regelmaessig);
 
 
             var cb4 = new OleDbCommandBuilder(da_Einzel_Buchung);
-            var i4 = da_Einzel_Buchung.Update(ds_Einzel_Buchung);
+            da_Einzel_Buchung.Update(ds_Einzel_Buchung);
 
 
             findeGleicheIBAN();
