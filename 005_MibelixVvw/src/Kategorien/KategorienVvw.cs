@@ -596,8 +596,7 @@ namespace Mibelix.Vvw.Kategorien {
             }
             // Sort comes from sortbegriff. Item-typed insurances ("vers1…") sort before
             // category-only ones ("vers2…"), and rows without preselection ("zzz") sort last.
-            var result = lst.OrderBy(s => s.Sort).ThenBy(n => n.Name).ToList();
-            return result;
+            return lst.OrderBy(s => s.Sort).ThenBy(n => n.Name).ToList();
         }
 
         /// <summary>
@@ -2982,8 +2981,7 @@ namespace Mibelix.Vvw.Kategorien {
                 sort = spalte;
             }
             wert = wert.Replace("'", "''");
-            var drow = tabelle.Select(spalte + " LIKE '%" + wert + "%'", sort);
-            return drow;
+            return tabelle.Select(spalte + " LIKE '%" + wert + "%'", sort);
         }
 
         private DataRow[] findeBuchung(DataTable tabelle, string spalte, string wert, string sort = "") {
@@ -2991,16 +2989,14 @@ namespace Mibelix.Vvw.Kategorien {
                 sort = spalte;
             }
             wert = wert.Replace("'", "''");
-            var drow = tabelle.Select(spalte + "='" + wert + "'", sort);
-            return drow;
+            return tabelle.Select(spalte + "='" + wert + "'", sort);
         }
 
         private DataRow[] findeBuchung(DataTable tabelle, string spalte, object wert, string sort = "") {
             if (sort == "") {
                 sort = spalte;
             }
-            var drow = tabelle.Select($"{spalte}={wert}", sort);
-            return drow;
+            return tabelle.Select($"{spalte}={wert}", sort);
         }
 
         private DataRowCollection findeBuchung(TabellenNamen tabelle, string spalte, string wert, string sort = "") {
@@ -3039,8 +3035,7 @@ namespace Mibelix.Vvw.Kategorien {
             if (sort == "") {
                 sort = spalte;
             }
-            var drow = tabelle.Select($"{spalte}={wert}", sort);
-            return drow;
+            return tabelle.Select($"{spalte}={wert}", sort);
         }
 
         private OleDbCommand selCommand(DataRow drow, TabellenNamen tabelle, string spalte, string zusatz) {
