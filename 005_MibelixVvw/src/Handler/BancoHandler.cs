@@ -366,8 +366,7 @@ namespace Mibelix.Vvw.Handler
                 else
                 {
                     string keyName = @"HKEY_CURRENT_USER\SOFTWARE\MIBELIX AG\" + searchPart;
-                    string _name = (string)Registry.GetValue(keyName, "Path", "");
-                    return _name;
+                    return (string)Registry.GetValue(keyName, "Path", "");
 
                 }
             }
