@@ -90,11 +90,11 @@ namespace Mibelix.Vvw.Forms
    this.registerEventHandler();
    if (this.Node != null)
    {
-    XmlDocument xmlDocument = new XmlDocument();
+    XmlDocument doc = new XmlDocument();
     // The stored inner XML is wrapped in the same tag as pnlFill.XmlTag, so the reader can match
     // it.
-    XmlNode node = xmlDocument.CreateXmlNodeEx("wertmitteilung", this.Node.InnerXml, true);
-    this._xHdl.readDataFromXml(xmlDocument, node, this.pnlFill);
+    XmlNode node = doc.CreateXmlNodeEx("wertmitteilung", this.Node.InnerXml, true);
+    this._xHdl.readDataFromXml(doc, node, this.pnlFill);
    }
 
    // A balance already loaded from XML wins. lastGuthaben only fills an empty (zero) old-balance
@@ -119,13 +119,13 @@ namespace Mibelix.Vvw.Forms
   /// </summary>
   private void adaptControls()
   {
-   int height = 0;
-   int height2;
-   int height3;
+   int heightGuthaben = 0;
+   int heightBuz;
+   int heightBottom;
    if (!_transferData.isKapitalLv)
    {
-    height += this.tpGuthaben.Height;
-    height += DlgWertmitteilungLv.SPACE_BETWEEN_TITLEDPANELS;
+    heightGuthaben += this.tpGuthaben.Height;
+    heightGuthaben += DlgWertmitteilungLv.SPACE_BETWEEN_TITLEDPANELS;
     this.tpGuthaben.Visible = false;
     // Inputs of a hidden section are reset, so they hold 0 instead of values read from XML.
     foreach (Control control in this.tpGuthaben.Controls)
@@ -137,16 +137,16 @@ namespace Mibelix.Vvw.Forms
     }
    }
 
-   this.tpBuz.Top -= height;
-   this.tpBottom.Top -= height;
-   this.tpBemerkung.Top -= height;
-   base.Height -= height;
-   base.Top += height / 2;
-   height2 = 0;
+   this.tpBuz.Top -= heightGuthaben;
+   this.tpBottom.Top -= heightGuthaben;
+   this.tpBemerkung.Top -= heightGuthaben;
+   base.Height -= heightGuthaben;
+   base.Top += heightGuthaben / 2;
+   heightBuz = 0;
    if (!_transferData.isBuz)
    {
-    height2 += this.tpBuz.Height;
-    height2 += DlgWertmitteilungLv.SPACE_BETWEEN_TITLEDPANELS;
+    heightBuz += this.tpBuz.Height;
+    heightBuz += DlgWertmitteilungLv.SPACE_BETWEEN_TITLEDPANELS;
     this.tpBuz.Visible = false;
 
     foreach (Control control in this.tpBuz.Controls)
@@ -162,15 +162,15 @@ namespace Mibelix.Vvw.Forms
     }
    }
 
-   this.tpBottom.Top -= height2;
-   this.tpBemerkung.Top -= height2;
-   base.Height -= height2;
-   base.Top += height2 / 2;
-   height3 = 0;
+   this.tpBottom.Top -= heightBuz;
+   this.tpBemerkung.Top -= heightBuz;
+   base.Height -= heightBuz;
+   base.Top += heightBuz / 2;
+   heightBottom = 0;
    if (!_transferData.isRisikoZusatz)
    {
-    height3 += this.tpBottom.Height;
-    height3 += DlgWertmitteilungLv.SPACE_BETWEEN_TITLEDPANELS;
+    heightBottom += this.tpBottom.Height;
+    heightBottom += DlgWertmitteilungLv.SPACE_BETWEEN_TITLEDPANELS;
     this.tpBottom.Visible = false;
     foreach (Control control in this.tpBottom.Controls)
     {
@@ -181,9 +181,9 @@ namespace Mibelix.Vvw.Forms
     }
    }
 
-   this.tpBemerkung.Top -= height3;
-   base.Height -= height3;
-   base.Top += height3 / 2;
+   this.tpBemerkung.Top -= heightBottom;
+   base.Height -= heightBottom;
+   base.Top += heightBottom / 2;
   }
 
   private void registerEventHandler()
@@ -210,27 +210,27 @@ namespace Mibelix.Vvw.Forms
 
   private void doCalcKapitalNeu()
   {
-   double num = this.numGuthabenAlt.ValueAsDouble;
-   num += this.numBeitraege.ValueAsDouble;
-   num -= this.numKosten.ValueAsDouble;
-   num += this.numZinsen.ValueAsDouble;
+   double guthabenNeu = this.numGuthabenAlt.ValueAsDouble;
+   guthabenNeu += this.numBeitraege.ValueAsDouble;
+   guthabenNeu -= this.numKosten.ValueAsDouble;
+   guthabenNeu += this.numZinsen.ValueAsDouble;
    // A zero sum leaves the new balance untouched, so a loaded or typed value survives when all
    // terms are zero. Example: 1000 + 120 − 30 + 15 = 1105.
-   if (num != 0.0)
+   if (guthabenNeu != 0.0)
    {
-    this.numGuthabenNeu.ValueAsDouble = num;
+    this.numGuthabenNeu.ValueAsDouble = guthabenNeu;
    }
   }
 
   private bool plausi()
   {
-   string text = this.getInput(this.tpTop);
-   text += this.getInput(this.tpGuthaben);
-   text += this.getInput(this.tpBuz);
-   text += this.getInput(this.tpBottom);
-   text += this.getInput(this.tpBemerkung);
+   string input = this.getInput(this.tpTop);
+   input += this.getInput(this.tpGuthaben);
+   input += this.getInput(this.tpBuz);
+   input += this.getInput(this.tpBottom);
+   input += this.getInput(this.tpBemerkung);
    // Rejects the input only when every panel's text is empty.
-   if (string.IsNullOrEmpty(text))
+   if (string.IsNullOrEmpty(input))
    {
     MessageBox.Show("Es wurden keine Daten eingegeben.", "MIBELIX-VVW Vertragsverwaltung", MessageBoxButtons.OK, MessageBoxIcon.Hand);
     return false;
