@@ -217,32 +217,32 @@ namespace Mibelix.Vvw.Forms
             XmlNode root = doc.CreateElement("personen");
             doc.AppendChild(root);
 
-            foreach (DbHandler.DbResultObject object_ in lst)
+            foreach (DbHandler.DbResultObject person in lst)
             {
                 string vorname = "";
                 string name = "";
                 string ort = "";
-                string art = object_.Document.DocumentElement.SelectSingleNode("./person/basisdaten/art").InnerText;
+                string art = person.Document.DocumentElement.SelectSingleNode("./person/basisdaten/art").InnerText;
                 int i_art = int.Parse(art);
                 // Any art other than 0 is treated as a company. Its firma goes into name and
                 // vorname stays empty.
                 if (i_art == 0)     // Person
                 {
-                    vorname = object_.Document.DocumentElement.SelectSingleNode("./person/basisdaten/vorname").InnerText;
-                    name = object_.Document.DocumentElement.SelectSingleNode("./person/basisdaten/name").InnerText;
+                    vorname = person.Document.DocumentElement.SelectSingleNode("./person/basisdaten/vorname").InnerText;
+                    name = person.Document.DocumentElement.SelectSingleNode("./person/basisdaten/name").InnerText;
                 }
                 else
                 {
-                    name = object_.Document.DocumentElement.SelectSingleNode("./person/basisdaten/firma").InnerText;
+                    name = person.Document.DocumentElement.SelectSingleNode("./person/basisdaten/firma").InnerText;
                 }
-                ort = object_.Document.DocumentElement.SelectSingleNode("./person/basisdaten/ort").InnerText;
+                ort = person.Document.DocumentElement.SelectSingleNode("./person/basisdaten/ort").InnerText;
 
                 XmlNode node = doc.CreateElement("person");
                 root.AppendChild(node);
                 node.AppendChild(doc.CreateXmlNodeEx("vorname", vorname, false));
                 node.AppendChild(doc.CreateXmlNodeEx("name", name, false));
                 node.AppendChild(doc.CreateXmlNodeEx("ort", ort, false));
-                node.AppendChild(doc.CreateXmlNodeEx("database_id", object_.DatabaseId, false));
+                node.AppendChild(doc.CreateXmlNodeEx("database_id", person.DatabaseId, false));
             }
 
             lstPersonen.setXmlValue(root.InnerXml);
