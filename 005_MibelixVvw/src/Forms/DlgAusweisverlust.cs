@@ -47,13 +47,13 @@ namespace Mibelix.Vvw.Forms
             cmbPer.SelectedIndex = 0;
             // The list is copied into an array so each of the other three combos gets the same
             // entries in the same order, with the blank entry at index 0.
-            object[] obj = new object[cmbPer.Items.Count];
-            cmbPer.Items.CopyTo(obj, 0);
-            cmbPolizeiPer.Items.AddRange(obj);
+            object[] perItems = new object[cmbPer.Items.Count];
+            cmbPer.Items.CopyTo(perItems, 0);
+            cmbPolizeiPer.Items.AddRange(perItems);
             cmbPolizeiPer.SelectedIndex = 0;
-            cmbOnlinePer.Items.AddRange(obj);
+            cmbOnlinePer.Items.AddRange(perItems);
             cmbOnlinePer.SelectedIndex = 0;
-            cmbUnterschriftPer.Items.AddRange(obj);
+            cmbUnterschriftPer.Items.AddRange(perItems);
             cmbUnterschriftPer.SelectedIndex = 0;
 
             cmbSperrung.Items.Add("");
