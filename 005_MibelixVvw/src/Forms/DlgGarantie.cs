@@ -94,7 +94,7 @@ namespace Mibelix.Vvw.Forms
       {
         // The count is in months, as the label beside it reads. With 24, the expiry date is the
         // purchase date plus two years.
-        datAblauf.ValueAsInteger = Sys.MonthPlusAsInt(_transferData.Kaufdatum, (int)upDownJahreDauer.ValueAsInteger);
+        datAblauf.ValueAsInteger = Sys.MonthPlusAsInt(_transferData.Kaufdatum, upDownJahreDauer.ValueAsInteger);
       }
     }
 
