@@ -72,28 +72,28 @@ namespace Mibelix.Vvw.Forms
             // numZahlungsbetrag
             // 
             this.numZahlungsbetrag.AllowNegative = false;
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)(this.numZahlungsbetrag)).Caption4Output = null;
+            this.numZahlungsbetrag.Caption4Output = null;
             this.numZahlungsbetrag.CurrencyType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.EnumCurrencyType.EUR;
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)(this.numZahlungsbetrag)).InvalidCharsFromPaste = null;
+            this.numZahlungsbetrag.InvalidCharsFromPaste = null;
             this.numZahlungsbetrag.Location = new System.Drawing.Point(577, 47);
             this.numZahlungsbetrag.MaxEntry = 999999999.99D;
             this.numZahlungsbetrag.Name = "numZahlungsbetrag";
             this.numZahlungsbetrag.NoFormat = false;
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)(this.numZahlungsbetrag)).NoSelectAll = false;
+            this.numZahlungsbetrag.NoSelectAll = false;
             this.numZahlungsbetrag.NullToEmpty = false;
             this.numZahlungsbetrag.ShowErrorMsg = false;
             this.numZahlungsbetrag.Size = new System.Drawing.Size(106, 22);
             this.numZahlungsbetrag.TabIndex = 2;
             this.numZahlungsbetrag.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)(this.numZahlungsbetrag)).TooltipForEntry = null;
+            this.numZahlungsbetrag.TooltipForEntry = null;
             this.numZahlungsbetrag.Type = Mibelix.Vvw.Misc.CtlNumentry.CtlNumEntry.NumEntryType.Type_Currency;
             this.numZahlungsbetrag.ValueAsDouble = 0D;
             this.numZahlungsbetrag.ValueAsInteger = 0;
             this.numZahlungsbetrag.ValueAsShort = ((short)(0));
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)(this.numZahlungsbetrag)).XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)(this.numZahlungsbetrag)).XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)(this.numZahlungsbetrag)).XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
-            ((Mibelix.Vvw.Misc.CtlTextBox.CtlTextBox)(this.numZahlungsbetrag)).XmlTag = "leerungs_gebuehr";
+            this.numZahlungsbetrag.XmlClipboardAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLClipboardAttributeType.eNone;
+            this.numZahlungsbetrag.XmlElementType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLElementType.eNode;
+            this.numZahlungsbetrag.XmlIdentifierAttributeType = Mibelix.Vvw.Misc.CtlMiscThings.Enums.eXMLIdentifierAttributeType.eNone;
+            this.numZahlungsbetrag.XmlTag = "leerungs_gebuehr";
             // 
             // cmbGroesse
             // 
