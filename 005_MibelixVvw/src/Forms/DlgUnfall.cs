@@ -88,12 +88,12 @@ namespace Mibelix.Vvw.Forms
         /// </summary>
         private bool plausi()
         {
-            string guu = getInput(pnlFill);
-            guu += getInput(tpUnfall);
-            guu += getInput(tpMeldung);
-            guu += getInput(ctlFile);
-            guu += getInput(tpBemerkung);
-            if (string.IsNullOrEmpty(guu))
+            string input = getInput(pnlFill);
+            input += getInput(tpUnfall);
+            input += getInput(tpMeldung);
+            input += getInput(ctlFile);
+            input += getInput(tpBemerkung);
+            if (string.IsNullOrEmpty(input))
             {
                 MessageBox.Show("Es wurden keine Daten eingegeben.", "MIBELIX-VVW Vertragsverwaltung", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
