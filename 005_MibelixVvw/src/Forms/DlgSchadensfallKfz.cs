@@ -49,17 +49,17 @@ namespace Mibelix.Vvw.Forms
     {
       // The inputs of all panels are joined into one string; an empty result means nothing was
       // entered at all.
-      string buffie = getInput(pnlFill);
-      buffie += getInput(tpUnfall);
-      buffie += getInput(tpGegner);
-      buffie += getInput(tpMeldung);
-      buffie += getInput(tpBemerkung);
+      string input = getInput(pnlFill);
+      input += getInput(tpUnfall);
+      input += getInput(tpGegner);
+      input += getInput(tpMeldung);
+      input += getInput(tpBemerkung);
       // The document count is appended only when above zero, so an empty list adds nothing and
       // does not count as input.
       if (lstDokumente.getRowCount() > 0)
-        buffie += lstDokumente.getRowCount().ToString();
+        input += lstDokumente.getRowCount().ToString();
       
-      if (string.IsNullOrEmpty(buffie))
+      if (string.IsNullOrEmpty(input))
       {
         MessageBox.Show("Es wurden keine Daten eingegeben.", "MIBELIX-VVW Vertragsverwaltung", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         return false;
