@@ -101,11 +101,11 @@ namespace Mibelix.Vvw.Forms
         /// <returns></returns>
         private bool plausi()
         {            
-            string text = getInput(pnlFill);
-                   text += getInput(tpBemerkung);
+            string input = getInput(pnlFill);
+                   input += getInput(tpBemerkung);
 
             // One non-empty field is enough. With none, the dialog stays open.
-            if (string.IsNullOrEmpty(text)) {
+            if (string.IsNullOrEmpty(input)) {
                 MessageBox.Show("Es wurden keine Daten eingegeben.", "MIBELIX-VVW Vertragsverwaltung", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;                
             }
