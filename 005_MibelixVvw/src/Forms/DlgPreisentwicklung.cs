@@ -155,10 +155,10 @@ namespace Mibelix.Vvw.Forms
         private bool plausi()
         {
             // Both panels are joined, so the check fails only when every field is empty.
-            string text = this.getInput(this.pnlFill);
-            text += this.getInput(this.tpBemerkung);
+            string input = this.getInput(this.pnlFill);
+            input += this.getInput(this.tpBemerkung);
 
-            if(string.IsNullOrEmpty(text))
+            if(string.IsNullOrEmpty(input))
             {
                 MessageBox.Show("Es wurden keine Daten eingegeben.", "MIBELIX-VVW Vertragsverwaltung", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
