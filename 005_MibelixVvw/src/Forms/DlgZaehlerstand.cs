@@ -127,11 +127,11 @@ namespace Mibelix.Vvw.Forms
         }
         private void doLayout()
         {
-            bool bo = true;
+            bool showDyn = true;
             switch (cmbMeldung.SelectedIndex)
             {
                 case 0:
-                    bo = false;
+                    showDyn = false;
                     break;
                 case 1:
                     lblDyn.Text = "Homepage";
@@ -152,7 +152,7 @@ namespace Mibelix.Vvw.Forms
                     break;
                 case 5:
                     // A self-reading card needs no extra detail, so the field is hidden.
-                    bo = false;
+                    showDyn = false;
                     break;
                 case 6:
                     lblDyn.Text = "Name";
@@ -160,7 +160,7 @@ namespace Mibelix.Vvw.Forms
                     break;
             }
 
-            lblDyn.Visible = bo; txtDyn.Visible = bo;
+            lblDyn.Visible = showDyn; txtDyn.Visible = showDyn;
         }
         private void CmdOk_Click(object sender, EventArgs e)
         {
