@@ -33,7 +33,7 @@ namespace Mibelix.Vvw.Forms
     /// <summary>
     /// Sind alle Eingabefelder ok? Gebe true zurück, falls alles ok ist, ansonsten false.
     /// </summary>
-    private new bool plausi()
+    private bool plausi()
 		{
 			string sInput = getInput(pnlFill);
 			sInput += getInput(tpBemerkung);
