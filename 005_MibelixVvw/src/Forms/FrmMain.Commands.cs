@@ -424,14 +424,14 @@ namespace Mibelix.Vvw.Forms
 				XmlNodeList xnl = clonedVertrag.SelectNodes("//file_document_store");
 				if(xnl.Count > 0)
 				{
-					DokumentHandler handler2 = new DokumentHandler();
+					DokumentHandler dokumentHandler = new DokumentHandler();
 					foreach(XmlNode nd in xnl)
 					{
 						// Empty document store entries are skipped, so only entries that name a
 						// file get a duplicate.
 						if(!string.IsNullOrEmpty(nd.InnerText))
 						{
-							string newName = handler2.doMakeDuplicate(nd.InnerText);
+							string newName = dokumentHandler.doMakeDuplicate(nd.InnerText);
 							nd.InnerText = newName;
 						}
 					}
@@ -460,9 +460,9 @@ namespace Mibelix.Vvw.Forms
 					xmldocTarget.DocumentElement.SelectSingleNode("./person").AppendChild(temp);
 					_dbhdl.savePerson(xmldocTarget,id_target,null,null);
 				}
-				AssignHandler handler3 = new AssignHandler();
-				handler3.doActualTreeView(TreeHandler ,_dbhdl,id_source,id_target);
-				handler3.doActualGesamtliste((PanelBase)(pnlWork.Controls[0]),id_source,id_target);
+				AssignHandler assignHandler = new AssignHandler();
+				assignHandler.doActualTreeView(TreeHandler ,_dbhdl,id_source,id_target);
+				assignHandler.doActualGesamtliste((PanelBase)(pnlWork.Controls[0]),id_source,id_target);
 				// An empty target means the copy stayed with the current person, who is already
 				// loaded, so only the selection changes. For another person the tree is reloaded
 				// only if the user asks for it.
