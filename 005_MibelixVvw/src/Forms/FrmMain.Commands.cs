@@ -525,13 +525,13 @@ namespace Mibelix.Vvw.Forms
 					CommunicationHandler.EnumChannels channel = new CommunicationHelper().mapToChannel(doc);
 					CommunicationHandler.ComData cdata = new CommunicationHandler.ComData();
 					cdata.fillFromWizzardDocument(doc,id_vertragsnehmer,id_vertrag);
-					CommunicationHandler handler2 = new CommunicationHandler();
-					bool hasSent = handler2.doCommunicate(channel,cdata);
+					CommunicationHandler comHandler = new CommunicationHandler();
+					bool hasSent = comHandler.doCommunicate(channel,cdata);
 					// The sent document is added to the person's XML only when a document store
 					// entry is wanted. It is saved only if adding it succeeded.
 					if(cdata.ShowInfoDocumentstore)
 					{
-						if(handler2.doInsertInXml(channel,cdata,doc))
+						if(comHandler.doInsertInXml(channel,cdata,doc))
 						{
 							_dbhdl.savePerson(cdata.Document,doc.DocumentElement.SelectSingleNode("./values/page_vertragsnehmer/selected_person/database_id").InnerText,null,null);
 						}
@@ -560,7 +560,7 @@ namespace Mibelix.Vvw.Forms
 						}
 
 					}
-					handler2.showKuendigungInfo(doc);
+					comHandler.showKuendigungInfo(doc);
 				}
 				catch(Exception ex)
 				{
