@@ -389,8 +389,8 @@ namespace Mibelix.Vvw.Forms
 				return;
 			}
 
-			var dlg2 = new DlgVertragQuick(itemType, (wiz == null ? null : wiz.Name));
-			if (dlg2.ShowDialog(this) == DialogResult.OK) {
+			var dlgQuick = new DlgVertragQuick(itemType, (wiz == null ? null : wiz.Name));
+			if (dlgQuick.ShowDialog(this) == DialogResult.OK) {
 				MyTreeNode tn = this.addVertrag(itemType, null, true, getOrInsertCategory(itemType));
                 if (wiz != null) {
 					var doh = new OwnNameHandler(pnlWork);
@@ -402,12 +402,12 @@ namespace Mibelix.Vvw.Forms
                 }
 
 				if (tn.Uc is IQuickVertrag) {
-					((IQuickVertrag)tn.Uc).fillWithQuickVertragData(dlg2.Node);
+					((IQuickVertrag)tn.Uc).fillWithQuickVertragData(dlgQuick.Node);
 					createXml();
 				}
 			}
-			dlg2.Dispose();
-			dlg2 = null;
+			dlgQuick.Dispose();
+			dlgQuick = null;
 		}
 
 		public void showVertragSelection()
