@@ -188,9 +188,9 @@ namespace Mibelix.Vvw.Forms
             // text picks which one starts selected.
             if (flowSearch.Controls.Count < 1)
             {
-                foreach (CategoryHelper.MySonstReturn my in _cathlp.getAllSonstigeItems())
+                foreach (CategoryHelper.MySonstReturn sonstiges in _cathlp.getAllSonstigeItems())
                 {
-                    flowSearch.Controls.Add(createEntry(my.ItemType, my.CategoryType, _col1LongestLength));
+                    flowSearch.Controls.Add(createEntry(sonstiges.ItemType, sonstiges.CategoryType, _col1LongestLength));
                 }
 
                 fill_asSonstigesNoChildNode = true;
