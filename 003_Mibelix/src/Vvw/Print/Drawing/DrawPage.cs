@@ -592,27 +592,27 @@ namespace Mibelix.Vvw.Print.Drawing
 							double wpr = (double)imw / (double)textRect.Width;
 							double hpr = (double)imh / (double)textRect.Height;
 
-							double res = Math.Max(wpr, hpr);
+							double scale = Math.Max(wpr, hpr);
 
-							int res2 = (int)((double)imw / res);
-							int res3 = (int)((double)imh / res);
+							int scaledWidth = (int)(imw / scale);
+							int scaledHeight = (int)(imh / scale);
 
 							int tx = textRect.X;
 							int ty = textRect.Y;
 
 							if (curCell.HorizontalAlignment == eHorizontalAlignment.Center)
 							{
-								if (res2 < textRect.Width)
-									tx = tx + ((textRect.Width - res2) / 2);
+								if (scaledWidth < textRect.Width)
+									tx = tx + ((textRect.Width - scaledWidth) / 2);
 							}
 							
 							if (curCell.VerticalAlignment == eVerticalAlignment.Center)
 							{
-								if (res3 < textRect.Height)
-									ty = ty + ((textRect.Height - res3) / 2);
+								if (scaledHeight < textRect.Height)
+									ty = ty + ((textRect.Height - scaledHeight) / 2);
 							}
 
-							dp.DrawImage(im, tx, ty, res2, res3);
+							dp.DrawImage(im, tx, ty, scaledWidth, scaledHeight);
 						}
 						else
 						{
