@@ -507,10 +507,10 @@ namespace Mibelix.Vvw.Print
                                             if (picPos + colPos < imageCount)
                                                 row.Cells[colPos].Text = tmpEnabledPics[picPos + colPos].Text;
 
-                                        int b = curPage.DrawTable(0, 0, tab, false).Height;
+                                        int tableHeight = curPage.DrawTable(0, 0, tab, false).Height;
 
                                         // check if new page is necessary
-                                        if (accumHeight + b > curPage.DrawBounds.Height)
+                                        if (accumHeight + tableHeight > curPage.DrawBounds.Height)
                                         {
                                             curPage = NewPage();
                                             accumHeight = 0;
