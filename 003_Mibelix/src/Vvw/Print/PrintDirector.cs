@@ -791,14 +791,14 @@ namespace Mibelix.Vvw.Print
             // Es kann sein, dass mit dem ControlFile zu viele Movement vorgesehen sind. Es kann auch sein,
             // dass weniger vorhanden sind. Es wird aber der Knoten „ANZAHLBEWEGUNGEN“ an der selben Stelle vorhanden sein wie
             // früher und gibt die richtige Anzahl vor. Ganz ordentlich wäre es, wenn es leere Nodes bis zum normalen Detail-Ende gäbe.
-            int isBewegungen = 100;
+            int anzBewegungen = 100;
 
             if (rootNode.SelectSingleNode("./INFO/ANZAHLBEWEGUNGEN") != null)
             {
-                isBewegungen = int.Parse(rootNode.SelectSingleNode("./INFO/ANZAHLBEWEGUNGEN").InnerText);
+                anzBewegungen = int.Parse(rootNode.SelectSingleNode("./INFO/ANZAHLBEWEGUNGEN").InnerText);
             }
 
-            for (int i = 1; i < isBewegungen + 1; i++)
+            for (int i = 1; i < anzBewegungen + 1; i++)
             {
                 XmlNode rateN = rootNode.SelectSingleNode("./BEWEGUNG" + i.ToString());
 
