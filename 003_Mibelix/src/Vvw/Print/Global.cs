@@ -127,8 +127,8 @@ namespace Mibelix.Vvw.Print
 			m_Fonts.Add(eFont.Arial_36, new Font("Arial", 36.0f, FontStyle.Regular));
 			m_Fonts.Add(eFont.Arial_48, new Font("Arial", 48.0f, FontStyle.Regular));
 			m_Fonts.Add(eFont.Arial_72, new Font("Arial", 72.0f, FontStyle.Regular));
-			m_Fonts.Add(eFont.Arial_96, new Font("Arial", (float)96.0, FontStyle.Regular));
-			m_Fonts.Add(eFont.Arial_108, new Font("Arial", (float)108.0, FontStyle.Regular));
+			m_Fonts.Add(eFont.Arial_96, new Font("Arial", 96.0f, FontStyle.Regular));
+			m_Fonts.Add(eFont.Arial_108, new Font("Arial", 108.0f, FontStyle.Regular));
 
 			// The bold sizes begin at 7 pt. The styles that follow begin at 8 pt, so a 7 pt key in
 			// those styles is not present in the map.
