@@ -30,15 +30,15 @@ namespace Mibelix.Vvw.Print.PrintControllers
             if (!document.DefaultPageSettings.Landscape)
             {
                 this._bmp = new Bitmap(
-                    (int)((float)document.DefaultPageSettings.PaperSize.Width * LargeFontFactor),
-                    (int)((float)document.DefaultPageSettings.PaperSize.Height * LargeFontFactor)
+                    (int)(document.DefaultPageSettings.PaperSize.Width * LargeFontFactor),
+                    (int)(document.DefaultPageSettings.PaperSize.Height * LargeFontFactor)
                 );
             }
             else
             {
                 this._bmp = new Bitmap(
-                    (int)((float)document.DefaultPageSettings.PaperSize.Height * LargeFontFactor),
-                    (int)((float)document.DefaultPageSettings.PaperSize.Width * LargeFontFactor)
+                    (int)(document.DefaultPageSettings.PaperSize.Height * LargeFontFactor),
+                    (int)(document.DefaultPageSettings.PaperSize.Width * LargeFontFactor)
                 );
             }
         }
