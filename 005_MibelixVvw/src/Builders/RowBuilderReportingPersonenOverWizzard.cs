@@ -63,7 +63,7 @@ namespace Mibelix.Vvw.Builders
             {
                 // With large fonts the row height scales by FactorIncrease: a factor of 1.5 turns
                 // 20 into 30; the cast to int drops any fraction.
-                height = (int)(_lfo.FactorIncrease * (float)HEIGHT);
+                height = (int)(_lfo.FactorIncrease * HEIGHT);
             }
             CtlRow row = createRow(height, SELECTION_COLOR, n);
             // The circle image uses the scaled height, so it grows with the row.

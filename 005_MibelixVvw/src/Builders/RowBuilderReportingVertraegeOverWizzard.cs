@@ -108,7 +108,7 @@ namespace Mibelix.Vvw.Builders
             {
                 // With large fonts the row grows by the factor, e.g. 20 * 1.25 gives 25; the cast
                 // truncates, so 20 * 1.33 gives 26.
-                heightHeader = (Int32)(((Single)HEIGHT) * _lfo.FactorIncrease);
+                heightHeader = (Int32)(HEIGHT * _lfo.FactorIncrease);
             }
 
             CtlRow row = createRow(heightHeader, SELECTION_COLOR, n);

@@ -125,7 +125,7 @@ namespace Mibelix.Vvw.Builders
             // gives 60, with the fraction truncated by the int cast.
             if (_lfo.IsLargeFonts)
             {
-                iTextSize = (int)((float)_lfo.FactorIncrease * (float)40);
+                iTextSize = (int)(_lfo.FactorIncrease * 40);
             }
 
             CtlRow row = createRow(iTextSize, strBackColor, obj);
