@@ -55,15 +55,15 @@ namespace Mibelix.Vvw.Builders
         {
             //.........................................................
 
-            int factor = HEIGHT;
+            int height = HEIGHT;
             // With large fonts the row height scales from 20; e.g. FactorIncrease 1.5 gives
             // (int)30.0 = 30. The cast truncates, so 1.26 * 20 = 25.2 becomes 25.
             if (_lfo.IsLargeFonts)
             {
-                factor = (int)(_lfo.FactorIncrease * 20);
+                height = (int)(_lfo.FactorIncrease * HEIGHT);
             }
 
-            CtlRow row = createRow(factor, SELECTION_COLOR, n);
+            CtlRow row = createRow(height, SELECTION_COLOR, n);
 
             // The icon keeps the fixed HEIGHT even when the row height is scaled.
             row.addColumn(new CtlRow.Column()
