@@ -439,10 +439,10 @@ namespace Mibelix.Vvw.Print.Forms
                     localDirectory = System.IO.Path.Combine(localDirectory, copmanyName);
                 }
 
-                string tristeringerFilename;
-                tristeringerFilename = Assembly.GetEntryAssembly().GetName().Name + ".exe*";
+                string exeFolderPattern;
+                exeFolderPattern = Assembly.GetEntryAssembly().GetName().Name + ".exe*";
                 var dInfo = new DirectoryInfo(localDirectory);
-                var subDirs = dInfo.GetDirectories(tristeringerFilename);
+                var subDirs = dInfo.GetDirectories(exeFolderPattern);
                 if (subDirs.Length > 0)
                 {
                     DateTime newestDate;
