@@ -124,13 +124,13 @@ namespace Mibelix.Vvw.Builders
 
       // A zero or empty limit yields no line, so a benefit can show the percent line, the amount
       // line, both, or an empty column.
-      string player = n.SelectSingleNode("./grenze_percent").InnerTextExNotZero();
+      string grenze = n.SelectSingleNode("./grenze_percent").InnerTextExNotZero();
       // The percent line ends with a line break so that the amount line, if present, appears below
       // it; with only a percent limit a trailing break remains.
-      if (!string.IsNullOrEmpty(player)) txt = $"Höchstgrenze {player} % der Aufwendungen{System.Environment.NewLine}";
+      if (!string.IsNullOrEmpty(grenze)) txt = $"Höchstgrenze {grenze} % der Aufwendungen{System.Environment.NewLine}";
 
-      player = n.SelectSingleNode("./grenze_eur").InnerTextExNotZero();
-      if (!string.IsNullOrEmpty(player)) txt += $"Höchstgrenze {player} {MyGlobal.Currency}";
+      grenze = n.SelectSingleNode("./grenze_eur").InnerTextExNotZero();
+      if (!string.IsNullOrEmpty(grenze)) txt += $"Höchstgrenze {grenze} {MyGlobal.Currency}";
 
       return txt;
     }
