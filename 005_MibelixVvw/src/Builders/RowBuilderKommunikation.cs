@@ -103,9 +103,9 @@ namespace Mibelix.Vvw.Builders
         }
         public String createCol3Text(XmlNode n)
         {
-            String s2 = _tcom.composeDatumUhrzeit(n.SelectSingleNode("./am").InnerText, n.SelectSingleNode("./um").InnerText).Trim();
-            String s3 = _tcom.composeFilename(n);
-            return s2 + "\n" + s3; 
+            String datumUhrzeit = _tcom.composeDatumUhrzeit(n.SelectSingleNode("./am").InnerText, n.SelectSingleNode("./um").InnerText).Trim();
+            String filename = _tcom.composeFilename(n);
+            return datumUhrzeit + "\n" + filename; 
         }
         public String createCol4Text(XmlNode n)
         {
