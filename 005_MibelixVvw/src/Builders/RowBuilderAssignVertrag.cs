@@ -67,21 +67,21 @@ namespace Mibelix.Vvw.Builders
             bool gekuendigt = !_dhlp.isLaufenderVertrag(n);
             CtlRow newRow = createRow(m_height, SELECTION_COLOR, n);
 
-            string buchstabev = null;
+            string overrideLetter = null;
             // The icon letter is the upper-cased first character of own_name; a missing or empty
             // name leaves it null.
             if(n.SelectSingleNode("basisdaten/own_name") != null)
             {
-                string wc = n.SelectSingleNode("basisdaten/own_name").InnerText;
-                if(!string.IsNullOrEmpty(wc))
+                string ownName = n.SelectSingleNode("basisdaten/own_name").InnerText;
+                if(!string.IsNullOrEmpty(ownName))
                 {
-                    buchstabev = wc.Substring(0, 1).ToUpper();
+                    overrideLetter = ownName.Substring(0, 1).ToUpper();
                 }
             }
             newRow.addColumn(new CtlRow.Column
             {
                 ColumnType = CtlRow.EnumColumnType.eImage,
-                Image = gekuendigt ? ImgCreator.createCircleImageCrossedOut(m_height, (Classes.MyEnums.EnumItemType)int.Parse(n.Attributes["itemtype"].Value),buchstabev) : ImgCreator.createCircleImage(m_height, (Classes.MyEnums.EnumItemType)int.Parse(n.Attributes["itemtype"].Value),buchstabev)
+                Image = gekuendigt ? ImgCreator.createCircleImageCrossedOut(m_height, (Classes.MyEnums.EnumItemType)int.Parse(n.Attributes["itemtype"].Value),overrideLetter) : ImgCreator.createCircleImage(m_height, (Classes.MyEnums.EnumItemType)int.Parse(n.Attributes["itemtype"].Value),overrideLetter)
             });
             
             // For cancelled contracts the column tooltip is turned off so the row-wide
