@@ -76,20 +76,20 @@ namespace Mibelix.Vvw.Builders
         
         protected override CtlRow createRow(XmlNode n)
         {
-            int m_height = HEIGHT;
+            int height = HEIGHT;
             if(_lfo.IsLargeFonts)
             {
                 // Example: FactorIncrease 1.25 gives (int)(25.0) = 25; fractional results are
                 // truncated.
-                m_height = (int)(_lfo.FactorIncrease * HEIGHT);
+                height = (int)(_lfo.FactorIncrease * HEIGHT);
             }
-            CtlRow newRow = createRow(m_height, SELECTION_COLOR, n);
+            CtlRow newRow = createRow(height, SELECTION_COLOR, n);
 
 
             newRow.addColumn(new CtlRow.Column
             {
                 ColumnType = CtlRow.EnumColumnType.eImage,
-                Image = ImgCreator.createCircleImage(m_height, Classes.MyEnums.EnumItemType.ePerson)
+                Image = ImgCreator.createCircleImage(height, Classes.MyEnums.EnumItemType.ePerson)
             });
 
             newRow.addColumn(new CtlRow.Column { PercentWidth = 33, Text = createCol1Text(n), Font = FontColBigAndBold});

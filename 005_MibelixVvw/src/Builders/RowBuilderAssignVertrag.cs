@@ -57,15 +57,15 @@ namespace Mibelix.Vvw.Builders
 
         protected override CtlRow createRow(XmlNode n)
         {
-            int m_height = HEIGHT;
+            int height = HEIGHT;
             if(_lfo.IsLargeFonts)
             {
-                m_height = (int)(_lfo.FactorIncrease * HEIGHT);
+                height = (int)(_lfo.FactorIncrease * HEIGHT);
             }
             // Cancellation status is computed once and drives the icon, the column tooltip and the
             // row tooltip.
             bool gekuendigt = !_dhlp.isLaufenderVertrag(n);
-            CtlRow newRow = createRow(m_height, SELECTION_COLOR, n);
+            CtlRow newRow = createRow(height, SELECTION_COLOR, n);
 
             string overrideLetter = null;
             // The icon letter is the upper-cased first character of own_name; a missing or empty
@@ -81,7 +81,7 @@ namespace Mibelix.Vvw.Builders
             newRow.addColumn(new CtlRow.Column
             {
                 ColumnType = CtlRow.EnumColumnType.eImage,
-                Image = gekuendigt ? ImgCreator.createCircleImageCrossedOut(m_height, (Classes.MyEnums.EnumItemType)int.Parse(n.Attributes["itemtype"].Value),overrideLetter) : ImgCreator.createCircleImage(m_height, (Classes.MyEnums.EnumItemType)int.Parse(n.Attributes["itemtype"].Value),overrideLetter)
+                Image = gekuendigt ? ImgCreator.createCircleImageCrossedOut(height, (Classes.MyEnums.EnumItemType)int.Parse(n.Attributes["itemtype"].Value),overrideLetter) : ImgCreator.createCircleImage(height, (Classes.MyEnums.EnumItemType)int.Parse(n.Attributes["itemtype"].Value),overrideLetter)
             });
             
             // For cancelled contracts the column tooltip is turned off so the row-wide
