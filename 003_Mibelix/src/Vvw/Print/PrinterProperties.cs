@@ -60,7 +60,7 @@ namespace Mibelix.Vvw.Print
             IntPtr hPrinter = IntPtr.Zero;
             PRINTER_DEFAULTS printerDefaults = new PRINTER_DEFAULTS();
             
-            bool _retValue = false;
+            bool retValue = false;
 
             try
             {
@@ -71,20 +71,20 @@ namespace Mibelix.Vvw.Print
                 int sizeNeeded = DocumentProperties(parent.Handle, hPrinter, printerName, IntPtr.Zero, IntPtr.Zero, 0);
 
                 // Allocate the needed memory
-                IntPtr _currentPrinterDevice = Marshal.AllocHGlobal(sizeNeeded);
+                IntPtr currentPrinterDevice = Marshal.AllocHGlobal(sizeNeeded);
 
                 // Get printer settings for the temporary printer
-                DocumentProperties(parent.Handle, hPrinter, printerName, _currentPrinterDevice, IntPtr.Zero, DM_OUT_BUFFER);
+                DocumentProperties(parent.Handle, hPrinter, printerName, currentPrinterDevice, IntPtr.Zero, DM_OUT_BUFFER);
 
                 // This copy holds the settings from before the dialog and is handed back to the
                 // caller; the caller owns it and must free it with Marshal.FreeHGlobal once
                 // RestorePrinterSettings has used it.
                 _changedPrinterDevice = Marshal.AllocHGlobal(sizeNeeded);
                 // Copy memory from current to changed
-                CopyMemory(_changedPrinterDevice, _currentPrinterDevice, sizeNeeded);
+                CopyMemory(_changedPrinterDevice, currentPrinterDevice, sizeNeeded);
 
                 // Call driver user interface, pass the printer settings to be changed
-                int result = DocumentProperties(parent.Handle, hPrinter, printerName, _currentPrinterDevice, IntPtr.Zero, DM_IN_PROMPT | DM_OUT_BUFFER);
+                int result = DocumentProperties(parent.Handle, hPrinter, printerName, currentPrinterDevice, IntPtr.Zero, DM_IN_PROMPT | DM_OUT_BUFFER);
 
                 // DocumentProperties returns 1 (IDOK) when the dialog is confirmed; any other
                 // value, including a negative error, counts as cancelled.
@@ -92,7 +92,7 @@ namespace Mibelix.Vvw.Print
                 if (!pressedOk)
                 {
                     // user has not pressed OK... clean up unmanaged memory
-                    Marshal.FreeHGlobal(_currentPrinterDevice);
+                    Marshal.FreeHGlobal(currentPrinterDevice);
                 }
                 else
                 {
@@ -100,7 +100,7 @@ namespace Mibelix.Vvw.Print
                     PRINTER_INFO_9 printerInfo = new PRINTER_INFO_9();
                     // The buffer edited by the dialog becomes the printer's new per-user default
                     // DEVMODE through SetPrinter level 9.
-                    printerInfo.pDevMode = _currentPrinterDevice;
+                    printerInfo.pDevMode = currentPrinterDevice;
 
                     // Allocate needed memory for new printer info & copy data to memory
                     IntPtr unmanagedPrinterInfo = Marshal.AllocHGlobal(Marshal.SizeOf(printerInfo));
@@ -117,7 +117,7 @@ namespace Mibelix.Vvw.Print
                     
                     // Returns true only when OK was pressed; exceptions are swallowed and leave
                     // the result false.
-                    _retValue = true;
+                    retValue = true;
                 }
 
                
@@ -134,7 +134,7 @@ namespace Mibelix.Vvw.Print
                     ClosePrinter(hPrinter);
                 }
             }
-            return _retValue;
+            return retValue;
         }
 
         /// <summary>
