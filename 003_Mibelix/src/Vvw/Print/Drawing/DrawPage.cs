@@ -786,11 +786,11 @@ namespace Mibelix.Vvw.Print.Drawing
 		internal int MeasureHeader(HeaderObject header)
 		{
 			Style hstyle = this.Design.GetStyle("header" + header.Style.ToString());
-			Font _font1 = hstyle.GetFont(1);
-			Font _font2 = hstyle.GetFont(2) ?? _font1;
+			Font font1 = hstyle.GetFont(1);
+			Font font2 = hstyle.GetFont(2) ?? font1;
 
-			int font1Height = DrawBase.MeasureFontHeight(_font1.Style);
-			int font2Height = DrawBase.MeasureFontHeight(_font2.Style);
+			int font1Height = DrawBase.MeasureFontHeight(font1.Style);
+			int font2Height = DrawBase.MeasureFontHeight(font2.Style);
 			// Header height is 1.25 times the taller font. A 40-high font gives 50.
 			int height = (int) (System.Math.Max(font1Height, font2Height) * 1.25);
 			return height;
@@ -799,9 +799,9 @@ namespace Mibelix.Vvw.Print.Drawing
 		internal int MeasureText(TextObject text)
 		{
 			Style hstyle = this.Design.GetStyle("text" + text.Style.ToString());
-			Font _font1 = hstyle.GetFont(1);
+			Font font1 = hstyle.GetFont(1);
 			
-			return (int)MeasureText(text.Text, Global.Fonts[_font1.Style], PageWidth).Height;
+			return (int)MeasureText(text.Text, Global.Fonts[font1.Style], PageWidth).Height;
 		}
 
 		int DoDrawHeader(int y, HeaderObject header)
@@ -809,19 +809,19 @@ namespace Mibelix.Vvw.Print.Drawing
 			Logger.getInstance().doLog("DrawPage DrawHeader - before getStyle header " + header.Style.ToString());
 			Style hstyle = this.Design.GetStyle("header" + header.Style.ToString());
 			Logger.getInstance().doLog("DrawPage DrawHeader - before getStyle font1");
-			Font _font1 = hstyle.GetFont(1);
+			Font font1 = hstyle.GetFont(1);
 			Logger.getInstance().doLog("DrawPage DrawHeader - before getStyle font2");
-			Font _font2 = hstyle.GetFont(2);
+			Font font2 = hstyle.GetFont(2);
 			// A missing second font falls back to the first, so the right-hand text uses the main
 			// font.
-			if(!(_font2 is Font)) _font2 = _font1;
+			if(!(font2 is Font)) font2 = font1;
 
 			Logger.getInstance().doLog("DrawPage DrawHeader - before MeasureHeader");
 			int height = MeasureHeader(header);
 
 			Color backcolor = hstyle.Backcolor;
-			Color clrFont1 = _font1.Color;
-			Color clrFont2 = _font2.Color;
+			Color clrFont1 = font1.Color;
+			Color clrFont2 = font2.Color;
 
 			System.Drawing.Rectangle rect = new System.Drawing.Rectangle(0, y, DrawBase.PageWidth, height);
 
@@ -830,7 +830,7 @@ namespace Mibelix.Vvw.Print.Drawing
 			// Hauptschriftzug
 			Logger.getInstance().doLog("DrawPage DrawHeader - before DrawAlignedText 1");
 			DrawAlignedText(rect, header.Text,
-			                _font1.Style, new
+			                font1.Style, new
 			                SolidBrush(clrFont1),
 			                eHorizontalAlignment.Left, eVerticalAlignment.Center);
 			// The second text is drawn right-aligned on the same bar only when it is set.
@@ -838,7 +838,7 @@ namespace Mibelix.Vvw.Print.Drawing
 			{
 				Logger.getInstance().doLog("DrawPage DrawHeader - before DrawAlignedText 2");
 				DrawAlignedText(rect, header.Text2,
-					_font2.Style, new SolidBrush(clrFont2),
+					font2.Style, new SolidBrush(clrFont2),
 					eHorizontalAlignment.Right, eVerticalAlignment.Center);
 			}
 
@@ -849,10 +849,10 @@ namespace Mibelix.Vvw.Print.Drawing
 		internal int DoDrawText(int y, TextObject text)
 		{
 			Style hstyle = this.Design.GetStyle("text" + text.Style.ToString());
-			Font _font1 = hstyle.GetFont(1);
+			Font font1 = hstyle.GetFont(1);
 
 			Color backcolor = hstyle.Backcolor;
-			Color clrFont1 = _font1.Color;
+			Color clrFont1 = font1.Color;
 
 			int height = MeasureText(text);
 
@@ -860,8 +860,8 @@ namespace Mibelix.Vvw.Print.Drawing
 
 			DrawFilledRectangle(rect, backcolor, 1, backcolor);
 			DrawAlignedText(rect, text.Text,
-				_font1.Style, new SolidBrush(clrFont1),
-				_font1.HorizontalAlignment, _font1.VerticalAlignment);
+				font1.Style, new SolidBrush(clrFont1),
+				font1.HorizontalAlignment, font1.VerticalAlignment);
 
 			return height;
 		}
