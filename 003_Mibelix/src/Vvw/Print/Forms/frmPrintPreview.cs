@@ -534,8 +534,8 @@ namespace Mibelix.Vvw.Print.Forms
         /// </summary>
         private void frmPrintPreview_MouseWheel(object sender, MouseEventArgs e)
         {
-            MethodInfo m_OnMouseWheel = typeof(PrintPreviewControl).GetMethod("OnMouseWheel", BindingFlags.NonPublic | BindingFlags.Instance);
-            m_OnMouseWheel.Invoke(preview, new object[] { e });
+            MethodInfo onMouseWheel = typeof(PrintPreviewControl).GetMethod("OnMouseWheel", BindingFlags.NonPublic | BindingFlags.Instance);
+            onMouseWheel.Invoke(preview, new object[] { e });
         }
 
         /// <summary>
@@ -1802,9 +1802,9 @@ namespace Mibelix.Vvw.Print.Forms
             }
             Console.WriteLine("-------------------");
 
-            MethodInfo m_OnMouseWheel = typeof(PrintPreviewControl).GetMethod("OnMouseWheel", BindingFlags.NonPublic | BindingFlags.Instance);
+            MethodInfo onMouseWheel = typeof(PrintPreviewControl).GetMethod("OnMouseWheel", BindingFlags.NonPublic | BindingFlags.Instance);
 
-            Console.WriteLine(m_OnMouseWheel.Name);
+            Console.WriteLine(onMouseWheel.Name);
         }
 
         /// <summary>
