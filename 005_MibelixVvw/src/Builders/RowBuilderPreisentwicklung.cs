@@ -207,8 +207,8 @@ namespace Mibelix.Vvw.Builders
                 // The chart gets the list's current XML value wrapped in a "liste" node. This
                 // happens before the empty-list check, so the chart is refreshed even when there
                 // are no rows.
-                XmlDocument _doc = new XmlDocument();
-                CtlList.AssosiatedChartControl.setPreisDataFromExtern(_doc.CreateXmlNodeEx("liste", CtlList.getXmlValue(), true));
+                XmlDocument doc = new XmlDocument();
+                CtlList.AssosiatedChartControl.setPreisDataFromExtern(doc.CreateXmlNodeEx("liste", CtlList.getXmlValue(), true));
                 CtlList.AssosiatedChartControl.refreshChartData();
             }
 
