@@ -154,12 +154,12 @@ namespace Mibelix.Vvw.Builders
             if (!string.IsNullOrEmpty(zs))
             {
                 zs = "Zählerstand: ";
-                string m_szaehlerstand = n.SelectSingleNode("./zaehlerstand").InnerTextEx();
+                string sZaehlerstand = n.SelectSingleNode("./zaehlerstand").InnerTextEx();
                 try
                 {
                     // Dots are removed before parsing, treating them as thousands separators; for
                     // example "12.345" becomes 12345.
-                    double dZStand = double.Parse(m_szaehlerstand.Replace(".", ""));
+                    double dZStand = double.Parse(sZaehlerstand.Replace(".", ""));
                     if (Sys.hasNachkomma(dZStand))
                     {
                         zs += $"{dZStand:###,###,##0.0##}";
