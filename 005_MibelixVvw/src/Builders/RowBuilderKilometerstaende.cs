@@ -96,8 +96,8 @@ public class RowBuilderKilometerstaende : RowBuilderBase
 	protected override CtlRow createRow(XmlNode n)
 	{
 		Image image = Resources.zaehlerstand_sonstiger_energievertrag;
-		CtlRow ctlRow = createRow(40, "#10aef8", n);
-		Image image2 = ImgCreator.createCircleImage(40, "#10aef8", null, new ImageCreator.ImageObject
+		CtlRow ctlRow = createRow(40, SELECTION_COLOR, n);
+		Image image2 = ImgCreator.createCircleImage(40, SELECTION_COLOR, null, new ImageCreator.ImageObject
 		{
 			Image = image
 		});
