@@ -97,14 +97,14 @@ public class RowBuilderKilometerstaende : RowBuilderBase
 	{
 		Image image = Resources.zaehlerstand_sonstiger_energievertrag;
 		CtlRow ctlRow = createRow(40, SELECTION_COLOR, n);
-		Image image2 = ImgCreator.createCircleImage(40, SELECTION_COLOR, null, new ImageCreator.ImageObject
+		Image circleImage = ImgCreator.createCircleImage(40, SELECTION_COLOR, null, new ImageCreator.ImageObject
 		{
 			Image = image
 		});
 		ctlRow.addColumn(new CtlRow.Column
 		{
 			ColumnType = CtlRow.EnumColumnType.eImage,
-			Image = image2
+			Image = circleImage
 		});
 		ctlRow.addColumn(new CtlRow.Column
 		{
