@@ -176,28 +176,28 @@ public class RowBuilderKilometerstaende : RowBuilderBase
 		for (int i = CtlList.getRowCount() - 1; i > 0; i--)
 		{
 			CtlRow row = CtlList.getRow(i);
-			CtlRow ctlRow = null;
+			CtlRow previousRow = null;
 			for (int j = i - 1; j >= 0; j--)
 			{
 				// Dots are removed as thousands separators before parsing. An empty or non-numeric
 				// reading makes int.Parse throw.
 				if (int.Parse(((XmlNode)CtlList.getRow(j).Tag).SelectSingleNode("./kilometerstand").InnerText.Replace(".", "")) > 0)
 				{
-					ctlRow = CtlList.getRow(j);
+					previousRow = CtlList.getRow(j);
 					break;
 				}
 			}
-			if (ctlRow == null)
+			if (previousRow == null)
 			{
 				continue;
 			}
-			XmlNode xmlNode = (XmlNode)row.Tag;
-			XmlNode xmlNode2 = (XmlNode)ctlRow.Tag;
-			int kmStand = int.Parse(xmlNode.SelectSingleNode("./kilometerstand").InnerText.Replace(".", ""));
-			int kmStandVorher = int.Parse(xmlNode2.SelectSingleNode("./kilometerstand").InnerText.Replace(".", ""));
-			DateTime datum = DateTime.Parse(xmlNode2.SelectSingleNode("./datum").InnerText);
+			XmlNode node = (XmlNode)row.Tag;
+			XmlNode previousNode = (XmlNode)previousRow.Tag;
+			int kmStand = int.Parse(node.SelectSingleNode("./kilometerstand").InnerText.Replace(".", ""));
+			int kmStandVorher = int.Parse(previousNode.SelectSingleNode("./kilometerstand").InnerText.Replace(".", ""));
+			DateTime datum = DateTime.Parse(previousNode.SelectSingleNode("./datum").InnerText);
 			// Only whole days count. The dates are parsed with the current culture.
-			int tage = DateTime.Parse(xmlNode.SelectSingleNode("./datum").InnerText).Subtract(datum).Days;
+			int tage = DateTime.Parse(node.SelectSingleNode("./datum").InnerText).Subtract(datum).Days;
 			int kilometer = kmStand - kmStandVorher;
 			// Text is written only when both the days and the distance are positive. A falling
 			// reading or the same date leaves the cell empty.
