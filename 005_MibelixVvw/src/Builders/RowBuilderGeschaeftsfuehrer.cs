@@ -85,10 +85,8 @@ internal class RowBuilderGeschaeftsfuehrer : RowBuilderBase
 
 	protected override CtlRow createRow(XmlNode n)
 	{
-		// The row colour and the icon circle use the same value as SELECTION_COLOR; keep them in
-		// step when changing one.
-		CtlRow ctlRow = createRow(40, "#77B34B", n);
-		Image image = ImgCreator.createCircleImage(40, "#77B34B", null, new ImageCreator.ImageObject
+		CtlRow ctlRow = createRow(40, SELECTION_COLOR, n);
+		Image image = ImgCreator.createCircleImage(40, SELECTION_COLOR, null, new ImageCreator.ImageObject
 		{
 			Image = Resources.geschaeftsfuehrer
 		});

@@ -75,9 +75,8 @@ internal class RowBuilderGesellschafter : RowBuilderBase
 
 	protected override CtlRow createRow(XmlNode n)
 	{
-		// Uses the same colour as SELECTION_COLOR for both the row and the icon circle.
-		CtlRow ctlRow = createRow(40, "#106EBE", n);
-		Image image = ImgCreator.createCircleImage(40, "#106EBE", null, new ImageCreator.ImageObject
+		CtlRow ctlRow = createRow(40, SELECTION_COLOR, n);
+		Image image = ImgCreator.createCircleImage(40, SELECTION_COLOR, null, new ImageCreator.ImageObject
 		{
 			Image = Resources.ansprechpartner
 		});

@@ -79,8 +79,8 @@ internal class RowBuilderImpfungen : RowBuilderBase
 
 	protected override CtlRow createRow(XmlNode n)
 	{
-		CtlRow ctlRow = createRow(40, "#abb3f8", n);
-		Image image = ImgCreator.createCircleImage(40, "#abb3f8", null, new ImageCreator.ImageObject
+		CtlRow ctlRow = createRow(40, SELECTION_COLOR, n);
+		Image image = ImgCreator.createCircleImage(40, SELECTION_COLOR, null, new ImageCreator.ImageObject
 		{
 			Image = Resources.impfung
 		});

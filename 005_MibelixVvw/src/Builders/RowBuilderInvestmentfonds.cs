@@ -79,8 +79,8 @@ internal class RowBuilderInvestmentfonds : RowBuilderBase
 
 	protected override CtlRow createRow(XmlNode n)
 	{
-		CtlRow ctlRow = createRow(40, "#07bdb6", n);
-		Image image = ImgCreator.createCircleImage(40, "#07bdb6", null, new ImageCreator.ImageObject
+		CtlRow ctlRow = createRow(40, SELECTION_COLOR, n);
+		Image image = ImgCreator.createCircleImage(40, SELECTION_COLOR, null, new ImageCreator.ImageObject
 		{
 			Image = Resources.fonds
 		});
