@@ -52,12 +52,11 @@ namespace Mibelix.Vvw.Builders {
       this.refreshRowContent( row, columns );
     }
     protected override Mibelix.Vvw.Controls.CtlRow createRow( XmlNode n ) {
-      // The colour literal matches SELECTION_COLOR; change both together.
-      Controls.CtlRow row = base.createRow( 40, "#106EBE", n );
+      Controls.CtlRow row = base.createRow( 40, SELECTION_COLOR, n );
       row.addColumn(new Mibelix.Vvw.Controls.CtlRow.Column()
       {
         ColumnType = CtlRow.EnumColumnType.eImage,
-        Image = base.ImgCreator.createCircleImage( 40, "#106EBE", null, new Creators.ImageCreator.ImageObject() { Image = Properties.Resources.geschaeftsfuehrer }, false )
+        Image = base.ImgCreator.createCircleImage( 40, SELECTION_COLOR, null, new Creators.ImageCreator.ImageObject() { Image = Properties.Resources.geschaeftsfuehrer }, false )
       } );
       row.addColumn( new Mibelix.Vvw.Controls.CtlRow.Column() { PercentWidth = 25, Text = createCol1Text( n ), Font = base.FontColBigAndBold } );
       row.addColumn( new Mibelix.Vvw.Controls.CtlRow.Column() { PercentWidth = 25, Text = createCol2Text( n ), Font = this.CtlList.Font} );

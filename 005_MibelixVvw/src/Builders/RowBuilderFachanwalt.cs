@@ -48,12 +48,11 @@ namespace Mibelix.Vvw.Builders {
       this.refreshRowContent( row, columns );
     }
     protected override Mibelix.Vvw.Controls.CtlRow createRow( XmlNode n ) {
-      // The colour literal matches SELECTION_COLOR.
-      Controls.CtlRow row = base.createRow( 40, "#106EBE", n );
+      Controls.CtlRow row = base.createRow( 40, SELECTION_COLOR, n );
       row.addColumn(new Mibelix.Vvw.Controls.CtlRow.Column()
       {
         ColumnType = CtlRow.EnumColumnType.eImage,
-        Image = base.ImgCreator.createCircleImage( 40, "#106EBE", null, new Mibelix.Vvw.Creators.ImageCreator.ImageObject() { Image = Mibelix.Vvw.Properties.Resources.fachanwaelte }, false )
+        Image = base.ImgCreator.createCircleImage( 40, SELECTION_COLOR, null, new Mibelix.Vvw.Creators.ImageCreator.ImageObject() { Image = Mibelix.Vvw.Properties.Resources.fachanwaelte }, false )
       } );
       row.addColumn( new Mibelix.Vvw.Controls.CtlRow.Column() { PercentWidth = 25, Text = createCol1Text( n ), Font = base.FontColBigAndBold } );
       row.addColumn( new Mibelix.Vvw.Controls.CtlRow.Column() { PercentWidth = 25, Text = createCol2Text( n ), Font = this.CtlList.Font } );

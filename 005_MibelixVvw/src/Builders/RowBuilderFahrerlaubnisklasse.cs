@@ -49,12 +49,11 @@ namespace Mibelix.Vvw.Builders {
       this.refreshRowContent( row, columns );
     }
     protected override CtlRow createRow( XmlNode n ) {
-      // The colour literal matches SELECTION_COLOR.
-      CtlRow row = base.createRow( 40, "#10aef8", n );
+      CtlRow row = base.createRow( 40, SELECTION_COLOR, n );
       row.addColumn(new CtlRow.Column()
       {
         ColumnType = CtlRow.EnumColumnType.eImage,
-        Image = base.ImgCreator.createCircleImage( 40, "#10aef8", null, new Mibelix.Vvw.Creators.ImageCreator.ImageObject() { Image = Mibelix.Vvw.Properties.Resources.fahrerlaubnis }, false )
+        Image = base.ImgCreator.createCircleImage( 40, SELECTION_COLOR, null, new Mibelix.Vvw.Creators.ImageCreator.ImageObject() { Image = Mibelix.Vvw.Properties.Resources.fahrerlaubnis }, false )
       } );
       row.addColumn( new CtlRow.Column() { PercentWidth = 33, Text = createCol1Text( n ), Font = base.FontColBigAndBold } );
       row.addColumn( new CtlRow.Column() { PercentWidth = 33, Text = createCol2Text( n ), Font = this.CtlList.Font } );
