@@ -43,7 +43,7 @@ namespace Mibelix.Vvw.Print.Drawing
 
       if (m_Rect.IsEmpty)
       {
-        PointF tmpPointF = TensMMToPdfPoints(Point1);
+        PointF topLeft = TensMMToPdfPoints(Point1);
         float height = m_Image.Height;
         float width = m_Image.Width;
         // Pixel size is turned into points through the image DPI, for example 300 px at 150 dpi
@@ -54,16 +54,16 @@ namespace Mibelix.Vvw.Print.Drawing
           height = PixelsToPoints(m_Image.Height, img.DpiY);
         }
         // PDF y grows upward, so the anchor is the bottom edge: the top position minus the height.
-        img.SetAbsolutePosition(tmpPointF.X, tmpPointF.Y - height);
+        img.SetAbsolutePosition(topLeft.X, topLeft.Y - height);
         img.ScaleAbsoluteHeight(height);
         img.ScaleAbsoluteWidth(width);
       }
       else
       {
-        PointF tmpSize = TensMMToPdfPoints(m_Rect.Location);
+        PointF topLeft = TensMMToPdfPoints(m_Rect.Location);
         float height = TensMMToPdfPoints(m_Rect.Height);
         float width = TensMMToPdfPoints(m_Rect.Width);
-        img.SetAbsolutePosition(tmpSize.X, tmpSize.Y - height);
+        img.SetAbsolutePosition(topLeft.X, topLeft.Y - height);
         img.ScaleAbsoluteHeight(height);
         img.ScaleAbsoluteWidth(width);
       }
