@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using Mibelix.Vvw.Classes;
@@ -207,6 +208,20 @@ namespace Mibelix.Vvw.Tests
             // a preselection that names no contract type stops the conversion
             umsaetze[0].Preselection = "Lieferdienst";
             Assert.Contains("Fehler in TabelleBanco", Assert.Throws<Exception>(() => kat.TabelleBanco(umsaetze)).Message);
+        }
+
+        [Fact]
+        public void AllgemeineCsvOhneIbanUndTextschluesselWirdGelesen()
+        {
+            // name, amount, purpose and date are all a csv needs; IBAN and transaction key are optional
+            string datei = Path.Combine(_stand.Datenpfad, "umsaetze.csv");
+            File.WriteAllText(datei, "Name;Betrag;Vwz;Datum\r\nMuster Versicherung AG;-79,00;Beitrag 4711;15.02.2024\r\n", Encoding.Default);
+            var umsatz = Assert.Single(kategorisierer().CsvNachBanco(datei));
+            Assert.Equal("Muster Versicherung AG", umsatz.Name);
+            Assert.Equal(-79, umsatz.Betrag);
+            Assert.Equal("20240215", umsatz.Buchungsdatum);
+            Assert.Equal("", umsatz.IBAN);
+            Assert.Equal("", umsatz.GVCode);
         }
 
         [Fact]

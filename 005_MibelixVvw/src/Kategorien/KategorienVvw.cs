@@ -4249,9 +4249,9 @@ namespace Mibelix.Vvw.Kategorien {
 
                 }
             }
-            // Both the Banco header set and the generic one are checked. A missing IBAN or
-            // Textschlüssel column throws here, even if the generic set is complete.
-            check_struktur(feldvorhandenBanco);
+            // The required columns are checked under their Banco names, then under the generic
+            // ones. IBAN and Textschlüssel are optional; fromCsvUmsaetze leaves them empty.
+            check_struktur(feldvorhandenBanco.Take(feldvorhanden.Length).ToArray());
             check_struktur(feldvorhanden);
 
         }
@@ -4270,8 +4270,8 @@ namespace Mibelix.Vvw.Kategorien {
                 }
             }
             if (meldung != "") {
-                // Drops the trailing ", " so the message lists names as "IBAN/Kontonummer,
-                // Textschlüssel fehlt!".
+                // Drops the trailing ", " so the message lists names as "Betrag,
+                // Buchungsdatum fehlt!".
                 var le = meldung.LastIndexOf(", ");
                 throw new Exception("Die Dateistruktur ist fehlerhaft: " + meldung.Substring(0, le) + " fehlt!");
             }
