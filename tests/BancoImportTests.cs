@@ -225,6 +225,20 @@ namespace Mibelix.Vvw.Tests
         }
 
         [Fact]
+        public void ZweiteCsvOhneWaehrungsspalteLiestKeineSpalteDerErsten()
+        {
+            var kat = kategorisierer();
+            string datei = Path.Combine(_stand.Datenpfad, "umsaetze.csv");
+            File.WriteAllText(datei, "Name;Betrag;Vwz;Datum;Währung;IBAN;Textschlüssel\r\nStadtwerke;-45,50;Abschlag;15.01.2024;EUR;DE02100200300123456789;105\r\n", Encoding.Default);
+            Assert.Equal("EUR", Assert.Single(kat.CsvNachBanco(datei)).Waehrung);
+            // the next file has no currency column where the first had it: EUR, and the IBAN stays the IBAN
+            File.WriteAllText(datei, "Name;Betrag;Vwz;Datum;IBAN;Textschlüssel\r\nMuster Versicherung AG;-79,00;Beitrag 4711;15.02.2024;DE02100200300123456789;105\r\n", Encoding.Default);
+            var umsatz = Assert.Single(kat.CsvNachBanco(datei));
+            Assert.Equal("EUR", umsatz.Waehrung);
+            Assert.Equal("DE02100200300123456789", umsatz.IBAN);
+        }
+
+        [Fact]
         public void Banco7SchnittstelleWeistDenApiSchluesselAb()
         {
             // BancoHandler(eBanco7) loads MibelixBanCoNetApi7.dll by its file name from the program's folder

@@ -4198,6 +4198,7 @@ namespace Mibelix.Vvw.Kategorien {
             if (ueberschrift.Length == 1) {
                 throw new Exception("Trennzeichen ';' fehlt!");
             }
+            CsvIndex = new int[8];
             // vorhanden ja
             var feldvorhandenBanco = new[] {"Name 1", "Betrag", "Verwendungszweck", "Buchungsdatum", "IBAN/Kontonummer", "Textschlüssel"};
             var feldvorhanden = new[]  {"Name", "Betrag", "Vwz", "Datum"};
@@ -4208,8 +4209,7 @@ namespace Mibelix.Vvw.Kategorien {
                     case NAME_BANCO:
                         // Slot 0 stays unused (dummy in CsvFelder). fromCsvUmsaetze treats 0 in
                         // slots 2, 4 and 7 as "column absent", so an optional column in the first
-                        // position is read as missing. CsvIndex keeps values from an earlier file
-                        // with different headers.
+                        // position is read as missing. CsvIndex is cleared for each file above.
                         CsvIndex[1] = i;
                         feldvorhandenBanco[0] = "";
                         feldvorhanden[0] = "";
