@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -236,6 +237,30 @@ namespace Mibelix.Vvw.Tests
             var umsatz = Assert.Single(kat.CsvNachBanco(datei));
             Assert.Equal("EUR", umsatz.Waehrung);
             Assert.Equal("DE02100200300123456789", umsatz.IBAN);
+        }
+
+        // a private method of the categorizer, as UpdateUmsaetze calls it
+        private static object rufe(Kategorien.KategorienVvw kat, string methode, params object[] argumente)
+        {
+            return typeof(Kategorien.KategorienVvw).GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kat, argumente);
+        }
+
+        // the new bookings of an update as UpdateUmsaetze takes them (payer, amount, date, purpose)
+        private static void neueUmsaetze(Kategorien.KategorienVvw kat, params object[][] zeilen)
+        {
+            var neu = (DataTable)rufe(kat, "dtbl_UmsaetzeUpdateCreate");
+            foreach (object[] z in zeilen) neu.Rows.Add(null, z[0], z[1], z[2], z[3]);
+            typeof(Kategorien.KategorienVvw).GetField("dtbl_Umsaetze_Update", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(kat, neu);
+        }
+
+        [Fact]
+        public void NeuerUmsatzMitApostrophImVerwendungszweckIstSchonGespeichert()
+        {
+            var kat = kategorisierer();
+            rufe(kat, "sqlExecute", "INSERT INTO Dtbl_Umsaetze (Auftraggeber, Umsatz, Datum, Vwz) VALUES ('Muster Versicherung AG', -79, '2024-02-15 00:00:00', 'Beitrag d''Artagnan')", null);
+            neueUmsaetze(kat, new object[] { "Muster Versicherung AG", -79.0, new DateTime(2024, 2, 15), "Beitrag d'Artagnan" });
+            // the booking is found among the stored ones and drops out of the update
+            Assert.Equal(0, rufe(kat, "sucheUmsaetzeUpdate", ""));
         }
 
         [Fact]

@@ -3856,12 +3856,12 @@ namespace Mibelix.Vvw.Kategorien {
                 foreach (var drow1 in dtbl_Umsaetze_Update.Select()) {
                     datum1 = ((DateTime) drow1["Datum"]).ToShortDateString();
                     auftraggeberWert = drow1["Auftraggeber"].ToString().Replace("'", "''");
-                    vwzWert = drow1["Vwz"].ToString();
+                    vwzWert = drow1["Vwz"].ToString().Replace("'", "''");
                     umsatzWert = drow1["Umsatz"].ToString().Replace(",", ".");
                     where = "Auftraggeber='" + auftraggeberWert + "' AND Vwz='" + vwzWert + "' AND Datum='" +
                             datum1 + "' AND Umsatz=" + umsatzWert;
                     // Rows equal in payer, Vwz, date and amount to stored ones are removed as
-                    // duplicates. The Vwz is used without doubling apostrophes.
+                    // duplicates.
                     drow = dtbl_Umsaetze_Alle.Select(where);
                     if (drow.Length != 0)
                         dtbl_Umsaetze_Update.Rows.Remove(drow1);
