@@ -264,6 +264,20 @@ namespace Mibelix.Vvw.Tests
         }
 
         [Fact]
+        public void NeueUmsaetzeErhaltenIdsNachDerHoechstenGespeicherten()
+        {
+            var kat = kategorisierer();
+            rufe(kat, "sqlExecute", "INSERT INTO Dtbl_Umsaetze (Auftraggeber, Umsatz, Datum, Vwz) VALUES ('Stadtwerke', -45.5, '2024-01-15 00:00:00', 'Abschlag')", null);
+            rufe(kat, "sqlExecute", "INSERT INTO Dtbl_Umsaetze (Auftraggeber, Umsatz, Datum, Vwz) VALUES ('Stadtwerke', -45.5, '2024-02-15 00:00:00', 'Abschlag')", null);
+            neueUmsaetze(kat, new object[] { "Stadtwerke", -45.5, new DateTime(2024, 3, 15), "Abschlag" });
+            rufe(kat, "speichereUmsaetzeUpdate");
+            var tabelle = Enum.Parse(typeof(Kategorien.KategorienVvw).GetNestedType("TabellenNamen", BindingFlags.NonPublic), "Dtbl_Umsaetze");
+            var gespeichert = (DataTable)rufe(kat, "tabelleLesen", tabelle, "");
+            Assert.Equal(new[] { 1, 2, 3 }, gespeichert.Rows.Cast<DataRow>().Select(r => (int)r["Id"]));
+            Assert.Equal(new DateTime(2024, 3, 15), gespeichert.Select("Id = 3")[0]["Datum"]);
+        }
+
+        [Fact]
         public void Banco7SchnittstelleWeistDenApiSchluesselAb()
         {
             // BancoHandler(eBanco7) loads MibelixBanCoNetApi7.dll by its file name from the program's folder

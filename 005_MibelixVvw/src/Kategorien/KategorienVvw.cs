@@ -3875,7 +3875,7 @@ namespace Mibelix.Vvw.Kategorien {
         /// Methode Update neuer Umsaetze in der Datenbank für die Tabelle <umsaetze>
         /// </summary>
         private void speichereUmsaetzeUpdate() {
-            dtbl_Umsaetze_Alle = tabelleLesen(TabellenNamen.Dtbl_Umsaetze, " ORDER BY Id DESC");
+            dtbl_Umsaetze_Alle = tabelleLesen(TabellenNamen.Dtbl_Umsaetze, "SELECT * FROM " + TabellenNamen.Dtbl_Umsaetze + " ORDER BY Id DESC");
             // New IDs continue from the highest one read, counting up by one per row; an empty
             // table makes Rows[0] throw.
             var id = (int) dtbl_Umsaetze_Alle.Rows[0]["Id"] + 1;
