@@ -278,6 +278,27 @@ namespace Mibelix.Vvw.Tests
         }
 
         [Fact]
+        public void FolgebuchungAendertDenVvwEintragMitSeinerIdUndVorauswahl()
+        {
+            var kat = kategorisierer();
+            // a monthly insurance debit, taken over for Vvw after two bookings and since booked a third time
+            rufe(kat, "sqlExecute", "INSERT INTO Dtbl_Regelmaessig (ID, Auftraggeber, Vwz, Intervall, IntervallTage, Anzahl, Umsatz, UmsatzDurchschnitt, Kategorie, LetztesDatum, NameUndKat, LetzterUmsatz) " +
+                "VALUES (7, 'Muster Versicherung AG', 'Beitrag 4711', 'm', 30, 3, -237, -79, 'versicherung', '2024-03-15 00:00:00', 'versicheru muster versicherung', -79)", null);
+            rufe(kat, "sqlExecute", "INSERT INTO Dtbl_Vvw_Regelmaessig (ID, Auftraggeber, Vwz, Intervall, IntervallTage, Anzahl, Umsatz, UmsatzDurchschnitt, Kategorie, LetztesDatum, NameUndKat, LetzterUmsatz) " +
+                "VALUES (3, 'Muster Versicherung AG', 'Beitrag 4711', 'm', 30, 2, -158, -79, 'only_category|Versicherungen', '2024-02-15 00:00:00', 'versicheru muster versicherung', -79)", null);
+            // another Vvw entry that has the id of the recurring one
+            rufe(kat, "sqlExecute", "INSERT INTO Dtbl_Vvw_Regelmaessig (ID, Auftraggeber, Vwz, Intervall, IntervallTage, Anzahl, Umsatz, UmsatzDurchschnitt, Kategorie, LetztesDatum, NameUndKat, LetzterUmsatz) " +
+                "VALUES (7, 'Stadtwerke', 'Abschlag', 'm', 30, 2, -91, -45.5, 'Stromvertrag', '2024-02-15 00:00:00', 'strom      stadtwerke', -45.5)", null);
+            kat.EinzelRoutinen("KategorieFuerVvw");
+            var tabelle = Enum.Parse(typeof(Kategorien.KategorienVvw).GetNestedType("TabellenNamen", BindingFlags.NonPublic), "Dtbl_Vvw_Regelmaessig");
+            DataRow vvw = ((DataTable)rufe(kat, "tabelleLesen", tabelle, "")).Select("Auftraggeber = 'Muster Versicherung AG'").Single();
+            Assert.Equal(3, vvw["ID"]);
+            Assert.Equal(-237.0, vvw["Umsatz"]);
+            Assert.Equal(new DateTime(2024, 3, 15), vvw["LetztesDatum"]);
+            Assert.Equal("only_category|Versicherungen", vvw["Kategorie"]);
+        }
+
+        [Fact]
         public void Banco7SchnittstelleWeistDenApiSchluesselAb()
         {
             // BancoHandler(eBanco7) loads MibelixBanCoNetApi7.dll by its file name from the program's folder

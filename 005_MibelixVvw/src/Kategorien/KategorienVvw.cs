@@ -682,7 +682,12 @@ namespace Mibelix.Vvw.Kategorien {
                         // zeileVorhanden queries the database, not the in-memory table. Rows added
                         // earlier in this loop are not seen until the Update below.
                         if (!zeileVorhanden(drowin, TabellenNamen.Dtbl_Vvw_Regelmaessig, "NameUndKat", "Umsatz")) {
-                            drowVvw[0].ItemArray = drowin.ItemArray;
+                            // The Vvw row keeps its own ID and gets the preselection in column 8,
+                            // as a new one does above.
+                            var werte = drowin.ItemArray;
+                            werte[0] = drowVvw[0][0];
+                            werte[8] = findPreselection(werte[8]);
+                            drowVvw[0].ItemArray = werte;
                             LstRegelmaessigFolgeBuchung.Add(toCsv(drowin.ItemArray));
                         }
                     }
