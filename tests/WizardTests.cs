@@ -474,6 +474,35 @@ namespace Mibelix.Vvw.Tests
         }
 
         /// <summary>
+        /// A "Kündigung" of a private health insurance whose basisdaten carry both the policy number
+        /// and the insured person's number, from the built-in template: the letter is written with one
+        /// number in the contract number's place.
+        /// </summary>
+        [Fact]
+        public void KuendigungMitVersicherungsscheinUndVersichertennummer()
+        {
+            _stand.mitgeliefert("communication");
+            string xml = vertrag(1, MyEnums.EnumItemType.eKrankenversicherungPrivat, "Krankenkasse", "monatlich", 1, "345,00")
+                .Replace("</basisdaten>", "<versicherungsschein identifier=\"eVersicherungsschein_nr\">VS-4711</versicherungsschein>"
+                    + "<versichertennummer identifier=\"eVersicherten_nr\">A123456789</versichertennummer></basisdaten><kommunikation><liste /></kommunikation>");
+            string id = speichere(person("Max", "Mustermann", xml));
+            _stand.oeffnerNotiert();
+            using (var frm = new FrmMain())
+            {
+                rufe(frm, "showGesamtliste");
+                frm.loadPersonFromXml(new DbHandler(MyGlobal.dbFilename).getPerson(id), id, true);
+                // the contract is not opened in the main window (its stored basisdaten stay as they are):
+                // the wizard takes the person's first
+                fuehre(page =>
+                {
+                    if (page is PanelWizCommunicateSix)
+                        control<RadioButton>(page, "optText").Checked = true;
+                }, () => rufe(frm, "doCommunicate"));
+            }
+            Assert.Contains("\nVersichertennummer: A123456789\n", File.ReadAllText(_stand.geoeffnet()));
+        }
+
+        /// <summary>
         /// "Umzug auf neuen Rechner" (Extras) exports the data into the move file, and imports it on
         /// the new computer, a fresh data folder whose only user is the Administrator that the program makes.
         /// </summary>

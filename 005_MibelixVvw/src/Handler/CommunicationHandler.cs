@@ -1102,15 +1102,17 @@ namespace Mibelix.Vvw.Handler
             {
                 this._dicPlaceholders.Add(PLACEHOLDER_VERTRAGSNUMMER, "Vertragsnummer: " + node.InnerText);
             }
+            // Where the basisdaten carry several of these numbers, the last one found here is used,
+            // e.g. the Versichertennummer of a health insurance beside its Versicherungsschein.
             node = this._nodeVertrag.SelectSingleNode("./basisdaten/*[@identifier='" + eXMLIdentifierAttributeType.eVersicherungsschein_nr.ToString() + "']");
             if (node != null)
             {
-                this._dicPlaceholders.Add(PLACEHOLDER_VERTRAGSNUMMER, "Versicherungsscheinnummer: "+node.InnerText);
+                this._dicPlaceholders[PLACEHOLDER_VERTRAGSNUMMER] = "Versicherungsscheinnummer: "+node.InnerText;
             }
             node = this._nodeVertrag.SelectSingleNode("./basisdaten/*[@identifier='" + eXMLIdentifierAttributeType.eVersicherten_nr.ToString() + "']");
             if (node != null)
             {
-                this._dicPlaceholders.Add(PLACEHOLDER_VERTRAGSNUMMER, "Versichertennummer: " + node.InnerText);
+                this._dicPlaceholders[PLACEHOLDER_VERTRAGSNUMMER] = "Versichertennummer: " + node.InnerText;
             }
             // The own-number field is consulted only when neither a contract number nor a customer
             // number was found. Its caption comes from caption4output when present, otherwise
