@@ -236,6 +236,26 @@ namespace Mibelix.Vvw.Tests
         }
 
         [Fact]
+        public void NeugeladeneListeGibtIhreAltenZeilenFrei()
+        {
+            using (var frm = new Form())
+            {
+                Controls.CtlChart chart;
+                var lst = zaehlerliste(frm, out chart);
+                lst.setXmlValue(zaehlerstand("01.01.2020", "100", "A1") + zaehlerstand("01.02.2020", "200", "A1"));
+                frm.Show();
+                Application.DoEvents();
+                var alt = lst.getRows();
+                // reloaded as PanelBase does after an edit, to sort by date
+                string xml = lst.getXmlValue();
+                lst.clear();
+                lst.setXmlValue(xml);
+                Assert.Equal(2, lst.getRowCount());
+                Assert.All(alt, z => Assert.True(z.IsDisposed));
+            }
+        }
+
+        [Fact]
         public void TerminlisteZeigtIhrenVoreingestelltenFilter()
         {
             using (var frm = new Form())

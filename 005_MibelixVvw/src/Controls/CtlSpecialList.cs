@@ -686,9 +686,18 @@ namespace Mibelix.Vvw.Controls
             return this.pnlFill.Width - this.pnlFill.Padding.Left - this.pnlFill.Padding.Right - (this.pnlFill.VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0);
         }
 
+        /// <summary>
+        /// The removed rows are disposed, so their handles go with them; callers that reselect
+        /// after a reload do so by the tag, on the new rows.
+        /// </summary>
         public void clear()
         {
+            List<CtlRow> rows = this.getRows();
             this.pnlFill.Controls.Clear();
+            foreach (CtlRow row in rows)
+            {
+                row.Dispose();
+            }
             this.refreshCountHeading();
         }
 
