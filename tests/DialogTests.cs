@@ -368,5 +368,21 @@ namespace Mibelix.Vvw.Tests
                 dlg => felder = new[] { feld<Control>(dlg, "ctlTextBox5").Text, feld<Control>(dlg, "ctlTextBox3").Text }, null);
             Assert.Equal(new[] { "AZ 17/2024", "Polizeirevier Mitte" }, felder);
         }
+
+        /// <summary>The amount of a missbräuchliche Abbuchung keeps its cents once the user leaves the field.</summary>
+        [Fact]
+        public void AbbuchungBehaeltDenBetragMitCent()
+        {
+            XmlNode node = imDialogFenster(new DlgAbbuchung(DlgAbbuchung.EnumType.eGirokonto), dlg =>
+            {
+                var betrag = feld<Misc.CtlNumentry.CtlNumEntry>(dlg, "ctlNumEntry1");
+                betrag.Text = "12,34";
+                aufruf(betrag, "OnLostFocus", EventArgs.Empty);
+            });
+            string betragText = null;
+            imDialogFenster(new DlgAbbuchung(DlgAbbuchung.EnumType.eGirokonto) { Node = node },
+                dlg => betragText = feld<Control>(dlg, "ctlNumEntry1").Text, null);
+            Assert.Equal("12,34", betragText);
+        }
     }
 }
